@@ -1,0 +1,193 @@
+using System;
+using System.Data;
+
+using System.Data.SqlClient;
+
+using System.Text;
+
+using System.Collections;
+
+using DataComponent.SqlServer;
+
+using EvlaRa.DataLib;
+using EvlaRa.WebAppPlat;
+namespace PelteVio .Dict 
+{
+public class CQueryPara_2034 : CQueryParaBase
+ {
+	public static CTableColumn ID
+		 {
+			 get { return new CTableColumn ("ID","","Int",1);} 
+		 }
+	public static CTableColumn AreaName
+		 {
+			 get { return new CTableColumn ("AreaName","","VarChar",2);} 
+		 }
+	public static CTableColumn SortID
+		 {
+			 get { return new CTableColumn ("SortID","","Int",3);} 
+		 }
+	public static CTableColumn Status
+		 {
+			 get { return new CTableColumn ("Status","","Char",4);} 
+		 }
+ private CQueryPara_2034()
+		 {
+			  _propertycollection = CQueryParaCollection.Instance ();
+			  _list = new Hashtable ();
+			  _column_list=new Hashtable ();
+			  _arraylist = new ArrayList ();
+			  _viewname = "DictSoonArea";
+			  _arraylist.Add ( "ID" );
+			  _column_list.Add ("ID","ID");
+			  _list.Add("ID",new CTableColumn ("ID","","Int",1));
+			  _arraylist.Add ( "AreaName" );
+			  _column_list.Add ("AreaName","地区名称");
+			  _list.Add("AreaName",new CTableColumn ("AreaName","","VarChar",2));
+			  _arraylist.Add ( "SortID" );
+			  _column_list.Add ("SortID","排序序号");
+			  _list.Add("SortID",new CTableColumn ("SortID","","Int",3));
+			  _arraylist.Add ( "Status" );
+			  _column_list.Add ("Status","状态");
+			  _list.Add("Status",new CTableColumn ("Status","","Char",4));
+		 }
+ 		 public static CQueryPara_2034 Instance()
+		 {
+			 return new CQueryPara_2034 ();
+		 }
+ 		public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
+		 {
+		 	 _propertycollection. Add (CQueryWherePara.Instance (v_columnname,v_columnvalue,v_operation ));
+		 }
+ 		public override void Add(CTableColumn v_columnname,string v_columnvalue,int v_operation)
+		 {
+		 	 _propertycollection. Add (CQueryWherePara.Instance (v_columnname,v_columnvalue,(OperationMark)v_operation ));
+		 }
+ 		public override void Add(CTableColumn v_columnname,string v_showcolumname)
+		 {
+		 	 _propertycollection.Add (CQueryShowPara.Instance (v_columnname,v_showcolumname ));
+		 }
+		public override void Add(CTableColumn v_columnname)
+		 {
+		 	 _propertycollection.Add (CQueryShowPara.Instance (v_columnname ));
+		 }
+		public override DataTable Query(string v_sort)
+		 {
+		 	 using (SqlConnection v_conn = new SqlConnection (CEnvironment.Instance().CurrentConnectionStr))
+		 	 {
+        	  		return Query (v_sort,v_conn);
+		     } 
+		 }
+		public override DataTable Query(string v_sort,SqlConnection v_connection)
+		 {
+			  StringBuilder v_showsql_sb=new StringBuilder ();
+			  StringBuilder v_wheresql_sb=new StringBuilder ();
+			  string[] v_showkeys=ParaDescription.ShowKeys;
+			  string[] v_wherekeys=ParaDescription.WhereKeys ;
+			  if (v_showkeys.Length > 0)
+			  {v_showsql_sb.Append ("select ");
+			      for (int i=0;i<v_showkeys.Length ;i++)
+			      {
+				  	CQueryShowPara v_sp=(CQueryShowPara)ParaDescription.GetShowPara (v_showkeys[i]);
+			      	  v_showsql_sb.Append (v_sp.ColumName.Name + " as " + v_sp.ShowColumName + ",");
+			      }
+			       v_showsql_sb.Remove (v_showsql_sb.Length-1,1);
+			       v_showsql_sb. Append (" from DictSoonArea with (nolock) ");
+			   }
+			  else
+			   { v_showsql_sb.Append ("select * from DictSoonArea with (nolock) ");
+			   }
+
+			  if (v_wherekeys.Length > 0)
+			   { v_wheresql_sb.Append (" where ");
+			      for (int i=0;i<v_wherekeys.Length ;i++)
+			      {
+      			  			CQueryWherePara v_wp= (CQueryWherePara)ParaDescription.GetWherePara (v_wherekeys[i]);
+			      	  v_wheresql_sb.Append (v_wp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wp.Operation)+" '"+(v_wp.ColumValue ?? "").Replace("'","''")+"'"+" and ");
+			      }
+			      v_wheresql_sb.Remove (v_wheresql_sb.Length -4,4);
+			   }
+			  if (OtherWhere.Trim() !="")
+			  {
+				  if (v_wheresql_sb.Length >0)
+				  {
+				  	v_wheresql_sb.Append (" and " + OtherWhere);
+				  }
+			      else
+			      {
+			      	v_wheresql_sb.Append (OtherWhere);
+			      }
+			    
+			   }
+			  DataTable dt =CSqlServerDataQueryAcess.Instance().Run (v_showsql_sb.ToString ()+v_wheresql_sb.ToString () + " "+v_sort,v_connection );
+			   return dt;
+		 }
+		
+ 		
+		 public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		 {
+		 	o_allrecord_cnt=0;
+			 using (SqlConnection v_conn = new SqlConnection (CEnvironment.Instance().CurrentConnectionStr))
+		 	 {
+        	  		return Query (v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,v_conn);
+		     }
+		 }
+		
+ 		
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,SqlConnection v_connection)
+		 {
+		 	 o_allrecord_cnt=0;
+			 if (v_orderdirection!=OrderDirection.none)
+			   { if (v_orderdirection==OrderDirection.desc)
+			     { v_sort += " desc" ;}
+			     else
+			     { v_sort += " asc" ;}
+			   } 
+			  
+			  StringBuilder v_showsql_sb=new StringBuilder ();
+			  StringBuilder v_wheresql_sb=new StringBuilder ();
+
+			  string[] v_showkeys=ParaDescription.ShowKeys;
+			  string[] v_wherekeys=ParaDescription.WhereKeys ;
+			  if (v_showkeys.Length > 0)
+			   { 
+			      for (int i=0;i<v_showkeys.Length ;i++)
+			      {
+				  	CQueryShowPara v_sp=(CQueryShowPara)ParaDescription.GetShowPara (v_showkeys[i]);
+			      	  v_showsql_sb.Append (v_sp.ColumName.Name + " as " + v_sp.ShowColumName + ",");
+			      }
+			       v_showsql_sb.Remove (v_showsql_sb.Length-1,1);
+			    }
+			  else
+			   { 
+			   	v_showsql_sb.Append ("*");
+			   }
+			  if (v_wherekeys.Length > 0)
+			   { 
+      			   	for (int i=0;i<v_wherekeys.Length ;i++)
+			      {
+	  			CQueryWherePara v_wp=(CQueryWherePara)ParaDescription.GetWherePara (v_wherekeys[i]);
+			      	  v_wheresql_sb.Append (v_wp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wp.Operation)+" '"+(v_wp.ColumValue ?? "").Replace("'","''")+"'"+" and ");
+			      }
+			      v_wheresql_sb.Remove (v_wheresql_sb.Length -4,4);
+			   }
+			   if (OtherWhere.Trim() !="")
+			  {
+				  if (v_wheresql_sb.Length >0)
+				  {
+				  	v_wheresql_sb.Append (" and " + OtherWhere);
+				  }
+			      else
+			      {
+			      	v_wheresql_sb.Append (OtherWhere);
+			      }
+			    
+			   }
+			   DataTable dt=CSqlServerDataQueryAcess.Instance().Run ("DictSoonArea",
+			   v_wheresql_sb.ToString (),v_showsql_sb.ToString (),
+			   v_sort ,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			   
+			   return dt;
+		 }
+ }
+}

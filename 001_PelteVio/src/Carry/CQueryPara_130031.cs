@@ -1,0 +1,705 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Collections;
+using DataComponent;
+using DataComponent.SqlServer;
+using EvlaRa.DataLib;
+using EvlaRa.WebAppPlat;
+using EvlaRa;
+
+namespace PelteVio.Carry
+{
+    /// <summary>
+    /// <b>功能：</b>为了组成DataTable做数据准备,查询视图<br>
+    /// <b>数据库：</b>SQLServer<br>
+    /// </summary>
+    public class CQueryPara_130031: CQueryParaBase{
+	/// <summary>
+	/// ID
+	/// </summary>
+	public static CTableColumn ID{
+		get{
+			return new CTableColumn("ID","","Int",1);
+		}
+	}
+	/// <summary>
+	/// 客户ID
+	/// </summary>
+	public static CTableColumn CustID{
+		get{
+			return new CTableColumn("CustID","","Int",3);
+		}
+	}
+	/// <summary>
+	/// 客户名称
+	/// </summary>
+	public static CTableColumn CustName{
+		get{
+			return new CTableColumn("CustName","","VarChar",4);
+		}
+	}
+	/// <summary>
+	/// 联系人
+	/// </summary>
+	public static CTableColumn Linker{
+		get{
+			return new CTableColumn("Linker","","VarChar",5);
+		}
+	}
+	/// <summary>
+	/// 合同编号
+	/// </summary>
+	public static CTableColumn ContractNo{
+		get{
+			return new CTableColumn("ContractNo","","VarChar",5);
+		}
+	}
+	/// <summary>
+	/// 客户合同号
+	/// </summary>
+	public static CTableColumn CustContractNo{
+		get{
+			return new CTableColumn("CustContractNo","","VarChar",7);
+		}
+	}
+	/// <summary>
+	/// 签约日期
+	/// </summary>
+	public static CTableColumn SignDate{
+		get{
+			return new CTableColumn("SignDate","","DateTime",8);
+		}
+	}
+	/// <summary>
+	/// 签约地点
+	/// </summary>
+	public static CTableColumn SignAddress{
+		get{
+			return new CTableColumn("SignAddress","","VarChar",9);
+		}
+	}
+	/// <summary>
+	/// 签约单位
+	/// </summary>
+	public static CTableColumn CompanyID{
+		get{
+			return new CTableColumn("CompanyID","DictCompany","Int",9);
+		}
+	}
+	/// <summary>
+	/// 银行
+	/// </summary>
+	public static CTableColumn BankID{
+		get{
+			return new CTableColumn("BankID","DictBankAcco","Int",11);
+		}
+	}
+	/// <summary>
+	/// 起运地
+	/// </summary>
+	public static CTableColumn StartPlace{
+		get{
+			return new CTableColumn("StartPlace","DictStartPlace","VarChar",12);
+		}
+	}
+	/// <summary>
+	/// 转运地
+	/// </summary>
+	public static CTableColumn TransferPlace{
+		get{
+			return new CTableColumn("TransferPlace","DictEndPlace","VarChar",13);
+		}
+	}
+	/// <summary>
+	/// 目的地
+	/// </summary>
+	public static CTableColumn EndPlace{
+		get{
+			return new CTableColumn("EndPlace","DictEndPlace","VarChar",14);
+		}
+	}
+	/// <summary>
+	/// 运抵国
+	/// </summary>
+	public static CTableColumn EndCountry{
+		get{
+			return new CTableColumn("EndCountry","DictCountry","VarChar",15);
+		}
+	}
+	/// <summary>
+	/// 贸易方式
+	/// </summary>
+	public static CTableColumn TradeMode{
+		get{
+			return new CTableColumn("TradeMode","DictTradeMode","VarChar",16);
+		}
+	}
+	/// <summary>
+	/// 运输方式
+	/// </summary>
+	public static CTableColumn TrafficMode{
+		get{
+			return new CTableColumn("TrafficMode","DictTransMode","VarChar",17);
+		}
+	}
+	/// <summary>
+	/// 备货期限
+	/// </summary>
+	public static CTableColumn ReadyDate{
+		get{
+			return new CTableColumn("ReadyDate","","DateTime",19);
+		}
+	}
+	/// <summary>
+	/// 装运期限
+	/// </summary>
+	public static CTableColumn ShippingDate{
+		get{
+			return new CTableColumn("ShippingDate","","VarChar",19);
+		}
+	}
+	/// <summary>
+	/// 溢短装
+	/// </summary>
+	public static CTableColumn OverFlowLoad{
+		get{
+			return new CTableColumn("OverFlowLoad","","Decimal",20);
+		}
+	}
+	/// <summary>
+	/// 分批装运
+	/// </summary>
+	public static CTableColumn BatchMode{
+		get{
+			return new CTableColumn("BatchMode","DictBatchMode","VarChar",21);
+		}
+	}
+	/// <summary>
+	/// 转船运输
+	/// </summary>
+	public static CTableColumn TransferMode{
+		get{
+			return new CTableColumn("TransferMode","DictTransshipment","VarChar",22);
+		}
+	}
+	/// <summary>
+	/// 货柜型号
+	/// </summary>
+	public static CTableColumn BoxModelID{
+		get{
+			return new CTableColumn("BoxModelID","DictCabiNet","Int",23);
+		}
+	}
+	/// <summary>
+	/// 价格术语
+	/// </summary>
+	public static CTableColumn PriceTermID{
+		get{
+			return new CTableColumn("PriceTermID","DictPriceTerm","Int",25);
+		}
+	}
+	/// <summary>
+	/// 付款方式
+	/// </summary>
+	public static CTableColumn PayModel{
+		get{
+			return new CTableColumn("PayModel","DictPayMode","VarChar",26);
+		}
+	}
+	/// <summary>
+	/// 币种
+	/// </summary>
+	public static CTableColumn MoneyKindID{
+		get{
+			return new CTableColumn("MoneyKindID","DictCurrency","Int",28);
+		}
+	}
+	/// <summary>
+	/// 汇率
+	/// </summary>
+	public static CTableColumn ExchangeRate{
+		get{
+			return new CTableColumn("ExchangeRate","","Decimal",30);
+		}
+	}
+	/// <summary>
+	/// 业务员
+	/// </summary>
+	public static CTableColumn CustOpCode{
+		get{
+			return new CTableColumn("CustOpCode","","VarChar",30);
+		}
+	}
+	/// <summary>
+	/// 任务执行人
+	/// </summary>
+	public static CTableColumn TaskOpcode{
+		get{
+			return new CTableColumn("TaskOpcode","","VarChar",30);
+		}
+	}
+	/// <summary>
+	/// 委托ID
+	/// </summary>
+	public static CTableColumn WTID{
+		get{
+			return new CTableColumn("WTID","","Int",30);
+		}
+	}
+	/// <summary>
+	/// 采购执行人
+	/// </summary>
+	public static CTableColumn StockOpcode{
+		get{
+			return new CTableColumn("StockOpcode","","VarChar",31);
+		}
+	}
+	/// <summary>
+	/// 委托客户
+	/// </summary>
+	public static CTableColumn WTCustName{
+		get{
+			return new CTableColumn("WTCustName","","VarChar",31);
+		}
+	}
+	/// <summary>
+	/// 业务员
+	/// </summary>
+	public static CTableColumn CustOpname{
+		get{
+			return new CTableColumn("CustOpname","","VarChar",32);
+		}
+	}
+	/// <summary>
+	/// 操作员
+	/// </summary>
+	public static CTableColumn Opcode{
+		get{
+			return new CTableColumn("Opcode","","VarChar",33);
+		}
+	}
+	/// <summary>
+	/// 当前业务员
+	/// </summary>
+	public static CTableColumn NowCustOpCode{
+		get{
+			return new CTableColumn("NowCustOpCode","","VarChar",34);
+		}
+	}
+	/// <summary>
+	/// 转移业务员
+	/// </summary>
+	public static CTableColumn TransOpCode{
+		get{
+			return new CTableColumn("TransOpCode","","VarChar",35);
+		}
+	}
+	/// <summary>
+	/// 审批状态
+	/// </summary>
+	public static CTableColumn ApproveStatus{
+		get{
+			return new CTableColumn("ApproveStatus","","Char",36);
+		}
+	}
+	/// <summary>
+	/// 操作员
+	/// </summary>
+	public static CTableColumn OpName{
+		get{
+			return new CTableColumn("OpName","","VarChar",37);
+		}
+	}
+	/// <summary>
+	/// 客户业务员
+	/// </summary>
+	public static CTableColumn CurrOpcode{
+		get{
+			return new CTableColumn("CurrOpcode","","VarChar",38);
+		}
+	}
+	/// <summary>
+	/// 执行状态
+	/// </summary>
+	public static CTableColumn ExecStatus{
+		get{
+			return new CTableColumn("ExecStatus","","Char",39);
+		}
+	}
+	/// <summary>
+	/// 已收金额
+	/// </summary>
+	public static CTableColumn PayInMoney{
+		get{
+			return new CTableColumn("PayInMoney","","Decimal",40);
+		}
+	}
+	/// <summary>
+	/// 预收款比率
+	/// </summary>
+	public static CTableColumn PayInRate{
+		get{
+			return new CTableColumn("PayInRate","","Decimal",41);
+		}
+	}
+	/// <summary>
+	/// 预收款金额
+	/// </summary>
+	public static CTableColumn PayInTotalMoney{
+		get{
+			return new CTableColumn("PayInTotalMoney","","Decimal",42);
+		}
+	}
+	/// <summary>
+	/// 合同总金额
+	/// </summary>
+	public static CTableColumn ContractMoney{
+		get{
+			return new CTableColumn("ContractMoney","","Decimal",43);
+		}
+	}
+	/// <summary>
+	/// 状态
+	/// </summary>
+	public static CTableColumn Status{
+		get{
+			return new CTableColumn("Status","","Char",44);
+		}
+	}
+	/// <summary>
+	/// 建档时间
+	/// </summary>
+	public static CTableColumn CreateTime{
+		get{
+			return new CTableColumn("CreateTime","","DateTime",45);
+		}
+	}
+	/// <summary>
+	/// 客户简称
+	/// </summary>
+	public static CTableColumn ShortName{
+		get{
+			return new CTableColumn("ShortName","","VarChar",46);
+		}
+	}
+
+
+	/// <summary>
+	/// 构造函数
+	/// </summary>
+	private CQueryPara_130031() : base(){
+		_propertycollection = CQueryParaCollection.Instance();
+		_list = new Hashtable();
+		_column_list = new Hashtable();
+		_arraylist = new ArrayList();
+		_viewname = "vo_Contract";
+		_arraylist.Add("ID");
+		_column_list.Add("ID","ID");
+		_list.Add("ID",new CTableColumn("ID","","Int",1));
+		_arraylist.Add("CustID");
+		_column_list.Add("CustID","客户ID");
+		_list.Add("CustID",new CTableColumn("CustID","","Int",3));
+		_arraylist.Add("CustName");
+		_column_list.Add("CustName","客户名称");
+		_list.Add("CustName",new CTableColumn("CustName","","VarChar",4));
+		_arraylist.Add("Linker");
+		_column_list.Add("Linker","联系人");
+		_list.Add("Linker",new CTableColumn("Linker","","VarChar",5));
+		_arraylist.Add("ContractNo");
+		_column_list.Add("ContractNo","合同编号");
+		_list.Add("ContractNo",new CTableColumn("ContractNo","","VarChar",5));
+		_arraylist.Add("CustContractNo");
+		_column_list.Add("CustContractNo","客户合同号");
+		_list.Add("CustContractNo",new CTableColumn("CustContractNo","","VarChar",7));
+		_arraylist.Add("SignDate");
+		_column_list.Add("SignDate","签约日期");
+		_list.Add("SignDate",new CTableColumn("SignDate","","DateTime",8));
+		_arraylist.Add("SignAddress");
+		_column_list.Add("SignAddress","签约地点");
+		_list.Add("SignAddress",new CTableColumn("SignAddress","","VarChar",9));
+		_arraylist.Add("CompanyID");
+		_column_list.Add("CompanyID","签约单位");
+		_list.Add("CompanyID",new CTableColumn("CompanyID","DictCompany","Int",9));
+		_arraylist.Add("BankID");
+		_column_list.Add("BankID","银行");
+		_list.Add("BankID",new CTableColumn("BankID","DictBankAcco","Int",11));
+		_arraylist.Add("StartPlace");
+		_column_list.Add("StartPlace","起运地");
+		_list.Add("StartPlace",new CTableColumn("StartPlace","DictStartPlace","VarChar",12));
+		_arraylist.Add("TransferPlace");
+		_column_list.Add("TransferPlace","转运地");
+		_list.Add("TransferPlace",new CTableColumn("TransferPlace","DictEndPlace","VarChar",13));
+		_arraylist.Add("EndPlace");
+		_column_list.Add("EndPlace","目的地");
+		_list.Add("EndPlace",new CTableColumn("EndPlace","DictEndPlace","VarChar",14));
+		_arraylist.Add("EndCountry");
+		_column_list.Add("EndCountry","运抵国");
+		_list.Add("EndCountry",new CTableColumn("EndCountry","DictCountry","VarChar",15));
+		_arraylist.Add("TradeMode");
+		_column_list.Add("TradeMode","贸易方式");
+		_list.Add("TradeMode",new CTableColumn("TradeMode","DictTradeMode","VarChar",16));
+		_arraylist.Add("TrafficMode");
+		_column_list.Add("TrafficMode","运输方式");
+		_list.Add("TrafficMode",new CTableColumn("TrafficMode","DictTransMode","VarChar",17));
+		_arraylist.Add("ReadyDate");
+		_column_list.Add("ReadyDate","备货期限");
+		_list.Add("ReadyDate",new CTableColumn("ReadyDate","","DateTime",19));
+		_arraylist.Add("ShippingDate");
+		_column_list.Add("ShippingDate","装运期限");
+		_list.Add("ShippingDate",new CTableColumn("ShippingDate","","VarChar",19));
+		_arraylist.Add("OverFlowLoad");
+		_column_list.Add("OverFlowLoad","溢短装");
+		_list.Add("OverFlowLoad",new CTableColumn("OverFlowLoad","","Decimal",20));
+		_arraylist.Add("BatchMode");
+		_column_list.Add("BatchMode","分批装运");
+		_list.Add("BatchMode",new CTableColumn("BatchMode","DictBatchMode","VarChar",21));
+		_arraylist.Add("TransferMode");
+		_column_list.Add("TransferMode","转船运输");
+		_list.Add("TransferMode",new CTableColumn("TransferMode","DictTransshipment","VarChar",22));
+		_arraylist.Add("BoxModelID");
+		_column_list.Add("BoxModelID","货柜型号");
+		_list.Add("BoxModelID",new CTableColumn("BoxModelID","DictCabiNet","Int",23));
+		_arraylist.Add("PriceTermID");
+		_column_list.Add("PriceTermID","价格术语");
+		_list.Add("PriceTermID",new CTableColumn("PriceTermID","DictPriceTerm","Int",25));
+		_arraylist.Add("PayModel");
+		_column_list.Add("PayModel","付款方式");
+		_list.Add("PayModel",new CTableColumn("PayModel","DictPayMode","VarChar",26));
+		_arraylist.Add("MoneyKindID");
+		_column_list.Add("MoneyKindID","币种");
+		_list.Add("MoneyKindID",new CTableColumn("MoneyKindID","DictCurrency","Int",28));
+		_arraylist.Add("ExchangeRate");
+		_column_list.Add("ExchangeRate","汇率");
+		_list.Add("ExchangeRate",new CTableColumn("ExchangeRate","","Decimal",30));
+		_arraylist.Add("CustOpCode");
+		_column_list.Add("CustOpCode","业务员");
+		_list.Add("CustOpCode",new CTableColumn("CustOpCode","","VarChar",30));
+		_arraylist.Add("TaskOpcode");
+		_column_list.Add("TaskOpcode","任务执行人");
+		_list.Add("TaskOpcode",new CTableColumn("TaskOpcode","","VarChar",30));
+		_arraylist.Add("WTID");
+		_column_list.Add("WTID","委托ID");
+		_list.Add("WTID",new CTableColumn("WTID","","Int",30));
+		_arraylist.Add("StockOpcode");
+		_column_list.Add("StockOpcode","采购执行人");
+		_list.Add("StockOpcode",new CTableColumn("StockOpcode","","VarChar",31));
+		_arraylist.Add("WTCustName");
+		_column_list.Add("WTCustName","委托客户");
+		_list.Add("WTCustName",new CTableColumn("WTCustName","","VarChar",31));
+		_arraylist.Add("CustOpname");
+		_column_list.Add("CustOpname","业务员");
+		_list.Add("CustOpname",new CTableColumn("CustOpname","","VarChar",32));
+		_arraylist.Add("Opcode");
+		_column_list.Add("Opcode","操作员");
+		_list.Add("Opcode",new CTableColumn("Opcode","","VarChar",33));
+		_arraylist.Add("NowCustOpCode");
+		_column_list.Add("NowCustOpCode","当前业务员");
+		_list.Add("NowCustOpCode",new CTableColumn("NowCustOpCode","","VarChar",34));
+		_arraylist.Add("TransOpCode");
+		_column_list.Add("TransOpCode","转移业务员");
+		_list.Add("TransOpCode",new CTableColumn("TransOpCode","","VarChar",35));
+		_arraylist.Add("ApproveStatus");
+		_column_list.Add("ApproveStatus","审批状态");
+		_list.Add("ApproveStatus",new CTableColumn("ApproveStatus","","Char",36));
+		_arraylist.Add("OpName");
+		_column_list.Add("OpName","操作员");
+		_list.Add("OpName",new CTableColumn("OpName","","VarChar",37));
+		_arraylist.Add("CurrOpcode");
+		_column_list.Add("CurrOpcode","客户业务员");
+		_list.Add("CurrOpcode",new CTableColumn("CurrOpcode","","VarChar",38));
+		_arraylist.Add("ExecStatus");
+		_column_list.Add("ExecStatus","执行状态");
+		_list.Add("ExecStatus",new CTableColumn("ExecStatus","","Char",39));
+		_arraylist.Add("PayInMoney");
+		_column_list.Add("PayInMoney","已收金额");
+		_list.Add("PayInMoney",new CTableColumn("PayInMoney","","Decimal",40));
+		_arraylist.Add("PayInRate");
+		_column_list.Add("PayInRate","预收款比率");
+		_list.Add("PayInRate",new CTableColumn("PayInRate","","Decimal",41));
+		_arraylist.Add("PayInTotalMoney");
+		_column_list.Add("PayInTotalMoney","预收款金额");
+		_list.Add("PayInTotalMoney",new CTableColumn("PayInTotalMoney","","Decimal",42));
+		_arraylist.Add("ContractMoney");
+		_column_list.Add("ContractMoney","合同总金额");
+		_list.Add("ContractMoney",new CTableColumn("ContractMoney","","Decimal",43));
+		_arraylist.Add("Status");
+		_column_list.Add("Status","状态");
+		_list.Add("Status",new CTableColumn("Status","","Char",44));
+		_arraylist.Add("CreateTime");
+		_column_list.Add("CreateTime","建档时间");
+		_list.Add("CreateTime",new CTableColumn("CreateTime","","DateTime",45));
+		_arraylist.Add("ShortName");
+		_column_list.Add("ShortName","客户简称");
+		_list.Add("ShortName",new CTableColumn("ShortName","","VarChar",46));
+	}
+
+	/// <summary>
+	/// 获取一个与该查询对象绑定的单实例。
+	/// </summary>
+	/// <returns>返回一个与该查询对象绑定的单实例。</returns>
+	public static CQueryPara_130031 Instance(){
+		return new CQueryPara_130031();
+	}
+
+
+	/// <summary>
+	/// 供查询条件组件中的查询字段加入where的组合过程中用
+	/// </summary>
+	/// <param name="v_columnname">列名</param>
+	/// <param name="v_columnvalue">查询的值</param>
+	/// <param name="v_operation">操作符</param>
+	// 为初始化查询参数列表,加入一个查询参数
+	public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation){
+		_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
+	}
+
+	/// <summary>
+	/// 供查询条件组件中的查询字段加入where的组合过程中用
+	/// </summary>
+	/// <param name="v_columnname">列名</param>
+	/// <param name="v_columnvalue">查询的值</param>
+	/// <param name="v_operation">操作符</param>
+	// 为初始化查询参数列表,加入一个查询参数
+	public override void Add(CTableColumn v_columnname,string v_columnvalue,int v_operation){
+		_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+	}
+		
+	/// <summary>
+	/// 供数据显示组件中的查询字段加入sql的组合过程中用
+	/// </summary>
+	/// <param name="v_columnname">列名</param>
+	// 为初始化查询参数列表,加入一个查询参数
+	public override void Add(CTableColumn v_columnname,string v_showcolumname){
+		_propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+	}
+		
+	/// <summary>
+	/// 供数据显示组件中的查询字段加入sql的组合过程中用
+	/// </summary>
+	/// <param name="v_columnname">列名</param>
+	// 为初始化查询参数列表,加入一个查询参数
+	public override void Add(CTableColumn v_columnname){
+		_propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+	}
+
+	/// <summary>
+	/// 按照参数以及条件并不分页返回查询的结果集
+	/// </summary>
+	/// <returns>返回结果集的DataTable</returns>
+	public override DataTable Query(string v_sort){
+		using(SqlConnection v_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr)){
+			return Query(v_sort,v_connection);
+		}
+	}
+
+	/// <summary>
+	/// 按照参数以及条件并不分页返回查询的结果集
+	/// </summary>
+	/// <returns>返回结果集的DataTable</returns>
+	public override DataTable Query(string v_sort,SqlConnection v_connection){
+		System.Text.StringBuilder v_sql = new System.Text.StringBuilder();
+		System.Text.StringBuilder wsql = new System.Text.StringBuilder();
+		string[] v_for_showkeys =  ParaDescription.ShowKeys;
+		string[] v_for_wherekeys = ParaDescription.WhereKeys;
+		if(v_for_showkeys.Length>0){
+			v_sql.Append("select ");
+			for(int i = 0;i<v_for_showkeys.Length;i++){
+				CQueryShowPara v_forquerypara = ParaDescription.GetShowPara(v_for_showkeys[i]);
+				v_sql.Append(v_forquerypara.ColumName.Name + " as " + v_forquerypara.ShowColumName + ",");
+			}
+			v_sql.Remove(v_sql.Length-1,1);
+			v_sql.Append(" from vo_Contract with (nolock) ");
+		}
+		else
+			v_sql.Append("select * from vo_Contract with (nolock) ");
+		if(v_for_wherekeys.Length>0){
+			wsql.Append(" where ");
+			for(int i = 0;i<v_for_wherekeys.Length;i++){
+				CQueryWherePara v_forquerypara = ParaDescription.GetWherePara(v_for_wherekeys[i]);
+				wsql.Append(v_forquerypara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_forquerypara.Operation)+ " " + v_forquerypara.ColumValue+" and ");
+			}
+			wsql.Remove(wsql.Length-4,4);
+		}
+		if(OtherWhere.Trim()!=""){
+			if(wsql.Length>0){
+				wsql.Append(" and "+OtherWhere);
+			}
+			else{
+				wsql.Append(OtherWhere);
+			}
+		}
+		DataTable v_return = CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+wsql.ToString()+" "+v_sort,v_connection);
+		return v_return;
+	}
+
+
+	/// <summary>
+	/// 按照参数以及条件进行分页返回查询的结果集
+	/// </summary>
+	/// <param name="v_pagesize" type="int">分页显示的大小</param>
+	/// <param name="v_pageindex" type="int">查询的页码</param>
+	/// <param name="v_sort" type="string">查询的排序</param>
+	/// <param name="o_allrecord_cnt" type="int">返回符合条件的总条数</param>
+	/// <param name="v_orderdirection" type="EvlaRa.DataLib.OrderDirection">排序方向</param>
+	/// <returns>返回分页结果集</returns>
+	public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt){
+		o_allrecord_cnt = 0;
+		using(SqlConnection v_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr)){
+			return Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,v_connection);
+		}
+	}
+
+	/// <summary>
+	/// 按照参数以及条件进行分页返回查询的结果集
+	/// </summary>
+	/// <param name="v_pagesize" type="int">分页显示的大小</param>
+	/// <param name="v_pageindex" type="int">查询的页码</param>
+	/// <param name="v_sort" type="string">查询的排序</param>
+	/// <param name="o_allrecord_cnt" type="int">返回符合条件的总条数</param>
+	/// <param name="v_orderdirection" type="EvlaRa.DataLib.OrderDirection">排序方向</param>
+	/// <returns>返回分页结果集</returns>
+	public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,SqlConnection v_connection){
+		o_allrecord_cnt = 0;
+		if(v_orderdirection != OrderDirection.none){
+		    if(v_orderdirection == OrderDirection.desc){
+		        v_sort += " desc";
+		    }else{
+		        v_sort += " asc";
+		    }
+		}
+		System.Text.StringBuilder v_sql = new System.Text.StringBuilder();
+		System.Text.StringBuilder wsql = new System.Text.StringBuilder();
+		string[] v_for_showkeys =  ParaDescription.ShowKeys;
+		string[] v_for_wherekeys = ParaDescription.WhereKeys;
+		if(v_for_showkeys.Length>0){
+			for(int i = 0;i<v_for_showkeys.Length;i++){
+				CQueryShowPara v_forquerypara = ParaDescription.GetShowPara(v_for_showkeys[i]);
+				v_sql.Append(v_forquerypara.ColumName.Name + " as " + v_forquerypara.ShowColumName + ",");
+			}
+			v_sql.Remove(v_sql.Length-1,1);
+		}
+		else
+			v_sql.Append("*");
+		if(v_for_wherekeys.Length>0){
+			for(int i = 0;i<v_for_wherekeys.Length;i++){
+				CQueryWherePara v_forquerypara = ParaDescription.GetWherePara(v_for_wherekeys[i]);
+				wsql.Append(v_forquerypara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_forquerypara.Operation)+ " " + v_forquerypara.ColumValue+" and ");
+			}
+			wsql.Remove(wsql.Length-4,4);
+		}
+		if(OtherWhere.Trim()!=""){
+			if(wsql.Length>0){
+				wsql.Append(" and "+OtherWhere);
+			}
+			else{
+				wsql.Append(OtherWhere);
+			}
+		}
+		DataTable v_return = CSqlServerDataQueryAcess.Instance().Run("vo_Contract",wsql.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+		return v_return;
+	}
+}
+
+}

@@ -1,0 +1,1143 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Collections;
+using System.Collections.Generic;
+using System.Text;
+using System.Web;
+
+using EvlaRa.DataLib;
+using DataComponent.SqlServer;
+using EvlaRa.WebAppPlat;
+
+
+namespace PelteVio.Carry
+{
+	/// <summary>
+	/// QueryPara的自定义类:CQueryPara_130069 
+	/// </summary>
+	public class CQueryPara_130069 : CQueryParaBase
+	{
+		#region 字段名，数据类型及长度
+
+		/// <summary>
+		/// ID
+		/// </summary>
+		public static CTableColumn StockProductID
+		{
+			get {return new CTableColumn("StockProductID","","Int",1);}
+		}
+
+
+
+		/// <summary>
+		/// 采购合同号
+		/// </summary>
+		public static CTableColumn StockNo
+		{
+			get {return new CTableColumn("StockNo","","VarChar",2);}
+		}
+
+
+
+		/// <summary>
+		/// 合同类型
+		/// </summary>
+		public static CTableColumn StockType
+		{
+			get {return new CTableColumn("StockType","","Int",3);}
+		}
+
+
+
+		/// <summary>
+		/// 产品类型
+		/// </summary>
+		public static CTableColumn TypeID
+		{
+			get {return new CTableColumn("TypeID","","Int",4);}
+		}
+
+
+
+		/// <summary>
+		/// 任务主表ID
+		/// </summary>
+		public static CTableColumn StockID
+		{
+			get {return new CTableColumn("StockID","","Int",5);}
+		}
+
+
+
+		/// <summary>
+		/// 采购商ID
+		/// </summary>
+		public static CTableColumn CustID
+		{
+			get {return new CTableColumn("CustID","","Int",6);}
+		}
+
+
+
+		/// <summary>
+		/// 产品ID
+		/// </summary>
+		public static CTableColumn ProductID
+		{
+			get {return new CTableColumn("ProductID","","Int",7);}
+		}
+
+
+
+		/// <summary>
+		/// 规格ID
+		/// </summary>
+		public static CTableColumn SpecID
+		{
+			get {return new CTableColumn("SpecID","","Int",8);}
+		}
+
+
+
+		/// <summary>
+		/// 产品条码
+		/// </summary>
+		public static CTableColumn BarCode
+		{
+			get {return new CTableColumn("BarCode","","VarChar",9);}
+		}
+
+
+
+		/// <summary>
+		/// 产品编码
+		/// </summary>
+		public static CTableColumn GoodsCode
+		{
+			get {return new CTableColumn("GoodsCode","","VarChar",10);}
+		}
+
+
+
+		/// <summary>
+		/// 规格编号
+		/// </summary>
+		public static CTableColumn SpecNo
+		{
+			get {return new CTableColumn("SpecNo","","VarChar",11);}
+		}
+
+
+
+		/// <summary>
+		/// 客户货号
+		/// </summary>
+		public static CTableColumn CustGoodsCode
+		{
+			get {return new CTableColumn("CustGoodsCode","","VarChar",12);}
+		}
+
+
+
+		/// <summary>
+		/// 中文名称
+		/// </summary>
+		public static CTableColumn GoodsCName
+		{
+			get {return new CTableColumn("GoodsCName","","VarChar",13);}
+		}
+
+
+
+		/// <summary>
+		/// 英文名称
+		/// </summary>
+		public static CTableColumn GoodsEName
+		{
+			get {return new CTableColumn("GoodsEName","","VarChar",14);}
+		}
+
+
+
+		/// <summary>
+		/// 英文描述
+		/// </summary>
+		public static CTableColumn GoodsEDesc
+		{
+			get {return new CTableColumn("GoodsEDesc","","VarChar",15);}
+		}
+
+
+
+		/// <summary>
+		/// 中文描述
+		/// </summary>
+		public static CTableColumn GoodsCDesc
+		{
+			get {return new CTableColumn("GoodsCDesc","","VarChar",16);}
+		}
+
+
+
+		/// <summary>
+		/// 规格说明
+		/// </summary>
+		public static CTableColumn GoodsSpec
+		{
+			get {return new CTableColumn("GoodsSpec","","VarChar",17);}
+		}
+
+
+
+		/// <summary>
+		/// 单位
+		/// </summary>
+		public static CTableColumn GoodsUnit
+		{
+			get {return new CTableColumn("GoodsUnit","DictNumUnt","VarChar",18);}
+		}
+
+
+
+		/// <summary>
+		/// 采购数量
+		/// </summary>
+		public static CTableColumn GoodsNum
+		{
+			get {return new CTableColumn("GoodsNum","","Decimal",19);}
+		}
+
+
+
+		/// <summary>
+		/// 销售数量
+		/// </summary>
+		public static CTableColumn ContractNum
+		{
+			get {return new CTableColumn("ContractNum","","Decimal",20);}
+		}
+
+
+
+		/// <summary>
+		/// 销售已出运数量
+		/// </summary>
+		public static CTableColumn ContractShipNum
+		{
+			get {return new CTableColumn("ContractShipNum","","Decimal",21);}
+		}
+
+
+
+		/// <summary>
+		/// 已出运计划数量
+		/// </summary>
+		public static CTableColumn CarryPlanNum
+		{
+			get {return new CTableColumn("CarryPlanNum","","Decimal",22);}
+		}
+
+
+
+		/// <summary>
+		/// 已出运数量
+		/// </summary>
+		public static CTableColumn CarryNum
+		{
+			get {return new CTableColumn("CarryNum","","Decimal",23);}
+		}
+
+
+
+		/// <summary>
+		/// 可出运数量
+		/// </summary>
+		public static CTableColumn EditNum
+		{
+			get {return new CTableColumn("EditNum","","Decimal",24);}
+		}
+
+
+
+		/// <summary>
+		/// 可出运计划数量
+		/// </summary>
+		public static CTableColumn EditPlanNum
+		{
+			get {return new CTableColumn("EditPlanNum","","Decimal",25);}
+		}
+
+
+
+		/// <summary>
+		/// 包装说明
+		/// </summary>
+		public static CTableColumn PackageDesc
+		{
+			get {return new CTableColumn("PackageDesc","","VarChar",26);}
+		}
+
+
+
+		/// <summary>
+		/// 件数
+		/// </summary>
+		public static CTableColumn PieceNum
+		{
+			get {return new CTableColumn("PieceNum","","Decimal",27);}
+		}
+
+
+
+		/// <summary>
+		/// 每件数量
+		/// </summary>
+		public static CTableColumn NumPerPiece
+		{
+			get {return new CTableColumn("NumPerPiece","","Decimal",28);}
+		}
+
+
+
+		/// <summary>
+		/// 体积
+		/// </summary>
+		public static CTableColumn GoodsBulk
+		{
+			get {return new CTableColumn("GoodsBulk","","Decimal",29);}
+		}
+
+
+
+		/// <summary>
+		/// 体积小计
+		/// </summary>
+		public static CTableColumn TotalBulk
+		{
+			get {return new CTableColumn("TotalBulk","","Decimal",30);}
+		}
+
+
+
+		/// <summary>
+		/// 毛重
+		/// </summary>
+		public static CTableColumn GrossWeight
+		{
+			get {return new CTableColumn("GrossWeight","","Decimal",31);}
+		}
+
+
+
+		/// <summary>
+		/// 毛重小计
+		/// </summary>
+		public static CTableColumn TotalGross
+		{
+			get {return new CTableColumn("TotalGross","","Decimal",32);}
+		}
+
+
+
+		/// <summary>
+		/// 净重
+		/// </summary>
+		public static CTableColumn NetWeight
+		{
+			get {return new CTableColumn("NetWeight","","Decimal",33);}
+		}
+
+
+
+		/// <summary>
+		/// 净重小计
+		/// </summary>
+		public static CTableColumn TotalNet
+		{
+			get {return new CTableColumn("TotalNet","","Decimal",34);}
+		}
+
+
+
+		/// <summary>
+		/// 客户编码
+		/// </summary>
+		public static CTableColumn ContractCustNo
+		{
+			get {return new CTableColumn("ContractCustNo","","VarChar",35);}
+		}
+
+
+
+		/// <summary>
+		/// 客户名称
+		/// </summary>
+		public static CTableColumn ContractCustName
+		{
+			get {return new CTableColumn("ContractCustName","","VarChar",36);}
+		}
+
+
+
+		/// <summary>
+		/// 状态
+		/// </summary>
+		public static CTableColumn Status
+		{
+			get {return new CTableColumn("Status","","Int",37);}
+		}
+
+
+
+		/// <summary>
+		/// 外包装尺寸
+		/// </summary>
+		public static CTableColumn OuterSize
+		{
+			get {return new CTableColumn("OuterSize","","VarChar",38);}
+		}
+
+
+
+		/// <summary>
+		/// 外包装数量
+		/// </summary>
+		public static CTableColumn OuterPiece
+		{
+			get {return new CTableColumn("OuterPiece","","Decimal",39);}
+		}
+
+
+
+		/// <summary>
+		/// 外包装单位
+		/// </summary>
+		public static CTableColumn OuterPackageUnit
+		{
+			get {return new CTableColumn("OuterPackageUnit","DictPackageUnt","VarChar",40);}
+		}
+
+
+
+		/// <summary>
+		/// 客户ID
+		/// </summary>
+		public static CTableColumn ContractCustID
+		{
+			get {return new CTableColumn("ContractCustID","","Int",41);}
+		}
+
+
+
+		/// <summary>
+		/// 销售合同号
+		/// </summary>
+		public static CTableColumn ContractNo
+		{
+			get {return new CTableColumn("ContractNo","","VarChar",42);}
+		}
+
+
+
+		/// <summary>
+		/// 客户销售合同号
+		/// </summary>
+		public static CTableColumn CustContractNo
+		{
+			get {return new CTableColumn("CustContractNo","","VarChar",43);}
+		}
+
+
+
+		/// <summary>
+		/// 采购单价
+		/// </summary>
+		public static CTableColumn UnitPrice
+		{
+			get {return new CTableColumn("UnitPrice","","Decimal",44);}
+		}
+
+
+
+		/// <summary>
+		/// 采购总额
+		/// </summary>
+		public static CTableColumn TotalPrice
+		{
+			get {return new CTableColumn("TotalPrice","","Decimal",45);}
+		}
+
+
+
+		/// <summary>
+		/// 换算汇率
+		/// </summary>
+		public static CTableColumn ChangeRake
+		{
+			get {return new CTableColumn("ChangeRake","","Decimal",46);}
+		}
+
+
+
+		/// <summary>
+		/// 销售单价
+		/// </summary>
+		public static CTableColumn FCUnitPrice
+		{
+			get {return new CTableColumn("FCUnitPrice","","Decimal",47);}
+		}
+
+
+
+		/// <summary>
+		/// 销售合同ID
+		/// </summary>
+		public static CTableColumn ContractID
+		{
+			get {return new CTableColumn("ContractID","","Int",48);}
+		}
+
+
+
+		/// <summary>
+		/// 销售合同产品ID
+		/// </summary>
+		public static CTableColumn ContractProductID
+		{
+			get {return new CTableColumn("ContractProductID","","Int",49);}
+		}
+
+
+
+		/// <summary>
+		/// 出运数量
+		/// </summary>
+		public static CTableColumn ShipNum
+		{
+			get {return new CTableColumn("ShipNum","","Decimal",50);}
+		}
+
+
+
+		/// <summary>
+		/// 原来数量
+		/// </summary>
+		public static CTableColumn OldNum
+		{
+			get {return new CTableColumn("OldNum","","Decimal",51);}
+		}
+
+
+
+		/// <summary>
+		/// 规格GUID
+		/// </summary>
+		public static CTableColumn SpecGuid
+		{
+			get {return new CTableColumn("SpecGuid","","Char",52);}
+		}
+
+
+
+		/// <summary>
+		/// GUID
+		/// </summary>
+		public static CTableColumn RecGuid
+		{
+			get {return new CTableColumn("RecGuid","","Char",53);}
+		}
+
+
+
+		/// <summary>
+		/// 来源GUID
+		/// </summary>
+		public static CTableColumn SourceGuid
+		{
+			get {return new CTableColumn("SourceGuid","","Char",54);}
+		}
+
+
+
+		/// <summary>
+		/// 开票比例
+		/// </summary>
+		public static CTableColumn InvoiceRate
+		{
+			get {return new CTableColumn("InvoiceRate","","Decimal",55);}
+		}
+
+
+
+		/// <summary>
+		/// 未开票数量
+		/// </summary>
+		public static CTableColumn NoNoticeNum
+		{
+			get {return new CTableColumn("NoNoticeNum","","Decimal",56);}
+		}
+
+
+
+		/// <summary>
+		/// 已开票数量
+		/// </summary>
+		public static CTableColumn NoticeNum
+		{
+			get {return new CTableColumn("NoticeNum","","Decimal",57);}
+		}
+
+
+
+		/// <summary>
+		/// 可验货数量
+		/// </summary>
+		public static CTableColumn CanInspectNum
+		{
+			get {return new CTableColumn("CanInspectNum","","Decimal",58);}
+		}
+
+
+
+		/// <summary>
+		/// 供应商ID
+		/// </summary>
+		public static CTableColumn SupplyerID
+		{
+			get {return new CTableColumn("SupplyerID","","Int",59);}
+		}
+
+
+
+		/// <summary>
+		/// 供应商
+		/// </summary>
+		public static CTableColumn Supplyername
+		{
+			get {return new CTableColumn("Supplyername","","VarChar",60);}
+		}
+
+
+
+		/// <summary>
+		/// 批次
+		/// </summary>
+		public static CTableColumn LotNo
+		{
+			get {return new CTableColumn("LotNo","","VarChar",61);}
+		}
+
+
+
+		/// <summary>
+		/// 特征码
+		/// </summary>
+		public static CTableColumn SKUNo
+		{
+			get {return new CTableColumn("SKUNo","","VarChar",62);}
+		}
+
+
+
+		/// <summary>
+		/// 主供应商ID
+		/// </summary>
+		public static CTableColumn MainSupplyerID
+		{
+			get {return new CTableColumn("MainSupplyerID","","Int",63);}
+		}
+
+
+
+		/// <summary>
+		/// 主供应商
+		/// </summary>
+		public static CTableColumn MainSupplyerName
+		{
+			get {return new CTableColumn("MainSupplyerName","","VarChar",64);}
+		}
+
+
+
+		/// <summary>
+		/// 颜色
+		/// </summary>
+		public static CTableColumn Color
+		{
+			get {return new CTableColumn("Color","","VarChar",65);}
+		}
+
+
+
+		/// <summary>
+		/// 排序序号
+		/// </summary>
+		public static CTableColumn SortID
+		{
+			get {return new CTableColumn("SortID","","Int",66);}
+		}
+
+
+
+		/// <summary>
+		/// 审批状态
+		/// </summary>
+		public static CTableColumn ApproveStatus
+		{
+			get {return new CTableColumn("ApproveStatus","DictApproveStatus","Char",67);}
+		}
+
+
+
+		/// <summary>
+		/// 执行状态
+		/// </summary>
+		public static CTableColumn ExecStatus
+		{
+			get {return new CTableColumn("ExecStatus","DictExecStatus","Char",68);}
+		}
+
+
+		#endregion
+
+		#region 构造
+
+		private CQueryPara_130069()
+		{
+			_propertycollection = CQueryParaCollection.Instance();
+			_list = new Hashtable();
+			_column_list=new Hashtable();
+			_arraylist = new System.Collections.ArrayList();
+
+			//初始化查询表名
+			_viewname = "vo_Stock_Product_importCarry";
+
+
+			_arraylist.Add("StockProductID");
+			_column_list.Add("StockProductID","ID");
+			_list.Add("StockProductID",new CTableColumn("StockProductID","","Int",1));
+
+			_arraylist.Add("StockNo");
+			_column_list.Add("StockNo","采购合同号");
+			_list.Add("StockNo",new CTableColumn("StockNo","","VarChar",2));
+
+			_arraylist.Add("StockType");
+			_column_list.Add("StockType","合同类型");
+			_list.Add("StockType",new CTableColumn("StockType","","Int",3));
+
+			_arraylist.Add("TypeID");
+			_column_list.Add("TypeID","产品类型");
+			_list.Add("TypeID",new CTableColumn("TypeID","","Int",4));
+
+			_arraylist.Add("StockID");
+			_column_list.Add("StockID","任务主表ID");
+			_list.Add("StockID",new CTableColumn("StockID","","Int",5));
+
+			_arraylist.Add("CustID");
+			_column_list.Add("CustID","采购商ID");
+			_list.Add("CustID",new CTableColumn("CustID","","Int",6));
+
+			_arraylist.Add("ProductID");
+			_column_list.Add("ProductID","产品ID");
+			_list.Add("ProductID",new CTableColumn("ProductID","","Int",7));
+
+			_arraylist.Add("SpecID");
+			_column_list.Add("SpecID","规格ID");
+			_list.Add("SpecID",new CTableColumn("SpecID","","Int",8));
+
+			_arraylist.Add("BarCode");
+			_column_list.Add("BarCode","产品条码");
+			_list.Add("BarCode",new CTableColumn("BarCode","","VarChar",9));
+
+			_arraylist.Add("GoodsCode");
+			_column_list.Add("GoodsCode","产品编码");
+			_list.Add("GoodsCode",new CTableColumn("GoodsCode","","VarChar",10));
+
+			_arraylist.Add("SpecNo");
+			_column_list.Add("SpecNo","规格编号");
+			_list.Add("SpecNo",new CTableColumn("SpecNo","","VarChar",11));
+
+			_arraylist.Add("CustGoodsCode");
+			_column_list.Add("CustGoodsCode","客户货号");
+			_list.Add("CustGoodsCode",new CTableColumn("CustGoodsCode","","VarChar",12));
+
+			_arraylist.Add("GoodsCName");
+			_column_list.Add("GoodsCName","中文名称");
+			_list.Add("GoodsCName",new CTableColumn("GoodsCName","","VarChar",13));
+
+			_arraylist.Add("GoodsEName");
+			_column_list.Add("GoodsEName","英文名称");
+			_list.Add("GoodsEName",new CTableColumn("GoodsEName","","VarChar",14));
+
+			_arraylist.Add("GoodsEDesc");
+			_column_list.Add("GoodsEDesc","英文描述");
+			_list.Add("GoodsEDesc",new CTableColumn("GoodsEDesc","","VarChar",15));
+
+			_arraylist.Add("GoodsCDesc");
+			_column_list.Add("GoodsCDesc","中文描述");
+			_list.Add("GoodsCDesc",new CTableColumn("GoodsCDesc","","VarChar",16));
+
+			_arraylist.Add("GoodsSpec");
+			_column_list.Add("GoodsSpec","规格说明");
+			_list.Add("GoodsSpec",new CTableColumn("GoodsSpec","","VarChar",17));
+
+			_arraylist.Add("GoodsUnit");
+			_column_list.Add("GoodsUnit","单位");
+			_list.Add("GoodsUnit",new CTableColumn("GoodsUnit","DictNumUnt","VarChar",18));
+
+			_arraylist.Add("GoodsNum");
+			_column_list.Add("GoodsNum","采购数量");
+			_list.Add("GoodsNum",new CTableColumn("GoodsNum","","Decimal",19));
+
+			_arraylist.Add("ContractNum");
+			_column_list.Add("ContractNum","销售数量");
+			_list.Add("ContractNum",new CTableColumn("ContractNum","","Decimal",20));
+
+			_arraylist.Add("ContractShipNum");
+			_column_list.Add("ContractShipNum","销售已出运数量");
+			_list.Add("ContractShipNum",new CTableColumn("ContractShipNum","","Decimal",21));
+
+			_arraylist.Add("CarryPlanNum");
+			_column_list.Add("CarryPlanNum","已出运计划数量");
+			_list.Add("CarryPlanNum",new CTableColumn("CarryPlanNum","","Decimal",22));
+
+			_arraylist.Add("CarryNum");
+			_column_list.Add("CarryNum","已出运数量");
+			_list.Add("CarryNum",new CTableColumn("CarryNum","","Decimal",23));
+
+			_arraylist.Add("EditNum");
+			_column_list.Add("EditNum","可出运数量");
+			_list.Add("EditNum",new CTableColumn("EditNum","","Decimal",24));
+
+			_arraylist.Add("EditPlanNum");
+			_column_list.Add("EditPlanNum","可出运计划数量");
+			_list.Add("EditPlanNum",new CTableColumn("EditPlanNum","","Decimal",25));
+
+			_arraylist.Add("PackageDesc");
+			_column_list.Add("PackageDesc","包装说明");
+			_list.Add("PackageDesc",new CTableColumn("PackageDesc","","VarChar",26));
+
+			_arraylist.Add("PieceNum");
+			_column_list.Add("PieceNum","件数");
+			_list.Add("PieceNum",new CTableColumn("PieceNum","","Decimal",27));
+
+			_arraylist.Add("NumPerPiece");
+			_column_list.Add("NumPerPiece","每件数量");
+			_list.Add("NumPerPiece",new CTableColumn("NumPerPiece","","Decimal",28));
+
+			_arraylist.Add("GoodsBulk");
+			_column_list.Add("GoodsBulk","体积");
+			_list.Add("GoodsBulk",new CTableColumn("GoodsBulk","","Decimal",29));
+
+			_arraylist.Add("TotalBulk");
+			_column_list.Add("TotalBulk","体积小计");
+			_list.Add("TotalBulk",new CTableColumn("TotalBulk","","Decimal",30));
+
+			_arraylist.Add("GrossWeight");
+			_column_list.Add("GrossWeight","毛重");
+			_list.Add("GrossWeight",new CTableColumn("GrossWeight","","Decimal",31));
+
+			_arraylist.Add("TotalGross");
+			_column_list.Add("TotalGross","毛重小计");
+			_list.Add("TotalGross",new CTableColumn("TotalGross","","Decimal",32));
+
+			_arraylist.Add("NetWeight");
+			_column_list.Add("NetWeight","净重");
+			_list.Add("NetWeight",new CTableColumn("NetWeight","","Decimal",33));
+
+			_arraylist.Add("TotalNet");
+			_column_list.Add("TotalNet","净重小计");
+			_list.Add("TotalNet",new CTableColumn("TotalNet","","Decimal",34));
+
+			_arraylist.Add("ContractCustNo");
+			_column_list.Add("ContractCustNo","客户编码");
+			_list.Add("ContractCustNo",new CTableColumn("ContractCustNo","","VarChar",35));
+
+			_arraylist.Add("ContractCustName");
+			_column_list.Add("ContractCustName","客户名称");
+			_list.Add("ContractCustName",new CTableColumn("ContractCustName","","VarChar",36));
+
+			_arraylist.Add("Status");
+			_column_list.Add("Status","状态");
+			_list.Add("Status",new CTableColumn("Status","","Int",37));
+
+			_arraylist.Add("OuterSize");
+			_column_list.Add("OuterSize","外包装尺寸");
+			_list.Add("OuterSize",new CTableColumn("OuterSize","","VarChar",38));
+
+			_arraylist.Add("OuterPiece");
+			_column_list.Add("OuterPiece","外包装数量");
+			_list.Add("OuterPiece",new CTableColumn("OuterPiece","","Decimal",39));
+
+			_arraylist.Add("OuterPackageUnit");
+			_column_list.Add("OuterPackageUnit","外包装单位");
+			_list.Add("OuterPackageUnit",new CTableColumn("OuterPackageUnit","DictPackageUnt","VarChar",40));
+
+			_arraylist.Add("ContractCustID");
+			_column_list.Add("ContractCustID","客户ID");
+			_list.Add("ContractCustID",new CTableColumn("ContractCustID","","Int",41));
+
+			_arraylist.Add("ContractNo");
+			_column_list.Add("ContractNo","销售合同号");
+			_list.Add("ContractNo",new CTableColumn("ContractNo","","VarChar",42));
+
+			_arraylist.Add("CustContractNo");
+			_column_list.Add("CustContractNo","客户销售合同号");
+			_list.Add("CustContractNo",new CTableColumn("CustContractNo","","VarChar",43));
+
+			_arraylist.Add("UnitPrice");
+			_column_list.Add("UnitPrice","采购单价");
+			_list.Add("UnitPrice",new CTableColumn("UnitPrice","","Decimal",44));
+
+			_arraylist.Add("TotalPrice");
+			_column_list.Add("TotalPrice","采购总额");
+			_list.Add("TotalPrice",new CTableColumn("TotalPrice","","Decimal",45));
+
+			_arraylist.Add("ChangeRake");
+			_column_list.Add("ChangeRake","换算汇率");
+			_list.Add("ChangeRake",new CTableColumn("ChangeRake","","Decimal",46));
+
+			_arraylist.Add("FCUnitPrice");
+			_column_list.Add("FCUnitPrice","销售单价");
+			_list.Add("FCUnitPrice",new CTableColumn("FCUnitPrice","","Decimal",47));
+
+			_arraylist.Add("ContractID");
+			_column_list.Add("ContractID","销售合同ID");
+			_list.Add("ContractID",new CTableColumn("ContractID","","Int",48));
+
+			_arraylist.Add("ContractProductID");
+			_column_list.Add("ContractProductID","销售合同产品ID");
+			_list.Add("ContractProductID",new CTableColumn("ContractProductID","","Int",49));
+
+			_arraylist.Add("ShipNum");
+			_column_list.Add("ShipNum","出运数量");
+			_list.Add("ShipNum",new CTableColumn("ShipNum","","Decimal",50));
+
+			_arraylist.Add("OldNum");
+			_column_list.Add("OldNum","原来数量");
+			_list.Add("OldNum",new CTableColumn("OldNum","","Decimal",51));
+
+			_arraylist.Add("SpecGuid");
+			_column_list.Add("SpecGuid","规格GUID");
+			_list.Add("SpecGuid",new CTableColumn("SpecGuid","","Char",52));
+
+			_arraylist.Add("RecGuid");
+			_column_list.Add("RecGuid","GUID");
+			_list.Add("RecGuid",new CTableColumn("RecGuid","","Char",53));
+
+			_arraylist.Add("SourceGuid");
+			_column_list.Add("SourceGuid","来源GUID");
+			_list.Add("SourceGuid",new CTableColumn("SourceGuid","","Char",54));
+
+			_arraylist.Add("InvoiceRate");
+			_column_list.Add("InvoiceRate","开票比例");
+			_list.Add("InvoiceRate",new CTableColumn("InvoiceRate","","Decimal",55));
+
+			_arraylist.Add("NoNoticeNum");
+			_column_list.Add("NoNoticeNum","未开票数量");
+			_list.Add("NoNoticeNum",new CTableColumn("NoNoticeNum","","Decimal",56));
+
+			_arraylist.Add("NoticeNum");
+			_column_list.Add("NoticeNum","已开票数量");
+			_list.Add("NoticeNum",new CTableColumn("NoticeNum","","Decimal",57));
+
+			_arraylist.Add("CanInspectNum");
+			_column_list.Add("CanInspectNum","可验货数量");
+			_list.Add("CanInspectNum",new CTableColumn("CanInspectNum","","Decimal",58));
+
+			_arraylist.Add("SupplyerID");
+			_column_list.Add("SupplyerID","供应商ID");
+			_list.Add("SupplyerID",new CTableColumn("SupplyerID","","Int",59));
+
+			_arraylist.Add("Supplyername");
+			_column_list.Add("Supplyername","供应商");
+			_list.Add("Supplyername",new CTableColumn("Supplyername","","VarChar",60));
+
+			_arraylist.Add("LotNo");
+			_column_list.Add("LotNo","批次");
+			_list.Add("LotNo",new CTableColumn("LotNo","","VarChar",61));
+
+			_arraylist.Add("SKUNo");
+			_column_list.Add("SKUNo","特征码");
+			_list.Add("SKUNo",new CTableColumn("SKUNo","","VarChar",62));
+
+			_arraylist.Add("MainSupplyerID");
+			_column_list.Add("MainSupplyerID","主供应商ID");
+			_list.Add("MainSupplyerID",new CTableColumn("MainSupplyerID","","Int",63));
+
+			_arraylist.Add("MainSupplyerName");
+			_column_list.Add("MainSupplyerName","主供应商");
+			_list.Add("MainSupplyerName",new CTableColumn("MainSupplyerName","","VarChar",64));
+
+			_arraylist.Add("Color");
+			_column_list.Add("Color","颜色");
+			_list.Add("Color",new CTableColumn("Color","","VarChar",65));
+
+			_arraylist.Add("SortID");
+			_column_list.Add("SortID","排序序号");
+			_list.Add("SortID",new CTableColumn("SortID","","Int",66));
+
+			_arraylist.Add("ApproveStatus");
+			_column_list.Add("ApproveStatus","审批状态");
+			_list.Add("ApproveStatus",new CTableColumn("ApproveStatus","DictApproveStatus","Char",67));
+
+			_arraylist.Add("ExecStatus");
+			_column_list.Add("ExecStatus","执行状态");
+			_list.Add("ExecStatus",new CTableColumn("ExecStatus","DictExecStatus","Char",68));
+		}
+		#endregion
+
+		#region 实例方法
+		 /// <summary>
+		 /// 实例化方法
+		 ///</summary>
+		 ///<returns></returns>
+		public static CQueryPara_130069 Instance()
+		{
+			return new CQueryPara_130069();
+		}
+
+		#region 设置参数
+
+		public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));	
+		}
+		public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));	
+		}
+		public override void Add(CTableColumn v_columnname, string v_showcolumname)
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+		}
+		public override void Add(CTableColumn v_columnname)
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+		}
+		#endregion
+
+
+		#region 查询方法
+		public override DataTable Query(string v_sort)
+		{
+            using (SqlConnection cn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return this.Query(v_sort, cn);
+            }
+		}
+		public override DataTable Query(string v_sort, SqlConnection v_connection)
+		{
+			StringBuilder showstringbuilder=new StringBuilder();
+			StringBuilder wherestringbuilder=new StringBuilder();
+
+			string [] showkeys=ParaDescription.ShowKeys;
+			string [] wherekeys=ParaDescription.WhereKeys;
+			if(showkeys.Length>0)
+			{
+				showstringbuilder.Append("select ");
+				for(int i=0;i<showkeys.Length;i++)
+				{
+					CQueryShowPara tob=ParaDescription.GetShowPara(showkeys[i]);
+					showstringbuilder.Append(tob.ColumName.Name+" as "+tob.ShowColumName+",");
+				}
+				showstringbuilder.Remove(showstringbuilder.Length-1,1);
+				showstringbuilder.Append(" from vo_Stock_Product_importCarry with (nolock) ");
+			}
+			else
+			{
+				showstringbuilder.Append("select * from vo_Stock_Product_importCarry with (nolock) ");
+			}
+			if(wherekeys.Length>0)
+			{
+				wherestringbuilder.Append(" where ");
+				for(int i=0;i<wherekeys.Length;i++)
+				{
+					CQueryWherePara tob=ParaDescription.GetWherePara(wherekeys[i]);
+					wherestringbuilder.Append(tob.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tob.Operation)+" "+tob.ColumValue+" and ");
+				}
+				wherestringbuilder.Remove(wherestringbuilder.Length-4,4);
+			}
+			if(OtherWhere.Trim()!="")
+			{
+				if(wherestringbuilder.Length>0)
+				{
+					wherestringbuilder.Append(" and "+OtherWhere);
+				}
+				else
+				{
+					wherestringbuilder.Append(OtherWhere);
+				}
+			}
+			DataTable tobreturn=CSqlServerDataQueryAcess.Instance().Run(showstringbuilder.ToString()+wherestringbuilder.ToString()+" "+v_sort,v_connection);
+			return tobreturn;
+		}
+		public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		{
+			o_allrecord_cnt=0;
+            using (SqlConnection cn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return this.Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, cn);
+            }
+		}
+		public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection,out int o_allrecord_cnt,SqlConnection v_connection)
+		{
+			o_allrecord_cnt=0;
+			if(v_orderdirection!=OrderDirection.none)
+			{
+				if(v_orderdirection==OrderDirection.desc)
+				{
+					v_sort=v_sort+" desc";
+				}
+				else
+				{
+					v_sort=v_sort+" asc";
+				}
+			}
+			StringBuilder showstringbuilder=new StringBuilder();
+			StringBuilder wherestringbuilder=new StringBuilder();
+
+			string [] showkeys=ParaDescription.ShowKeys;
+			string [] wherekeys=ParaDescription.WhereKeys;
+			if(showkeys.Length>0)
+			{
+				for(int i=0;i<showkeys.Length;i++)
+				{
+					CQueryShowPara tob=ParaDescription.GetShowPara(showkeys[i]);
+					showstringbuilder.Append(tob.ColumName.Name+" as "+tob.ShowColumName+",");
+				}
+				showstringbuilder.Remove(showstringbuilder.Length-1,1);
+			}
+			else
+			{
+				showstringbuilder.Append("*");
+			}
+			if(wherekeys.Length>0)
+			{
+				for(int i=0;i<wherekeys.Length;i++)
+				{
+					CQueryWherePara tob=ParaDescription.GetWherePara(wherekeys[i]);
+					wherestringbuilder.Append(tob.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tob.Operation)+" "+tob.ColumValue+" and ");
+				}
+				wherestringbuilder.Remove(wherestringbuilder.Length-4,4);
+			}
+			if(OtherWhere.Trim()!="")
+			{
+				if(wherestringbuilder.Length>0)
+				{
+					wherestringbuilder.Append(" and "+OtherWhere);
+				}
+				else
+				{
+					wherestringbuilder.Append(OtherWhere);
+				}
+			}
+			DataTable tobreturn=CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_importCarry",wherestringbuilder.ToString(),showstringbuilder.ToString(), v_sort,v_pagesize, v_pageindex,v_connection,ref o_allrecord_cnt);
+			return tobreturn;
+		}
+		#endregion	
+		#endregion
+	}
+
+}

@@ -1,0 +1,682 @@
+namespace PelteVio.Common
+{
+    using EvlaRa.DataLib;
+    using System;
+    using System.Collections;
+    using System.Data;
+    using System.Data.SqlClient;
+    using System.Text;
+
+    /// <summary>
+    /// vs_SizeGroup_Detail_BillSettle_From_CarryDetail
+    /// </summary>
+    public class CQueryPara_270134 : CQueryParaBase
+    {
+        /// <summary>
+        /// ID
+        /// </summary>
+        public static CTableColumn ID
+        {
+            get
+            {
+                return new CTableColumn("ID", "","Int",1);
+            }
+        }
+        /// <summary>
+        /// 方案GUID
+        /// </summary>
+        public static CTableColumn SchemeGUID
+        {
+            get
+            {
+                return new CTableColumn("SchemeGUID", "","Char",2);
+            }
+        }
+        /// <summary>
+        /// 模块ID
+        /// </summary>
+        public static CTableColumn ModuleID
+        {
+            get
+            {
+                return new CTableColumn("ModuleID", "","Int",3);
+            }
+        }
+        /// <summary>
+        /// 主表ID
+        /// </summary>
+        public static CTableColumn BillID
+        {
+            get
+            {
+                return new CTableColumn("BillID", "","Int",4);
+            }
+        }
+        /// <summary>
+        /// 产品明细RecGUID
+        /// </summary>
+        public static CTableColumn ProductRecGUID
+        {
+            get
+            {
+                return new CTableColumn("ProductRecGUID", "","Char",5);
+            }
+        }
+        /// <summary>
+        /// 产品ID
+        /// </summary>
+        public static CTableColumn ProductID
+        {
+            get
+            {
+                return new CTableColumn("ProductID", "","Int",6);
+            }
+        }
+        /// <summary>
+        /// 规格ID
+        /// </summary>
+        public static CTableColumn SpecID
+        {
+            get
+            {
+                return new CTableColumn("SpecID", "","Int",7);
+            }
+        }
+        /// <summary>
+        /// 颜色
+        /// </summary>
+        public static CTableColumn Color
+        {
+            get
+            {
+                return new CTableColumn("Color", "","VarChar",8);
+            }
+        }
+        /// <summary>
+        /// 产品
+        /// </summary>
+        public static CTableColumn SizeCodeName
+        {
+            get
+            {
+                return new CTableColumn("SizeCodeName", "","VarChar",9);
+            }
+        }
+        /// <summary>
+        /// 来源模块ID
+        /// </summary>
+        public static CTableColumn SourceModuleID
+        {
+            get
+            {
+                return new CTableColumn("SourceModuleID", "","Int",10);
+            }
+        }
+        /// <summary>
+        /// 来源明细ID
+        /// </summary>
+        public static CTableColumn SourceSizeCodeID
+        {
+            get
+            {
+                return new CTableColumn("SourceSizeCodeID", "","Int",11);
+            }
+        }
+        /// <summary>
+        /// 值1
+        /// </summary>
+        public static CTableColumn Field01
+        {
+            get
+            {
+                return new CTableColumn("Field01", "","Decimal",12);
+            }
+        }
+        /// <summary>
+        /// 值2
+        /// </summary>
+        public static CTableColumn Field02
+        {
+            get
+            {
+                return new CTableColumn("Field02", "","Decimal",13);
+            }
+        }
+        /// <summary>
+        /// 值3
+        /// </summary>
+        public static CTableColumn Field03
+        {
+            get
+            {
+                return new CTableColumn("Field03", "","Decimal",14);
+            }
+        }
+        /// <summary>
+        /// 值4
+        /// </summary>
+        public static CTableColumn Field04
+        {
+            get
+            {
+                return new CTableColumn("Field04", "","Decimal",15);
+            }
+        }
+        /// <summary>
+        /// 值5
+        /// </summary>
+        public static CTableColumn Field05
+        {
+            get
+            {
+                return new CTableColumn("Field05", "","Decimal",16);
+            }
+        }
+        /// <summary>
+        /// 值6
+        /// </summary>
+        public static CTableColumn Field06
+        {
+            get
+            {
+                return new CTableColumn("Field06", "","Decimal",17);
+            }
+        }
+        /// <summary>
+        /// 值7
+        /// </summary>
+        public static CTableColumn Field07
+        {
+            get
+            {
+                return new CTableColumn("Field07", "","Decimal",18);
+            }
+        }
+        /// <summary>
+        /// 值8
+        /// </summary>
+        public static CTableColumn Field08
+        {
+            get
+            {
+                return new CTableColumn("Field08", "","Decimal",19);
+            }
+        }
+        /// <summary>
+        /// 值9
+        /// </summary>
+        public static CTableColumn Field09
+        {
+            get
+            {
+                return new CTableColumn("Field09", "","Decimal",20);
+            }
+        }
+        /// <summary>
+        /// 值10
+        /// </summary>
+        public static CTableColumn Field10
+        {
+            get
+            {
+                return new CTableColumn("Field10", "","Decimal",21);
+            }
+        }
+        /// <summary>
+        /// 值11
+        /// </summary>
+        public static CTableColumn Field11
+        {
+            get
+            {
+                return new CTableColumn("Field11", "","Decimal",22);
+            }
+        }
+        /// <summary>
+        /// 值12
+        /// </summary>
+        public static CTableColumn Field12
+        {
+            get
+            {
+                return new CTableColumn("Field12", "","Decimal",23);
+            }
+        }
+        /// <summary>
+        /// 值13
+        /// </summary>
+        public static CTableColumn Field13
+        {
+            get
+            {
+                return new CTableColumn("Field13", "","Decimal",24);
+            }
+        }
+        /// <summary>
+        /// 值14
+        /// </summary>
+        public static CTableColumn Field14
+        {
+            get
+            {
+                return new CTableColumn("Field14", "","Decimal",25);
+            }
+        }
+        /// <summary>
+        /// 值15
+        /// </summary>
+        public static CTableColumn Field15
+        {
+            get
+            {
+                return new CTableColumn("Field15", "","Decimal",26);
+            }
+        }
+        /// <summary>
+        /// 值16
+        /// </summary>
+        public static CTableColumn Field16
+        {
+            get
+            {
+                return new CTableColumn("Field16", "","Decimal",27);
+            }
+        }
+        /// <summary>
+        /// 值17
+        /// </summary>
+        public static CTableColumn Field17
+        {
+            get
+            {
+                return new CTableColumn("Field17", "","Decimal",28);
+            }
+        }
+        /// <summary>
+        /// 值18
+        /// </summary>
+        public static CTableColumn Field18
+        {
+            get
+            {
+                return new CTableColumn("Field18", "","Decimal",29);
+            }
+        }
+        /// <summary>
+        /// 值19
+        /// </summary>
+        public static CTableColumn Field19
+        {
+            get
+            {
+                return new CTableColumn("Field19", "","Decimal",30);
+            }
+        }
+        /// <summary>
+        /// 值20
+        /// </summary>
+        public static CTableColumn Field20
+        {
+            get
+            {
+                return new CTableColumn("Field20", "","Decimal",31);
+            }
+        }
+        /// <summary>
+        /// 小计数
+        /// </summary>
+        public static CTableColumn InnerNum
+        {
+            get
+            {
+                return new CTableColumn("InnerNum", "","Decimal",32);
+            }
+        }
+        /// <summary>
+        /// 内盒数量
+        /// </summary>
+        public static CTableColumn InnerBoxNum
+        {
+            get
+            {
+                return new CTableColumn("InnerBoxNum", "","Int",33);
+            }
+        }
+        /// <summary>
+        /// 合计数
+        /// </summary>
+        public static CTableColumn TotalNum
+        {
+            get
+            {
+                return new CTableColumn("TotalNum", "","Decimal",34);
+            }
+        }
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public static CTableColumn Status
+        {
+            get
+            {
+                return new CTableColumn("Status", "","Char",35);
+            }
+        }
+        /// <summary>
+        /// 排序号
+        /// </summary>
+        public static CTableColumn SortID
+        {
+            get
+            {
+                return new CTableColumn("SortID", "","Int",36);
+            }
+        }
+        private CQueryPara_270134()
+        {
+            this._propertycollection = CQueryParaCollection.Instance();
+            this._list = new Hashtable();
+            this._column_list = new Hashtable();
+            this._arraylist = new ArrayList();
+            this._viewname = "vs_SizeGroup_Detail_BillSettle_From_CarryDetail";
+            this._arraylist.Add("ID");
+            this._column_list.Add("ID", "ID");
+            this._list.Add("ID", new CTableColumn("ID", "","Int",1));
+            this._arraylist.Add("SchemeGUID");
+            this._column_list.Add("SchemeGUID", "方案GUID");
+            this._list.Add("SchemeGUID", new CTableColumn("SchemeGUID", "","Char",2));
+            this._arraylist.Add("ModuleID");
+            this._column_list.Add("ModuleID", "模块ID");
+            this._list.Add("ModuleID", new CTableColumn("ModuleID", "","Int",3));
+            this._arraylist.Add("BillID");
+            this._column_list.Add("BillID", "主表ID");
+            this._list.Add("BillID", new CTableColumn("BillID", "","Int",4));
+            this._arraylist.Add("ProductRecGUID");
+            this._column_list.Add("ProductRecGUID", "产品明细RecGUID");
+            this._list.Add("ProductRecGUID", new CTableColumn("ProductRecGUID", "","Char",5));
+            this._arraylist.Add("ProductID");
+            this._column_list.Add("ProductID", "产品ID");
+            this._list.Add("ProductID", new CTableColumn("ProductID", "","Int",6));
+            this._arraylist.Add("SpecID");
+            this._column_list.Add("SpecID", "规格ID");
+            this._list.Add("SpecID", new CTableColumn("SpecID", "","Int",7));
+            this._arraylist.Add("Color");
+            this._column_list.Add("Color", "颜色");
+            this._list.Add("Color", new CTableColumn("Color", "","VarChar",8));
+            this._arraylist.Add("SizeCodeName");
+            this._column_list.Add("SizeCodeName", "产品");
+            this._list.Add("SizeCodeName", new CTableColumn("SizeCodeName", "","VarChar",9));
+            this._arraylist.Add("SourceModuleID");
+            this._column_list.Add("SourceModuleID", "来源模块ID");
+            this._list.Add("SourceModuleID", new CTableColumn("SourceModuleID", "","Int",10));
+            this._arraylist.Add("SourceSizeCodeID");
+            this._column_list.Add("SourceSizeCodeID", "来源明细ID");
+            this._list.Add("SourceSizeCodeID", new CTableColumn("SourceSizeCodeID", "","Int",11));
+            this._arraylist.Add("Field01");
+            this._column_list.Add("Field01", "值1");
+            this._list.Add("Field01", new CTableColumn("Field01", "","Decimal",12));
+            this._arraylist.Add("Field02");
+            this._column_list.Add("Field02", "值2");
+            this._list.Add("Field02", new CTableColumn("Field02", "","Decimal",13));
+            this._arraylist.Add("Field03");
+            this._column_list.Add("Field03", "值3");
+            this._list.Add("Field03", new CTableColumn("Field03", "","Decimal",14));
+            this._arraylist.Add("Field04");
+            this._column_list.Add("Field04", "值4");
+            this._list.Add("Field04", new CTableColumn("Field04", "","Decimal",15));
+            this._arraylist.Add("Field05");
+            this._column_list.Add("Field05", "值5");
+            this._list.Add("Field05", new CTableColumn("Field05", "","Decimal",16));
+            this._arraylist.Add("Field06");
+            this._column_list.Add("Field06", "值6");
+            this._list.Add("Field06", new CTableColumn("Field06", "","Decimal",17));
+            this._arraylist.Add("Field07");
+            this._column_list.Add("Field07", "值7");
+            this._list.Add("Field07", new CTableColumn("Field07", "","Decimal",18));
+            this._arraylist.Add("Field08");
+            this._column_list.Add("Field08", "值8");
+            this._list.Add("Field08", new CTableColumn("Field08", "","Decimal",19));
+            this._arraylist.Add("Field09");
+            this._column_list.Add("Field09", "值9");
+            this._list.Add("Field09", new CTableColumn("Field09", "","Decimal",20));
+            this._arraylist.Add("Field10");
+            this._column_list.Add("Field10", "值10");
+            this._list.Add("Field10", new CTableColumn("Field10", "","Decimal",21));
+            this._arraylist.Add("Field11");
+            this._column_list.Add("Field11", "值11");
+            this._list.Add("Field11", new CTableColumn("Field11", "","Decimal",22));
+            this._arraylist.Add("Field12");
+            this._column_list.Add("Field12", "值12");
+            this._list.Add("Field12", new CTableColumn("Field12", "","Decimal",23));
+            this._arraylist.Add("Field13");
+            this._column_list.Add("Field13", "值13");
+            this._list.Add("Field13", new CTableColumn("Field13", "","Decimal",24));
+            this._arraylist.Add("Field14");
+            this._column_list.Add("Field14", "值14");
+            this._list.Add("Field14", new CTableColumn("Field14", "","Decimal",25));
+            this._arraylist.Add("Field15");
+            this._column_list.Add("Field15", "值15");
+            this._list.Add("Field15", new CTableColumn("Field15", "","Decimal",26));
+            this._arraylist.Add("Field16");
+            this._column_list.Add("Field16", "值16");
+            this._list.Add("Field16", new CTableColumn("Field16", "","Decimal",27));
+            this._arraylist.Add("Field17");
+            this._column_list.Add("Field17", "值17");
+            this._list.Add("Field17", new CTableColumn("Field17", "","Decimal",28));
+            this._arraylist.Add("Field18");
+            this._column_list.Add("Field18", "值18");
+            this._list.Add("Field18", new CTableColumn("Field18", "","Decimal",29));
+            this._arraylist.Add("Field19");
+            this._column_list.Add("Field19", "值19");
+            this._list.Add("Field19", new CTableColumn("Field19", "","Decimal",30));
+            this._arraylist.Add("Field20");
+            this._column_list.Add("Field20", "值20");
+            this._list.Add("Field20", new CTableColumn("Field20", "","Decimal",31));
+            this._arraylist.Add("InnerNum");
+            this._column_list.Add("InnerNum", "小计数");
+            this._list.Add("InnerNum", new CTableColumn("InnerNum", "","Decimal",32));
+            this._arraylist.Add("InnerBoxNum");
+            this._column_list.Add("InnerBoxNum", "内盒数量");
+            this._list.Add("InnerBoxNum", new CTableColumn("InnerBoxNum", "","Int",33));
+            this._arraylist.Add("TotalNum");
+            this._column_list.Add("TotalNum", "合计数");
+            this._list.Add("TotalNum", new CTableColumn("TotalNum", "","Decimal",34));
+            this._arraylist.Add("Status");
+            this._column_list.Add("Status", "状态");
+            this._list.Add("Status", new CTableColumn("Status", "","Char",35));
+            this._arraylist.Add("SortID");
+            this._column_list.Add("SortID", "排序号");
+            this._list.Add("SortID", new CTableColumn("SortID", "","Int",36));
+        }
+        /// <summary>
+        /// 实例
+        /// </summary>
+        public static CQueryPara_270134 Instance()
+        {
+            return new CQueryPara_270134();
+        }
+        /// <summary>
+        /// 添加Where条件
+        /// </summary>
+        /// <param name="v_columnname">列描述</param>
+        /// <param name="v_columnvalue">值版</param>
+        /// <param name="v_operation">标记</param>
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+        {
+            this._propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));
+        }
+        /// <summary>
+        /// 添加Where条件
+        /// </summary>
+        /// <param name="v_columnname">列描述</param>
+        /// <param name="v_columnvalue">值</param>
+        /// <param name="v_operation">标记</param>
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+            this._propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark) v_operation));
+        }
+        /// <summary>
+        /// 添加Show列
+        /// </summary>
+        /// <param name="v_columnname"></param>
+        /// <param name="v_showcolumname"></param>
+        public override void Add(CTableColumn v_columnname, string v_showcolumname)
+        {
+            this._propertycollection.Add(CQueryShowPara.Instance(v_columnname, v_showcolumname));
+        }
+        /// <summary>
+        /// 添加Show列
+        /// </summary>
+        /// <param name="v_columnname"></param>
+        public override void Add(CTableColumn v_columnname)
+        {
+            this._propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+        /// <summary>
+        /// Query
+        /// </summary>
+        /// <param name="v_sort">排序串</param>
+        public override DataTable Query(string v_sort)
+        {
+            DataTable table;
+            using (SqlConnection connection = new SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                table = this.Query(v_sort, connection);
+            }
+            return table;
+        }
+        /// <summary>
+        /// Query
+        /// </summary>
+        /// <param name="v_sort">排序串</param>
+        /// <param name="v_connection">连接对象</param>
+        public override DataTable Query(string v_sort, SqlConnection v_connection)
+        {
+            StringBuilder builder = new StringBuilder();
+            StringBuilder builder2 = new StringBuilder();
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
+            if (showKeys.Length > 0)
+            {
+                builder.Append("select ");
+                for (int i = 0; i < showKeys.Length; i++)
+                {
+                    CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
+                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                }
+                builder.Remove(builder.Length - 1, 1);
+                builder.Append(" from vs_SizeGroup_Detail_BillSettle_From_CarryDetail with (nolock) ");
+            }
+            else
+            {
+                builder.Append("select * from vs_SizeGroup_Detail_BillSettle_From_CarryDetail with (nolock) ");
+            }
+            if (whereKeys.Length > 0)
+            {
+                builder2.Append(" where ");
+                for (int j = 0; j < whereKeys.Length; j++)
+                {
+                    CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
+                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                }
+                builder2.Remove(builder2.Length - 4, 4);
+            }
+            if (this.OtherWhere.Trim() != "")
+            {
+                if (builder2.Length > 0)
+                {
+                    builder2.Append(" and " + this.OtherWhere);
+                }
+                else
+                {
+                    builder2.Append(" where " + this.OtherWhere);
+                }
+            }
+            System.Data.DataTable dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+
+            return dataTable;
+        }
+        /// <summary>
+        /// 取得DataTable表格
+        /// </summary>
+        /// <param name="v_pagesize">每页记录数</param>
+        /// <param name="v_pageindex">当前页数</param>
+        /// <param name="v_sort">排序串</param>
+        /// <param name="v_orderdirection">排序方式</param>
+        /// <param name="o_allrecord_cnt">总记录数</param>
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+            DataTable table;
+            using (SqlConnection connection = new SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                table = this.Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, connection);
+            }
+            return table;
+        }
+        /// <summary>
+        /// 取得DataTable表格
+        /// </summary>
+        /// <param name="v_pagesize">每页记录数</param>
+        /// <param name="v_pageindex">当前页数</param>
+        /// <param name="v_sort">排序串</param>
+        /// <param name="v_orderdirection">排序方式</param>
+        /// <param name="o_allrecord_cnt">总记录数</param>
+        /// <param name="v_connection">连接对象</param>
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)
+        {
+            o_allrecord_cnt = 0;
+            if (v_orderdirection != OrderDirection.none)
+            {
+                if (v_orderdirection == OrderDirection.desc)
+                {
+                    v_sort = v_sort + " desc";
+                }
+                else
+                {
+                    v_sort = v_sort + " asc";
+                }
+            }
+            StringBuilder builder = new StringBuilder();
+            StringBuilder builder2 = new StringBuilder();
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
+            if (showKeys.Length > 0)
+            {
+                for (int i = 0; i < showKeys.Length; i++)
+                {
+                    CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
+                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                }
+                builder.Remove(builder.Length - 1, 1);
+            }
+            else
+            {
+                builder.Append("*");
+            }
+            if (whereKeys.Length > 0)
+            {
+                for (int j = 0; j < whereKeys.Length; j++)
+                {
+                    CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
+                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                }
+                builder2.Remove(builder2.Length - 4, 4);
+            }
+            if (this.OtherWhere.Trim() != "")
+            {
+                if (builder2.Length > 0)
+                {
+                    builder2.Append(" and " + this.OtherWhere);
+                }
+                else
+                {
+                    builder2.Append(this.OtherWhere);
+                }
+            }
+            System.Data.DataTable dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_SizeGroup_Detail_BillSettle_From_CarryDetail", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+
+            return dataTable;
+        }
+    }
+}

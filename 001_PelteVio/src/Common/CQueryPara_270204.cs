@@ -1,0 +1,557 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Data.SqlClient;
+using System.Data;
+using EvlaRa.DataLib;
+
+namespace PelteVio.Common
+{
+    public class CQueryPara_270204 : CQueryParaBase
+    {
+        #region 视图中的字段
+        public static CTableColumn ID
+        {
+            get
+            {
+                return new CTableColumn("ID", "", "Int", 1);
+            }
+        }
+        public static CTableColumn RecGUID
+        {
+            get
+            {
+                return new CTableColumn("RecGUID", "", "Char", 2);
+            }
+        }
+        public static CTableColumn ModuleID
+        {
+            get
+            {
+                return new CTableColumn("ModuleID", "", "Int", 3);
+            }
+        }
+        public static CTableColumn BillID
+        {
+            get
+            {
+                return new CTableColumn("BillID", "", "Int", 4);
+            }
+        }
+        public static CTableColumn ProductRecGUID
+        {
+            get
+            {
+                return new CTableColumn("ProductRecGUID", "", "Char", 5);
+            }
+        }
+        public static CTableColumn SchemeNo
+        {
+            get
+            {
+                return new CTableColumn("SchemeNo", "", "VarChar", 6);
+            }
+        }
+        public static CTableColumn SchemeName
+        {
+            get
+            {
+                return new CTableColumn("SchemeName", "", "VarChar", 7);
+            }
+        }
+        public static CTableColumn SchemeType
+        {
+            get
+            {
+                return new CTableColumn("SchemeType", "", "Int", 8);
+            }
+        }
+        public static CTableColumn SourceBillID
+        {
+            get
+            {
+                return new CTableColumn("SourceBillID", "", "Int", 9);
+            }
+        }
+        public static CTableColumn SourceModuleID
+        {
+            get
+            {
+                return new CTableColumn("SourceModuleID", "", "Int", 10);
+            }
+        }
+        public static CTableColumn SourceProductRecGUID
+        {
+            get
+            {
+                return new CTableColumn("SourceProductRecGUID", "", "Char", 11);
+            }
+        }
+        public static CTableColumn SourceRecGUID
+        {
+            get
+            {
+                return new CTableColumn("SourceRecGUID", "", "Char", 12);
+            }
+        }
+        public static CTableColumn UnitNum
+        {
+            get
+            {
+                return new CTableColumn("UnitNum", "", "Decimal", 13);
+            }
+        }
+        public static CTableColumn BoxNum
+        {
+            get
+            {
+                return new CTableColumn("BoxNum", "", "Decimal", 14);
+            }
+        }
+        public static CTableColumn TotalNum
+        {
+            get
+            {
+                return new CTableColumn("TotalNum", "", "Decimal", 15);
+            }
+        }
+        public static CTableColumn StockBoxNum
+        {
+            get
+            {
+                return new CTableColumn("StockBoxNum", "", "Decimal", 16);
+            }
+        }
+        public static CTableColumn ShipBoxNum
+        {
+            get
+            {
+                return new CTableColumn("ShipBoxNum", "", "Decimal", 17);
+            }
+        }
+        public static CTableColumn StockTotalNum
+        {
+            get
+            {
+                return new CTableColumn("StockTotalNum", "", "Decimal", 18);
+            }
+        }
+        public static CTableColumn ShipTotalNum
+        {
+            get
+            {
+                return new CTableColumn("ShipTotalNum", "", "Decimal", 19);
+            }
+        }
+        public static CTableColumn GrossWeight
+        {
+            get
+            {
+                return new CTableColumn("GrossWeight", "", "Decimal", 20);
+            }
+        }
+        public static CTableColumn TotalGrossWeight
+        {
+            get
+            {
+                return new CTableColumn("TotalGrossWeight", "", "Decimal", 21);
+            }
+        }
+        public static CTableColumn NetWeight
+        {
+            get
+            {
+                return new CTableColumn("NetWeight", "", "Decimal", 22);
+            }
+        }
+        public static CTableColumn TotalNetWeight
+        {
+            get
+            {
+                return new CTableColumn("TotalNetWeight", "", "Decimal", 23);
+            }
+        }
+        public static CTableColumn BoxLength
+        {
+            get
+            {
+                return new CTableColumn("BoxLength", "", "Decimal", 24);
+            }
+        }
+        public static CTableColumn BoxWidth
+        {
+            get
+            {
+                return new CTableColumn("BoxWidth", "", "Decimal", 25);
+            }
+        }
+        public static CTableColumn BoxHeight
+        {
+            get
+            {
+                return new CTableColumn("BoxHeight", "", "Decimal", 26);
+            }
+        }
+        public static CTableColumn BoxBulk
+        {
+            get
+            {
+                return new CTableColumn("BoxBulk", "", "Decimal", 27);
+            }
+        }
+        public static CTableColumn TotalBulk
+        {
+            get
+            {
+                return new CTableColumn("TotalBulk", "", "Decimal", 28);
+            }
+        }
+        public static CTableColumn Status
+        {
+            get
+            {
+                return new CTableColumn("Status", "", "Char", 29);
+            }
+        }
+        public static CTableColumn SortID
+        {
+            get
+            {
+                return new CTableColumn("SortID", "", "Int", 30);
+            }
+        }
+        public static CTableColumn OriSchemeGuid
+        {
+            get
+            {
+                return new CTableColumn("OriSchemeGuid", "", "Char", 31);
+            }
+        }
+        #endregion
+
+        private CQueryPara_270204()
+            : base()
+        {
+            this._propertycollection = CQueryParaCollection.Instance();
+            this._list = new System.Collections.Hashtable();
+            this._column_list = new System.Collections.Hashtable();
+            this._arraylist = new System.Collections.ArrayList();
+
+            this._viewname = "vb_SizeGroup_CheckImport";
+
+            _arraylist.Add("ID");
+            _column_list.Add("ID", "ID");
+            _list.Add("ID", new CTableColumn("ID", "", "Int", 1));
+
+            // 记录的唯一标识
+            _arraylist.Add("RecGUID");
+            _column_list.Add("RecGUID", "RecGUID");
+            _list.Add("RecGUID", new CTableColumn("RecGUID", "", "Char", 2));
+
+            // 模块号
+            _arraylist.Add("ModuleID");
+            _column_list.Add("ModuleID", "模块号");
+            _list.Add("ModuleID", new CTableColumn("ModuleID", "", "Int", 3));
+
+            // 单据ID
+            _arraylist.Add("BillID");
+            _column_list.Add("BillID", "单据ID");
+            _list.Add("BillID", new CTableColumn("BillID", "", "Int", 4));
+
+            // 产品GUID
+            _arraylist.Add("ProductRecGUID");
+            _column_list.Add("ProductRecGUID", "产品GUID");
+            _list.Add("ProductRecGUID", new CTableColumn("ProductRecGUID", "", "Char", 5));
+
+            // 方案编号
+            _arraylist.Add("SchemeNo");
+            _column_list.Add("SchemeNo", "方案编号");
+            _list.Add("SchemeNo", new CTableColumn("SchemeNo", "", "VarChar", 6));
+
+            // 方案名称
+            _arraylist.Add("SchemeName");
+            _column_list.Add("SchemeName", "方案名称");
+            _list.Add("SchemeName", new CTableColumn("SchemeName", "", "VarChar", 7));
+
+            // 方案类型
+            _arraylist.Add("SchemeType");
+            _column_list.Add("SchemeType", "方案类型");
+            _list.Add("SchemeType", new CTableColumn("SchemeType", "", "Int", 8));
+
+            // 来源主表ID
+            _arraylist.Add("SourceBillID");
+            _column_list.Add("SourceBillID", "来源主表ID");
+            _list.Add("SourceBillID", new CTableColumn("SourceBillID", "", "Int", 9));
+
+            // 来源模块
+            _arraylist.Add("SourceModuleID");
+            _column_list.Add("SourceModuleID", "来源模块");
+            _list.Add("SourceModuleID", new CTableColumn("SourceModuleID", "", "Int", 10));
+
+            // 来源产品GUID
+            _arraylist.Add("SourceProductRecGUID");
+            _column_list.Add("SourceProductRecGUID", "来源产品GUID");
+            _list.Add("SourceProductRecGUID", new CTableColumn("SourceProductRecGUID", "", "Char", 11));
+
+            // 来源配码方案GUID
+            _arraylist.Add("SourceRecGUID");
+            _column_list.Add("SourceRecGUID", "来源配码方案GUID");
+            _list.Add("SourceRecGUID", new CTableColumn("SourceRecGUID", "", "Char", 12));
+
+            // 每箱数量
+            _arraylist.Add("UnitNum");
+            _column_list.Add("UnitNum", "每箱数量");
+            _list.Add("UnitNum", new CTableColumn("UnitNum", "", "Decimal", 13));
+
+            // 箱数
+            _arraylist.Add("BoxNum");
+            _column_list.Add("BoxNum", "箱数");
+            _list.Add("BoxNum", new CTableColumn("BoxNum", "", "Decimal", 14));
+
+            // 总数
+            _arraylist.Add("TotalNum");
+            _column_list.Add("TotalNum", "总数");
+            _list.Add("TotalNum", new CTableColumn("TotalNum", "", "Decimal", 15));
+
+            // 已采购箱数
+            _arraylist.Add("StockBoxNum");
+            _column_list.Add("StockBoxNum", "已采购箱数");
+            _list.Add("StockBoxNum", new CTableColumn("StockBoxNum", "", "Decimal", 16));
+
+            // 已出运箱数
+            _arraylist.Add("ShipBoxNum");
+            _column_list.Add("ShipBoxNum", "已出运箱数");
+            _list.Add("ShipBoxNum", new CTableColumn("ShipBoxNum", "", "Decimal", 17));
+
+            // 已采购数量
+            _arraylist.Add("StockTotalNum");
+            _column_list.Add("StockTotalNum", "已采购数量");
+            _list.Add("StockTotalNum", new CTableColumn("StockTotalNum", "", "Decimal", 18));
+
+            // 已出运数量
+            _arraylist.Add("ShipTotalNum");
+            _column_list.Add("ShipTotalNum", "已出运数量");
+            _list.Add("ShipTotalNum", new CTableColumn("ShipTotalNum", "", "Decimal", 19));
+
+            // 毛重
+            _arraylist.Add("GrossWeight");
+            _column_list.Add("GrossWeight", "毛重");
+            _list.Add("GrossWeight", new CTableColumn("GrossWeight", "", "Decimal", 20));
+
+            // 毛重小计
+            _arraylist.Add("TotalGrossWeight");
+            _column_list.Add("TotalGrossWeight", "毛重小计");
+            _list.Add("TotalGrossWeight", new CTableColumn("TotalGrossWeight", "", "Decimal", 21));
+
+            // 净重
+            _arraylist.Add("NetWeight");
+            _column_list.Add("NetWeight", "净重");
+            _list.Add("NetWeight", new CTableColumn("NetWeight", "", "Decimal", 22));
+
+            // 净重小计
+            _arraylist.Add("TotalNetWeight");
+            _column_list.Add("TotalNetWeight", "净重小计");
+            _list.Add("TotalNetWeight", new CTableColumn("TotalNetWeight", "", "Decimal", 23));
+
+            // 箱长
+            _arraylist.Add("BoxLength");
+            _column_list.Add("BoxLength", "箱长");
+            _list.Add("BoxLength", new CTableColumn("BoxLength", "", "Decimal", 24));
+
+            // 箱宽
+            _arraylist.Add("BoxWidth");
+            _column_list.Add("BoxWidth", "箱宽");
+            _list.Add("BoxWidth", new CTableColumn("BoxWidth", "", "Decimal", 25));
+
+            // 箱高
+            _arraylist.Add("BoxHeight");
+            _column_list.Add("BoxHeight", "箱高");
+            _list.Add("BoxHeight", new CTableColumn("BoxHeight", "", "Decimal", 26));
+
+            // 体积
+            _arraylist.Add("BoxBulk");
+            _column_list.Add("BoxBulk", "体积");
+            _list.Add("BoxBulk", new CTableColumn("BoxBulk", "", "Decimal", 27));
+
+            // 体积小计
+            _arraylist.Add("TotalBulk");
+            _column_list.Add("TotalBulk", "体积小计");
+            _list.Add("TotalBulk", new CTableColumn("TotalBulk", "", "Decimal", 28));
+
+            // 状态
+            _arraylist.Add("Status");
+            _column_list.Add("Status", "状态");
+            _list.Add("Status", new CTableColumn("Status", "", "Char", 29));
+
+            // 排序号
+            _arraylist.Add("SortID");
+            _column_list.Add("SortID", "排序号");
+            _list.Add("SortID", new CTableColumn("SortID", "", "Int", 30));
+
+            // 变更来源Guid
+            _arraylist.Add("OriSchemeGuid");
+            _column_list.Add("OriSchemeGuid", "变更来源Guid");
+            _list.Add("OriSchemeGuid", new CTableColumn("OriSchemeGuid", "", "Char", 31));
+
+        }
+        public static CQueryPara_270204 Instance()
+        {
+            return new CQueryPara_270204();
+        }
+
+        #region 条件参数化
+
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+        {
+            this._propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));
+        }
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+            this._propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark)v_operation));
+        }
+        #endregion
+
+        #region 查询列参数化
+        public override void Add(CTableColumn v_columnname, string v_showcolumname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname, v_showcolumname));
+        }
+        public override void Add(CTableColumn v_columnname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+        #endregion
+
+
+        #region  执行不分页查询
+
+        public override DataTable Query(string v_sort)
+        {
+            using (SqlConnection conn = new SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_sort, conn);
+            }
+        }
+
+        public override DataTable Query(string v_sort, SqlConnection v_connection)
+        {
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
+            System.Text.StringBuilder sqlwhere = new System.Text.StringBuilder();
+            string[] show = ParaDescription.ShowKeys;
+            string[] where = ParaDescription.WhereKeys;
+
+            if (show.Length > 0)
+            {
+                sql.Append("select ");
+                for (int i = 0; i < show.Length; i++)
+                {
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(show[i]);
+                    sql.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
+                }
+                sql.Remove(sql.Length - 1, 1);
+                sql.Append(" from " + this._viewname + " with (nolock) ");
+            }
+            else
+            {
+                sql.Append("select " + this.ViewColumn + " from " + this._viewname + " with (nolock) ");
+            }
+            if (where.Length > 0)
+            {
+                sqlwhere.Append(" where ");
+                for (int i = 0; i < where.Length; i++)
+                {
+                    CQueryWherePara wherepara = ParaDescription.GetWherePara(where[i]);
+                    sqlwhere.Append(wherepara.ColumName.FullName + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+                }
+                sqlwhere.Remove(sqlwhere.Length - 4, 4);
+            }
+
+            if (this.OtherWhere.Trim() != "")
+            {
+                if (sqlwhere.Length > 0)
+                {
+                    sqlwhere.Append(" and " + this.OtherWhere);
+                }
+                else
+                {
+                    sqlwhere.Append(this.OtherWhere);
+                }
+            }
+            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + sqlwhere.ToString() + " " + v_sort, v_connection);
+            return dt;
+        }
+
+        #endregion
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+            using (SqlConnection conn = new SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, conn);
+            }
+        }
+        /// <summary>
+        /// 查询带分页
+        /// </summary>
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)
+        {
+            DataTable dt = null;
+            o_allrecord_cnt = 0;
+
+            if (v_orderdirection != OrderDirection.none)
+            {
+                if (v_orderdirection == OrderDirection.desc)
+                {
+                    v_sort = v_sort + " desc";
+                }
+                else
+                {
+                    v_sort = v_sort + " asc";
+                }
+            }
+            System.Text.StringBuilder sqlshow = new System.Text.StringBuilder();
+            System.Text.StringBuilder sqlwhere = new System.Text.StringBuilder();
+            string[] show = ParaDescription.ShowKeys;
+            string[] where = ParaDescription.WhereKeys;
+
+            if (show.Length > 0)
+            {
+                for (int i = 0; i < show.Length; i++)
+                {
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(show[i]);
+                    sqlshow.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
+                }
+                sqlshow.Remove(sqlshow.Length - 1, 1);
+            }
+            else
+            {
+                sqlshow.Append("*");
+            }
+            if (where.Length > 0)
+            {
+                for (int i = 0; i < where.Length; i++)
+                {
+                    CQueryWherePara wherepara = ParaDescription.GetWherePara(where[i]);
+                    sqlwhere.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+                }
+                sqlwhere.Remove(sqlwhere.Length - 4, 4);
+            }
+
+            if (this.OtherWhere.Trim() != "")
+            {
+                if (sqlwhere.Length > 0)
+                {
+                    sqlwhere.Append(" and " + this.OtherWhere);
+                }
+                else
+                {
+                    sqlwhere.Append(this.OtherWhere);
+                }
+            }
+            dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vb_SizeGroup_CheckImport", sqlwhere.ToString(), sqlshow.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+
+            return dt;
+        }
+    }
+}

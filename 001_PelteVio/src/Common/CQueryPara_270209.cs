@@ -1,0 +1,332 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using EvlaRa.WebAppPlat;
+using EvlaRa.DataLib;
+using System.Text;
+
+namespace PelteVio.Common
+{
+    public class CQueryPara_270209 : CQueryParaBase
+	{
+        /// <summary>
+        /// ID
+        /// </summary>
+        public static CTableColumn ID
+        {
+            get
+            {
+                return new CTableColumn("ID","","Int",1);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 模块号
+        /// </summary>
+        public static CTableColumn ModuleID
+        {
+            get
+            {
+                return new CTableColumn("ModuleID","","Int",2);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 目的列名称
+        /// </summary>
+        public static CTableColumn ColName
+        {
+            get
+            {
+                return new CTableColumn("ColName","","VarChar",3);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 目的列标题
+        /// </summary>
+        public static CTableColumn ColCaption
+        {
+            get
+            {
+                return new CTableColumn("ColCaption","","VarChar",4);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 来源列名称
+        /// </summary>
+        public static CTableColumn FromColName
+        {
+            get
+            {
+                return new CTableColumn("FromColName","","VarChar",5);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 来源列标题
+        /// </summary>
+        public static CTableColumn FromColCaption
+        {
+            get
+            {
+                return new CTableColumn("FromColCaption","","VarChar",6);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 类型
+        /// </summary>
+        public static CTableColumn Sign
+        {
+            get
+            {
+                return new CTableColumn("Sign","","Int",7);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 排序号
+        /// </summary>
+        public static CTableColumn SortID
+        {
+            get
+            {
+                return new CTableColumn("SortID","","Int",8);
+            }
+        }
+		
+		
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public static CTableColumn Status
+        {
+            get
+            {
+                return new CTableColumn("Status","","Char",9);
+            }
+        }
+
+        private CQueryPara_270209()
+        {
+            _propertycollection = CQueryParaCollection.Instance();
+			
+            _list = new System.Collections.Hashtable();
+            _column_list = new System.Collections.Hashtable();
+            _arraylist = new System.Collections.ArrayList();
+            _viewname = "VS_PacklistPlan_Field";
+			
+            _arraylist.Add("ID");
+            _column_list.Add("ID","ID");
+            _list.Add("ID",new CTableColumn("ID","","Int",1));
+			
+			
+            _arraylist.Add("ModuleID");
+            _column_list.Add("ModuleID","模块号");
+            _list.Add("ModuleID",new CTableColumn("ModuleID","","Int",2));
+			
+			
+            _arraylist.Add("ColName");
+            _column_list.Add("ColName","目的列名称");
+            _list.Add("ColName",new CTableColumn("ColName","","VarChar",3));
+			
+			
+            _arraylist.Add("ColCaption");
+            _column_list.Add("ColCaption","目的列标题");
+            _list.Add("ColCaption",new CTableColumn("ColCaption","","VarChar",4));
+			
+			
+            _arraylist.Add("FromColName");
+            _column_list.Add("FromColName","来源列名称");
+            _list.Add("FromColName",new CTableColumn("FromColName","","VarChar",5));
+			
+			
+            _arraylist.Add("FromColCaption");
+            _column_list.Add("FromColCaption","来源列标题");
+            _list.Add("FromColCaption",new CTableColumn("FromColCaption","","VarChar",6));
+			
+			
+            _arraylist.Add("Sign");
+            _column_list.Add("Sign","类型");
+            _list.Add("Sign",new CTableColumn("Sign","","Int",7));
+			
+			
+            _arraylist.Add("SortID");
+            _column_list.Add("SortID","排序号");
+            _list.Add("SortID",new CTableColumn("SortID","","Int",8));
+			
+			
+            _arraylist.Add("Status");
+            _column_list.Add("Status","状态");
+            _list.Add("Status",new CTableColumn("Status","","Char",9));
+			
+			
+        }
+		
+		public static CQueryPara_270209 Instance()
+		{ 
+			return new CQueryPara_270209();
+		}
+		
+        public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
+		{
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
+		}
+		
+        public override void Add(CTableColumn v_columnname,string v_columnvalue,int v_operation)
+		{
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+		}
+
+        public override void Add(CTableColumn v_columnname,string v_showcolumname)
+		{
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+		}
+		
+        public override void Add(CTableColumn v_columnname)
+		{
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+		}
+		
+        public override DataTable Query(string v_sort)
+		{
+			using(SqlConnection v_con=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return Query(v_sort,v_con); 
+			}
+		}
+		
+        public override DataTable Query(string v_sort,SqlConnection v_connection)
+		{
+			StringBuilder v_SQL=new StringBuilder();
+			StringBuilder v_TempWhere=new StringBuilder();
+			
+			string[] v_show_array=ParaDescription.ShowKeys;
+			string[] v_where_array=ParaDescription.WhereKeys;
+			if (v_show_array.Length>0)
+			{
+				v_SQL.Append("select ");
+				for (int i=0;i<v_show_array.Length;i++)
+				{
+					CQueryShowPara v_para=ParaDescription.GetShowPara(v_show_array[i]);
+					v_SQL.Append(v_para.ColumName.Name+" as "+v_para.ShowColumName+",");
+				}
+				v_SQL.Remove(v_SQL.Length-1,1);
+				v_SQL.Append(" from VS_PacklistPlan_Field with (nolock) ");
+			}
+			else
+			{
+				v_SQL.Append("select * from VS_PacklistPlan_Field with (nolock) ");
+			}
+			if (v_where_array.Length>0)
+			{
+				v_TempWhere.Append(" where ");
+				for (int i=0;i<v_where_array.Length;i++)
+				{
+					CQueryWherePara v_para=ParaDescription.GetWherePara(v_where_array[i]);
+					v_TempWhere.Append(v_para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+" and ");
+				}
+				v_TempWhere.Remove(v_TempWhere.Length-4,4);
+			}
+			
+			if (OtherWhere.Trim()!="")
+			{
+				if (v_TempWhere.Length>0)
+				{
+					v_TempWhere.Append(" and "+OtherWhere);
+				}
+				else
+				{
+					v_TempWhere.Append(OtherWhere);
+				}
+			}
+			
+			DataTable v_temptable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_SQL.ToString()+v_TempWhere.ToString()+" "+v_sort,v_connection);
+			
+			return v_temptable; 
+			
+		}
+
+        public override DataTable Query(Int32 v_pagesize,Int32 v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		{
+			o_allrecord_cnt=0;
+
+			using(SqlConnection v_con=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, v_con); 
+			}
+		}
+		
+        public override DataTable Query(Int32 v_pagesize,Int32 v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,SqlConnection v_connection)
+		{
+			o_allrecord_cnt = 0;
+
+			if (v_orderdirection!=OrderDirection.none)
+			{
+				if (v_orderdirection==OrderDirection.desc)
+				{
+					v_sort+=" desc";
+				}
+				else
+				{
+					v_sort+=" asc";
+				}
+			}
+			
+			StringBuilder v_SQL=new StringBuilder();
+			StringBuilder v_TempWhere=new StringBuilder();
+			
+			string[] v_show_array=ParaDescription.ShowKeys;
+			string[] v_where_array=ParaDescription.WhereKeys;
+			if (v_show_array.Length>0)
+			{
+				for (int i=0;i<v_show_array.Length;i++)
+				{
+					CQueryShowPara v_para=ParaDescription.GetShowPara(v_show_array[i]);
+					v_SQL.Append(v_para.ColumName.Name+" as "+v_para.ShowColumName+",");
+				}
+				v_SQL.Remove(v_SQL.Length-1,1);
+			}
+			else
+			{
+				v_SQL.Append("*");
+			}
+			if (v_where_array.Length>0)
+			{
+				for (int i=0;i<v_where_array.Length;i++)
+				{
+					CQueryWherePara v_para=ParaDescription.GetWherePara(v_where_array[i]);
+					v_TempWhere.Append(v_para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+" and ");
+				}
+				v_TempWhere.Remove(v_TempWhere.Length-4,4);
+			}
+			
+			if (OtherWhere.Trim()!="")
+			{
+				if (v_TempWhere.Length>0)
+				{
+					v_TempWhere.Append(" and "+OtherWhere);
+				}
+				else
+				{
+					v_TempWhere.Append(OtherWhere);
+				}
+			}
+			
+			DataTable v_temptable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("VS_PacklistPlan_Field",v_TempWhere.ToString(),v_SQL.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			
+			return v_temptable; 
+			
+		}
+
+    }
+}

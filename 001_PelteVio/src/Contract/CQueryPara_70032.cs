@@ -1,0 +1,1084 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Collections;
+using System.Text;
+using DataComponent.SqlServer;
+using EvlaRa.DataLib;
+using EvlaRa.WebAppPlat;
+
+namespace PelteVio.Contract
+{
+    public class CQueryPara_70032 : CQueryParaBase
+    {
+        #region 互异属性列表
+
+        public static CTableColumn ID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ID","","Int",1);
+  		    }
+	    }
+
+        public static CTableColumn ParentID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ParentID","","Int",2);
+  		    }
+	    }
+
+        public static CTableColumn OrganizeID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("OrganizeID","DictOrganize","Int",3);
+  		    }
+	    }
+
+        public static CTableColumn CustID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("CustID","","Int",4);
+  		    }
+	    }
+
+        public static CTableColumn CustNo		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("CustNo","","VarChar",5);
+  		    }
+	    }
+
+        public static CTableColumn ShortName		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("ShortName","","VarChar",6);
+  		    }
+	    }
+
+        public static CTableColumn CustName		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("CustName","","VarChar",7);
+  		    }
+	    }
+
+        public static CTableColumn Linker		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("Linker","","VarChar",8);
+  		    }
+	    }
+
+        public static CTableColumn LinkEmail		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("LinkEmail","","VarChar",9);
+  		    }
+	    }
+
+        public static CTableColumn ContractNo		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("ContractNo","","VarChar",10);
+  		    }
+	    }
+
+        public static CTableColumn CustContractNo		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("CustContractNo","","VarChar",11);
+  		    }
+	    }
+
+        public static CTableColumn QuotedID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("QuotedID","","Int",12);
+  		    }
+	    }
+
+        public static CTableColumn QuotedNo		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("QuotedNo","","VarChar",13);
+  		    }
+	    }
+
+        public static CTableColumn SignDate		// DateTime
+        {
+		    get 
+		    {
+                return new CTableColumn("SignDate","","DateTime",14);
+  		    }
+	    }
+
+        public static CTableColumn SignAddress		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("SignAddress","","VarChar",15);
+  		    }
+	    }
+
+        public static CTableColumn CompanyID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("CompanyID","DictCompany","Int",16);
+  		    }
+	    }
+
+        public static CTableColumn BankID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("BankID","DictBankAcco","Int",17);
+  		    }
+	    }
+
+        public static CTableColumn StartPlace		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("StartPlace","DictStartPlace","VarChar",18);
+  		    }
+	    }
+
+        public static CTableColumn TransferPlace		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("TransferPlace","DictEndPlace","VarChar",19);
+  		    }
+	    }
+
+        public static CTableColumn EndPlace		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("EndPlace","DictEndPlace","VarChar",20);
+  		    }
+	    }
+
+        public static CTableColumn EndCountry		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("EndCountry","DictCountry","VarChar",21);
+  		    }
+	    }
+
+        public static CTableColumn TradeMode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("TradeMode","DictTradeMode","VarChar",22);
+  		    }
+	    }
+
+        public static CTableColumn TrafficMode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("TrafficMode","DictTransMode","VarChar",23);
+  		    }
+	    }
+
+        public static CTableColumn ReadyDate		// DateTime
+        {
+		    get 
+		    {
+                return new CTableColumn("ReadyDate","","DateTime",24);
+  		    }
+	    }
+
+        public static CTableColumn ShippingDate		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("ShippingDate","","VarChar",25);
+  		    }
+	    }
+
+        public static CTableColumn OverFlowLoad		// Decimal
+        {
+		    get 
+		    {
+                return new CTableColumn("OverFlowLoad","","Decimal",26);
+  		    }
+	    }
+
+        public static CTableColumn BatchMode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("BatchMode","DictBatchMode","VarChar",27);
+  		    }
+	    }
+
+        public static CTableColumn TransferMode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("TransferMode","DictTransshipment","VarChar",28);
+  		    }
+	    }
+
+        public static CTableColumn BoxModelID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("BoxModelID","DictCabiNet","Int",29);
+  		    }
+	    }
+
+        public static CTableColumn bIsCreditinsur		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("bIsCreditinsur","","Char",30);
+  		    }
+	    }
+
+        public static CTableColumn SourceType		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("SourceType","","Int",31);
+  		    }
+	    }
+
+        public static CTableColumn PriceTermID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("PriceTermID","DictPriceTerm","Int",32);
+  		    }
+	    }
+
+        public static CTableColumn PayInRate		// Decimal
+        {
+		    get 
+		    {
+                return new CTableColumn("PayInRate","","Decimal",33);
+  		    }
+	    }
+
+        public static CTableColumn ApplyStatus		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("ApplyStatus","DictApplyStatus","Char",34);
+  		    }
+	    }
+
+        public static CTableColumn PayInTotalMoney		// Decimal
+        {
+		    get 
+		    {
+                return new CTableColumn("PayInTotalMoney","","Decimal",35);
+  		    }
+	    }
+
+        public static CTableColumn PayModel		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("PayModel","DictPayMode","VarChar",36);
+  		    }
+	    }
+
+        public static CTableColumn MoneyKindID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("MoneyKindID","DictCurrency","Int",37);
+  		    }
+	    }
+
+        public static CTableColumn ExchangeRate		// Decimal
+        {
+		    get 
+		    {
+                return new CTableColumn("ExchangeRate","","Decimal",38);
+  		    }
+	    }
+
+        public static CTableColumn DefaultScheme		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("DefaultScheme","","VarChar",39);
+  		    }
+	    }
+
+        public static CTableColumn CreateTime		// DateTime
+        {
+		    get 
+		    {
+                return new CTableColumn("CreateTime","","DateTime",40);
+  		    }
+	    }
+
+        public static CTableColumn ExecStatus		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("ExecStatus","DictExecStatus","Char",41);
+  		    }
+	    }
+
+        public static CTableColumn ExecTime		// DateTime
+        {
+		    get 
+		    {
+                return new CTableColumn("ExecTime","","DateTime",42);
+  		    }
+	    }
+
+        public static CTableColumn ApproveFlowID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ApproveFlowID","","Int",43);
+  		    }
+	    }
+
+        public static CTableColumn ContractMoney		// Decimal
+        {
+		    get 
+		    {
+                return new CTableColumn("ContractMoney","","Decimal",44);
+  		    }
+	    }
+
+        public static CTableColumn RMBMoney		// Decimal
+        {
+		    get 
+		    {
+                return new CTableColumn("RMBMoney","","Decimal",45);
+  		    }
+	    }
+
+        public static CTableColumn ImportType		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ImportType","","Int",46);
+  		    }
+	    }
+
+        public static CTableColumn ImportID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ImportID","","Int",47);
+  		    }
+	    }
+
+        public static CTableColumn WTID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("WTID","","Int",48);
+  		    }
+	    }
+
+        public static CTableColumn WTCustName		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("WTCustName","","VarChar",49);
+  		    }
+	    }
+
+        public static CTableColumn TransOver		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("TransOver","","Char",50);
+  		    }
+	    }
+
+        public static CTableColumn ChgNo		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ChgNo","","Int",51);
+  		    }
+	    }
+
+        public static CTableColumn ChgDate		// DateTime
+        {
+		    get 
+		    {
+                return new CTableColumn("ChgDate","","DateTime",52);
+  		    }
+	    }
+
+        public static CTableColumn ChnMsg		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("ChnMsg","","VarChar",53);
+  		    }
+	    }
+
+        public static CTableColumn ChgOpName		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("ChgOpName","","VarChar",54);
+  		    }
+	    }
+
+        public static CTableColumn BoxID		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("BoxID","","Int",55);
+  		    }
+	    }
+
+        public static CTableColumn OpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("OpCode","","VarChar",56);
+  		    }
+	    }
+
+        public static CTableColumn OpName		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("OpName","","VarChar",57);
+  		    }
+	    }
+
+        public static CTableColumn CustOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("CustOpCode","","VarChar",58);
+  		    }
+	    }
+
+        public static CTableColumn CurrOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("CurrOpCode","","VarChar",59);
+  		    }
+	    }
+
+        public static CTableColumn CustOpName		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("CustOpName","","VarChar",60);
+  		    }
+	    }
+
+        public static CTableColumn NowCustOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("NowCustOpCode","","VarChar",61);
+  		    }
+	    }
+
+        public static CTableColumn TransOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("TransOpCode","","VarChar",62);
+  		    }
+	    }
+
+        public static CTableColumn ExecOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("ExecOpCode","","VarChar",63);
+  		    }
+	    }
+
+        public static CTableColumn StockOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("StockOpCode","","VarChar",64);
+  		    }
+	    }
+
+        public static CTableColumn TaskOpCode		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("TaskOpCode","","VarChar",65);
+  		    }
+	    }
+
+        public static CTableColumn ApproveLevel		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("ApproveLevel","","Int",66);
+  		    }
+	    }
+
+        public static CTableColumn IsOrderPlan		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("IsOrderPlan","DictBoolean","Char",67);
+  		    }
+	    }
+
+        public static CTableColumn ApproveStatus		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("ApproveStatus","DictApproveStatus","Char",68);
+  		    }
+	    }
+
+        public static CTableColumn IsInquireTask		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("IsInquireTask","DictBoolean","Char",69);
+  		    }
+	    }
+
+        public static CTableColumn Memo		// VarChar
+        {
+		    get 
+		    {
+                return new CTableColumn("Memo","","VarChar",70);
+  		    }
+	    }
+
+        public static CTableColumn FileStatus		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("FileStatus","","Char",71);
+  		    }
+	    }
+
+        public static CTableColumn LineColor		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("LineColor","","Int",72);
+  		    }
+	    }
+
+        public static CTableColumn Status		// Char
+        {
+		    get 
+		    {
+                return new CTableColumn("Status","","Char",73);
+  		    }
+	    }
+
+        public static CTableColumn PayInStatus		// Int
+        {
+		    get 
+		    {
+                return new CTableColumn("PayInStatus","DictPayInStatus","Int",74);
+  		    }
+	    }
+
+        #endregion
+
+        #region 初始化代码
+
+        private CQueryPara_70032()
+        {
+            _propertycollection = CQueryParaCollection.Instance();
+            _list = new Hashtable();
+            _column_list = new Hashtable();
+            _arraylist = new ArrayList();
+
+            _viewname = "vs_Contract";
+
+            // 初始化查询列的集合表
+            _arraylist.Add("ID");
+            _column_list.Add("ID","ID");
+            _list.Add("ID",new CTableColumn("ID","","Int",1));
+
+            _arraylist.Add("ParentID");
+            _column_list.Add("ParentID","父结点");
+            _list.Add("ParentID",new CTableColumn("ParentID","","Int",2));
+
+            _arraylist.Add("OrganizeID");
+            _column_list.Add("OrganizeID","部门");
+            _list.Add("OrganizeID",new CTableColumn("OrganizeID","DictOrganize","Int",3));
+
+            _arraylist.Add("CustID");
+            _column_list.Add("CustID","客户ID");
+            _list.Add("CustID",new CTableColumn("CustID","","Int",4));
+
+            _arraylist.Add("CustNo");
+            _column_list.Add("CustNo","客户编码");
+            _list.Add("CustNo",new CTableColumn("CustNo","","VarChar",5));
+
+            _arraylist.Add("ShortName");
+            _column_list.Add("ShortName","客户简称");
+            _list.Add("ShortName",new CTableColumn("ShortName","","VarChar",6));
+
+            _arraylist.Add("CustName");
+            _column_list.Add("CustName","客户名称");
+            _list.Add("CustName",new CTableColumn("CustName","","VarChar",7));
+
+            _arraylist.Add("Linker");
+            _column_list.Add("Linker","联系人");
+            _list.Add("Linker",new CTableColumn("Linker","","VarChar",8));
+
+            _arraylist.Add("LinkEmail");
+            _column_list.Add("LinkEmail","联系人EMail");
+            _list.Add("LinkEmail",new CTableColumn("LinkEmail","","VarChar",9));
+
+            _arraylist.Add("ContractNo");
+            _column_list.Add("ContractNo","合同编号");
+            _list.Add("ContractNo",new CTableColumn("ContractNo","","VarChar",10));
+
+            _arraylist.Add("CustContractNo");
+            _column_list.Add("CustContractNo","客户合同号");
+            _list.Add("CustContractNo",new CTableColumn("CustContractNo","","VarChar",11));
+
+            _arraylist.Add("QuotedID");
+            _column_list.Add("QuotedID","报价单");
+            _list.Add("QuotedID",new CTableColumn("QuotedID","","Int",12));
+
+            _arraylist.Add("QuotedNo");
+            _column_list.Add("QuotedNo","报价单号");
+            _list.Add("QuotedNo",new CTableColumn("QuotedNo","","VarChar",13));
+
+            _arraylist.Add("SignDate");
+            _column_list.Add("SignDate","签约日期");
+            _list.Add("SignDate",new CTableColumn("SignDate","","DateTime",14));
+
+            _arraylist.Add("SignAddress");
+            _column_list.Add("SignAddress","签约地点");
+            _list.Add("SignAddress",new CTableColumn("SignAddress","","VarChar",15));
+
+            _arraylist.Add("CompanyID");
+            _column_list.Add("CompanyID","签约单位");
+            _list.Add("CompanyID",new CTableColumn("CompanyID","DictCompany","Int",16));
+
+            _arraylist.Add("BankID");
+            _column_list.Add("BankID","银行");
+            _list.Add("BankID",new CTableColumn("BankID","DictBankAcco","Int",17));
+
+            _arraylist.Add("StartPlace");
+            _column_list.Add("StartPlace","起运地");
+            _list.Add("StartPlace",new CTableColumn("StartPlace","DictStartPlace","VarChar",18));
+
+            _arraylist.Add("TransferPlace");
+            _column_list.Add("TransferPlace","转运地");
+            _list.Add("TransferPlace",new CTableColumn("TransferPlace","DictEndPlace","VarChar",19));
+
+            _arraylist.Add("EndPlace");
+            _column_list.Add("EndPlace","目的地");
+            _list.Add("EndPlace",new CTableColumn("EndPlace","DictEndPlace","VarChar",20));
+
+            _arraylist.Add("EndCountry");
+            _column_list.Add("EndCountry","运抵国");
+            _list.Add("EndCountry",new CTableColumn("EndCountry","DictCountry","VarChar",21));
+
+            _arraylist.Add("TradeMode");
+            _column_list.Add("TradeMode","贸易方式");
+            _list.Add("TradeMode",new CTableColumn("TradeMode","DictTradeMode","VarChar",22));
+
+            _arraylist.Add("TrafficMode");
+            _column_list.Add("TrafficMode","运输方式");
+            _list.Add("TrafficMode",new CTableColumn("TrafficMode","DictTransMode","VarChar",23));
+
+            _arraylist.Add("ReadyDate");
+            _column_list.Add("ReadyDate","备货期限");
+            _list.Add("ReadyDate",new CTableColumn("ReadyDate","","DateTime",24));
+
+            _arraylist.Add("ShippingDate");
+            _column_list.Add("ShippingDate","装运期限");
+            _list.Add("ShippingDate",new CTableColumn("ShippingDate","","VarChar",25));
+
+            _arraylist.Add("OverFlowLoad");
+            _column_list.Add("OverFlowLoad","溢短装");
+            _list.Add("OverFlowLoad",new CTableColumn("OverFlowLoad","","Decimal",26));
+
+            _arraylist.Add("BatchMode");
+            _column_list.Add("BatchMode","分批装运");
+            _list.Add("BatchMode",new CTableColumn("BatchMode","DictBatchMode","VarChar",27));
+
+            _arraylist.Add("TransferMode");
+            _column_list.Add("TransferMode","转船运输");
+            _list.Add("TransferMode",new CTableColumn("TransferMode","DictTransshipment","VarChar",28));
+
+            _arraylist.Add("BoxModelID");
+            _column_list.Add("BoxModelID","货柜型号");
+            _list.Add("BoxModelID",new CTableColumn("BoxModelID","DictCabiNet","Int",29));
+
+            _arraylist.Add("bIsCreditinsur");
+            _column_list.Add("bIsCreditinsur","使用信保");
+            _list.Add("bIsCreditinsur",new CTableColumn("bIsCreditinsur","","Char",30));
+
+            _arraylist.Add("SourceType");
+            _column_list.Add("SourceType","来源类型");
+            _list.Add("SourceType",new CTableColumn("SourceType","","Int",31));
+
+            _arraylist.Add("PriceTermID");
+            _column_list.Add("PriceTermID","价格术语");
+            _list.Add("PriceTermID",new CTableColumn("PriceTermID","DictPriceTerm","Int",32));
+
+            _arraylist.Add("PayInRate");
+            _column_list.Add("PayInRate","预收款比例");
+            _list.Add("PayInRate",new CTableColumn("PayInRate","","Decimal",33));
+
+            _arraylist.Add("ApplyStatus");
+            _column_list.Add("ApplyStatus","受理状态");
+            _list.Add("ApplyStatus",new CTableColumn("ApplyStatus","DictApplyStatus","Char",34));
+
+            _arraylist.Add("PayInTotalMoney");
+            _column_list.Add("PayInTotalMoney","预收款金额");
+            _list.Add("PayInTotalMoney",new CTableColumn("PayInTotalMoney","","Decimal",35));
+
+            _arraylist.Add("PayModel");
+            _column_list.Add("PayModel","付款方式");
+            _list.Add("PayModel",new CTableColumn("PayModel","DictPayMode","VarChar",36));
+
+            _arraylist.Add("MoneyKindID");
+            _column_list.Add("MoneyKindID","币种");
+            _list.Add("MoneyKindID",new CTableColumn("MoneyKindID","DictCurrency","Int",37));
+
+            _arraylist.Add("ExchangeRate");
+            _column_list.Add("ExchangeRate","汇率");
+            _list.Add("ExchangeRate",new CTableColumn("ExchangeRate","","Decimal",38));
+
+            _arraylist.Add("DefaultScheme");
+            _column_list.Add("DefaultScheme","产品属性方案");
+            _list.Add("DefaultScheme",new CTableColumn("DefaultScheme","","VarChar",39));
+
+            _arraylist.Add("CreateTime");
+            _column_list.Add("CreateTime","建档时间");
+            _list.Add("CreateTime",new CTableColumn("CreateTime","","DateTime",40));
+
+            _arraylist.Add("ExecStatus");
+            _column_list.Add("ExecStatus","执行状态");
+            _list.Add("ExecStatus",new CTableColumn("ExecStatus","DictExecStatus","Char",41));
+
+            _arraylist.Add("ExecTime");
+            _column_list.Add("ExecTime","执行时间");
+            _list.Add("ExecTime",new CTableColumn("ExecTime","","DateTime",42));
+
+            _arraylist.Add("ApproveFlowID");
+            _column_list.Add("ApproveFlowID","审批流程");
+            _list.Add("ApproveFlowID",new CTableColumn("ApproveFlowID","","Int",43));
+
+            _arraylist.Add("ContractMoney");
+            _column_list.Add("ContractMoney","合同总额");
+            _list.Add("ContractMoney",new CTableColumn("ContractMoney","","Decimal",44));
+
+            _arraylist.Add("RMBMoney");
+            _column_list.Add("RMBMoney","人民币总额");
+            _list.Add("RMBMoney",new CTableColumn("RMBMoney","","Decimal",45));
+
+            _arraylist.Add("ImportType");
+            _column_list.Add("ImportType","导入类型");
+            _list.Add("ImportType",new CTableColumn("ImportType","","Int",46));
+
+            _arraylist.Add("ImportID");
+            _column_list.Add("ImportID","导入ID");
+            _list.Add("ImportID",new CTableColumn("ImportID","","Int",47));
+
+            _arraylist.Add("WTID");
+            _column_list.Add("WTID","委托ID");
+            _list.Add("WTID",new CTableColumn("WTID","","Int",48));
+
+            _arraylist.Add("WTCustName");
+            _column_list.Add("WTCustName","委托客户");
+            _list.Add("WTCustName",new CTableColumn("WTCustName","","VarChar",49));
+
+            _arraylist.Add("TransOver");
+            _column_list.Add("TransOver","调拨执行");
+            _list.Add("TransOver",new CTableColumn("TransOver","","Char",50));
+
+            _arraylist.Add("ChgNo");
+            _column_list.Add("ChgNo","变更次数");
+            _list.Add("ChgNo",new CTableColumn("ChgNo","","Int",51));
+
+            _arraylist.Add("ChgDate");
+            _column_list.Add("ChgDate","变更日期");
+            _list.Add("ChgDate",new CTableColumn("ChgDate","","DateTime",52));
+
+            _arraylist.Add("ChnMsg");
+            _column_list.Add("ChnMsg","是否变更");
+            _list.Add("ChnMsg",new CTableColumn("ChnMsg","","VarChar",53));
+
+            _arraylist.Add("ChgOpName");
+            _column_list.Add("ChgOpName","变更人");
+            _list.Add("ChgOpName",new CTableColumn("ChgOpName","","VarChar",54));
+
+            _arraylist.Add("BoxID");
+            _column_list.Add("BoxID","客户箱");
+            _list.Add("BoxID",new CTableColumn("BoxID","","Int",55));
+
+            _arraylist.Add("OpCode");
+            _column_list.Add("OpCode","操作员");
+            _list.Add("OpCode",new CTableColumn("OpCode","","VarChar",56));
+
+            _arraylist.Add("OpName");
+            _column_list.Add("OpName","操作员");
+            _list.Add("OpName",new CTableColumn("OpName","","VarChar",57));
+
+            _arraylist.Add("CustOpCode");
+            _column_list.Add("CustOpCode","业务员");
+            _list.Add("CustOpCode",new CTableColumn("CustOpCode","","VarChar",58));
+
+            _arraylist.Add("CurrOpCode");
+            _column_list.Add("CurrOpCode","客户业务员");
+            _list.Add("CurrOpCode",new CTableColumn("CurrOpCode","","VarChar",59));
+
+            _arraylist.Add("CustOpName");
+            _column_list.Add("CustOpName","业务员");
+            _list.Add("CustOpName",new CTableColumn("CustOpName","","VarChar",60));
+
+            _arraylist.Add("NowCustOpCode");
+            _column_list.Add("NowCustOpCode","当前业务员");
+            _list.Add("NowCustOpCode",new CTableColumn("NowCustOpCode","","VarChar",61));
+
+            _arraylist.Add("TransOpCode");
+            _column_list.Add("TransOpCode","转移业务员");
+            _list.Add("TransOpCode",new CTableColumn("TransOpCode","","VarChar",62));
+
+            _arraylist.Add("ExecOpCode");
+            _column_list.Add("ExecOpCode","执行人");
+            _list.Add("ExecOpCode",new CTableColumn("ExecOpCode","","VarChar",63));
+
+            _arraylist.Add("StockOpCode");
+            _column_list.Add("StockOpCode","采购执行人");
+            _list.Add("StockOpCode",new CTableColumn("StockOpCode","","VarChar",64));
+
+            _arraylist.Add("TaskOpCode");
+            _column_list.Add("TaskOpCode","任务执行人");
+            _list.Add("TaskOpCode",new CTableColumn("TaskOpCode","","VarChar",65));
+
+            _arraylist.Add("ApproveLevel");
+            _column_list.Add("ApproveLevel","审批级别");
+            _list.Add("ApproveLevel",new CTableColumn("ApproveLevel","","Int",66));
+
+            _arraylist.Add("IsOrderPlan");
+            _column_list.Add("IsOrderPlan","是否跟单");
+            _list.Add("IsOrderPlan",new CTableColumn("IsOrderPlan","DictBoolean","Char",67));
+
+            _arraylist.Add("ApproveStatus");
+            _column_list.Add("ApproveStatus","审批状态");
+            _list.Add("ApproveStatus",new CTableColumn("ApproveStatus","DictApproveStatus","Char",68));
+
+            _arraylist.Add("IsInquireTask");
+            _column_list.Add("IsInquireTask","是否竞价");
+            _list.Add("IsInquireTask",new CTableColumn("IsInquireTask","DictBoolean","Char",69));
+
+            _arraylist.Add("Memo");
+            _column_list.Add("Memo","备注");
+            _list.Add("Memo",new CTableColumn("Memo","","VarChar",70));
+
+            _arraylist.Add("FileStatus");
+            _column_list.Add("FileStatus","是否存在附件");
+            _list.Add("FileStatus",new CTableColumn("FileStatus","","Char",71));
+
+            _arraylist.Add("LineColor");
+            _column_list.Add("LineColor","颜色");
+            _list.Add("LineColor",new CTableColumn("LineColor","","Int",72));
+
+            _arraylist.Add("Status");
+            _column_list.Add("Status","状态");
+            _list.Add("Status",new CTableColumn("Status","","Char",73));
+
+            _arraylist.Add("PayInStatus");
+            _column_list.Add("PayInStatus","预收款状态");
+            _list.Add("PayInStatus",new CTableColumn("PayInStatus","DictPayInStatus","Int",74));
+        }
+
+        public static CQueryPara_70032 Instance()
+        {
+            return (new CQueryPara_70032());
+        }
+
+        public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
+        }
+
+        public override void Add(CTableColumn v_columnname,string v_columnvalue,Int32 v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+        }
+        
+        public override void Add(CTableColumn v_columnname,string v_showcolumname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+        }
+
+        public override void Add(CTableColumn v_columnname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+
+        #endregion
+
+        #region 访问方法
+
+        /// <summary>
+        /// 根据已添加的条件进行问查
+        /// </summary>
+        /// <param name="v_sort">排序字符</param>
+        public override DataTable Query(string v_sort)
+        {
+            using (SqlConnection t_con = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_sort,t_con);
+            }
+        }
+
+        public override DataTable Query(string v_sort,SqlConnection v_connection)
+        {
+            StringBuilder t_show = new StringBuilder();
+            StringBuilder t_where = new StringBuilder();
+
+            String[] t_showkeys = ParaDescription.ShowKeys;
+            String[] t_wherekeys = ParaDescription.WhereKeys;
+            
+            // 创建显示列的字符串
+            if(t_showkeys.Length > 0)
+            {
+                t_show.Append("select ");
+                for(int i = 0;i<t_showkeys.Length;i++)
+                {
+                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(t_showkeys[i]);
+                    t_show.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                }
+                t_show.Remove(t_show.Length - 1,1);
+                t_show.Append(" from vs_Contract with (nolock) ");
+            }
+            else
+                t_show.Append("select * from vs_Contract with (nolock) ");
+            
+            // 创建查询条件的字符串
+            if(t_wherekeys.Length > 0)
+            {
+                t_where.Append(" where ");
+                for(int i = 0;i<t_wherekeys.Length;i++)
+                {
+                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(t_wherekeys[i]);
+                    t_where.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
+                }
+                t_where.Remove(t_where.Length - 4,4);
+            }
+            
+            // 在构造的查询语句中,嵌入更多的条件
+            if(OtherWhere.Trim() != "")
+            {
+                if(t_where.Length > 0)
+                    t_where.Append(" and " + OtherWhere);
+                else
+                    t_where.Append(OtherWhere);
+            }
+            
+            DataTable t_table = CSqlServerDataQueryAcess.Instance().Run(t_show.ToString() + t_where.ToString() + " " + v_sort,v_connection);
+
+            return t_table;
+        }
+
+        /// <param name="v_pagesize">一页显示的记录数</param>
+        /// <param name="v_pageindex">当前页索引号</param>
+        /// <param name="v_sort">排序字符</param>
+        /// <param name="v_orderdirection">排序方向</param>
+        /// <param name="o_allrecord_cnt">数据执行后检索出来的所有记录条数</param>
+
+        public override System.Data.DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+            using (SqlConnection t_con = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,t_con);
+            }
+        }
+
+        public override System.Data.DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,System.Data.SqlClient.SqlConnection v_connection)
+        {
+            o_allrecord_cnt = 0;
+
+            if(v_orderdirection != OrderDirection.none)
+            {
+                if(v_orderdirection == OrderDirection.desc)
+                    v_sort = v_sort + " desc";
+                else
+                    v_sort = v_sort + " asc";
+            }
+
+            StringBuilder t_show = new StringBuilder();
+            StringBuilder t_where = new StringBuilder();
+
+            String[] t_showkeys = ParaDescription.ShowKeys;
+            String[] t_wherekeys = ParaDescription.WhereKeys;
+            
+            // 创建显示列的字符串
+            if(t_showkeys.Length > 0)
+            {
+                
+                for(int i = 0;i<t_showkeys.Length;i++)
+                {
+                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(t_showkeys[i]);
+                    t_show.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                }
+                t_show.Remove(t_show.Length - 1,1);
+            }
+            else
+                t_show.Append("*");
+            
+            // 创建查询条件的字符串
+            if(t_wherekeys.Length > 0)
+            {
+                
+                for(int i = 0;i<t_wherekeys.Length;i++)
+                {
+                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(t_wherekeys[i]);
+                    t_where.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
+                }
+                t_where.Remove(t_where.Length - 4,4);
+            }
+            
+            // 在构造的查询语句中,嵌入更多的条件
+            if(OtherWhere.Trim() != "")
+            {
+                if(t_where.Length > 0)
+                    t_where.Append(" and " + OtherWhere);
+                else
+                    t_where.Append(OtherWhere);
+            }
+            
+            DataTable t_table = CSqlServerDataQueryAcess.Instance().Run("vs_Contract",t_where.ToString(),t_show.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+
+            return t_table;
+        }
+
+        #endregion
+    }
+}

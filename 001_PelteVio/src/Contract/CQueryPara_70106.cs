@@ -1,0 +1,553 @@
+using System;
+using System.Collections;
+using System.Text;
+using System.Data;
+using System.Data.SqlClient;
+using System.Collections.Generic;
+using EvlaRa.DataLib;
+using EvlaRa.Parameter;
+using EvlaRa.WebAppPlat;
+using DataComponent.SqlServer;
+namespace PelteVio.Contract
+{
+    public class CQueryPara_70106 : CQueryParaBase
+    {
+
+        public static CTableColumn ContractProductID{
+		get
+		{
+			return new CTableColumn("ContractProductID","","Int",1);
+		}}
+		public static CTableColumn ContractID{
+		get
+		{
+			return new CTableColumn("ContractID","","Int",2);
+		}}
+		public static CTableColumn ProductID{
+		get
+		{
+			return new CTableColumn("ProductID","","Int",3);
+		}}
+		public static CTableColumn ContractNo{
+		get
+		{
+			return new CTableColumn("ContractNo","","VarChar",4);
+		}}
+		public static CTableColumn SpecID{
+		get
+		{
+			return new CTableColumn("SpecID","","Int",5);
+		}}
+		public static CTableColumn SupplyerId{
+		get
+		{
+			return new CTableColumn("SupplyerId","","Int",6);
+		}}
+		public static CTableColumn SupplyerName{
+		get
+		{
+			return new CTableColumn("SupplyerName","","VarChar",7);
+		}}
+		public static CTableColumn CustContractNo{
+		get
+		{
+			return new CTableColumn("CustContractNo","","VarChar",8);
+		}}
+		public static CTableColumn BarCode{
+		get
+		{
+			return new CTableColumn("BarCode","","VarChar",9);
+		}}
+		public static CTableColumn GoodsCode{
+		get
+		{
+			return new CTableColumn("GoodsCode","","VarChar",10);
+		}}
+		public static CTableColumn SpecNo{
+		get
+		{
+			return new CTableColumn("SpecNo","","VarChar",11);
+		}}
+		public static CTableColumn CustGoodsCode{
+		get
+		{
+			return new CTableColumn("CustGoodsCode","","VarChar",12);
+		}}
+		public static CTableColumn GoodsCName{
+		get
+		{
+			return new CTableColumn("GoodsCName","","VarChar",13);
+		}}
+		public static CTableColumn GoodsCDesc{
+		get
+		{
+			return new CTableColumn("GoodsCDesc","","VarChar",14);
+		}}
+		public static CTableColumn GoodsEDesc{
+		get
+		{
+			return new CTableColumn("GoodsEDesc","","VarChar",15);
+		}}
+		public static CTableColumn GoodsEName{
+		get
+		{
+			return new CTableColumn("GoodsEName","","VarChar",16);
+		}}
+		public static CTableColumn GoodsSpec{
+		get
+		{
+			return new CTableColumn("GoodsSpec","","VarChar",17);
+		}}
+		public static CTableColumn Color{
+		get
+		{
+			return new CTableColumn("Color","DictColor","VarChar",18);
+		}}
+		public static CTableColumn HSCode{
+		get
+		{
+			return new CTableColumn("HSCode","","VarChar",19);
+		}}
+		public static CTableColumn GoodsNum{
+		get
+		{
+			return new CTableColumn("GoodsNum","","Decimal",21);
+		}}
+		public static CTableColumn GoodsUnit{
+		get
+		{
+			return new CTableColumn("GoodsUnit","DictNumUnt","VarChar",22);
+		}}
+		public static CTableColumn PieceNum{
+		get
+		{
+			return new CTableColumn("PieceNum","","Decimal",23);
+		}}
+		public static CTableColumn NumPerBox{
+		get
+		{
+			return new CTableColumn("NumPerBox","","Decimal",24);
+		}}
+		public static CTableColumn NumPerPiece{
+		get
+		{
+			return new CTableColumn("NumPerPiece","","Decimal",25);
+		}}
+		public static CTableColumn GrossWeight{
+		get
+		{
+			return new CTableColumn("GrossWeight","","Decimal",26);
+		}}
+		public static CTableColumn SubTotalGross{
+		get
+		{
+			return new CTableColumn("SubTotalGross","","Decimal",27);
+		}}
+		public static CTableColumn NetWeight{
+		get
+		{
+			return new CTableColumn("NetWeight","","Decimal",28);
+		}}
+		public static CTableColumn SubTotalNet{
+		get
+		{
+			return new CTableColumn("SubTotalNet","","Decimal",29);
+		}}
+		public static CTableColumn GoodsBulk{
+		get
+		{
+			return new CTableColumn("GoodsBulk","","Decimal",30);
+		}}
+		public static CTableColumn SubTotalBulk{
+		get
+		{
+			return new CTableColumn("SubTotalBulk","","Decimal",31);
+		}}
+		public static CTableColumn OuterLength{
+		get
+		{
+			return new CTableColumn("OuterLength","","Decimal",32);
+		}}
+		public static CTableColumn OuterWidth{
+		get
+		{
+			return new CTableColumn("OuterWidth","","Decimal",33);
+		}}
+		public static CTableColumn OuterHeight{
+		get
+		{
+			return new CTableColumn("OuterHeight","","Decimal",34);
+		}}
+		public static CTableColumn OuterSize{
+		get
+		{
+			return new CTableColumn("OuterSize","","VarChar",35);
+		}}
+		public static CTableColumn OuterPiece{
+		get
+		{
+			return new CTableColumn("OuterPiece","","Decimal",36);
+		}}
+		public static CTableColumn OuterPackageUnit{
+		get
+		{
+			return new CTableColumn("OuterPackageUnit","DictPackageUnt","VarChar",37);
+		}}
+		public static CTableColumn FOBPrice{
+		get
+		{
+			return new CTableColumn("FOBPrice","","Decimal",38);
+		}}
+		public static CTableColumn DrawBackRate{
+		get
+		{
+			return new CTableColumn("DrawBackRate","","Decimal",38);
+		}}
+		public static CTableColumn AddTaxRate{
+		get
+		{
+			return new CTableColumn("AddTaxRate","","Decimal",39);
+		}}
+		public static CTableColumn UnitPrice{
+		get
+		{
+			return new CTableColumn("UnitPrice","","Decimal",41);
+		}}
+		public static CTableColumn TotalPrice{
+		get
+		{
+			return new CTableColumn("TotalPrice","","Decimal",42);
+		}}
+		public static CTableColumn FCUnitPrice{
+		get
+		{
+			return new CTableColumn("FCUnitPrice","","Decimal",43);
+		}}
+		public static CTableColumn FCTotalPrice{
+		get
+		{
+			return new CTableColumn("FCTotalPrice","","Decimal",44);
+		}}
+		public static CTableColumn RecGuid{
+		get
+		{
+			return new CTableColumn("RecGuid","","Char",45);
+		}}
+		public static CTableColumn SpecGuid{
+		get
+		{
+			return new CTableColumn("SpecGuid","","Char",46);
+		}}
+		public static CTableColumn SourceGuid{
+		get
+		{
+			return new CTableColumn("SourceGuid","","Char",47);
+		}}
+		public static CTableColumn SortID{
+		get
+		{
+			return new CTableColumn("SortID","","Int",48);
+		}}
+		public static CTableColumn Status{
+		get
+		{
+			return new CTableColumn("Status","","Char",48);
+		}}
+
+        
+
+        public static CQueryPara_70106 Instance()
+        {
+            return new CQueryPara_70106();
+        }
+        private CQueryPara_70106()
+        {
+            _propertycollection = CQueryParaCollection.Instance();
+            _list = new Hashtable();
+            _column_list = new Hashtable();
+            _arraylist = new ArrayList();
+			_viewname="vo_Contract_Product_ImpContract";
+			_arraylist.Add("ContractProductID");
+			_column_list.Add("ContractProductID","ID");
+			_list.Add("ContractProductID",new CTableColumn("ContractProductID","","Int",1));
+			_arraylist.Add("ContractID");
+			_column_list.Add("ContractID","销售合同ID");
+			_list.Add("ContractID",new CTableColumn("ContractID","","Int",2));
+			_arraylist.Add("ProductID");
+			_column_list.Add("ProductID","产品");
+			_list.Add("ProductID",new CTableColumn("ProductID","","Int",3));
+			_arraylist.Add("ContractNo");
+			_column_list.Add("ContractNo","外销合同号");
+			_list.Add("ContractNo",new CTableColumn("ContractNo","","VarChar",4));
+			_arraylist.Add("SpecID");
+			_column_list.Add("SpecID","规格");
+			_list.Add("SpecID",new CTableColumn("SpecID","","Int",5));
+			_arraylist.Add("SupplyerId");
+			_column_list.Add("SupplyerId","供应商");
+			_list.Add("SupplyerId",new CTableColumn("SupplyerId","","Int",6));
+			_arraylist.Add("SupplyerName");
+			_column_list.Add("SupplyerName","供应商名称");
+			_list.Add("SupplyerName",new CTableColumn("SupplyerName","","VarChar",7));
+			_arraylist.Add("CustContractNo");
+			_column_list.Add("CustContractNo","客户合同");
+			_list.Add("CustContractNo",new CTableColumn("CustContractNo","","VarChar",8));
+			_arraylist.Add("BarCode");
+			_column_list.Add("BarCode","产品条码");
+			_list.Add("BarCode",new CTableColumn("BarCode","","VarChar",9));
+			_arraylist.Add("GoodsCode");
+			_column_list.Add("GoodsCode","产品编码");
+			_list.Add("GoodsCode",new CTableColumn("GoodsCode","","VarChar",10));
+			_arraylist.Add("SpecNo");
+			_column_list.Add("SpecNo","规格编号");
+			_list.Add("SpecNo",new CTableColumn("SpecNo","","VarChar",11));
+			_arraylist.Add("CustGoodsCode");
+			_column_list.Add("CustGoodsCode","客户货号");
+			_list.Add("CustGoodsCode",new CTableColumn("CustGoodsCode","","VarChar",12));
+			_arraylist.Add("GoodsCName");
+			_column_list.Add("GoodsCName","中文名称");
+			_list.Add("GoodsCName",new CTableColumn("GoodsCName","","VarChar",13));
+			_arraylist.Add("GoodsCDesc");
+			_column_list.Add("GoodsCDesc","中文描述");
+			_list.Add("GoodsCDesc",new CTableColumn("GoodsCDesc","","VarChar",14));
+			_arraylist.Add("GoodsEDesc");
+			_column_list.Add("GoodsEDesc","英文描述");
+			_list.Add("GoodsEDesc",new CTableColumn("GoodsEDesc","","VarChar",15));
+			_arraylist.Add("GoodsEName");
+			_column_list.Add("GoodsEName","英文名称");
+			_list.Add("GoodsEName",new CTableColumn("GoodsEName","","VarChar",16));
+			_arraylist.Add("GoodsSpec");
+			_column_list.Add("GoodsSpec","规格说明");
+			_list.Add("GoodsSpec",new CTableColumn("GoodsSpec","","VarChar",17));
+			_arraylist.Add("Color");
+			_column_list.Add("Color","颜色");
+			_list.Add("Color",new CTableColumn("Color","DictColor","VarChar",18));
+			_arraylist.Add("HSCode");
+			_column_list.Add("HSCode","海关编码");
+			_list.Add("HSCode",new CTableColumn("HSCode","","VarChar",19));
+			_arraylist.Add("GoodsNum");
+			_column_list.Add("GoodsNum","数量");
+			_list.Add("GoodsNum",new CTableColumn("GoodsNum","","Decimal",21));
+			_arraylist.Add("GoodsUnit");
+			_column_list.Add("GoodsUnit","单位");
+			_list.Add("GoodsUnit",new CTableColumn("GoodsUnit","DictNumUnt","VarChar",22));
+			_arraylist.Add("PieceNum");
+			_column_list.Add("PieceNum","件数");
+			_list.Add("PieceNum",new CTableColumn("PieceNum","","Decimal",23));
+			_arraylist.Add("NumPerBox");
+			_column_list.Add("NumPerBox","每柜数量");
+			_list.Add("NumPerBox",new CTableColumn("NumPerBox","","Decimal",24));
+			_arraylist.Add("NumPerPiece");
+			_column_list.Add("NumPerPiece","每件数量");
+			_list.Add("NumPerPiece",new CTableColumn("NumPerPiece","","Decimal",25));
+			_arraylist.Add("GrossWeight");
+			_column_list.Add("GrossWeight","毛重");
+			_list.Add("GrossWeight",new CTableColumn("GrossWeight","","Decimal",26));
+			_arraylist.Add("SubTotalGross");
+			_column_list.Add("SubTotalGross","毛重小计");
+			_list.Add("SubTotalGross",new CTableColumn("SubTotalGross","","Decimal",27));
+			_arraylist.Add("NetWeight");
+			_column_list.Add("NetWeight","净重");
+			_list.Add("NetWeight",new CTableColumn("NetWeight","","Decimal",28));
+			_arraylist.Add("SubTotalNet");
+			_column_list.Add("SubTotalNet","净重小计");
+			_list.Add("SubTotalNet",new CTableColumn("SubTotalNet","","Decimal",29));
+			_arraylist.Add("GoodsBulk");
+			_column_list.Add("GoodsBulk","体积");
+			_list.Add("GoodsBulk",new CTableColumn("GoodsBulk","","Decimal",30));
+			_arraylist.Add("SubTotalBulk");
+			_column_list.Add("SubTotalBulk","体积小计");
+			_list.Add("SubTotalBulk",new CTableColumn("SubTotalBulk","","Decimal",31));
+			_arraylist.Add("OuterLength");
+			_column_list.Add("OuterLength","外包装长");
+			_list.Add("OuterLength",new CTableColumn("OuterLength","","Decimal",32));
+			_arraylist.Add("OuterWidth");
+			_column_list.Add("OuterWidth","外包装宽");
+			_list.Add("OuterWidth",new CTableColumn("OuterWidth","","Decimal",33));
+			_arraylist.Add("OuterHeight");
+			_column_list.Add("OuterHeight","外包装高");
+			_list.Add("OuterHeight",new CTableColumn("OuterHeight","","Decimal",34));
+			_arraylist.Add("OuterSize");
+			_column_list.Add("OuterSize","外包装尺寸");
+			_list.Add("OuterSize",new CTableColumn("OuterSize","","VarChar",35));
+			_arraylist.Add("OuterPiece");
+			_column_list.Add("OuterPiece","外包装数量");
+			_list.Add("OuterPiece",new CTableColumn("OuterPiece","","Decimal",36));
+			_arraylist.Add("OuterPackageUnit");
+			_column_list.Add("OuterPackageUnit","外包装单位");
+			_list.Add("OuterPackageUnit",new CTableColumn("OuterPackageUnit","DictPackageUnt","VarChar",37));
+			_arraylist.Add("FOBPrice");
+			_column_list.Add("FOBPrice","FOB价");
+			_list.Add("FOBPrice",new CTableColumn("FOBPrice","","Decimal",38));
+			_arraylist.Add("DrawBackRate");
+			_column_list.Add("DrawBackRate","退税率");
+			_list.Add("DrawBackRate",new CTableColumn("DrawBackRate","","Decimal",38));
+			_arraylist.Add("AddTaxRate");
+			_column_list.Add("AddTaxRate","增值税率");
+			_list.Add("AddTaxRate",new CTableColumn("AddTaxRate","","Decimal",39));
+			_arraylist.Add("UnitPrice");
+			_column_list.Add("UnitPrice","本币单价");
+			_list.Add("UnitPrice",new CTableColumn("UnitPrice","","Decimal",41));
+			_arraylist.Add("TotalPrice");
+			_column_list.Add("TotalPrice","本币小计");
+			_list.Add("TotalPrice",new CTableColumn("TotalPrice","","Decimal",42));
+			_arraylist.Add("FCUnitPrice");
+			_column_list.Add("FCUnitPrice","外币单价");
+			_list.Add("FCUnitPrice",new CTableColumn("FCUnitPrice","","Decimal",43));
+			_arraylist.Add("FCTotalPrice");
+			_column_list.Add("FCTotalPrice","外币小计");
+			_list.Add("FCTotalPrice",new CTableColumn("FCTotalPrice","","Decimal",44));
+			_arraylist.Add("RecGuid");
+			_column_list.Add("RecGuid","产品Guid");
+			_list.Add("RecGuid",new CTableColumn("RecGuid","","Char",45));
+			_arraylist.Add("SpecGuid");
+			_column_list.Add("SpecGuid","规格Guid");
+			_list.Add("SpecGuid",new CTableColumn("SpecGuid","","Char",46));
+			_arraylist.Add("SourceGuid");
+			_column_list.Add("SourceGuid","来源Guid");
+			_list.Add("SourceGuid",new CTableColumn("SourceGuid","","Char",47));
+			_arraylist.Add("SortID");
+			_column_list.Add("SortID","排序序号");
+			_list.Add("SortID",new CTableColumn("SortID","","Int",48));
+			_arraylist.Add("Status");
+			_column_list.Add("Status","状态");
+			_list.Add("Status",new CTableColumn("Status","","Char",48));
+        }
+
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));
+        }
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark)v_operation));
+        }
+        public override void Add(CTableColumn v_columnname, string v_showcolumname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname, v_showcolumname));
+        }
+        public override void Add(CTableColumn v_columnname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+
+        public override DataTable Query(string v_sort)
+        {
+            using (SqlConnection con = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr)) { return Query(v_sort, con); }
+        }
+
+        public override DataTable Query(string v_sort, SqlConnection v_connection)
+        {
+            StringBuilder v_sball = new StringBuilder();
+            StringBuilder v_sbwhere = new StringBuilder();
+            string[] keys = ParaDescription.ShowKeys;
+            if (keys.Length > 0)
+            {
+                v_sball.Append("select ");
+                for (int i = 0; i < keys.Length; i++)
+                {
+                    CQueryShowPara v_qpara = ParaDescription.GetShowPara(keys[i]);
+                    v_sball.Append(v_qpara.ColumName.Name + " as " + v_qpara.ShowColumName + ",");
+                }
+                v_sball.Remove(v_sball.Length - 1, 1);
+                v_sball.Append(" from vo_Contract_Product_ImpContract with (nolock) ");
+            }
+            else
+            {
+                v_sball.Append("select * from vo_Contract_Product_ImpContract with (nolock) ");
+            }
+            string[] keys_where = ParaDescription.WhereKeys;
+            if (keys_where.Length > 0)
+            {
+                v_sbwhere.Append(" where ");
+                for (int i = 0; i < keys_where.Length; i++)
+                {
+                    CQueryWherePara v_qpara = ParaDescription.GetWherePara(keys_where[i]);
+                    v_sbwhere.Append(v_qpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_qpara.Operation) + " " + v_qpara.ColumValue + " and ");
+                }
+                v_sbwhere.Remove(v_sbwhere.Length - 4, 4);
+            }
+            if (OtherWhere.Trim() != "")
+            {
+                if (v_sbwhere.Length > 0)
+                {
+                    v_sbwhere.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    v_sbwhere.Append(OtherWhere);
+                }
+            }
+
+            DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_sball.ToString() + v_sbwhere.ToString() + " " + v_sort, v_connection);
+
+            return dt;
+        }
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+            using (SqlConnection con = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr)) { return Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, con); }
+        }
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)
+        {
+            o_allrecord_cnt = 0;
+            if (v_orderdirection != OrderDirection.none)
+            {
+                if (v_orderdirection == OrderDirection.desc)
+                {
+                    v_sort += " desc";
+                }
+                else
+                {
+                    v_sort += " asc";
+                }
+            }
+
+
+            StringBuilder v_sball = new StringBuilder();
+            StringBuilder v_sbwhere = new StringBuilder();
+            string[] keys = ParaDescription.ShowKeys;
+            if (keys.Length > 0)
+            {
+
+                for (int i = 0; i < keys.Length; i++)
+                {
+                    CQueryShowPara v_qpara = ParaDescription.GetShowPara(keys[i]);
+                    v_sball.Append(v_qpara.ColumName.Name + " as " + v_qpara.ShowColumName + ",");
+                }
+                v_sball.Remove(v_sball.Length - 1, 1);
+            }
+            else
+            {
+                v_sball.Append("*");
+            }
+            string[] keys_where = ParaDescription.WhereKeys;
+            if (keys_where.Length > 0)
+            {
+
+                for (int i = 0; i < keys_where.Length; i++)
+                {
+                    CQueryWherePara v_qpara = ParaDescription.GetWherePara(keys_where[i]);
+                    v_sbwhere.Append(v_qpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_qpara.Operation) + " " + v_qpara.ColumValue + " and ");
+                }
+                v_sbwhere.Remove(v_sbwhere.Length - 4, 4);
+            }
+            if (OtherWhere.Trim() != "")
+            {
+                if (v_sbwhere.Length > 0)
+                {
+                    v_sbwhere.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    v_sbwhere.Append(OtherWhere);
+                }
+            }
+            DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_Product_ImpContract", v_sbwhere.ToString(), v_sball.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+
+            return dt;
+        }
+
+    }
+}

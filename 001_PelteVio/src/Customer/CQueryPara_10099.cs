@@ -1,0 +1,312 @@
+using System;
+using EvlaRa.DataLib ;
+using System.Data ;
+using System.Data.SqlClient ;
+using System.Text ; 
+using System.Collections ;
+
+using EvlaRa.WebAppPlat;
+using DataComponent.SqlServer;
+
+namespace PelteVio.Customer
+{
+	public class CQueryPara_10099 : CQueryParaBase
+	{
+		#region define the columnname for show
+
+		public static CTableColumn ID
+		{
+			get
+			{
+				return new CTableColumn("ID","","Int",1) ;
+			}
+		}
+
+		public static CTableColumn OpCode
+		{
+			get
+			{
+				return new CTableColumn("OpCode","DictUser","VarChar",2) ;
+			}
+		}
+
+		public static CTableColumn GroupType
+		{
+			get
+			{
+				return new CTableColumn("GroupType","DictCustType","Int",3) ;
+			}
+		}
+
+		public static CTableColumn Num
+		{
+			get
+			{
+				return new CTableColumn("Num","","Int",4) ;
+			}
+		}
+
+
+
+		#endregion
+
+		private CQueryPara_10099()
+		{
+			_propertycollection = CQueryParaCollection.Instance() ;
+			_list = new Hashtable() ;
+			_column_list = new Hashtable() ;
+
+			_arraylist = new ArrayList() ;
+
+			_viewname = "V_Cust_OpGroupTypeNum" ;
+
+			_arraylist.Add("ID");
+			_column_list.Add("ID","ID") ;
+			_list.Add("ID",new CTableColumn("ID","","Int",1)) ;
+
+
+			_arraylist.Add("OpCode");
+			_column_list.Add("OpCode","人员") ;
+			_list.Add("OpCode",new CTableColumn("OpCode","DictUser","VarChar",2)) ;
+
+
+			_arraylist.Add("GroupType");
+			_column_list.Add("GroupType","客户类型") ;
+			_list.Add("GroupType",new CTableColumn("GroupType","DictCustType","Int",3)) ;
+
+
+			_arraylist.Add("Num");
+			_column_list.Add("Num","个数") ;
+			_list.Add("Num",new CTableColumn("Num","","Int",4)) ;
+
+		}
+
+
+		public static CQueryPara_10099 Instance()
+		{
+			return new CQueryPara_10099() ;
+
+		}
+
+
+		public override void Add(CTableColumn v_columnname, string v_columnvalue , OperationMark v_operation )
+		{
+			this._propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation )) ;
+
+		}
+
+		public override void Add(CTableColumn v_columnname, string v_columnvalue , int v_operation )
+		{
+			this._propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation)) ;
+
+		}
+
+		public override void Add(CTableColumn v_columnname,string v_showcolumname)
+		{
+			this._propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname)) ;
+
+		}
+
+		public override void Add(CTableColumn v_columnname)
+		{
+			this._propertycollection.Add(CQueryShowPara.Instance(v_columnname)) ;
+
+		}
+
+
+        #region public DataTable Query ...
+
+		public override DataTable Query(string v_sort)
+		{
+			SqlConnection conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr) ;
+
+			try
+			{
+				return this.Query(v_sort,conn) ;			
+
+			}
+			finally
+			{
+				if(conn != null)
+				{
+					conn.Close() ;
+				}
+			}
+
+		}
+
+		public override DataTable Query(string v_sort,SqlConnection v_connection)
+		{
+
+			StringBuilder v_sb_sql = new StringBuilder() ;
+			StringBuilder v_sb_where = new StringBuilder() ;
+			
+			string[]  v_showkeys = this.ParaDescription.ShowKeys ;
+			string[] v_wherekeys = this.ParaDescription.WhereKeys ;
+
+			int i ;
+
+			CQueryShowPara v_showpara ;
+
+			if(v_showkeys.Length > 0 )
+			{
+				v_sb_sql.Append("select ") ;
+				for(i = 0 ; i < v_showkeys.Length; i++)
+				{
+					v_showpara = this.ParaDescription.GetShowPara(v_showkeys[i]) ;
+					v_sb_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",") ;
+				}
+
+				v_sb_sql.Remove(v_sb_sql.Length -1 , 1) ;
+				v_sb_sql.Append(" from " + this._viewname + " with (nolock) ") ;
+			}
+			else
+			{
+				v_sb_sql.Append("select * from " + this._viewname + " with (nolock) ") ;
+			}
+
+			int j ;
+			CQueryWherePara v_wherepara ;
+
+			if(v_wherekeys.Length > 0 )
+			{
+				v_sb_where.Append(" where ") ;
+				for(j = 0 ; j < v_wherekeys.Length; j++)
+				{
+					v_wherepara = this.ParaDescription.GetWherePara(v_wherekeys[j]) ;
+
+					v_sb_where.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ") ;
+
+				}
+				v_sb_where.Remove(v_sb_where.Length - 4 , 4) ;
+
+			}
+
+
+			if(this.OtherWhere.Trim() != "")
+			{
+				if(v_sb_where.Length > 0)
+				{
+					v_sb_where.Append(" and " + this.OtherWhere) ;
+				}
+				else
+				{
+					v_sb_where.Append(this.OtherWhere) ;
+				}
+			}
+
+
+			DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(v_sb_sql.ToString() + v_sb_where.ToString() + " " + v_sort, v_connection) ;
+
+			return v_table ;
+
+
+		}
+
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		{
+			
+			o_allrecord_cnt = 0 ;
+			SqlConnection conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr) ;
+
+			try
+			{
+				return this.Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out  o_allrecord_cnt,conn) ;			
+
+			}
+			finally
+			{
+				if(conn != null)
+				{
+					conn.Close() ;
+				}
+			}
+
+		}
+
+
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt, SqlConnection v_connection)
+		{
+			
+			o_allrecord_cnt = 0 ;
+
+			if(v_orderdirection != OrderDirection.none)
+			{
+				if(v_orderdirection == OrderDirection.desc)
+				{
+					v_sort += " desc" ;
+				}
+				else
+				{
+					v_sort += " asc" ;
+				}
+
+			}
+
+			StringBuilder v_sb_sql = new StringBuilder() ;
+			StringBuilder v_sb_where = new StringBuilder() ;
+			
+			string[]  v_showkeys = this.ParaDescription.ShowKeys ;
+			string[] v_wherekeys = this.ParaDescription.WhereKeys ;
+
+			int i ;
+
+			CQueryShowPara v_showpara ;
+
+			if(v_showkeys.Length > 0 )
+			{
+				for(i = 0 ; i < v_showkeys.Length; i++)
+				{
+					v_showpara = this.ParaDescription.GetShowPara(v_showkeys[i]) ;
+					v_sb_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",") ;
+				}
+
+				v_sb_sql.Remove(v_sb_sql.Length -1 , 1) ;
+			}
+			else
+			{
+				v_sb_sql.Append("*") ;
+			}
+
+			int j ;
+			CQueryWherePara v_wherepara ;
+
+			if(v_wherekeys.Length > 0 )
+			{
+				for(j = 0 ; j < v_wherekeys.Length; j++)
+				{
+					v_wherepara = this.ParaDescription.GetWherePara(v_wherekeys[j]) ;
+
+					v_sb_where.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ") ;
+
+				}
+				v_sb_where.Remove(v_sb_where.Length - 4 , 4) ;
+
+			}
+
+
+			if(this.OtherWhere.Trim() != "")
+			{
+				if(v_sb_where.Length > 0)
+				{
+					v_sb_where.Append(" and " + this.OtherWhere) ;
+				}
+				else
+				{
+					v_sb_where.Append(this.OtherWhere) ;
+				}
+			}
+
+
+			
+
+			DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(this._viewname,v_sb_where.ToString(),v_sb_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt) ;
+
+			return v_table ;
+
+
+		}
+
+        #endregion
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Data.SqlClient;
+using System.Collections.Generic;
+using DataComponent.SqlServer;
+using EvlaRa.WebAppPlat;
+using EvlaRa.DataLib;
+namespace PelteVio.Desktop
+{
+
+	
+
+	//----------------------------类注释区头-----------
+	//删除发送消息发送中用户信息                       
+	//删除发送消息发送中用户信息(交易名:FTSP_260013)                                                
+	//---------------------------------------------
+
+	///// <summary>
+	///// 删除发送消息发送中用户信息
+	///// </summary>
+	public	partial class CDesktop
+	{	
+		
+		/// <summary>
+		/// Runs procedure FTSP_260013 in its own connection and transaction. The commit happens
+		/// only on success.
+		/// </summary>
+		public CRunReturn Run(CPara_260013 v_para)
+		{
+			using(SqlConnection v_connection=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				v_connection.Open();
+				SqlTransaction v_transaction=v_connection.BeginTransaction();
+
+				CRunReturn v_result=Run(v_para,v_connection,v_transaction);
+
+				if(v_result.IsSuccess)
+				{
+					v_transaction.Commit();
+				}
+
+				return v_result;
+			}
+		}
+
+		/// <summary>
+		/// Uses the caller's transaction and rolls it back here if the call fails.
+		/// </summary>
+		public CRunReturn Run(CPara_260013 v_para, SqlConnection v_connection,SqlTransaction v_transaction)
+		{
+			// Always the query path.
+			bool v_isquery=true;
+
+			DataTable v_result=new DataTable();
+			Hashtable v_returnparavalues=new Hashtable();
+			bool v_isok=true;
+			string v_errmessage="";
+
+			// None of the four parameters gets a value. Each takes its type and direction from the
+			// ReturnValue description.
+			SqlParameter[] v_queryparas=new SqlParameter[4];
+			v_queryparas[0]=new SqlParameter("@SourceID",v_para.ParaDescription["SourceID",ParameterDirection.ReturnValue].DataType);
+			v_queryparas[0].Direction=v_para.ParaDescription["SourceID",ParameterDirection.ReturnValue].IoType;
+			v_queryparas[1]=new SqlParameter("@SourceType",v_para.ParaDescription["SourceType",ParameterDirection.ReturnValue].DataType);
+			v_queryparas[1].Direction=v_para.ParaDescription["SourceType",ParameterDirection.ReturnValue].IoType;
+			v_queryparas[2]=new SqlParameter("@DefineSourceID",v_para.ParaDescription["DefineSourceID",ParameterDirection.ReturnValue].DataType);
+			v_queryparas[2].Direction=v_para.ParaDescription["DefineSourceID",ParameterDirection.ReturnValue].IoType;
+			v_queryparas[3]=new SqlParameter("@SourceName",v_para.ParaDescription["SourceName",ParameterDirection.ReturnValue].DataType);
+			v_queryparas[3].Direction=v_para.ParaDescription["SourceName",ParameterDirection.ReturnValue].IoType;
+			if(v_isquery)
+			{
+				try
+				{
+					// Five entries: the return code first, then the four parameters.
+					SqlParameter[] v_paralist=new SqlParameter[5];
+					if(v_queryparas.Length>0)
+					{
+						v_queryparas.CopyTo(v_paralist,1);
+					}
+					v_paralist[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_paralist[0].Direction=System.Data.ParameterDirection.ReturnValue;
+					// Any exception becomes a failed result carrying its message.
+					v_result=CSqlServerDataQueryAcess.Instance().Run("FTSP_260013",v_paralist,v_connection,v_transaction,ref v_returnparavalues);
+				}
+				catch(Exception v_error)
+				{
+					v_isok=false;
+					v_errmessage=v_error.Message;
+				}
+			}
+			else
+			{
+				SqlParameter[] v_paralist=new SqlParameter[5];
+				if(v_queryparas.Length>0)
+				{
+					v_queryparas.CopyTo(v_paralist,1);
+				}
+				v_paralist[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_paralist[0].Direction=System.Data.ParameterDirection.ReturnValue;
+				try
+				{v_returnparavalues=CSqlServerDataEditAcess.Instance().Run("FTSP_260013",v_paralist,v_connection,v_transaction);}
+				catch(Exception v_error){v_isok=false;v_errmessage=v_error.Message;}
+			}
+
+			CRunReturn v_runreturn=new CRunReturn(v_isok,v_errmessage,v_result,v_returnparavalues);
+
+			if(!v_runreturn.IsSuccess)
+			{
+				// A transaction that has already completed is not rolled back again.
+				if(v_transaction!=null&&v_transaction.Connection!=null)
+				{
+					v_transaction.Rollback();
+				}
+			}
+
+			return v_runreturn;
+		}
+	}
+}

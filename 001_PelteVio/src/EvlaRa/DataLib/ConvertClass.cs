@@ -1,0 +1,48 @@
+namespace EvlaRa.DataLib
+{
+    /// <summary>
+    /// 常用类名称格式转换
+    /// </summary>
+    public class ConvertClass
+    {
+        /// <summary>
+        /// 将用于查询的筛选符的枚举类型转换成相应的字符串
+        /// </summary>
+        /// <param name="v_operation">筛选符</param>
+        /// <returns>筛选字符串</returns>
+        public static string ConvertOperationMark(OperationMark v_operation)
+        {
+            string mark = "";
+
+            switch (v_operation)
+            {
+                case OperationMark.like:
+                    mark = "like";
+                    break;
+                case OperationMark.大于:
+                    mark = ">";
+                    break;
+                case OperationMark.大于等于:
+                    mark = ">=";
+                    break;
+                case OperationMark.等于:
+                    mark = "=";
+                    break;
+                case OperationMark.小于:
+                    mark = "<";
+                    break;
+                case OperationMark.小于等于:
+                    mark = "<=";
+                    break;
+                case OperationMark.In:
+                    mark = "in";
+                    break;
+                case OperationMark.不等于:
+                    mark = "!=";
+                    break;
+            }
+
+            return mark;
+        }
+    }
+}

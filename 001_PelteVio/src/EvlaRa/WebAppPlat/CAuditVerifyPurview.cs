@@ -1,0 +1,139 @@
+namespace EvlaRa.WebAppPlat
+{
+	/// <summary>
+	/// 审批单权限校验
+	/// </summary>
+	public class CAuditVerifyPurview : VerifyPurview
+	{
+		private static CAuditVerifyPurview _verify;
+		public static CAuditVerifyPurview Instance()
+		{
+			if (_verify == null)
+			{
+				_verify = new CAuditVerifyPurview();
+			}
+			return _verify;
+		}
+		public override PurviewResult VerifyCodePurview(CUser v_currentUser
+			, string v_moduleid
+			, int v_ourviewCode
+			, VerifyParameter v_params)
+		{
+			bool v_write = false;
+			if (v_params.NAuditType == AuditType.审批中)
+			{
+				if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
+					|| v_currentUser.OpCode == v_params.RecordOpCode)
+				{
+					v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				}
+				else
+				{
+					v_write = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+				}
+			}
+			else if (v_params.NAuditType == AuditType.待批退回)
+			{
+				if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
+					|| v_currentUser.OpCode == v_params.RecordOpCode)
+				{
+					v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				}
+				else
+				{
+					v_write = true;
+				}
+			}
+			else if (v_params.NAuditType == AuditType.审批通过
+				|| v_params.NAuditType == AuditType.签署意见)
+			{
+				if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
+					|| v_currentUser.OpCode == v_params.RecordOpCode)
+				{
+					v_write = false;
+				}
+				else
+				{
+					v_write = true;
+				}
+			}
+			else if (v_params.NAuditType == AuditType.完成
+				|| v_params.NAuditType == AuditType.完成退回
+				|| v_params.NAuditType == AuditType.已批退回
+				|| v_params.NAuditType == AuditType.执行退回
+				|| v_params.NAuditType == AuditType.中止)
+			{
+				v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+			}
+			return new PurviewResult(true, v_write);
+		}
+		public override PurviewResult VerifyRecordEditPurview(CUser v_currentUser
+			, string v_moduleid
+			, int v_ourviewCode
+			, VerifyParameter v_params)
+		{
+			bool isWrite = false;
+			if (v_params.BoxType == EBoxType.工作箱)
+			{
+				if (v_params.RecordOpCode == v_currentUser.OpCode)
+				{
+					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				}
+				else
+				{
+					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+					if (flag1 && (flag2 || flag3))
+					{
+						isWrite = true;
+					}
+				}
+			}
+			else if (EBoxType.待批箱 == v_params.BoxType)
+			{
+				if (v_params.RecordOpCode == v_currentUser.OpCode)
+				{
+					isWrite = false;
+				}
+				else
+				{
+					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+					if (flag1 && (flag2 || flag3))
+					{
+						isWrite = true;
+					}
+				}
+			}
+			else if (EBoxType.已批箱 == v_params.BoxType
+				|| EBoxType.执行箱 == v_params.BoxType)
+			{
+				if (v_params.RecordOpCode == v_currentUser.OpCode)
+				{
+					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				}
+				else
+				{
+					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_params.CustPurviewCode, v_moduleid);
+					if (flag1 && (flag2 || flag3))
+					{
+						isWrite = true;
+					}
+				}
+
+			}
+			else if (EBoxType.中止箱 == v_params.BoxType
+				|| EBoxType.垃圾箱 == v_params.BoxType
+				|| EBoxType.完成箱 == v_params.BoxType)
+			{
+				isWrite = true;
+			}
+			return new PurviewResult(true, isWrite);
+		}
+
+	}
+}

@@ -1,0 +1,100 @@
+namespace EvlaRa.WebAppPlat
+{
+	public class CToolVerifyPurview : VerifyPurview
+	{
+		private static CToolVerifyPurview _verify;
+		public static CToolVerifyPurview Instance()
+		{
+			if (_verify == null)
+			{
+				_verify = new CToolVerifyPurview();
+			}
+			return _verify;
+		}
+		public override PurviewResult VerifyCodePurview(CUser v_currentUser
+			, string v_moduleid
+			, int v_ourviewCode
+			, VerifyParameter v_params)
+		{
+			bool isCanEdit = false;
+			if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
+				|| v_currentUser.OpCode == v_params.RecordOpCode)
+			{
+				isCanEdit = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+			}
+			else
+			{
+				isCanEdit = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+			}
+			return new PurviewResult(true, isCanEdit);
+		}
+		public override PurviewResult VerifyRecordEditPurview(CUser v_currentUser
+			, string v_moduleid
+			, int v_ourviewCode
+			, VerifyParameter v_params)
+		{
+			bool isWrite = false;
+			if (v_params.BoxType == EBoxType.工作箱)
+			{
+				if (v_params.RecordOpCode == v_currentUser.OpCode)
+				{
+					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				}
+				else
+				{
+					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+					if (flag1 && (flag2 || flag3))
+					{
+						isWrite = true;
+					}
+				}
+			}
+			else if (EBoxType.待批箱 == v_params.BoxType)
+			{
+				if (v_params.RecordOpCode == v_currentUser.OpCode)
+				{
+					isWrite = false;
+				}
+				else
+				{
+					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+					if (flag1 && (flag2 || flag3))
+					{
+						isWrite = true;
+					}
+				}
+			}
+			else if (EBoxType.已批箱 == v_params.BoxType
+				|| EBoxType.执行箱 == v_params.BoxType)
+			{
+				if (v_params.RecordOpCode == v_currentUser.OpCode)
+				{
+					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				}
+				else
+				{
+					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_params.CustPurviewCode, v_moduleid);
+					if (flag1 && (flag2 || flag3))
+					{
+						isWrite = true;
+					}
+				}
+
+			}
+			else if (EBoxType.中止箱 == v_params.BoxType
+				|| EBoxType.垃圾箱 == v_params.BoxType
+				|| EBoxType.完成箱 == v_params.BoxType)
+			{
+				isWrite = true;
+			}
+			return new PurviewResult(true, isWrite);
+		}
+
+	}
+}

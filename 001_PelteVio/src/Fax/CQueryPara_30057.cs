@@ -1,0 +1,321 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using EvlaRa.DataLib;
+using DataComponent.SqlServer;
+using EvlaRa.WebAppPlat;
+using System.Text;
+
+namespace PelteVio.Fax
+{
+		/// <summary>
+	/// 查询列表: [30057] -> 
+	/// 日期：2013/9/9 17:59:03 
+	/// </summary>
+    public class CQueryPara_30057 : CQueryParaBase
+	{
+	
+        /// <summary>
+        /// 查询字段：序号
+        /// </summary>
+        public static CTableColumn id
+        {
+            get { return new CTableColumn("id","", "Int",1); }
+        }
+
+
+        /// <summary>
+        /// 查询字段：IP（设备IP地址）
+        /// </summary>
+        public static CTableColumn ip
+        {
+            get { return new CTableColumn("ip","", "VarChar",2); }
+        }
+
+
+        /// <summary>
+        /// 查询字段：任务编号
+        /// </summary>
+        public static CTableColumn jobID
+        {
+            get { return new CTableColumn("jobID","", "Int",3); }
+        }
+
+
+        /// <summary>
+        /// 查询字段：发送方操作员代码
+        /// </summary>
+        public static CTableColumn opCode
+        {
+            get { return new CTableColumn("opCode","", "VarChar",4); }
+        }
+
+
+        /// <summary>
+        /// 查询字段：文件指针（开始送后记录文件指针唯一编码）
+        /// </summary>
+        public static CTableColumn guid
+        {
+            get { return new CTableColumn("guid","", "Char",5); }
+        }
+
+
+        /// <summary>
+        /// 查询字段：时间（开始送后记录当天时间）
+        /// </summary>
+        public static CTableColumn time
+        {
+            get { return new CTableColumn("time","", "DateTime",6); }
+        }
+
+		/// <summary>
+		/// 构造函数，私有
+		/// </summary>
+		private CQueryPara_30057()
+		{
+			_propertycollection= CQueryParaCollection.Instance();
+			_list = new System.Collections.Hashtable();
+
+			
+			
+			_column_list = new System.Collections.Hashtable();
+			_arraylist = new System.Collections.ArrayList();
+			_viewname = "fax_SendInfo";
+		
+
+			
+			_arraylist.Add("id");
+			_column_list.Add("id","");
+			_list.Add("id",new CTableColumn("id","", "Int",1));
+			
+			_arraylist.Add("ip");
+			_column_list.Add("ip","");
+			_list.Add("ip",new CTableColumn("ip","", "VarChar",2));
+			
+			_arraylist.Add("jobID");
+			_column_list.Add("jobID","");
+			_list.Add("jobID",new CTableColumn("jobID","", "Int",3));
+			
+			_arraylist.Add("opCode");
+			_column_list.Add("opCode","");
+			_list.Add("opCode",new CTableColumn("opCode","", "VarChar",4));
+			
+			_arraylist.Add("guid");
+			_column_list.Add("guid","");
+			_list.Add("guid",new CTableColumn("guid","", "Char",5));
+			
+			_arraylist.Add("time");
+			_column_list.Add("time","");
+			_list.Add("time",new CTableColumn("time","", "DateTime",6));
+
+
+		}
+		
+		/// <summary>
+		/// 构造函数，公共
+		/// </summary>
+		public static CQueryPara_30057 Instance()
+		{
+			return new CQueryPara_30057();
+		}
+		
+	   #region 属性
+		
+	   #endregion //属性
+		
+		#region 方法
+		/// <summary>
+		/// 添加查询where参数
+		/// </summary>
+		public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
+		{
+		
+		    _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
+			
+		}	
+		
+		/// <summary>
+		/// 添加查询where参数
+		/// </summary>
+		public override void Add(CTableColumn v_columnname,string v_columnvalue,int v_operation)
+		{
+		
+		    _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+			
+		}
+		
+		/// <summary>
+		/// 添加查询需要的列名
+		/// </summary>
+		public override void Add(CTableColumn v_columnname,string v_showcolumname)
+		{
+		
+		    _propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+			
+		}	
+		
+		/// <summary>
+		/// 添加查询需要的整个列名
+		/// </summary>
+		public override void Add(CTableColumn v_columnname)
+		{
+		
+		    _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+			
+		}	
+		
+		/// <summary>
+		/// 查询后获得数据后是否进行排序（收音）
+		/// </summary>
+		public override DataTable Query(string v_sort)
+		{
+          
+			using (SqlConnection Conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return Query(v_sort,Conn);
+			}
+		}
+		
+		/// <summary>
+		/// 查询后获得数据后是否进行排序（收音）
+		/// </summary>
+		public override DataTable Query(string v_sort,SqlConnection v_connection)
+		{
+			StringBuilder strBuild = new StringBuilder();//字符串中包含动态查询字段中sql语句
+			StringBuilder strBuildWhere = new StringBuilder();//字符串中包含动态where条件
+			
+			string[] showkeys = base.ParaDescription.ShowKeys;
+			string[] wherekeys = base.ParaDescription.WhereKeys;
+			
+			if(showkeys.Length > 0 )
+			{
+			    strBuild.Append("select ");
+				for(int showfiledidx = 0;showfiledidx<showkeys.Length;showfiledidx++)
+				{
+				    CQueryShowPara para = base.ParaDescription.GetShowPara(showkeys[showfiledidx]);
+					strBuild.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+				}
+				
+				strBuild.Remove(strBuild.Length -1,1);
+				
+				strBuild.Append(" from fax_SendInfo with (nolock) ");
+			    
+			}
+			else
+			{
+			    strBuild.Append("select * from fax_SendInfo with (nolock) ");
+			}
+			
+
+			if(wherekeys.Length > 0 )
+			{
+				strBuildWhere.Append(" where ");
+				for(int wherefiledidx = 0;wherefiledidx<wherekeys.Length;wherefiledidx++)
+				{
+					CQueryWherePara para = base.ParaDescription.GetWherePara(wherekeys[wherefiledidx]);
+					strBuildWhere.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
+				}
+				strBuildWhere.Remove(strBuildWhere.Length -4,4);
+			}
+			
+			if( OtherWhere.Trim() != "")
+			{
+			    if(strBuildWhere.Length >0)
+					strBuildWhere.Append(" and " + OtherWhere);
+				else
+				    strBuildWhere.Append(OtherWhere);
+			}
+			
+			DataTable tb = CSqlServerDataQueryAcess.Instance().Run((strBuild.ToString() + strBuildWhere.ToString() + " " + v_sort), v_connection);
+			
+			return tb;
+		}
+		
+		/// <summary>
+		/// 查询后获得数据后是否进行排序（收音）
+		/// </summary>
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		{
+          
+			o_allrecord_cnt = 0;
+			
+			using (SqlConnection Conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,Conn);
+			}
+		}
+		
+		/// <summary>
+		/// 查询后获得数据后是否进行排序（收音）
+		/// </summary>
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,SqlConnection v_connection)
+		{
+          
+			o_allrecord_cnt = 0;
+			
+			if(v_orderdirection != OrderDirection.none)
+			{
+				if(v_orderdirection == OrderDirection.desc)
+				{
+					v_sort += " desc";
+				}
+				else
+				{
+					v_sort += " asc";
+				}
+			}
+						
+            	
+			StringBuilder strBuild = new StringBuilder();//字符串中包含动态查询字段中sql语句
+			StringBuilder strBuildWhere = new StringBuilder();//字符串中包含动态where条件
+			
+			string[] showkeys = base.ParaDescription.ShowKeys;
+			string[] wherekeys = base.ParaDescription.WhereKeys;
+			
+			if(showkeys.Length > 0 )
+			{
+				for(int showfiledidx = 0;showfiledidx<showkeys.Length;showfiledidx++)
+				{
+				    CQueryShowPara para = base.ParaDescription.GetShowPara(showkeys[showfiledidx]);
+					strBuild.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+				}
+				
+				strBuild.Remove(strBuild.Length -1,1);
+
+			}
+			else
+			{
+			    strBuild.Append("*");
+			}
+			
+
+			if(wherekeys.Length > 0 )
+			{
+				for(int wherefiledidx = 0;wherefiledidx<wherekeys.Length;wherefiledidx++)
+				{
+					CQueryWherePara para = base.ParaDescription.GetWherePara(wherekeys[wherefiledidx]);
+					strBuildWhere.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
+				}
+				strBuildWhere.Remove(strBuildWhere.Length -4,4);
+			}
+			
+				
+			if( OtherWhere.Trim() != "")
+			{
+			    if(strBuildWhere.Length >0)
+					strBuildWhere.Append(" and " + OtherWhere);
+				else
+				    strBuildWhere.Append(OtherWhere);
+			}
+			
+
+			DataTable tb = CSqlServerDataQueryAcess.Instance().Run("fax_SendInfo",strBuildWhere.ToString(),strBuild.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
+			
+
+			return tb;
+		}
+		
+		#endregion //方法
+		
+	}
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Collections;
+
+using EvlaRa.DataLib;
+
+
+namespace PelteVio.File
+{
+	/// <summary>
+	/// Parameter set for restoring a folder: one Int input, whose caption reads "ID of the folder
+	/// to restore".
+	/// </summary>
+	public class CPara_140078: EvlaRa.DataLib.CParaBase
+	{
+		#region  字段定义
+		#endregion
+
+		#region 公有属性
+		private int _id = 0;
+		public int id
+		{
+			get{return _id ;}
+			set{ _id = value ;}
+		}
+		#endregion
+
+		/// <summary>
+		/// This set has only one parameter, at position 1, registered in all four collections.
+		/// </summary>
+		private CPara_140078()
+		{
+			_propertycollection = EvlaRa.DataLib.ParaPropertyCollection.Instance();
+			_qurycollection = EvlaRa.DataLib.CQueryParaCollection.Instance();
+			_list = new Hashtable();
+			_column_list = new Hashtable();
+			_arraylist = new ArrayList() ;
+
+			#region Add to Collection
+			
+			//1.新建输入参数ParaProperty对象实例
+			//2.set相关属性
+			//3.使用Add方法添加入参数集合;
+			//4.同时请注意是否需要让该参数和数据库的字段能对应起来,方法如下：
+            //   使用 _list.Add方法保证页面上的可见的属性可以和数据字段名称匹配起来
+			EvlaRa.DataLib.ParaProperty proppara0 = new EvlaRa.DataLib.ParaProperty("id", System.Data.ParameterDirection.Input, SqlDbType.Int);
+			_propertycollection.Add(proppara0);
+			if(!_arraylist.Contains("id"))
+				_arraylist.Add("id");	
+			if(!_column_list.ContainsKey("id"))
+				_column_list.Add("id","要还原的目录ID");
+			if(!_list.ContainsKey("id"))
+				_list.Add("id",new CTableColumn("id", "" ,"Int",1));
+		   										  
+
+			#endregion
+		}
+		
+		/// <summary>
+		/// Each call returns a separate instance.
+		/// </summary>
+		public static CPara_140078 Instance()
+		{
+			return new CPara_140078();
+		}
+	}
+}

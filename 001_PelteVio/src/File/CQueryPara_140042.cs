@@ -1,0 +1,244 @@
+using System;
+using System.Collections;
+using System.Text;
+using System.Data;
+using System.Data.SqlClient;
+using EvlaRa;
+using EvlaRa.WebAppPlat;
+using EvlaRa.DataLib;
+using DataComponent.SqlServer;
+
+namespace PelteVio.File
+{
+	public class CQueryPara_140042 : CQueryParaBase
+	{
+		public static CTableColumn OpCode
+		{
+			get
+			{
+				return new CTableColumn("OpCode","","VarChar",1);
+			}
+		}
+
+		public static CTableColumn SetType
+		{
+			get
+			{
+				return new CTableColumn("SetType","","Int",2);
+			}
+		}
+
+		public static CTableColumn TypeID
+		{
+			get
+			{
+				return new CTableColumn("TypeID","","Int",3);
+			}
+		}
+
+		public static CTableColumn FileName
+		{
+			get
+			{
+				return new CTableColumn("FileName","","VarChar",4);
+			}
+		}
+
+		public static CTableColumn ExtDesc
+		{
+			get
+			{
+				return new CTableColumn("ExtDesc","","VarChar",5);
+			}
+		}
+
+		public static CTableColumn FileSize
+		{
+			get
+			{
+				return new CTableColumn("FileSize","","Int",6);
+			}
+		}
+
+		public static CTableColumn guid
+		{
+			get
+			{
+				return new CTableColumn("guid","","Char",7);
+			}
+		}
+
+		private CQueryPara_140042()
+		{
+			_propertycollection=CQueryParaCollection.Instance();
+			_list=new Hashtable();
+			_column_list=new Hashtable();
+			_arraylist=new System.Collections.ArrayList();
+			_viewname="v_fileSet";
+			_arraylist.Add("OpCode");
+			_column_list.Add("OpCode","");
+			_list.Add("OpCode",new CTableColumn("OpCode","","VarChar",1));
+
+			_arraylist.Add("SetType");
+			_column_list.Add("SetType","");
+			_list.Add("SetType",new CTableColumn("SetType","","Int",2));
+
+			_arraylist.Add("TypeID");
+			_column_list.Add("TypeID","");
+			_list.Add("TypeID",new CTableColumn("TypeID","","Int",3));
+
+			_arraylist.Add("FileName");
+			_column_list.Add("FileName","");
+			_list.Add("FileName",new CTableColumn("FileName","","VarChar",4));
+
+			_arraylist.Add("ExtDesc");
+			_column_list.Add("ExtDesc","");
+			_list.Add("ExtDesc",new CTableColumn("ExtDesc","","VarChar",5));
+
+			_arraylist.Add("FileSize");
+			_column_list.Add("FileSize","");
+			_list.Add("FileSize",new CTableColumn("FileSize","","Int",6));
+
+			_arraylist.Add("guid");
+			_column_list.Add("guid","");
+			_list.Add("guid",new CTableColumn("guid","","Char",7));
+
+		}
+		public static CQueryPara_140042 Instance()
+		{
+			return new CQueryPara_140042();
+		}
+		public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname ,v_columnvalue ,v_operation));
+		}
+		public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname ,v_columnvalue ,(OperationMark)v_operation));
+		}
+		public override void Add(CTableColumn v_columnname, string v_showcolumname)
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname ,v_showcolumname));
+		}
+		public override void Add(CTableColumn v_columnname)
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+		}
+		public override System.Data.DataTable Query(string v_sort)
+		{
+			System.Data.SqlClient.SqlConnection v_connection = new System.Data.SqlClient.SqlConnection();
+			v_connection.ConnectionString=CEnvironment.Instance().CurrentConnectionStr;
+			return Query(v_sort ,v_connection);
+		}
+		public override System.Data.DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection)
+		{
+			StringBuilder  builder=new StringBuilder ();
+			StringBuilder  builder1=new StringBuilder ();
+			string[] v_showkeys=ParaDescription.ShowKeys;
+			string[] v_wherekeys=ParaDescription.WhereKeys;
+			if(v_showkeys.Length>0)
+			{
+				builder.Append("select ");
+				for(int i=0;i<v_showkeys.Length;i++)
+				{
+					CQueryShowPara cshowpara=ParaDescription.GetShowPara(v_showkeys[i]);
+					builder.Append(cshowpara.ColumName.Name+" as "+cshowpara.ShowColumName+",");
+				}
+				builder.Remove(builder.Length-1,1);
+				builder.Append(" from v_fileSet with (nolock) ");
+			}
+			else
+			{
+				builder.Append("select * from v_fileSet with (nolock) ");
+			}
+			if(v_wherekeys.Length>0)
+			{
+				builder1.Append(" where ");
+				for(int i=0;i<v_wherekeys.Length;i++)
+				{
+					CQueryWherePara  cwherepara=ParaDescription.GetWherePara(v_wherekeys[i]);
+					builder1.Append(cwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwherepara.Operation)+"'"+(cwherepara.ColumValue ?? "").Replace("'","''")+"' and ");
+				}
+				builder1.Remove(builder1.Length-4,4);
+			}
+			if(this.OtherWhere.Trim()!="")
+			{
+				if(builder1.Length>0)
+				{
+					builder1.Append(" and " + this.OtherWhere);
+				}
+				else
+				{
+					builder1.Append(this.OtherWhere);
+				}
+			}
+			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run(builder.ToString()+builder1.ToString()+" "+v_sort ,v_connection);
+			return dataTable;
+
+		}
+		public override System.Data.DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		{
+			o_allrecord_cnt=0;
+			System.Data.SqlClient.SqlConnection v_connection = new System.Data.SqlClient.SqlConnection();
+			v_connection.ConnectionString=CEnvironment.Instance().CurrentConnectionStr;
+			return Query(v_pagesize ,v_pageindex ,v_sort ,v_orderdirection ,out o_allrecord_cnt ,v_connection);
+		}
+		public override System.Data.DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,System.Data.SqlClient.SqlConnection v_connection)
+		{
+			o_allrecord_cnt=0;
+			if(v_orderdirection!=OrderDirection.none)
+			{
+				if(v_orderdirection==OrderDirection.desc)
+				{
+					v_sort+=" desc";
+				}
+				else
+				{
+					v_sort+=" asc";
+				}
+			}
+			StringBuilder  builder=new StringBuilder ();
+			StringBuilder  builder1=new StringBuilder ();
+			string[] v_showkeys=ParaDescription.ShowKeys;
+			string[] v_wherekeys=ParaDescription.WhereKeys;
+			if(v_showkeys.Length>0)
+			{
+				for(int i=0;i<v_showkeys.Length;i++)
+				{
+					CQueryShowPara cshowpara=ParaDescription.GetShowPara(v_showkeys[i]);
+					builder.Append(cshowpara.ColumName.Name+" as "+cshowpara.ShowColumName+",");
+				}
+				builder.Remove(builder.Length-1,1);
+			}
+			else
+			{
+				builder.Append("*");
+			}
+
+			if(v_wherekeys.Length>0)
+			{
+				for(int i=0;i<v_wherekeys.Length;i++)
+				{
+					CQueryWherePara  cwherepara=ParaDescription.GetWherePara(v_wherekeys[i]);
+					builder1.Append(cwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwherepara.Operation)+"'"+(cwherepara.ColumValue ?? "").Replace("'","''")+"' and ");
+				}
+				builder1.Remove(builder1.Length-4,4);
+			}
+			if(this.OtherWhere.Trim()!="")
+			{
+				if(builder1.Length>0)
+				{
+					builder1.Append(" and " + this.OtherWhere);
+				}
+				else
+				{
+					builder1.Append(this.OtherWhere);
+				}
+			}
+			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run("v_fileSet" ,builder1.ToString() ,builder.ToString() ,v_sort ,v_pagesize ,v_pageindex ,v_connection ,ref o_allrecord_cnt);
+
+			return dataTable;
+
+		}
+	}
+}

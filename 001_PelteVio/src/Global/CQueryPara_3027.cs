@@ -1,0 +1,303 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using DataComponent.SqlServer;
+using EvlaRa.DataLib;
+using EvlaRa.WebAppPlat;
+using System.Text;
+using System.Collections;
+
+
+namespace PelteVio.Global
+{
+	public class CQueryPara_3027 : EvlaRa.DataLib.CQueryParaBase
+	{
+	#region ---自动生成代码 已屏蔽---
+			
+		public static CTableColumn ID
+		{
+			get
+			{
+				return new CTableColumn("ID","","Int",1);
+			}
+		}
+				
+		public static CTableColumn ParentID
+		{
+			get
+			{
+				return new CTableColumn("ParentID","","Int",2);
+			}
+		}
+				
+		public static CTableColumn TempName
+		{
+			get
+			{
+				return new CTableColumn("TempName","","VarChar",3);
+			}
+		}
+				
+		public static CTableColumn TempType
+		{
+			get
+			{
+				return new CTableColumn("TempType","","Int",4);
+			}
+		}
+				
+		public static CTableColumn Modules
+		{
+			get
+			{
+				return new CTableColumn("Modules","","VarChar",5);
+			}
+		}
+				
+		public static CTableColumn Purviews
+		{
+			get
+			{
+				return new CTableColumn("Purviews","","VarChar",6);
+			}
+		}
+				
+		public static CTableColumn PurviewsEx
+		{
+			get
+			{
+				return new CTableColumn("PurviewsEx","","Char",7);
+			}
+		}
+				
+		public static CTableColumn Summary
+		{
+			get
+			{
+				return new CTableColumn("Summary","","VarChar",8);
+			}
+		}
+				
+		public static CTableColumn Status
+		{
+			get
+			{
+				return new CTableColumn("Status","","Char",9);
+			}
+		}
+		
+		#endregion
+
+		#region ---构造函数---
+
+		private CQueryPara_3027()
+		{	
+			_propertycollection = CQueryParaCollection.Instance();
+			_list = new Hashtable();
+			_column_list = new Hashtable();
+                	_arraylist = new ArrayList();
+			_viewname = "Purview_templet";
+			
+				
+				_arraylist.Add("ID");
+				_column_list.Add("ID","模板ID");
+				_list.Add("ID",new CTableColumn("ID","","Int",1));
+			
+			
+				_arraylist.Add("ParentID");
+				_column_list.Add("ParentID","上级模板ID");
+				_list.Add("ParentID",new CTableColumn("ParentID","","Int",2));
+			
+			
+				_arraylist.Add("TempName");
+				_column_list.Add("TempName","模板名称");
+				_list.Add("TempName",new CTableColumn("TempName","","VarChar",3));
+			
+			
+				_arraylist.Add("TempType");
+				_column_list.Add("TempType","类型");
+				_list.Add("TempType",new CTableColumn("TempType","","Int",4));
+			
+			
+				_arraylist.Add("Modules");
+				_column_list.Add("Modules","拥有的模块权限");
+				_list.Add("Modules",new CTableColumn("Modules","","VarChar",5));
+			
+			
+				_arraylist.Add("Purviews");
+				_column_list.Add("Purviews","权限字段");
+				_list.Add("Purviews",new CTableColumn("Purviews","","VarChar",6));
+			
+			
+				_arraylist.Add("PurviewsEx");
+				_column_list.Add("PurviewsEx","特殊权限");
+				_list.Add("PurviewsEx",new CTableColumn("PurviewsEx","","Char",7));
+			
+			
+				_arraylist.Add("Summary");
+				_column_list.Add("Summary","备注");
+				_list.Add("Summary",new CTableColumn("Summary","","VarChar",8));
+			
+			
+				_arraylist.Add("Status");
+				_column_list.Add("Status","状态");
+				_list.Add("Status",new CTableColumn("Status","","Char",9));
+			
+		}       
+
+		#endregion
+          
+        
+        public static CQueryPara_3027 Instance()
+        {
+                return new CQueryPara_3027();
+        }
+                public override void Add(EvlaRa.DataLib.CTableColumn v_columnname, string v_columnvalue, EvlaRa.DataLib.OperationMark v_operation)
+        {
+                _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
+        }
+	public override void Add(EvlaRa.DataLib.CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+                _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(EvlaRa.DataLib.OperationMark)v_operation));
+        }
+
+        public override void Add(EvlaRa.DataLib.CTableColumn v_columnname, string v_showcolumname)
+        {
+                _propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+        }
+
+        public override void Add(EvlaRa.DataLib.CTableColumn v_columnname)
+        {
+                _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+
+        public override DataTable Query(string v_sort)
+        {
+                using(SqlConnection ln_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+                {
+                      return Query(v_sort,ln_connection);
+                }
+        }
+
+        public override DataTable Query(string v_sort, SqlConnection  v_connection)
+        {
+                StringBuilder ls_querystr = new StringBuilder();
+		StringBuilder ls_wherestr = new StringBuilder();
+                string[] ls_show_key = ParaDescription.ShowKeys;
+                string[] ls_where_key = ParaDescription.WhereKeys;
+                int i;
+
+                if(ls_show_key.Length > 0)
+                {
+                        ls_querystr.Append("select ");
+                        for(i=0;i<ls_show_key.Length;i++)
+                        {
+                                CQueryShowPara lo_show_para = ParaDescription.GetShowPara(ls_show_key[i]);
+                                ls_querystr.Append(lo_show_para.ColumName.Name + " as " + lo_show_para.ShowColumName + ",");
+                        }
+                        ls_querystr.Remove(ls_querystr.Length-1,1);
+                        ls_querystr.Append(" from Purview_templet with (nolock) ");
+                }
+                else
+                {
+                        ls_querystr.Append("select * from Purview_templet with (nolock) ");
+                }
+
+                if(ls_where_key.Length > 0)
+                {
+                        ls_wherestr.Append(" where ");
+                        for(i=0;i<ls_where_key.Length;i++)
+                        {
+                                CQueryWherePara		lo_where_para = ParaDescription.GetWherePara(ls_where_key[i]);
+                                ls_wherestr.Append(lo_where_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(lo_where_para.Operation) +  " " + lo_where_para.ColumValue + " and ");
+                        }
+                        ls_wherestr.Remove(ls_wherestr.Length-4,4);
+                }
+
+		if(OtherWhere.Trim() != "")
+		{
+			if(ls_wherestr.Length > 0)
+			{
+				ls_wherestr.Append( " and " + OtherWhere);
+			}
+			else
+			{
+				ls_wherestr.Append(" where " + OtherWhere);
+			}
+		}
+
+                DataTable  ly_result = CSqlServerDataQueryAcess.Instance().Run(ls_querystr.ToString() + ls_wherestr.ToString() + " " + v_sort,v_connection);
+
+                return ly_result;
+        }
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, EvlaRa.DataLib.OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+                o_allrecord_cnt=0;
+                using(SqlConnection ln_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+                {
+                      return  Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,ln_connection);
+                }
+        }
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, EvlaRa.DataLib.OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)
+        {
+                o_allrecord_cnt=0;
+                if(v_orderdirection != OrderDirection.none)
+                {
+                        if(v_orderdirection == OrderDirection.desc)
+                        {
+                                v_sort += " desc";
+                        }
+                        else
+                        {
+                                v_sort += " asc";
+                        }
+                }
+                StringBuilder ls_querystr = new StringBuilder();
+		StringBuilder ls_wherestr = new StringBuilder();
+                string[] ls_show_key = ParaDescription.ShowKeys;
+                string[] ls_where_key = ParaDescription.WhereKeys;
+                int i;
+
+                if(ls_show_key.Length > 0)
+                {
+                        for(i=0;i<ls_show_key.Length;i++)
+                        {
+                                CQueryShowPara lo_show_para = ParaDescription.GetShowPara(ls_show_key[i]);
+                                ls_querystr.Append( lo_show_para.ColumName.Name + " as " + lo_show_para.ShowColumName + ",");
+                        }
+                        ls_querystr.Remove(ls_querystr.Length-1,1);
+                }
+                else
+                {
+                        ls_querystr.Append("*");
+                }
+                if(ls_where_key.Length > 0)
+                {
+                        for(i=0;i<ls_where_key.Length;i++)
+                        {
+                                CQueryWherePara		lo_where_para = ParaDescription.GetWherePara(ls_where_key[i]);
+                                ls_wherestr.Append(lo_where_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(lo_where_para.Operation) +  " " + lo_where_para.ColumValue + " and ");
+                        }
+                        ls_wherestr.Remove(ls_wherestr.Length-4,4);
+                }
+
+
+		if(OtherWhere.Trim() != "")
+		{
+			if(ls_wherestr.Length > 0)
+			{
+				ls_wherestr.Append(" and " + OtherWhere);
+			}
+			else
+			{
+				ls_wherestr.Append(OtherWhere);
+			}
+		}
+
+                DataTable lo_res = CSqlServerDataQueryAcess.Instance().Run( "Purview_templet",ls_wherestr.ToString(),ls_querystr.ToString(),v_sort,v_pagesize,v_pageindex, v_connection, ref  o_allrecord_cnt);
+                return lo_res;
+        }
+	}
+}

@@ -1,0 +1,979 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Text;
+using DataComponent.SqlServer;
+using EvlaRa.DataLib;
+using EvlaRa.WebAppPlat;
+
+
+
+namespace PelteVio.Mail
+{
+
+	public class CQueryPara_20120:EvlaRa.DataLib.CQueryParaBase
+	{
+		public static CTableColumn ID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ID" ,"" ,"Int",3);
+			}
+		}
+		public static CTableColumn ParentID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ParentID" ,"" ,"Int",4);
+			}
+		}
+		public static CTableColumn CustID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CustID" ,"" ,"Int",5);
+			}
+		}
+		public static CTableColumn CustName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CustName" ,"" ,"VarChar",6);
+			}
+		}
+		public static CTableColumn StockNo
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("StockNo" ,"" ,"VarChar",7);
+			}
+		}
+		public static CTableColumn StockType
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("StockType" ,"DictGoodType" ,"Int",7);
+			}
+		}
+		public static CTableColumn StockTypeDtValue
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("StockTypeDtValue" ,"DictGoodTypeDt" ,"VarChar",7);
+			}
+		}
+		public static CTableColumn SaleContractID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("SaleContractID" ,"" ,"Int",8);
+			}
+		}
+		public static CTableColumn CompanyID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CompanyID" ,"DictCompany" ,"Int",9);
+			}
+		}
+		public static CTableColumn FBankId
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("FBankId" ,"DictBankAcco" ,"Int",10);
+			}
+		}
+		public static CTableColumn Linker
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("Linker" ,"" ,"VarChar",11);
+			}
+		}
+		public static CTableColumn SignDate
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("SignDate" ,"" ,"DateTime",12);
+			}
+		}
+		public static CTableColumn DeliverDate
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("DeliverDate" ,"" ,"DateTime",13);
+			}
+		}
+		public static CTableColumn Address
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("Address" ,"" ,"VarChar",14);
+			}
+		}
+		public static CTableColumn TrackOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("TrackOpCode" ,"" ,"VarChar",15);
+			}
+		}
+		public static CTableColumn TrackOpName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("TrackOpName" ,"" ,"VarChar",16);
+			}
+		}
+		public static CTableColumn MoneyKind
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("MoneyKind" ,"DictCurrency" ,"Int",17);
+			}
+		}
+		public static CTableColumn RMBRate
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("RMBRate" ,"" ,"Decimal",18);
+			}
+		}
+		public static CTableColumn USDRate
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("USDRate" ,"" ,"Decimal",19);
+			}
+		}
+		public static CTableColumn TotalPrice
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("TotalPrice" ,"" ,"Decimal",20);
+			}
+		}
+		public static CTableColumn EarnestRate
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("EarnestRate" ,"" ,"Decimal",21);
+			}
+		}
+		public static CTableColumn EarnestMoney
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("EarnestMoney" ,"" ,"Decimal",22);
+			}
+		}
+
+		public static CTableColumn OpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("OpCode" ,"" ,"VarChar",23);
+			}
+		}
+		public static CTableColumn OpName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("OpName" ,"" ,"VarChar",24);
+			}
+		}
+		public static CTableColumn Memo
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("Memo" ,"" ,"VarChar",25);
+			}
+		}
+		public static CTableColumn CustOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CustOpCode" ,"" ,"VarChar",26);
+			}
+		}
+		public static CTableColumn CustOpName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CustOpName" ,"" ,"VarChar",27);
+			}
+		}
+		public static CTableColumn CurrOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CurrOpCode" ,"" ,"VarChar",28);
+			}
+		}
+		public static CTableColumn NowCustOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("NowCustOpCode" ,"" ,"VarChar",29);
+			}
+		}
+		public static CTableColumn SortID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("SortID" ,"" ,"Int",30);
+			}
+		}
+
+		public static CTableColumn Status
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("Status" ,"" ,"Char",31);
+			}
+		}
+		public static CTableColumn CreateTime
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CreateTime" ,"" ,"DateTime",32);
+			}
+		}
+		public static CTableColumn EditTime
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("EditTime" ,"" ,"DateTime",33);
+			}
+		}
+		public static CTableColumn StockID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("StockID" ,"" ,"Int",34);
+			}
+		}
+		public static CTableColumn BoxID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("BoxID" ,"" ,"Int",35);
+			}
+		}
+		public static CTableColumn ImportTypeID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ImportTypeID" ,"" ,"Int",36);
+			}
+		}
+		public static CTableColumn BillType
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("BillType" ,"" ,"Int",37);
+			}
+		}
+		public static CTableColumn BillID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("BillID" ,"" ,"Int",38);
+			}
+		}
+		public static CTableColumn DefaultScheme
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("DefaultScheme" ,"" ,"VarChar",39);
+			}
+		}
+		public static CTableColumn InvoiceStatus
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("InvoiceStatus" ,"" ,"Char",40);
+			}
+		}
+		public static CTableColumn ApproveFlowID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ApproveFlowID" ,"" ,"Int",41);
+			}
+		}
+		public static CTableColumn ApproveLevel
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ApproveLevel" ,"" ,"Int",42);
+			}
+		}
+		public static CTableColumn ApproveStatus
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ApproveStatus" ,"DictApproveStatus" ,"Char",43);
+			}
+		}
+		public static CTableColumn ExecStatus
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ExecStatus" ,"DictExecStatus" ,"Char",44);
+			}
+		}
+		public static CTableColumn LineColor
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("LineColor" ,"" ,"Int",45);
+			}
+		}
+		public static CTableColumn TrackOpCodeName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("TrackOpCodeName" ,"" ,"VarChar",46);
+			}
+		}
+		public static CTableColumn CustOpCodeName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CustOpCodeName" ,"" ,"VarChar",47);
+			}
+		}
+		public static CTableColumn ContractNo
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ContractNo" ,"" ,"VarChar",48);
+			}
+		}
+		public static CTableColumn CustContractNo
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CustContractNo" ,"" ,"VarChar",49);
+			}
+		}
+		public static CTableColumn SalesCustOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("SalesCustOpCode" ,"" ,"VarChar",50);
+			}
+		}
+		public static CTableColumn ApplyPayMoney
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ApplyPayMoney" ,"" ,"Decimal",51);
+			}
+		}
+		public static CTableColumn TaskNo
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("TaskNo" ,"" ,"VarChar",52);
+			}
+		}
+		public static CTableColumn ContractCustID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ContractCustID" ,"" ,"Int",53);
+			}
+		}
+		public static CTableColumn ContractCustName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ContractCustName" ,"" ,"VarChar",54);
+			}
+		}
+		public static CTableColumn ReportNum
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ReportNum" ,"" ,"Int",55);
+			}
+		}
+		public static CTableColumn FaxNum
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("FaxNum" ,"" ,"Int",56);
+			}
+		}
+		public static CTableColumn COpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("COpCode" ,"" ,"VarChar",57);
+			}
+		}
+		public static CTableColumn CCustOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CCustOpCode" ,"" ,"VarChar",58);
+			}
+		}
+		public static CTableColumn CNowCustOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("CNowCustOpCode" ,"" ,"VarChar",59);
+			}
+		}
+		public static CTableColumn ChTimes
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ChTimes" ,"" ,"Int",60);
+			}
+		}
+		public static CTableColumn ChDate
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ChDate" ,"" ,"DateTime",61);
+			}
+		}
+		public static CTableColumn ChOpName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("ChOpName" ,"" ,"VarChar",62);
+			}
+		}
+		public static CTableColumn FileStatus
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("FileStatus" ,"" ,"Char",63);
+			}
+		}
+		public static CTableColumn TransOpCode
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("TransOpCode" ,"" ,"VarChar",64);
+			}
+		}
+		public static CTableColumn IsOrderPlan
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("IsOrderPlan" ,"" ,"Char",65);
+			}
+		}
+		public static CTableColumn WTID
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("WTID" ,"" ,"Int",66);
+			}
+		}
+		public static CTableColumn WTCustName
+		{ 
+			get 
+			{
+				return new EvlaRa.DataLib.CTableColumn("WTCustName" ,"" ,"VarChar",67);
+			}
+		}
+
+		
+		
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		private CQueryPara_20120()
+		{
+		    this._propertycollection=CQueryParaCollection.Instance();
+            _list = new System.Collections.Hashtable();
+            _column_list = new System.Collections.Hashtable();
+            _arraylist = new System.Collections.ArrayList();
+			_viewname="vs_Stock";
+            _arraylist.Add("ID");
+            _column_list.Add("ID", "ID");
+            _list.Add("ID", new EvlaRa.DataLib.CTableColumn("ID", "", "Int", 3));
+
+            _arraylist.Add("ParentID");
+            _column_list.Add("ParentID", "上级ID");
+            _list.Add("ParentID", new EvlaRa.DataLib.CTableColumn("ParentID", "", "Int", 4));
+
+            _arraylist.Add("CustID");
+            _column_list.Add("CustID", "厂商ID");
+            _list.Add("CustID", new EvlaRa.DataLib.CTableColumn("CustID", "", "Int", 5));
+
+            _arraylist.Add("CustName");
+            _column_list.Add("CustName", "厂商名称");
+            _list.Add("CustName", new EvlaRa.DataLib.CTableColumn("CustName", "", "VarChar", 6));
+
+            _arraylist.Add("StockNo");
+            _column_list.Add("StockNo", "采购合同号");
+            _list.Add("StockNo", new EvlaRa.DataLib.CTableColumn("StockNo", "", "VarChar", 7));
+
+            _arraylist.Add("StockType");
+            _column_list.Add("StockType", "合同类型");
+            _list.Add("StockType", new EvlaRa.DataLib.CTableColumn("StockType", "DictGoodType", "Int", 7));
+
+            _arraylist.Add("StockTypeDtValue");
+            _column_list.Add("StockTypeDtValue", "合同细类");
+            _list.Add("StockTypeDtValue", new EvlaRa.DataLib.CTableColumn("StockTypeDtValue", "DictGoodTypeDt", "VarChar", 7));
+
+            _arraylist.Add("SaleContractID");
+            _column_list.Add("SaleContractID", "销售合同ID");
+            _list.Add("SaleContractID", new EvlaRa.DataLib.CTableColumn("SaleContractID", "", "Int", 8));
+
+            _arraylist.Add("CompanyID");
+            _column_list.Add("CompanyID", "签约单位");
+            _list.Add("CompanyID", new EvlaRa.DataLib.CTableColumn("CompanyID", "DictCompany", "Int", 9));
+
+            _arraylist.Add("FBankId");
+            _column_list.Add("FBankId", "银行");
+            _list.Add("FBankId", new EvlaRa.DataLib.CTableColumn("FBankId", "DictBankAcco", "Int", 10));
+
+            _arraylist.Add("Linker");
+            _column_list.Add("Linker", "联系人");
+            _list.Add("Linker", new EvlaRa.DataLib.CTableColumn("Linker", "", "VarChar", 11));
+
+            _arraylist.Add("SignDate");
+            _column_list.Add("SignDate", "签约日期");
+            _list.Add("SignDate", new EvlaRa.DataLib.CTableColumn("SignDate", "", "DateTime", 12));
+
+            _arraylist.Add("DeliverDate");
+            _column_list.Add("DeliverDate", "交货日期");
+            _list.Add("DeliverDate", new EvlaRa.DataLib.CTableColumn("DeliverDate", "", "DateTime", 13));
+
+            _arraylist.Add("Address");
+            _column_list.Add("Address", "交货地点");
+            _list.Add("Address", new EvlaRa.DataLib.CTableColumn("Address", "", "VarChar", 14));
+
+            _arraylist.Add("TrackOpCode");
+            _column_list.Add("TrackOpCode", "跟单员");
+            _list.Add("TrackOpCode", new EvlaRa.DataLib.CTableColumn("TrackOpCode", "", "VarChar", 15));
+
+            _arraylist.Add("TrackOpName");
+            _column_list.Add("TrackOpName", "跟单员");
+            _list.Add("TrackOpName", new EvlaRa.DataLib.CTableColumn("TrackOpName", "", "VarChar", 16));
+
+            _arraylist.Add("MoneyKind");
+            _column_list.Add("MoneyKind", "币种");
+			_list.Add("MoneyKind",new EvlaRa.DataLib.CTableColumn("MoneyKind" ,"DictCurrency" ,"Int",17));
+
+            _arraylist.Add("RMBRate");
+            _column_list.Add("RMBRate", "人民币汇率");
+            _list.Add("RMBRate", new EvlaRa.DataLib.CTableColumn("RMBRate", "", "Decimal", 18));
+
+            _arraylist.Add("USDRate");
+            _column_list.Add("USDRate", "美元汇率");
+            _list.Add("USDRate", new EvlaRa.DataLib.CTableColumn("USDRate", "", "Decimal", 19));
+
+            _arraylist.Add("TotalPrice");
+            _column_list.Add("TotalPrice", "采购总额");
+            _list.Add("TotalPrice", new EvlaRa.DataLib.CTableColumn("TotalPrice", "", "Decimal", 20));
+
+            _arraylist.Add("EarnestRate");
+            _column_list.Add("EarnestRate", "定金比率");
+            _list.Add("EarnestRate", new EvlaRa.DataLib.CTableColumn("EarnestRate", "", "Decimal", 21));
+
+            _arraylist.Add("EarnestMoney");
+            _column_list.Add("EarnestMoney", "定金金额");
+            _list.Add("EarnestMoney", new EvlaRa.DataLib.CTableColumn("EarnestMoney", "", "Decimal", 22));
+
+            _arraylist.Add("OpCode");
+            _column_list.Add("OpCode", "操作员");
+            _list.Add("OpCode", new EvlaRa.DataLib.CTableColumn("OpCode", "", "VarChar", 23));
+
+            _arraylist.Add("OpName");
+            _column_list.Add("OpName", "操作员名称");
+            _list.Add("OpName", new EvlaRa.DataLib.CTableColumn("OpName", "", "VarChar", 24));
+
+            _arraylist.Add("Memo");
+            _column_list.Add("Memo", "备注");
+            _list.Add("Memo", new EvlaRa.DataLib.CTableColumn("Memo", "", "VarChar", 25));
+
+            _arraylist.Add("CustOpCode");
+            _column_list.Add("CustOpCode", "业务员");
+            _list.Add("CustOpCode", new EvlaRa.DataLib.CTableColumn("CustOpCode", "", "VarChar", 26));
+
+            _arraylist.Add("CustOpName");
+            _column_list.Add("CustOpName", "业务员名称");
+            _list.Add("CustOpName", new EvlaRa.DataLib.CTableColumn("CustOpName", "", "VarChar", 27));
+
+            _arraylist.Add("CurrOpCode");
+            _column_list.Add("CurrOpCode", "当前业务员");
+            _list.Add("CurrOpCode", new EvlaRa.DataLib.CTableColumn("CurrOpCode", "", "VarChar", 28));
+
+            _arraylist.Add("NowCustOpCode");
+            _column_list.Add("NowCustOpCode", "当前业务员");
+            _list.Add("NowCustOpCode", new EvlaRa.DataLib.CTableColumn("NowCustOpCode", "", "VarChar", 29));
+
+            _arraylist.Add("SortID");
+            _column_list.Add("SortID", "排序序号");
+            _list.Add("SortID", new EvlaRa.DataLib.CTableColumn("SortID", "", "Int", 30));
+
+            _arraylist.Add("Status");
+            _column_list.Add("Status", "状态");
+            _list.Add("Status", new EvlaRa.DataLib.CTableColumn("Status", "", "Char", 31));
+
+            _arraylist.Add("CreateTime");
+            _column_list.Add("CreateTime", "创建时间");
+            _list.Add("CreateTime", new EvlaRa.DataLib.CTableColumn("CreateTime", "", "DateTime", 32));
+
+            _arraylist.Add("EditTime");
+            _column_list.Add("EditTime", "编辑时间");
+            _list.Add("EditTime", new EvlaRa.DataLib.CTableColumn("EditTime", "", "DateTime", 33));
+
+            _arraylist.Add("StockID");
+            _column_list.Add("StockID", "采购合同ID");
+            _list.Add("StockID", new EvlaRa.DataLib.CTableColumn("StockID", "", "Int", 34));
+
+            _arraylist.Add("BoxID");
+            _column_list.Add("BoxID", "客户箱子ID");
+            _list.Add("BoxID", new EvlaRa.DataLib.CTableColumn("BoxID", "", "Int", 35));
+
+            _arraylist.Add("ImportTypeID");
+            _column_list.Add("ImportTypeID", "导入模式");
+            _list.Add("ImportTypeID", new EvlaRa.DataLib.CTableColumn("ImportTypeID", "", "Int", 36));
+
+            _arraylist.Add("BillType");
+            _column_list.Add("BillType", "源表类型");
+            _list.Add("BillType", new EvlaRa.DataLib.CTableColumn("BillType", "", "Int", 37));
+
+            _arraylist.Add("BillID");
+            _column_list.Add("BillID", "源表ID");
+            _list.Add("BillID", new EvlaRa.DataLib.CTableColumn("BillID", "", "Int", 38));
+
+            _arraylist.Add("DefaultScheme");
+            _column_list.Add("DefaultScheme", "默认方案");
+            _list.Add("DefaultScheme", new EvlaRa.DataLib.CTableColumn("DefaultScheme", "", "VarChar", 39));
+
+            _arraylist.Add("InvoiceStatus");
+            _column_list.Add("InvoiceStatus", "开票状态");
+            _list.Add("InvoiceStatus", new EvlaRa.DataLib.CTableColumn("InvoiceStatus", "", "Char", 40));
+
+            _arraylist.Add("ApproveFlowID");
+            _column_list.Add("ApproveFlowID", "审批流程");
+            _list.Add("ApproveFlowID", new EvlaRa.DataLib.CTableColumn("ApproveFlowID", "", "Int", 41));
+
+            _arraylist.Add("ApproveLevel");
+            _column_list.Add("ApproveLevel", "审批级别");
+            _list.Add("ApproveLevel", new EvlaRa.DataLib.CTableColumn("ApproveLevel", "", "Int", 42));
+
+            _arraylist.Add("ApproveStatus");
+            _column_list.Add("ApproveStatus", "审批状态");
+            _list.Add("ApproveStatus", new EvlaRa.DataLib.CTableColumn("ApproveStatus", "DictApproveStatus", "Char", 43));
+
+            _arraylist.Add("ExecStatus");
+            _column_list.Add("ExecStatus", "执行状态");
+            _list.Add("ExecStatus", new EvlaRa.DataLib.CTableColumn("ExecStatus", "DictExecStatus", "Char", 44));
+
+            _arraylist.Add("LineColor");
+            _column_list.Add("LineColor", "记录颜色");
+            _list.Add("LineColor", new EvlaRa.DataLib.CTableColumn("LineColor", "", "Int", 45));
+
+            _arraylist.Add("TrackOpCodeName");
+            _column_list.Add("TrackOpCodeName", "跟单员");
+            _list.Add("TrackOpCodeName", new EvlaRa.DataLib.CTableColumn("TrackOpCodeName", "", "VarChar", 46));
+
+            _arraylist.Add("CustOpCodeName");
+            _column_list.Add("CustOpCodeName", "采购业务员");
+            _list.Add("CustOpCodeName", new EvlaRa.DataLib.CTableColumn("CustOpCodeName", "", "VarChar", 47));
+
+            _arraylist.Add("ContractNo");
+            _column_list.Add("ContractNo", "销售合同号");
+            _list.Add("ContractNo", new EvlaRa.DataLib.CTableColumn("ContractNo", "", "VarChar", 48));
+
+            _arraylist.Add("CustContractNo");
+            _column_list.Add("CustContractNo", "销售客户合同号");
+            _list.Add("CustContractNo", new EvlaRa.DataLib.CTableColumn("CustContractNo", "", "VarChar", 49));
+
+            _arraylist.Add("SalesCustOpCode");
+            _column_list.Add("SalesCustOpCode", "销售业务员");
+            _list.Add("SalesCustOpCode", new EvlaRa.DataLib.CTableColumn("SalesCustOpCode", "", "VarChar", 50));
+
+            _arraylist.Add("ApplyPayMoney");
+            _column_list.Add("ApplyPayMoney", "已申请付款金额");
+            _list.Add("ApplyPayMoney", new EvlaRa.DataLib.CTableColumn("ApplyPayMoney", "", "Decimal", 51));
+
+            _arraylist.Add("TaskNo");
+            _column_list.Add("TaskNo", "任务单号");
+            _list.Add("TaskNo", new EvlaRa.DataLib.CTableColumn("TaskNo", "", "VarChar", 52));
+
+            _arraylist.Add("ContractCustID");
+            _column_list.Add("ContractCustID", "销售客户ID");
+            _list.Add("ContractCustID", new EvlaRa.DataLib.CTableColumn("ContractCustID", "", "Int", 53));
+
+            _arraylist.Add("ContractCustName");
+            _column_list.Add("ContractCustName", "销售客户");
+            _list.Add("ContractCustName", new EvlaRa.DataLib.CTableColumn("ContractCustName", "", "VarChar", 54));
+
+            _arraylist.Add("ReportNum");
+            _column_list.Add("ReportNum", "报表打印次数");
+            _list.Add("ReportNum", new EvlaRa.DataLib.CTableColumn("ReportNum", "", "Int", 55));
+
+            _arraylist.Add("FaxNum");
+            _column_list.Add("FaxNum", "传真次数");
+            _list.Add("FaxNum", new EvlaRa.DataLib.CTableColumn("FaxNum", "", "Int", 56));
+
+            _arraylist.Add("COpCode");
+            _column_list.Add("COpCode", "外销操作员");
+            _list.Add("COpCode", new EvlaRa.DataLib.CTableColumn("COpCode", "", "VarChar", 57));
+
+            _arraylist.Add("CCustOpCode");
+            _column_list.Add("CCustOpCode", "外销业务员");
+            _list.Add("CCustOpCode", new EvlaRa.DataLib.CTableColumn("CCustOpCode", "", "VarChar", 58));
+
+            _arraylist.Add("CNowCustOpCode");
+            _column_list.Add("CNowCustOpCode", "外销当前业务员");
+            _list.Add("CNowCustOpCode", new EvlaRa.DataLib.CTableColumn("CNowCustOpCode", "", "VarChar", 59));
+
+            _arraylist.Add("ChTimes");
+            _column_list.Add("ChTimes", "变更次数");
+            _list.Add("ChTimes", new EvlaRa.DataLib.CTableColumn("ChTimes", "", "Int", 60));
+
+            _arraylist.Add("ChDate");
+            _column_list.Add("ChDate", "变更时间");
+            _list.Add("ChDate", new EvlaRa.DataLib.CTableColumn("ChDate", "", "DateTime", 61));
+
+            _arraylist.Add("ChOpName");
+            _column_list.Add("ChOpName", "变更人");
+            _list.Add("ChOpName", new EvlaRa.DataLib.CTableColumn("ChOpName", "", "VarChar", 62));
+
+            _arraylist.Add("FileStatus");
+            _column_list.Add("FileStatus", "附件状态");
+            _list.Add("FileStatus", new EvlaRa.DataLib.CTableColumn("FileStatus", "", "Char", 63));
+
+            _arraylist.Add("TransOpCode");
+            _column_list.Add("TransOpCode", "转移业务员");
+            _list.Add("TransOpCode", new EvlaRa.DataLib.CTableColumn("TransOpCode", "", "VarChar", 64));
+
+            _arraylist.Add("IsOrderPlan");
+            _column_list.Add("IsOrderPlan", "是否跟单");
+            _list.Add("IsOrderPlan", new EvlaRa.DataLib.CTableColumn("IsOrderPlan", "", "Char", 65));
+
+            _arraylist.Add("WTID");
+            _column_list.Add("WTID", "委托方ID");
+            _list.Add("WTID", new EvlaRa.DataLib.CTableColumn("WTID", "", "Int", 66));
+
+            _arraylist.Add("WTCustName");
+            _column_list.Add("WTCustName", "委托方名称");
+            _list.Add("WTCustName", new EvlaRa.DataLib.CTableColumn("WTCustName", "", "VarChar", 67));
+		}
+
+		/// <summary>
+		/// 初始化
+		/// </summary>
+		/// <returns></returns>
+		public static CQueryPara_20120 Instance()
+		{
+			return new PelteVio.Mail.CQueryPara_20120();
+		}
+		
+		/// <summary>
+		/// 添加一条where查询条件
+		/// </summary>
+		/// <param name="v_columnname">字段名称</param>
+		/// <param name="v_columnvalue">字段值</param>
+		/// <param name="v_operation">查询符号</param>
+		public override void Add(CTableColumn v_columnname , String v_columnvalue , OperationMark v_operation)
+		{
+			_propertycollection.Add(EvlaRa.DataLib.CQueryWherePara.Instance(v_columnname ,v_columnvalue ,v_operation));
+		}
+
+        
+		/// <summary>
+		/// 添加一条where查询条件
+		/// </summary>
+		/// <param name="v_columnname">字段名称</param>
+		/// <param name="v_columnvalue">字段值</param>
+		/// <param name="v_operation">查询符号</param>
+		public override void Add(CTableColumn v_columnname , String v_columnvalue , int v_operation)
+		{
+			
+			_propertycollection.Add(EvlaRa.DataLib.CQueryWherePara.Instance(v_columnname , v_columnvalue , (OperationMark)v_operation));
+		}
+
+		/// <summary>
+		/// 添加一条非where查询条件,一般用于查询需要得到那些字段
+		/// </summary>
+		/// <param name="v_columnname">字段名称</param>
+		/// <param name="v_showcolumname">显示时候的名称</param>
+		public override void Add(CTableColumn v_columnname , String v_showcolumname)
+		{
+			_propertycollection.Add(EvlaRa.DataLib.CQueryShowPara.Instance(v_columnname , v_showcolumname));
+		}
+
+        
+        /// <summary>
+        /// 添加一条非where查询条件,一般用于查询需要得到那些字段
+        /// </summary>
+        /// <param name="v_columnname">字段名称</param>
+		public override void Add(CTableColumn v_columnname)        
+		{
+			_propertycollection.Add(EvlaRa.DataLib.CQueryShowPara.Instance(v_columnname));
+		}
+
+		/// <summary>
+		/// 查询视图数据
+		/// </summary>
+		/// <param name="v_sort">排序方式</param>
+		/// <returns>查询结果</returns>
+		public override System.Data.DataTable Query(string v_sort)
+		{
+			using(SqlConnection connection=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return (this.Query(v_sort , connection));
+			}
+		}
+
+
+		/// <summary>
+		/// 查询视图数据
+		/// </summary>
+		/// <param name="v_sort">排序方式</param>
+		/// <param name="v_connection">数据连接</param>
+		/// <returns>查询结果</returns>
+		public override System.Data.DataTable Query(string v_sort , SqlConnection v_connection)
+		{
+			System.Text.StringBuilder sbscript=new System.Text.StringBuilder();
+			System.Text.StringBuilder sbwhereclause=new System.Text.StringBuilder();
+
+			string[] showparakeys=this.ParaDescription.ShowKeys;
+			string[] whereparakeys=this.ParaDescription.WhereKeys;
+
+			if(showparakeys.Length>0)
+			{
+				sbscript.Append("select ");
+				for(int i=0 ; i<=showparakeys.Length-1 ; i++)
+				{
+					CQueryShowPara showpara = this.ParaDescription.GetShowPara(showparakeys[i]);
+					sbscript.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
+				}
+				sbscript.Remove(sbscript.Length-1 , 1);
+				sbscript.Append(" from vs_Stock with (nolock) ");
+			}
+			else
+			{
+				sbscript.Append("select * from vs_Stock with (nolock) ");
+			}
+
+			if(whereparakeys.Length>0)
+			{
+				sbwhereclause.Append(" where ");
+				for(int j=0 ; j<=whereparakeys.Length-1 ; j++)
+				{
+					CQueryWherePara wherepara = this.ParaDescription.GetWherePara(whereparakeys[j]);
+					sbwhereclause.Append(wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+				}
+				sbwhereclause.Remove(sbwhereclause.Length-4 , 4);
+			}
+            if (this.OtherWhere.Trim() != "")
+            {
+                if (sbwhereclause.Length > 0)
+                {
+                    sbwhereclause.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    sbwhereclause.Append(OtherWhere);
+                }
+            }
+            System.Data.DataTable queryresult = CSqlServerDataQueryAcess.Instance().Run(sbscript.ToString()+sbwhereclause.ToString() + @" "+v_sort, v_connection);
+			return queryresult;
+		}
+
+		
+		/// <summary>
+		/// 查询视图数据,分页
+		/// </summary>
+		/// <param name="v_pagesize">每页记录数</param>
+		/// <param name="v_pageindex">分页后第几个记录开始</param>
+		/// <param name="v_sort">排序</param>		
+		/// <param name="v_orderdirection">asc or desc</param>		
+		/// <param name="o_allrecord_cnt">总记录数</param>
+		/// <returns>查询结果</returns>
+		public override System.Data.DataTable Query(int v_pagesize , int v_pageindex , string v_sort , EvlaRa.DataLib.OrderDirection v_orderdirection , out int o_allrecord_cnt)
+		{
+			o_allrecord_cnt = 0;
+			using(SqlConnection connection=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return (this.Query(v_pagesize, v_pageindex , v_sort , v_orderdirection , out o_allrecord_cnt , connection));
+			}
+		}
+
+		/// <summary>
+		/// 查询视图数据,分页
+		/// </summary>
+		/// <param name="v_pagesize">每页记录数</param>
+		/// <param name="v_pageindex">分页后第几个记录开始</param>
+		/// <param name="v_sort">排序</param>		
+		/// <param name="v_orderdirection">asc or desc</param>		
+		/// <param name="o_allrecord_cnt">总记录数</param>
+		/// <param name="v_connection">数据连接</param>
+		/// <returns>查询结果</returns>
+		public override System.Data.DataTable Query(int v_pagesize , int v_pageindex , string v_sort , EvlaRa.DataLib.OrderDirection v_orderdirection , out int o_allrecord_cnt ,SqlConnection v_connection)
+		{
+			o_allrecord_cnt = 0;
+			if(v_orderdirection != OrderDirection.none)
+			{
+				if(v_orderdirection == OrderDirection.desc)
+				{
+					v_sort = v_sort + " desc";
+				}
+				else
+				{
+					v_sort = v_sort + " asc";
+				}
+			}
+			System.Text.StringBuilder sb_columlist=new System.Text.StringBuilder();
+			System.Text.StringBuilder sb_wherelist=new System.Text.StringBuilder();
+
+			string[] showparakeys=this.ParaDescription.ShowKeys;
+			string[] whereparakeys=this.ParaDescription.WhereKeys;
+
+			if(showparakeys.Length>0)
+			{
+				for(int i=0 ; i<=showparakeys.Length-1 ; i++)
+				{
+					CQueryShowPara showpara = this.ParaDescription.GetShowPara(showparakeys[i]);
+					sb_columlist.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
+				}
+				sb_columlist.Remove(sb_columlist.Length - 1 , 1);
+			}
+			else
+			{
+				sb_columlist.Append("*");
+			}
+
+			if(whereparakeys.Length>0)
+			{
+				for(int j=0 ; j<=whereparakeys.Length-1 ; j++)
+				{
+					CQueryWherePara wherepara = this.ParaDescription.GetWherePara(whereparakeys[j]);
+					sb_wherelist.Append(wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherepara.Operation)  + " " + wherepara.ColumValue + " and ");
+				}
+				sb_wherelist.Remove(sb_wherelist.Length-4 , 4);
+			}
+            if (this.OtherWhere.Trim() != "")
+            {
+                if (sb_wherelist.Length > 0)
+                {
+                    sb_wherelist.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    sb_wherelist.Append(OtherWhere);
+                }
+            }
+			System.Data.DataTable returntable = CSqlServerDataQueryAcess.Instance().Run("vs_Stock", sb_wherelist.ToString() , sb_columlist.ToString() , v_sort ,v_pagesize , v_pageindex , v_connection , out o_allrecord_cnt);
+			return (returntable);
+		}
+
+	}
+}

@@ -1,0 +1,197 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Text;
+using EvlaRa.DataLib;
+
+namespace PelteVio.Message
+{
+    /// <summary>
+    /// Description : [表 SMSSchemeType查询参数辅助类类]
+    /// </summary>
+    public class CQueryPara_150129 : CQueryParaBase
+    {
+        public static CTableColumn SchemeTypeID
+        {
+            get
+            {
+                return new CTableColumn("SchemeTypeID","","Int",1);
+            }
+        }
+        public static CTableColumn SchemeTypeName
+        {
+            get
+            {
+                return new CTableColumn("SchemeTypeName","","VarChar",2);
+            }
+        }
+        public static CTableColumn SortID
+        {
+            get
+            {
+                return new CTableColumn("SortID","","Int",3);
+            }
+        }
+        public static CTableColumn Status
+        {
+            get
+            {
+                return new CTableColumn("Status","","Char",4);
+            }
+        }
+        private CQueryPara_150129()
+        {
+            _propertycollection = CQueryParaCollection.Instance();
+            _list = new Hashtable();
+            _column_list = new Hashtable();
+            _arraylist = new ArrayList();
+            _viewname = "SMSSchemeType";
+            _arraylist.Add("SchemeTypeID");
+            _column_list.Add("SchemeTypeID","方案类型ID");
+            _list.Add("SchemeTypeID",new CTableColumn("SchemeTypeID","","Int",1));
+            _arraylist.Add("SchemeTypeName");
+            _column_list.Add("SchemeTypeName","方案类型名称");
+            _list.Add("SchemeTypeName",new CTableColumn("SchemeTypeName","","VarChar",2));
+            _arraylist.Add("SortID");
+            _column_list.Add("SortID","排序");
+            _list.Add("SortID",new CTableColumn("SortID","","Int",3));
+            _arraylist.Add("Status");
+            _column_list.Add("Status","状态");
+            _list.Add("Status",new CTableColumn("Status","","Char",4));
+        }
+        public static CQueryPara_150129 Instance()
+        {
+            return new CQueryPara_150129();
+        }
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));
+        }
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+        }
+        public override void Add(CTableColumn v_columnname, string v_showcolumname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+        }
+        public override void Add(CTableColumn v_columnname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+        public override System.Data.DataTable Query(string v_sort)
+        {
+            using(System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_sort,conn);
+            }
+        }
+        public override System.Data.DataTable Query(string v_sort, System.Data.SqlClient.SqlConnection v_connection)
+        {
+            StringBuilder selectstr=new StringBuilder();
+            StringBuilder wherestr = new StringBuilder();
+            string[] showkeys = ParaDescription.ShowKeys;
+            string[] wherekeys = ParaDescription.WhereKeys;
+            if(showkeys.Length>0)
+            {
+                selectstr.Append("select ");
+                for(int i=0;i<showkeys.Length;i++)
+                {
+                    CQueryShowPara qpara = ParaDescription.GetShowPara(showkeys[i]);
+                    selectstr.Append(qpara.ColumName.Name+" as "+qpara.ShowColumName+",");
+                }
+                selectstr.Remove(selectstr.Length-1,1);
+                selectstr.Append(" from SMSSchemeType with (nolock) ");
+            }
+            else
+            {
+                selectstr.Append("select * from SMSSchemeType with (nolock) ");
+            }
+            if(wherekeys.Length>0)
+            {
+               wherestr.Append(" where ");
+                for(int i=0;i<wherekeys.Length;i++)
+                {
+                    CQueryWherePara qpara = ParaDescription.GetWherePara(wherekeys[i]);
+                    wherestr.Append(qpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(qpara.Operation) + " " + qpara.ColumValue + " and ");
+                }
+                wherestr.Remove(wherestr.Length - 4, 4);
+            }
+            if (OtherWhere.Trim()!="")
+            {
+                if(wherestr.Length>0)
+                {
+                    wherestr.Append(" and "+OtherWhere);
+                }
+                else
+                {
+                    wherestr.Append(OtherWhere);
+                }
+            }
+            System.Data.DataTable d = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(selectstr.ToString()+wherestr.ToString()+" "+v_sort, v_connection);
+            return d;
+        }
+        public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+            using(System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,conn);
+            }
+        }
+        public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, System.Data.SqlClient.SqlConnection v_connection)
+        {
+            o_allrecord_cnt = 0;
+            if(v_orderdirection!=OrderDirection.none)
+            {
+                if(v_orderdirection==OrderDirection.desc)
+                {
+                    v_sort+=" desc";
+                }
+                else
+                {
+                    v_sort+=" asc";
+                }
+            }
+            StringBuilder selectstr = new StringBuilder();
+            StringBuilder wherestr = new StringBuilder();
+            string[] showkeys = ParaDescription.ShowKeys;
+            string[] wherekeys = ParaDescription.WhereKeys;
+            if(showkeys.Length>0)
+            {
+                for(int i=0;i<showkeys.Length;i++)
+                {
+                    CQueryShowPara qpara = ParaDescription.GetShowPara(showkeys[i]);
+                    selectstr.Append(qpara.ColumName.Name + " as " + qpara.ShowColumName + ",");
+                }
+                selectstr.Remove(selectstr.Length-1,1);
+            }
+            else
+            {
+                selectstr.Append("*");
+            }
+            if(wherekeys.Length>0)
+            {
+                for(int i=0;i<wherekeys.Length;i++) 
+                {
+                    CQueryWherePara qpara = ParaDescription.GetWherePara(wherekeys[i]);
+                    wherestr.Append(qpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(qpara.Operation) + " " + qpara.ColumValue + " and ");
+                }
+                wherestr.Remove(wherestr.Length - 4, 4);
+            }
+            if (OtherWhere.Trim()!="")
+            {
+                if(wherestr.Length>0)
+                {
+                    wherestr.Append(" and "+OtherWhere);
+                }
+                else
+                {
+                    wherestr.Append(OtherWhere);
+                }
+            }
+            System.Data.DataTable d = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("SMSSchemeType", wherestr.ToString(), selectstr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);
+            return d;
+        }
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+using System.Web;
+using System.Data .SqlClient ;
+using System.Text ;
+using System .Collections ;
+using System.Data ;
+using EvlaRa.WebAppPlat ;
+using DataComponent.SqlServer;
+using EvlaRa.DataLib ;
+namespace PelteVio.Pay 
+{
+	public class  CQueryPara_180128: CQueryParaBase 
+	{
+		public static CTableColumn  Id{get{return new CTableColumn("Id","","Int",1);}}
+		public static CTableColumn  ClaimNo{get{return new CTableColumn("ClaimNo","","VarChar",2);}}
+		public static CTableColumn  CustId{get{return new CTableColumn("CustId","","Int",3);}}
+		public static CTableColumn  CustName{get{return new CTableColumn("CustName","","VarChar",4);}}
+		public static CTableColumn  ClaimTime{get{return new CTableColumn("ClaimTime","","DateTime",5);}}
+		public static CTableColumn  MoneyKindId{get{return new CTableColumn("MoneyKindId","DictCurrency","Int",6);}}
+		public static CTableColumn  ContractNo{get{return new CTableColumn("ContractNo","","VarChar",7);}}
+		public static CTableColumn  InvoiceId{get{return new CTableColumn("InvoiceId","","Int",8);}}
+		public static CTableColumn  InvoiceNo{get{return new CTableColumn("InvoiceNo","","VarChar",9);}}
+		public static CTableColumn  ClaimMoney{get{return new CTableColumn("ClaimMoney","","Decimal",10);}}
+		public static CTableColumn  PayedMoney{get{return new CTableColumn("PayedMoney","","Decimal",11);}}
+		public static CTableColumn  FRest{get{return new CTableColumn("FRest","","Decimal",12);}}
+		public static CTableColumn  SupplyID{get{return new CTableColumn("SupplyID","","Int",13);}}
+		public static CTableColumn  TypeKind{get{return new CTableColumn("TypeKind","","Char",14);}}
+		
+		private CQueryPara_180128(){
+			_propertycollection = CQueryParaCollection.Instance();
+			_list = new Hashtable();
+			_column_list = new Hashtable();
+			_arraylist = new ArrayList();
+			_viewname ="V_SearchClaimDtl";
+			_arraylist.Add("Id");
+			_column_list.Add("Id","索赔ID");
+			_list.Add("Id",new CTableColumn("Id","","Int",1));
+			_arraylist.Add("ClaimNo");
+			_column_list.Add("ClaimNo","索赔编号");
+			_list.Add("ClaimNo",new CTableColumn("ClaimNo","","VarChar",2));
+			_arraylist.Add("CustId");
+			_column_list.Add("CustId","客户Id");
+			_list.Add("CustId",new CTableColumn("CustId","","Int",3));
+			_arraylist.Add("CustName");
+			_column_list.Add("CustName","客户名称");
+			_list.Add("CustName",new CTableColumn("CustName","","VarChar",4));
+			_arraylist.Add("ClaimTime");
+			_column_list.Add("ClaimTime","索赔日期");
+			_list.Add("ClaimTime",new CTableColumn("ClaimTime","","DateTime",5));
+			_arraylist.Add("MoneyKindId");
+			_column_list.Add("MoneyKindId","币别");
+			_list.Add("MoneyKindId",new CTableColumn("MoneyKindId","DictCurrency","Int",6));
+			_arraylist.Add("ContractNo");
+			_column_list.Add("ContractNo","外销合同号");
+			_list.Add("ContractNo",new CTableColumn("ContractNo","","VarChar",7));
+			_arraylist.Add("InvoiceId");
+			_column_list.Add("InvoiceId","结汇发票Id");
+			_list.Add("InvoiceId",new CTableColumn("InvoiceId","","Int",8));
+			_arraylist.Add("InvoiceNo");
+			_column_list.Add("InvoiceNo","结汇发票号");
+			_list.Add("InvoiceNo",new CTableColumn("InvoiceNo","","VarChar",9));
+			_arraylist.Add("ClaimMoney");
+			_column_list.Add("ClaimMoney","索赔金额");
+			_list.Add("ClaimMoney",new CTableColumn("ClaimMoney","","Decimal",10));
+			_arraylist.Add("PayedMoney");
+			_column_list.Add("PayedMoney","已处理索赔金额");
+			_list.Add("PayedMoney",new CTableColumn("PayedMoney","","Decimal",11));
+			_arraylist.Add("FRest");
+			_column_list.Add("FRest","尚未处理索赔");
+			_list.Add("FRest",new CTableColumn("FRest","","Decimal",12));
+			_arraylist.Add("SupplyID");
+			_column_list.Add("SupplyID","厂商ID");
+			_list.Add("SupplyID",new CTableColumn("SupplyID","","Int",13));
+			_arraylist.Add("TypeKind");
+			_column_list.Add("TypeKind","客户类型");
+			_list.Add("TypeKind",new CTableColumn("TypeKind","","Char",14));
+			
+			
+		}
+		public static CQueryPara_180128 Instance()
+		{
+			return new CQueryPara_180128();
+		}
+		public override void Add(  CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation ) 
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue ,v_operation ));
+		}
+		public override void Add(  CTableColumn v_columnname,string v_columnvalue,int v_operation) 
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue ,(OperationMark)v_operation ));
+		}
+		public override void Add(  CTableColumn v_columnname,string v_showcolumname ) 
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname  ));
+		}
+		public override void Add(  CTableColumn v_columnname ) 
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname   ));
+		}
+		public override System.Data.DataTable Query(string v_sort)
+		{
+			using (SqlConnection conn = new SqlConnection (CEnvironment.Instance().CurrentConnectionStr )){ return Query(v_sort,conn);}
+		}
+		public override System.Data.DataTable Query(string v_sort,SqlConnection v_connection)
+		{
+			StringBuilder sb = new StringBuilder ();
+			StringBuilder sbwhere = new StringBuilder ();
+			string [] keys=ParaDescription.ShowKeys ;
+			string [] wherekeys=ParaDescription.WhereKeys ;
+			if (keys.Length >0)
+			{
+				sb.Append ("select ");
+				for (int i=0;i<keys.Length ;i++)
+				{
+					CQueryShowPara showpara = ParaDescription.GetShowPara (keys[i]);
+					sb.Append (showpara.ColumName.Name +" as "+ showpara.ShowColumName +",");
+				}
+				sb.Remove (sb.Length -1 ,1);
+				
+				sb.Append (" from V_SearchClaimDtl with (nolock) ");
+			}
+			else
+			{
+				sb.Append ("select * from V_SearchClaimDtl with (nolock) ");
+			}		
+			
+			if (wherekeys.Length >0)
+			{
+				sbwhere.Append (" where ");
+				for (int i=0;i<wherekeys.Length ;i++)
+				{
+					CQueryWherePara  wherpara = ParaDescription.GetWherePara (wherekeys[i]);
+					sbwhere.Append (wherpara.ColumName.Name +" "+ ConvertClass.ConvertOperationMark( wherpara.Operation ) +" "+ wherpara.ColumValue  +" and " );
+				}
+				sbwhere.Remove (sbwhere.Length -4 , 4);
+			}
+			
+			if (OtherWhere.Trim ()!="")
+			{
+				if (sbwhere.Length >0)
+				{
+					sbwhere.Append (" and " + OtherWhere );
+				}
+				else
+				{
+					sbwhere.Append (OtherWhere );
+				}
+			}
+			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sbwhere.ToString() + " " + v_sort,v_connection );
+			return dt;
+		}
+		public override System.Data.DataTable Query(int v_pagesize ,int v_pageindex ,string v_sort ,OrderDirection v_orderdirection ,out int o_allrecord_cnt )
+		{
+			o_allrecord_cnt =0;
+			using (SqlConnection conn = new SqlConnection (CEnvironment.Instance().CurrentConnectionStr )){ return Query(v_pagesize,v_pageindex ,v_sort ,v_orderdirection ,out o_allrecord_cnt , conn);}
+		}
+		public override System.Data.DataTable Query(int v_pagesize ,int v_pageindex ,string v_sort ,OrderDirection v_orderdirection ,out int o_allrecord_cnt ,SqlConnection v_connection)
+		{
+			o_allrecord_cnt =0;
+			if (v_orderdirection != OrderDirection.none)
+			{
+				if (v_orderdirection == OrderDirection.desc )
+				{
+					v_sort += " desc";
+				}
+				else
+				{
+					v_sort += " asc";
+				}
+			}
+			StringBuilder sb = new StringBuilder ();
+			StringBuilder sbwhere = new StringBuilder ();
+			string [] keys=ParaDescription.ShowKeys ;
+			string [] wherekeys=ParaDescription.WhereKeys ;
+			if (keys.Length >0)
+			{
+				for (int i=0;i<keys.Length ;i++)
+				{
+					CQueryShowPara showpara = ParaDescription.GetShowPara (keys[i]);
+					sb.Append ( showpara.ColumName.Name +" as "+ showpara.ShowColumName +"," );
+				}
+				sb.Remove (sb.Length -1 ,1);
+			}
+			else
+			{
+				sb.Append ("*");
+			}		
+			
+			if (wherekeys.Length >0)
+			{
+				for (int i=0;i<wherekeys.Length ;i++)
+				{
+					CQueryWherePara  wherpara = ParaDescription.GetWherePara (wherekeys[i]);
+					sbwhere.Append (wherpara.ColumName.Name +" "+ ConvertClass.ConvertOperationMark( wherpara.Operation ) +" "+ wherpara.ColumValue  +" and " );
+				}
+				sbwhere.Remove (sbwhere.Length -4 , 4);
+			}
+			
+			if (OtherWhere.Trim ()!="")
+			{
+				if (sbwhere.Length >0)
+				{
+					sbwhere.Append (" and " + OtherWhere );
+				}
+				else
+				{
+					sbwhere.Append (OtherWhere );
+				}
+			}
+			DataTable dt = CSqlServerDataQueryAcess.Instance().Run("V_SearchClaimDtl",sbwhere.ToString() ,sb.ToString(),v_sort ,v_pagesize ,v_pageindex, v_connection,ref o_allrecord_cnt);
+return dt;
+		}
+		
+	}
+}

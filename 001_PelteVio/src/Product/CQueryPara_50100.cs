@@ -1,0 +1,627 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Data;
+using DataComponent.SqlServer;
+using System.Data.SqlClient;
+using EvlaRa.DataLib;
+using EvlaRa.WebAppPlat;
+
+namespace PelteVio.Product
+{
+
+    public class CQueryPara_50100 : EvlaRa.DataLib.CQueryParaBase
+    {
+        #region "属性"
+		
+		/// <summary>
+        /// 主键
+        /// </summary>
+        public static CTableColumn ID
+        {
+            get
+            {
+                return new CTableColumn("ID", "", "Int", 1);
+            }
+        }
+
+
+		/// <summary>
+        /// 出库单号
+        /// </summary>
+        public static CTableColumn OutStoreNo
+        {
+            get
+            {
+                return new CTableColumn("OutStoreNo", "", "VarChar", 2);
+            }
+        }
+
+
+		/// <summary>
+        /// 制单日期
+        /// </summary>
+        public static CTableColumn WriteTime
+        {
+            get
+            {
+                return new CTableColumn("WriteTime", "", "DateTime", 3);
+            }
+        }
+
+
+		/// <summary>
+        /// 出库类型
+        /// </summary>
+        public static CTableColumn OutType
+        {
+            get
+            {
+                return new CTableColumn("OutType", "DictOutStoreType", "VarChar", 4);
+            }
+        }
+
+
+		/// <summary>
+        /// 单据类型
+        /// </summary>
+        public static CTableColumn BillType
+        {
+            get
+            {
+                return new CTableColumn("BillType", "", "VarChar", 5);
+            }
+        }
+
+
+		/// <summary>
+        /// 单据类型
+        /// </summary>
+        public static CTableColumn BillTypeName
+        {
+            get
+            {
+                return new CTableColumn("BillTypeName", "", "VarChar", 6);
+            }
+        }
+
+
+		/// <summary>
+        /// 单据ID
+        /// </summary>
+        public static CTableColumn BillID
+        {
+            get
+            {
+                return new CTableColumn("BillID", "", "Int", 7);
+            }
+        }
+
+
+		/// <summary>
+        /// 单据编号
+        /// </summary>
+        public static CTableColumn BillNo
+        {
+            get
+            {
+                return new CTableColumn("BillNo", "", "VarChar", 8);
+            }
+        }
+
+
+		/// <summary>
+        /// 客户ID
+        /// </summary>
+        public static CTableColumn CustID
+        {
+            get
+            {
+                return new CTableColumn("CustID", "", "Int", 9);
+            }
+        }
+
+
+		/// <summary>
+        /// 客户名称
+        /// </summary>
+        public static CTableColumn CustName
+        {
+            get
+            {
+                return new CTableColumn("CustName", "", "VarChar", 10);
+            }
+        }
+
+
+		/// <summary>
+        /// 制单公司
+        /// </summary>
+        public static CTableColumn CompanyID
+        {
+            get
+            {
+                return new CTableColumn("CompanyID", "", "Int", 11);
+            }
+        }
+
+
+		/// <summary>
+        /// 出库人
+        /// </summary>
+        public static CTableColumn OpCode
+        {
+            get
+            {
+                return new CTableColumn("OpCode", "", "VarChar", 12);
+            }
+        }
+
+
+		/// <summary>
+        /// 出库人
+        /// </summary>
+        public static CTableColumn OpName
+        {
+            get
+            {
+                return new CTableColumn("OpName", "", "VarChar", 13);
+            }
+        }
+
+
+		/// <summary>
+        /// 备注
+        /// </summary>
+        public static CTableColumn Memo
+        {
+            get
+            {
+                return new CTableColumn("Memo", "", "VarChar", 14);
+            }
+        }
+
+
+		/// <summary>
+        /// 创建日期
+        /// </summary>
+        public static CTableColumn CreateTime
+        {
+            get
+            {
+                return new CTableColumn("CreateTime", "", "DateTime", 15);
+            }
+        }
+
+
+		/// <summary>
+        /// 状态
+        /// </summary>
+        public static CTableColumn Status
+        {
+            get
+            {
+                return new CTableColumn("Status", "", "Char", 16);
+            }
+        }
+
+
+		/// <summary>
+        /// 默认方案
+        /// </summary>
+        public static CTableColumn DefaultScheme
+        {
+            get
+            {
+                return new CTableColumn("DefaultScheme", "", "VarChar", 17);
+            }
+        }
+
+
+		/// <summary>
+        /// 审批流程
+        /// </summary>
+        public static CTableColumn ApproveFlowID
+        {
+            get
+            {
+                return new CTableColumn("ApproveFlowID", "", "Int", 18);
+            }
+        }
+
+
+		/// <summary>
+        /// 审批级别
+        /// </summary>
+        public static CTableColumn ApproveLevel
+        {
+            get
+            {
+                return new CTableColumn("ApproveLevel", "", "Int", 19);
+            }
+        }
+
+
+		/// <summary>
+        /// 审批状态
+        /// </summary>
+        public static CTableColumn ApproveStatus
+        {
+            get
+            {
+                return new CTableColumn("ApproveStatus", "DictApproveStatus", "Char", 20);
+            }
+        }
+
+
+		/// <summary>
+        /// 执行状态
+        /// </summary>
+        public static CTableColumn ExecStatus
+        {
+            get
+            {
+                return new CTableColumn("ExecStatus", "", "Char", 21);
+            }
+        }
+
+
+		/// <summary>
+        /// 执行日期
+        /// </summary>
+        public static CTableColumn ExecDate
+        {
+            get
+            {
+                return new CTableColumn("ExecDate", "", "DateTime", 22);
+            }
+        }
+
+
+		/// <summary>
+        /// 是否存在附件
+        /// </summary>
+        public static CTableColumn FileStatus
+        {
+            get
+            {
+                return new CTableColumn("FileStatus", "", "Char", 23);
+            }
+        }
+
+
+		/// <summary>
+        /// 是否自动编码
+        /// </summary>
+        public static CTableColumn IsAutoNo
+        {
+            get
+            {
+                return new CTableColumn("IsAutoNo", "", "Char", 24);
+            }
+        }
+
+
+		/// <summary>
+        /// 颜色
+        /// </summary>
+        public static CTableColumn LineColor
+        {
+            get
+            {
+                return new CTableColumn("LineColor", "", "Int", 25);
+            }
+        }
+        #endregion
+
+
+
+        private CQueryPara_50100()
+        {
+            _propertycollection = CQueryParaCollection.Instance();
+
+            //构造查询字段支持的所有列集合
+
+            _list = new System.Collections.Hashtable();
+
+            _column_list = new System.Collections.Hashtable();
+
+            _arraylist = new System.Collections.ArrayList();
+
+            _viewname = "V_OutStoreInfo";
+
+
+			_arraylist.Add("ID");
+            _column_list.Add("ID", "主键");
+            _list.Add("ID", new CTableColumn("ID", "", "Int", 1));
+
+			_arraylist.Add("OutStoreNo");
+            _column_list.Add("OutStoreNo", "出库单号");
+            _list.Add("OutStoreNo", new CTableColumn("OutStoreNo", "", "VarChar", 2));
+
+			_arraylist.Add("WriteTime");
+            _column_list.Add("WriteTime", "制单日期");
+            _list.Add("WriteTime", new CTableColumn("WriteTime", "", "DateTime", 3));
+
+			_arraylist.Add("OutType");
+            _column_list.Add("OutType", "出库类型");
+            _list.Add("OutType", new CTableColumn("OutType", "DictOutStoreType", "VarChar", 4));
+
+			_arraylist.Add("BillType");
+            _column_list.Add("BillType", "单据类型");
+            _list.Add("BillType", new CTableColumn("BillType", "", "VarChar", 5));
+
+			_arraylist.Add("BillTypeName");
+            _column_list.Add("BillTypeName", "单据类型");
+            _list.Add("BillTypeName", new CTableColumn("BillTypeName", "", "VarChar", 6));
+
+			_arraylist.Add("BillID");
+            _column_list.Add("BillID", "单据ID");
+            _list.Add("BillID", new CTableColumn("BillID", "", "Int", 7));
+
+			_arraylist.Add("BillNo");
+            _column_list.Add("BillNo", "单据编号");
+            _list.Add("BillNo", new CTableColumn("BillNo", "", "VarChar", 8));
+
+			_arraylist.Add("CustID");
+            _column_list.Add("CustID", "客户ID");
+            _list.Add("CustID", new CTableColumn("CustID", "", "Int", 9));
+
+			_arraylist.Add("CustName");
+            _column_list.Add("CustName", "客户名称");
+            _list.Add("CustName", new CTableColumn("CustName", "", "VarChar", 10));
+
+			_arraylist.Add("CompanyID");
+            _column_list.Add("CompanyID", "制单公司");
+            _list.Add("CompanyID", new CTableColumn("CompanyID", "", "Int", 11));
+
+			_arraylist.Add("OpCode");
+            _column_list.Add("OpCode", "出库人");
+            _list.Add("OpCode", new CTableColumn("OpCode", "", "VarChar", 12));
+
+			_arraylist.Add("OpName");
+            _column_list.Add("OpName", "出库人");
+            _list.Add("OpName", new CTableColumn("OpName", "", "VarChar", 13));
+
+			_arraylist.Add("Memo");
+            _column_list.Add("Memo", "备注");
+            _list.Add("Memo", new CTableColumn("Memo", "", "VarChar", 14));
+
+			_arraylist.Add("CreateTime");
+            _column_list.Add("CreateTime", "创建日期");
+            _list.Add("CreateTime", new CTableColumn("CreateTime", "", "DateTime", 15));
+
+			_arraylist.Add("Status");
+            _column_list.Add("Status", "状态");
+            _list.Add("Status", new CTableColumn("Status", "", "Char", 16));
+
+			_arraylist.Add("DefaultScheme");
+            _column_list.Add("DefaultScheme", "默认方案");
+            _list.Add("DefaultScheme", new CTableColumn("DefaultScheme", "", "VarChar", 17));
+
+			_arraylist.Add("ApproveFlowID");
+            _column_list.Add("ApproveFlowID", "审批流程");
+            _list.Add("ApproveFlowID", new CTableColumn("ApproveFlowID", "", "Int", 18));
+
+			_arraylist.Add("ApproveLevel");
+            _column_list.Add("ApproveLevel", "审批级别");
+            _list.Add("ApproveLevel", new CTableColumn("ApproveLevel", "", "Int", 19));
+
+			_arraylist.Add("ApproveStatus");
+            _column_list.Add("ApproveStatus", "审批状态");
+            _list.Add("ApproveStatus", new CTableColumn("ApproveStatus", "DictApproveStatus", "Char", 20));
+
+			_arraylist.Add("ExecStatus");
+            _column_list.Add("ExecStatus", "执行状态");
+            _list.Add("ExecStatus", new CTableColumn("ExecStatus", "", "Char", 21));
+
+			_arraylist.Add("ExecDate");
+            _column_list.Add("ExecDate", "执行日期");
+            _list.Add("ExecDate", new CTableColumn("ExecDate", "", "DateTime", 22));
+
+			_arraylist.Add("FileStatus");
+            _column_list.Add("FileStatus", "是否存在附件");
+            _list.Add("FileStatus", new CTableColumn("FileStatus", "", "Char", 23));
+
+			_arraylist.Add("IsAutoNo");
+            _column_list.Add("IsAutoNo", "是否自动编码");
+            _list.Add("IsAutoNo", new CTableColumn("IsAutoNo", "", "Char", 24));
+
+			_arraylist.Add("LineColor");
+            _column_list.Add("LineColor", "颜色");
+            _list.Add("LineColor", new CTableColumn("LineColor", "", "Int", 25));
+
+        }
+
+        public static CQueryPara_50100 Instance()
+        {
+            return new CQueryPara_50100();
+        }
+
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));
+        }
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark)v_operation));
+        }
+
+        public override void Add(CTableColumn v_columnname, string v_showcolumname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname, v_showcolumname));
+
+        }
+
+        public override void Add(CTableColumn v_columnname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+
+        public override DataTable Query(string v_sort)
+        {
+
+            using (SqlConnection mycon = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_sort, mycon);
+            }
+        }
+
+        public override DataTable Query(string v_sort, SqlConnection v_connection)
+        {
+
+            StringBuilder mySB = new StringBuilder();
+
+            StringBuilder mySBWhere = new StringBuilder();
+
+            string[] myarrShowKeys = ParaDescription.ShowKeys;
+
+
+            string[] myarrWhereKeys = ParaDescription.WhereKeys;
+
+
+            if (myarrShowKeys.Length > 0)
+            {
+                mySB.Append("select ");
+
+                for (int i = 0; i < myarrShowKeys.Length; i++)
+                {
+                    CQueryShowPara shpp = ParaDescription.GetShowPara(myarrShowKeys[i]);
+
+                    mySB.Append(shpp.ColumName.Name + " as " + shpp.ShowColumName + ",");
+
+                }
+
+                mySB.Remove(mySB.Length - 1, 1);
+
+                mySB.Append(" from V_OutStoreInfo with (nolock) ");
+
+            }
+            else
+            {
+                mySB.Append("select * from V_OutStoreInfo with (nolock) ");
+
+            }
+
+            if (myarrWhereKeys.Length > 0)
+            {
+                mySBWhere.Append(" where ");
+
+                for (int i = 0; i < myarrWhereKeys.Length; i++)
+                {
+                    CQueryWherePara wherep = ParaDescription.GetWherePara(myarrWhereKeys[i]);
+
+                    mySBWhere.Append(wherep.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherep.Operation) + " " + wherep.ColumValue + " and ");
+                }
+
+                mySBWhere.Remove(mySBWhere.Length - 4, 4);
+            }
+
+
+            if (OtherWhere.Trim() != "")
+            {
+                if (mySBWhere.Length > 0)
+                {
+                    mySBWhere.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    mySBWhere.Append(OtherWhere);
+                }
+            }
+
+            DataTable mydt = CSqlServerDataQueryAcess.Instance().Run(mySB.ToString() + mySBWhere.ToString() + " " + v_sort, v_connection);
+
+            return mydt;
+        }
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+
+            using (SqlConnection mycon = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, mycon);
+            }
+        }
+
+        public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)
+        {
+            o_allrecord_cnt = 0;
+
+            if (v_orderdirection != OrderDirection.none)
+            {
+                if (v_orderdirection == OrderDirection.desc)
+                {
+                    v_sort += " desc";
+                }
+                else
+                {
+                    v_sort += " asc";
+                }
+            }
+
+            StringBuilder mySB = new StringBuilder();
+
+            StringBuilder mySBWhere = new StringBuilder();
+
+
+            string[] myarrShowKeys = ParaDescription.ShowKeys;
+
+
+            string[] myarrWhereKeys = ParaDescription.WhereKeys;
+
+
+            if (myarrShowKeys.Length > 0)
+            {
+
+                for (int i = 0; i < myarrShowKeys.Length; i++)
+                {
+                    CQueryShowPara shpp = ParaDescription.GetShowPara(myarrShowKeys[i]);
+
+                    mySB.Append(shpp.ColumName.Name + " as " + shpp.ShowColumName + ",");
+
+                }
+
+                mySB.Remove(mySB.Length - 1, 1);
+
+            }
+            else
+            {
+                mySB.Append("*");
+
+            }
+
+            if (myarrWhereKeys.Length > 0)
+            {
+
+                for (int i = 0; i < myarrWhereKeys.Length; i++)
+                {
+                    CQueryWherePara wherep = ParaDescription.GetWherePara(myarrWhereKeys[i]);
+
+                    mySBWhere.Append(wherep.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherep.Operation) + " " + wherep.ColumValue + " and ");
+                }
+
+                mySBWhere.Remove(mySBWhere.Length - 4, 4);
+            }
+
+
+            if (OtherWhere.Trim() != "")
+            {
+                if (mySBWhere.Length > 0)
+                {
+                    mySBWhere.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    mySBWhere.Append(OtherWhere);
+                }
+            }
+
+
+            DataTable mydt = CSqlServerDataQueryAcess.Instance().Run("V_OutStoreInfo", mySBWhere.ToString(), mySB.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+
+            return mydt;
+        }
+    }
+}

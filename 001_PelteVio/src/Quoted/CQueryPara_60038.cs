@@ -1,0 +1,482 @@
+namespace PelteVio.Quoted
+{
+	// **************************************************
+	// ADO.NET 数据库访问类
+	// **************************************************
+	// Table：[vs_Quoted_Materials]
+	// **************************************************
+	using System;
+	using System.Collections;
+	using System.Collections.Generic;
+	using System.Text;
+	using System.Data;
+	using System.Data.SqlClient;
+	using BranoMex.SDK;
+	using BranoMex.SDK.Server;
+	using DataComponent.SqlServer;
+	using EvlaRa;
+	using EvlaRa.DataLib;
+	using EvlaRa.WebAppPlat;
+
+	public class CQueryPara_60038: CQueryParaBase
+	{
+		public static CTableColumn ID
+		{
+			get
+			{
+				return new CTableColumn("ID","","Int",1);
+			}
+		}
+
+		public static CTableColumn ModuleID
+		{
+			get
+			{
+				return new CTableColumn("ModuleID","","Int",2);
+			}
+		}
+
+		public static CTableColumn SourceMainID
+		{
+			get
+			{
+				return new CTableColumn("SourceMainID","","Int",3);
+			}
+		}
+
+		public static CTableColumn PartsType
+		{
+			get
+			{
+				return new CTableColumn("PartsType","","Int",4);
+			}
+		}
+
+		public static CTableColumn SpecID
+		{
+			get
+			{
+				return new CTableColumn("SpecID","","Int",5);
+			}
+		}
+
+		public static CTableColumn PartsSpecID
+		{
+			get
+			{
+				return new CTableColumn("PartsSpecID","","Int",6);
+			}
+		}
+
+		public static CTableColumn ProductRatio
+		{
+			get
+			{
+				return new CTableColumn("ProductRatio","","Int",7);
+			}
+		}
+
+		public static CTableColumn PartsRatio
+		{
+			get
+			{
+				return new CTableColumn("PartsRatio","","Decimal",8);
+			}
+		}
+
+		public static CTableColumn CostPrice
+		{
+			get
+			{
+				return new CTableColumn("CostPrice","","Decimal",9);
+			}
+		}
+
+		public static CTableColumn PartsUnit
+		{
+			get
+			{
+				return new CTableColumn("PartsUnit","","VarChar",10);
+			}
+		}
+
+		public static CTableColumn VersionNo
+		{
+			get
+			{
+				return new CTableColumn("VersionNo","","Int",11);
+			}
+		}
+
+		public static CTableColumn LastVersionNo
+		{
+			get
+			{
+				return new CTableColumn("LastVersionNo","","Int",12);
+			}
+		}
+
+		public static CTableColumn RecGUID
+		{
+			get
+			{
+				return new CTableColumn("RecGUID","","Char",13);
+			}
+		}
+
+		public static CTableColumn PartGUID
+		{
+			get
+			{
+				return new CTableColumn("PartGUID","","Char",14);
+			}
+		}
+
+		public static CTableColumn EditTime
+		{
+			get
+			{
+				return new CTableColumn("EditTime","","DateTime",15);
+			}
+		}
+
+		public static CTableColumn SortID
+		{
+			get
+			{
+				return new CTableColumn("SortID","","Int",16);
+			}
+		}
+
+		public static CTableColumn Status
+		{
+			get
+			{
+				return new CTableColumn("Status","","Char",17);
+			}
+		}
+
+		public static CTableColumn GoodsCode
+		{
+			get
+			{
+				return new CTableColumn("GoodsCode","","VarChar",18);
+			}
+		}
+
+		public static CTableColumn GoodsCName
+		{
+			get
+			{
+				return new CTableColumn("GoodsCName","","VarChar",19);
+			}
+		}
+
+		public static CTableColumn GoodsEName
+		{
+			get
+			{
+				return new CTableColumn("GoodsEName","","VarChar",20);
+			}
+		}
+
+		public static CTableColumn CustGoodsCode
+		{
+			get
+			{
+				return new CTableColumn("CustGoodsCode","","VarChar",21);
+			}
+		}
+
+		public static CTableColumn SpecNo
+		{
+			get
+			{
+				return new CTableColumn("SpecNo","","VarChar",22);
+			}
+		}
+
+		public static CTableColumn QuotedProductID
+		{
+			get
+			{
+				return new CTableColumn("QuotedProductID","","Int",23);
+			}
+		}
+
+		public static CTableColumn TypeName
+		{
+			get
+			{
+				return new CTableColumn("TypeName","","VarChar",24);
+			}
+		}
+
+		private CQueryPara_60038()
+		{
+			_propertycollection=CQueryParaCollection.Instance();
+			_list=new Hashtable();
+			_column_list=new Hashtable();
+			_arraylist=new ArrayList();
+
+			_viewname="vs_Quoted_Materials";
+
+			_arraylist.Add("ID");
+			_column_list.Add("ID","ID");
+			_list.Add("ID",new CTableColumn("ID","","Int",1));
+
+			_arraylist.Add("ModuleID");
+			_column_list.Add("ModuleID","模块ID");
+			_list.Add("ModuleID",new CTableColumn("ModuleID","","Int",2));
+
+			_arraylist.Add("SourceMainID");
+			_column_list.Add("SourceMainID","主表ID");
+			_list.Add("SourceMainID",new CTableColumn("SourceMainID","","Int",3));
+
+			_arraylist.Add("PartsType");
+			_column_list.Add("PartsType","类型");
+			_list.Add("PartsType",new CTableColumn("PartsType","","Int",4));
+
+			_arraylist.Add("SpecID");
+			_column_list.Add("SpecID","产品规格ID");
+			_list.Add("SpecID",new CTableColumn("SpecID","","Int",5));
+
+			_arraylist.Add("PartsSpecID");
+			_column_list.Add("PartsSpecID","配件规格ID");
+			_list.Add("PartsSpecID",new CTableColumn("PartsSpecID","","Int",6));
+
+			_arraylist.Add("ProductRatio");
+			_column_list.Add("ProductRatio","成品数量");
+			_list.Add("ProductRatio",new CTableColumn("ProductRatio","","Int",7));
+
+			_arraylist.Add("PartsRatio");
+			_column_list.Add("PartsRatio","配件数量");
+			_list.Add("PartsRatio",new CTableColumn("PartsRatio","","Decimal",8));
+
+			_arraylist.Add("CostPrice");
+			_column_list.Add("CostPrice","成本价");
+			_list.Add("CostPrice",new CTableColumn("CostPrice","","Decimal",9));
+
+			_arraylist.Add("PartsUnit");
+			_column_list.Add("PartsUnit","单位");
+			_list.Add("PartsUnit",new CTableColumn("PartsUnit","","VarChar",10));
+
+			_arraylist.Add("VersionNo");
+			_column_list.Add("VersionNo","版本号");
+			_list.Add("VersionNo",new CTableColumn("VersionNo","","Int",11));
+
+			_arraylist.Add("LastVersionNo");
+			_column_list.Add("LastVersionNo","上个版本号");
+			_list.Add("LastVersionNo",new CTableColumn("LastVersionNo","","Int",12));
+
+			_arraylist.Add("RecGUID");
+			_column_list.Add("RecGUID","GUID");
+			_list.Add("RecGUID",new CTableColumn("RecGUID","","Char",13));
+
+			_arraylist.Add("PartGUID");
+			_column_list.Add("PartGUID","GUID");
+			_list.Add("PartGUID",new CTableColumn("PartGUID","","Char",14));
+
+			_arraylist.Add("EditTime");
+			_column_list.Add("EditTime","修改版本时间");
+			_list.Add("EditTime",new CTableColumn("EditTime","","DateTime",15));
+
+			_arraylist.Add("SortID");
+			_column_list.Add("SortID","排序序号");
+			_list.Add("SortID",new CTableColumn("SortID","","Int",16));
+
+			_arraylist.Add("Status");
+			_column_list.Add("Status","状态");
+			_list.Add("Status",new CTableColumn("Status","","Char",17));
+
+			_arraylist.Add("GoodsCode");
+			_column_list.Add("GoodsCode","产品编码");
+			_list.Add("GoodsCode",new CTableColumn("GoodsCode","","VarChar",18));
+
+			_arraylist.Add("GoodsCName");
+			_column_list.Add("GoodsCName","中文名称");
+			_list.Add("GoodsCName",new CTableColumn("GoodsCName","","VarChar",19));
+
+			_arraylist.Add("GoodsEName");
+			_column_list.Add("GoodsEName","英文名称");
+			_list.Add("GoodsEName",new CTableColumn("GoodsEName","","VarChar",20));
+
+			_arraylist.Add("CustGoodsCode");
+			_column_list.Add("CustGoodsCode","客户货号");
+			_list.Add("CustGoodsCode",new CTableColumn("CustGoodsCode","","VarChar",21));
+
+			_arraylist.Add("SpecNo");
+			_column_list.Add("SpecNo","规格编码");
+			_list.Add("SpecNo",new CTableColumn("SpecNo","","VarChar",22));
+
+			_arraylist.Add("QuotedProductID");
+			_column_list.Add("QuotedProductID","报价商品ID");
+			_list.Add("QuotedProductID",new CTableColumn("QuotedProductID","","Int",23));
+
+			_arraylist.Add("TypeName");
+			_column_list.Add("TypeName","类型名称");
+			_list.Add("TypeName",new CTableColumn("TypeName","","VarChar",24));
+		}
+
+		public static CQueryPara_60038 Instance()
+		{
+			CQueryPara_60038 _instance=new CQueryPara_60038();
+			return _instance;
+		}		
+
+		// 设置主值
+		public override void  Add(CTableColumn v_columnname, string v_columnvalue,OperationMark v_operation)
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue, v_operation));
+		}
+
+		public override void  Add(CTableColumn v_columnname, string v_columnvalue,int v_operation)
+		{
+			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue, (OperationMark)v_operation));
+		}
+
+		// 显示值
+		public override void Add(CTableColumn v_columnname, string v_showcolumname)
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
+		}
+
+		public override void Add(CTableColumn v_columnname)
+		{
+			_propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+		}
+		
+		public override DataTable Query(string v_sort)
+		{
+			using(SqlConnection conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{			
+				return Query(v_sort,conn);
+			}
+		}
+
+		// 自定义Connection查询
+		public override DataTable Query(string v_sort,SqlConnection v_connection)
+		{
+			StringBuilder builder1=new StringBuilder();
+			StringBuilder builder2=new StringBuilder();
+			string[] showkeys=ParaDescription.ShowKeys;
+			string[] wherekeys=ParaDescription.WhereKeys;
+			if(showkeys.Length>0)
+			{
+				builder1.Append("select ");
+				for(int showkeyindex=0;showkeyindex<showkeys.Length;showkeyindex++)
+				{
+					CQueryShowPara cqueryshowpara=ParaDescription.GetShowPara(showkeys[showkeyindex]);
+					builder1.Append(cqueryshowpara.ColumName.Name+" as "+cqueryshowpara.ShowColumName+(",")); 
+				}
+				builder1.Remove(builder1.Length-1,1);
+				builder1.Append(" from "+this._viewname+" with (nolock) ");
+			}
+			else
+			{
+				builder1.Append("select * from "+this._viewname+" with (nolock) ");
+			}
+			
+			if(wherekeys.Length>0)
+			{
+				builder2.Append(" where ");
+				for(int wherekeyindex=0;wherekeyindex<wherekeys.Length;wherekeyindex++)
+				{
+					CQueryWherePara cquerywhereparas=ParaDescription.GetWherePara(wherekeys[wherekeyindex]);
+					builder2.Append(cquerywhereparas.ColumName.Name+" "+
+						ConvertClass.ConvertOperationMark(cquerywhereparas.Operation)+" "+cquerywhereparas.ColumValue+ " and "); 
+				}
+
+				builder2.Remove(builder2.Length-4,4);				
+			}
+
+			if(OtherWhere.Trim()!="")
+			{
+				if(builder2.Length>0)
+				{
+					builder2.Append(" and "+OtherWhere);
+				}
+				else
+				{
+					builder2.Append(OtherWhere);
+				}
+			}
+
+			// 加上With (nolock)配合SqlProfiler工具使用
+			String msSql = builder1.ToString()+builder2.ToString()+" "+v_sort;
+			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(msSql, v_connection);
+			return dt;
+		}
+
+		// 自定义查询
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
+		{
+			o_allrecord_cnt=0;
+			using(SqlConnection conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+			{
+				return Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt,conn);
+			}
+		}
+
+		// 自定义Connection查询
+		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt,SqlConnection v_connection)
+		{
+			o_allrecord_cnt=0;
+			if(v_orderdirection!=OrderDirection.none)
+			{
+				if(v_orderdirection==OrderDirection.desc)
+				{
+					v_sort=v_sort+" desc";
+				}
+				else
+				{
+					v_sort=v_sort+" asc";
+				}
+			}
+			StringBuilder builder1=new StringBuilder();
+			StringBuilder builder2=new StringBuilder();
+			string[] showkeys=ParaDescription.ShowKeys;
+			string[] wherekeys=ParaDescription.WhereKeys;
+			if(showkeys.Length>0)
+			{
+				for(int showkeyindex=0;showkeyindex<showkeys.Length;showkeyindex++)
+				{
+					CQueryShowPara cqueryshowpara=ParaDescription.GetShowPara(showkeys[showkeyindex]);
+					builder1.Append(cqueryshowpara.ColumName.Name+" as "+cqueryshowpara.ShowColumName+(",")); 
+				}
+				builder1.Remove(builder1.Length-1,1);
+			}
+			else
+			{
+				builder1.Append("*");
+			}
+			
+			if(wherekeys.Length>0)
+			{
+				for(int wherekeyindex=0;wherekeyindex<wherekeys.Length;wherekeyindex++)
+				{
+					CQueryWherePara cquerywhereparas=ParaDescription.GetWherePara(wherekeys[wherekeyindex]);
+					builder2.Append(cquerywhereparas.ColumName.Name+" "+
+						ConvertClass.ConvertOperationMark(cquerywhereparas.Operation)+" "+cquerywhereparas.ColumValue+ " and "); 
+				}
+
+				builder2.Remove(builder2.Length-4,4);
+			}			
+
+			if(OtherWhere.Trim()!="")
+			{
+				if(builder2.Length>0)
+				{
+					builder2.Append(" and "+OtherWhere);
+				}
+				else
+				{
+					builder2.Append(OtherWhere);
+				}
+			}
+
+			DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_Materials",builder2.ToString(), builder1.ToString(), v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
+			return dt;
+		}
+	}
+}

@@ -1,0 +1,629 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using EvlaRa.DataLib;
+using System.Collections;
+using DataComponent.SqlServer;
+using System.Data.SqlClient;
+
+namespace PelteVio.Task
+{
+    // <summary>
+    /// 任务单 的摘要说明。
+    /// </summary>
+    public class CQueryPara_80012 : CQueryParaBase
+    {
+        
+        /// <summary>
+        /// 任务单ID
+        /// </summary>
+        public static CTableColumn TaskID
+        {
+            get
+            {
+                return new CTableColumn("TaskID", "", "Int", 1);
+            }
+        }
+
+        /// <summary>
+        /// 任务单号
+        /// </summary>
+        public static CTableColumn TaskNo
+        {
+            get
+            {
+                return new CTableColumn("TaskNo", "", "VarChar", 2);
+            }
+        }
+
+        /// <summary>
+        /// 任务类型
+        /// </summary>
+        public static CTableColumn TaskType
+        {
+            get
+            {
+                return new CTableColumn("TaskType", "DictTaskType", "Char", 3);
+            }
+        }
+
+        /// <summary>
+        /// 来源类型
+        /// </summary>
+        public static CTableColumn BillType
+        {
+            get
+            {
+                return new CTableColumn("BillType", "", "Char", 4);
+            }
+        }
+
+        /// <summary>
+        /// 来源ID
+        /// </summary>
+        public static CTableColumn BillID
+        {
+            get
+            {
+                return new CTableColumn("BillID", "", "Int", 5);
+            }
+        }
+
+        /// <summary>
+        /// 产品类型
+        /// </summary>
+        public static CTableColumn ProductType
+        {
+            get
+            {
+                return new CTableColumn("ProductType", "DictGoodType", "Int", 6);
+            }
+        }
+
+        /// <summary>
+        /// 订单日期
+        /// </summary>
+        public static CTableColumn OrderDate
+        {
+            get
+            {
+                return new CTableColumn("OrderDate", "", "DateTime", 7);
+            }
+        }
+
+        /// <summary>
+        /// 请求完成日期
+        /// </summary>
+        public static CTableColumn RequestFinishDate
+        {
+            get
+            {
+                return new CTableColumn("RequestFinishDate", "", "DateTime", 8);
+            }
+        }
+
+        /// <summary>
+        /// 订单创建人编码
+        /// </summary>
+        public static CTableColumn OpCode
+        {
+            get
+            {
+                return new CTableColumn("OpCode", "", "VarChar", 9);
+            }
+        }
+
+        /// <summary>
+        /// 订单创建人姓名
+        /// </summary>
+        public static CTableColumn OpCodeName
+        {
+            get
+            {
+                return new CTableColumn("OpCodeName", "", "VarChar", 10);
+            }
+        }
+
+        /// <summary>
+        /// 执行单位ID
+        /// </summary>
+        public static CTableColumn ExecCompanyID
+        {
+            get
+            {
+                return new CTableColumn("ExecCompanyID", "DictCompany", "Int", 11);
+            }
+        }
+
+        /// <summary>
+        /// 单据状态
+        /// </summary>
+        public static CTableColumn Status
+        {
+            get
+            {
+                return new CTableColumn("Status", "", "Char", 12);
+            }
+        }
+
+        /// <summary>
+        /// 任务说明
+        /// </summary>
+        public static CTableColumn Memo
+        {
+            get
+            {
+                return new CTableColumn("Memo", "", "VarChar", 13);
+            }
+        }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public static CTableColumn CreateTime
+        {
+            get
+            {
+                return new CTableColumn("CreateTime", "", "DateTime", 14);
+            }
+        }
+
+        /// <summary>
+        /// 编辑时间
+        /// </summary>
+        public static CTableColumn EditTime
+        {
+            get
+            {
+                return new CTableColumn("EditTime", "", "DateTime", 15);
+            }
+        }
+
+        /// <summary>
+        /// 任务执行状态
+        /// </summary>
+        public static CTableColumn ExecStatus
+        {
+            get
+            {
+                return new CTableColumn("ExecStatus", "DictExecStatus", "Char", 16);
+            }
+        }
+
+        /// <summary>
+        /// 任务执行人
+        /// </summary>
+        public static CTableColumn TaskExecOpCode
+        {
+            get
+            {
+                return new CTableColumn("TaskExecOpCode", "", "VarChar", 17);
+            }
+        }
+
+        /// <summary>
+        /// 任务审批状态
+        /// </summary>
+        public static CTableColumn ApproveStatus
+        {
+            get
+            {
+                return new CTableColumn("ApproveStatus", "DictApproveStatus", "Char", 18);
+            }
+        }
+
+        /// <summary>
+        /// 执行时间
+        /// </summary>
+        public static CTableColumn ExecTime
+        {
+            get
+            {
+                return new CTableColumn("ExecTime", "", "DateTime", 19);
+            }
+        }
+
+        /// <summary>
+        /// 默认方案
+        /// </summary>
+        public static CTableColumn DefaultScheme
+        {
+            get
+            {
+                return new CTableColumn("DefaultScheme", "", "VarChar", 20);
+            }
+        }
+
+        /// <summary>
+        /// 类型名称
+        /// </summary>
+        public static CTableColumn ProductTypeName
+        {
+            get
+            {
+                return new CTableColumn("ProductTypeName", "", "VarChar", 21);
+            }
+        }
+
+        /// <summary>
+        /// 任务类型
+        /// </summary>
+        public static CTableColumn TaskTypeName
+        {
+            get
+            {
+                return new CTableColumn("TaskTypeName", "", "VarChar", 22);
+            }
+        }
+
+        /// <summary>
+        /// 客户ID
+        /// </summary>
+        public static CTableColumn CustID
+        {
+            get
+            {
+                return new CTableColumn("CustID", "", "Int", 23);
+            }
+        }
+
+        /// <summary>
+        /// 调拨执行
+        /// </summary>
+        public static CTableColumn TransOver
+        {
+            get
+            {
+                return new CTableColumn("TransOver", "", "Char", 24);
+            }
+        }
+
+        /// <summary>
+        /// 已配件采购
+        /// </summary>
+        public static CTableColumn bPartsStocked
+        {
+            get
+            {
+                return new CTableColumn("bPartsStocked", "", "Char", 25);
+            }
+        }
+
+
+        private CQueryPara_80012()
+        {
+            _propertycollection = CQueryParaCollection.Instance();
+            _list = new Hashtable();
+            _column_list = new Hashtable();
+            _arraylist = new ArrayList();
+            _viewname = "vo_Task_Stock";
+
+            _arraylist.Add("TaskID");
+			_column_list.Add("TaskID", "任务ID");
+			_list.Add("TaskID", new CTableColumn("TaskID", "", "Int", 1));
+            	
+			_arraylist.Add("TaskNo");
+			_column_list.Add("TaskNo", "任务单号");
+			_list.Add("TaskNo", new CTableColumn("TaskNo", "", "VarChar", 2));
+            	
+			_arraylist.Add("TaskType");
+			_column_list.Add("TaskType", "任务类型");
+			_list.Add("TaskType", new CTableColumn("TaskType", "DictTaskType", "Char", 3));
+            	
+			_arraylist.Add("BillType");
+			_column_list.Add("BillType", "来源类型");
+			_list.Add("BillType", new CTableColumn("BillType", "", "Char", 4));
+            	
+			_arraylist.Add("BillID");
+			_column_list.Add("BillID", "来源ID");
+			_list.Add("BillID", new CTableColumn("BillID", "", "Int", 5));
+            	
+			_arraylist.Add("ProductType");
+			_column_list.Add("ProductType", "产品类型");
+			_list.Add("ProductType", new CTableColumn("ProductType", "DictGoodType", "Int", 6));
+            	
+			_arraylist.Add("OrderDate");
+			_column_list.Add("OrderDate", "下单时间");
+			_list.Add("OrderDate", new CTableColumn("OrderDate", "", "DateTime", 7));
+            	
+			_arraylist.Add("RequestFinishDate");
+			_column_list.Add("RequestFinishDate", "要求完成时间");
+			_list.Add("RequestFinishDate", new CTableColumn("RequestFinishDate", "", "DateTime", 8));
+            	
+			_arraylist.Add("OpCode");
+			_column_list.Add("OpCode", "下单人");
+			_list.Add("OpCode", new CTableColumn("OpCode", "", "VarChar", 9));
+            	
+			_arraylist.Add("OpCodeName");
+			_column_list.Add("OpCodeName", "下单人姓名");
+			_list.Add("OpCodeName", new CTableColumn("OpCodeName", "", "VarChar", 10));
+            	
+			_arraylist.Add("ExecCompanyID");
+			_column_list.Add("ExecCompanyID", "执行单位");
+			_list.Add("ExecCompanyID", new CTableColumn("ExecCompanyID", "DictCompany", "Int", 11));
+            	
+			_arraylist.Add("Status");
+			_column_list.Add("Status", "状态");
+			_list.Add("Status", new CTableColumn("Status", "", "Char", 12));
+            	
+			_arraylist.Add("Memo");
+			_column_list.Add("Memo", "任务说明");
+			_list.Add("Memo", new CTableColumn("Memo", "", "VarChar", 13));
+            	
+			_arraylist.Add("CreateTime");
+			_column_list.Add("CreateTime", "创建时间");
+			_list.Add("CreateTime", new CTableColumn("CreateTime", "", "DateTime", 14));
+            	
+			_arraylist.Add("EditTime");
+			_column_list.Add("EditTime", "编辑时间");
+			_list.Add("EditTime", new CTableColumn("EditTime", "", "DateTime", 15));
+            	
+			_arraylist.Add("ExecStatus");
+			_column_list.Add("ExecStatus", "执行状态");
+			_list.Add("ExecStatus", new CTableColumn("ExecStatus", "DictExecStatus", "Char", 16));
+            	
+			_arraylist.Add("TaskExecOpCode");
+			_column_list.Add("TaskExecOpCode", "任务执行人");
+			_list.Add("TaskExecOpCode", new CTableColumn("TaskExecOpCode", "", "VarChar", 17));
+            	
+			_arraylist.Add("ApproveStatus");
+			_column_list.Add("ApproveStatus", "审批状态");
+			_list.Add("ApproveStatus", new CTableColumn("ApproveStatus", "DictApproveStatus", "Char", 18));
+            	
+			_arraylist.Add("ExecTime");
+			_column_list.Add("ExecTime", "执行时间");
+			_list.Add("ExecTime", new CTableColumn("ExecTime", "", "DateTime", 19));
+            	
+			_arraylist.Add("DefaultScheme");
+			_column_list.Add("DefaultScheme", "默认方案");
+			_list.Add("DefaultScheme", new CTableColumn("DefaultScheme", "", "VarChar", 20));
+            	
+			_arraylist.Add("ProductTypeName");
+			_column_list.Add("ProductTypeName", "类型名称");
+			_list.Add("ProductTypeName", new CTableColumn("ProductTypeName", "", "VarChar", 21));
+            	
+			_arraylist.Add("TaskTypeName");
+			_column_list.Add("TaskTypeName", "任务类型");
+			_list.Add("TaskTypeName", new CTableColumn("TaskTypeName", "", "VarChar", 22));
+            	
+			_arraylist.Add("CustID");
+			_column_list.Add("CustID", "客户名称");
+			_list.Add("CustID", new CTableColumn("CustID", "", "Int", 23));
+            	
+			_arraylist.Add("TransOver");
+			_column_list.Add("TransOver", "调拨执行");
+			_list.Add("TransOver", new CTableColumn("TransOver", "", "Char", 24));
+            	
+			_arraylist.Add("bPartsStocked");
+			_column_list.Add("bPartsStocked", "已配件采购");
+			_list.Add("bPartsStocked", new CTableColumn("bPartsStocked", "", "Char", 25));
+            	
+        }
+
+        /// <summary>
+        /// 构建查询对象
+        /// <returns> CQueryPara</returns>
+        /// </summary> 
+        public static CQueryPara_80012 Instance()
+        {
+            return new CQueryPara_80012();
+        }
+
+
+        /// <summary>
+        /// 添加搜索条件
+        /// <param name="v_columnname"> </param>
+        /// <param name="v_columnvalue"> </param>
+        /// <param name="v_operation"> </param>
+        /// </summary> 
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));
+        }
+
+        /// <summary>
+        /// 添加搜索条件
+        /// <param name="v_columnname"> </param>
+        /// <param name="v_columnvalue"> </param>
+        /// <param name="v_operation"> </param>
+        /// </summary> 
+        public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
+        {
+            _propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark)v_operation));
+        }
+        /// <summary>
+        /// 添加显示字段
+        /// <param name="v_columnname"> </param>
+        /// <param name="v_showcolumname"> </param>
+        /// </summary> 
+        public override void Add(CTableColumn v_columnname, string v_showcolumname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname, v_showcolumname));
+        }
+
+        /// <summary>
+        /// 添加显示字段
+        /// <param name="v_columnname"> </param>
+        /// </summary> 
+        public override void Add(CTableColumn v_columnname)
+        {
+            _propertycollection.Add(CQueryShowPara.Instance(v_columnname));
+        }
+
+        /// <summary>
+        /// 查询数据
+        /// <param name="v_sort"> 排序串</param>
+        /// <returns> DataTable </returns>
+        /// <remarks>
+        /// 单表查询
+        /// </remarks>
+        /// </summary> 
+        public override System.Data.DataTable Query(string v_sort)
+        {
+            using (System.Data.SqlClient.SqlConnection selftempconn = new System.Data.SqlClient.SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_sort, selftempconn);
+            }
+        }
+
+        /// <summary>
+        /// 查询数据
+        /// <param name="v_sort"> 排序串</param>
+        /// <param name="v_connection"> 连接</param>
+        /// <returns> DataTable </returns>
+        /// <remarks>
+        /// 单表查询
+        /// </remarks>
+        /// </summary> 
+        public override System.Data.DataTable Query(string v_sort, SqlConnection v_connection)
+        {
+            StringBuilder show = new StringBuilder();
+            StringBuilder where = new StringBuilder();
+            string[] showkeys = _propertycollection.ShowKeys;
+            string[] wherekeys = _propertycollection.WhereKeys;
+
+            //显示列
+            if (showkeys.Length > 0)
+            {
+                show.Append("select ");
+                for (int idx = 0; idx < showkeys.Length; idx++)
+                {
+                    CQueryShowPara showclass = _propertycollection.GetShowPara(showkeys[idx]);
+                    if (showclass.ColumName.Name != showclass.ShowColumName)
+                        show.Append(showclass.ColumName.Name + " as " + showclass.ShowColumName + ",");
+                    else
+                        show.Append(showclass.ColumName.Name + ",");
+                }
+                show.Remove(show.Length - 1, 1);
+                show.Append(" from vo_Task_Stock with (nolock) ");
+            }
+            else
+            {
+                show.Append("select * from vo_Task_Stock with (nolock) ");
+            }
+            //条件
+            if (wherekeys.Length > 0)
+            {
+                where.Append(" where ");
+                for (int idx = 0; idx < wherekeys.Length; idx++)
+                {
+                    CQueryWherePara wherepara = _propertycollection.GetWherePara(wherekeys[idx]);
+                    where.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+
+                }
+                where.Remove(where.Length - 4, 4);
+
+
+            }
+
+            if (OtherWhere.Trim() != "")
+            {
+                if (where.Length > 0)
+                {
+                    where.Append(" and "+OtherWhere);
+                }
+                else
+                {
+                    where.Append(OtherWhere);
+                }
+            }
+
+            
+            System.Data.DataTable _returndt = CSqlServerDataQueryAcess.Instance().Run(show.ToString() + where.ToString() + " " + v_sort, v_connection);
+            return _returndt;
+        }
+
+        /// <summary>
+        /// 查询数据
+        /// <param name="v_pagesize"> 每页记录数</param>
+        /// <param name="v_pageindex"> 页号</param>
+        /// <param name="v_sort"> 排序串</param>
+        /// <param name="v_orderdirection"> 排序方向</param>
+        /// <param name="o_allrecord_cnt"> 总共记录数</param>
+        /// <returns> DataTable </returns>
+        /// <remarks>
+        /// 单表查询，分页
+        /// </remarks>
+        /// </summary> 
+        public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
+        {
+            o_allrecord_cnt = 0;
+            using (System.Data.SqlClient.SqlConnection selftempconn = new System.Data.SqlClient.SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
+            {
+                return Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, selftempconn);
+            }
+        }
+
+
+        /// <summary>
+        /// 查询数据
+        /// <param name="v_pagesize"> 每页记录数</param>
+        /// <param name="v_pageindex"> 页号</param>
+        /// <param name="v_sort"> 排序串</param>
+        /// <param name="v_orderdirection"> 排序方向</param>
+        /// <param name="o_allrecord_cnt"> 总共记录数</param>
+        /// <param name="v_connection"> 连接</param>
+        /// <returns> DataTable </returns>
+        /// <remarks>
+        /// 单表查询,分页
+        /// </remarks>
+        /// </summary> 
+        public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)
+        {
+            o_allrecord_cnt = 0;
+            if (v_orderdirection != OrderDirection.none)
+            {
+                if (v_orderdirection == OrderDirection.desc)
+                    v_sort += " desc";
+                else
+                    v_sort += " asc";
+            }
+            StringBuilder show = new StringBuilder();
+            StringBuilder where = new StringBuilder();
+            string[] showkeys = _propertycollection.ShowKeys;
+            string[] wherekeys = _propertycollection.WhereKeys;
+
+            //显示列，含操作
+            if (showkeys.Length > 0)
+            {
+                for (int idx = 0; idx < showkeys.Length; idx++)
+                {
+                    CQueryShowPara showclass = _propertycollection.GetShowPara(showkeys[idx]);
+                    if (showclass.ColumName.Name != showclass.ShowColumName)
+                        show.Append(showclass.ColumName.Name + " as " + showclass.ShowColumName + ",");
+                    else
+                        show.Append(showclass.ColumName.Name + ",");
+                }
+                show.Remove(show.Length - 1, 1);
+            }
+            else
+            {
+                show.Append("*");
+            }
+            //条件
+            if (wherekeys.Length > 0)
+            {
+                for (int idx = 0; idx < wherekeys.Length; idx++)
+                {
+                    CQueryWherePara wherepara = _propertycollection.GetWherePara(wherekeys[idx]);
+                    where.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+                }
+                where.Remove(where.Length - 4, 4);
+            }
+
+            if (OtherWhere.Trim() != "")
+            {
+                if (where.Length > 0)
+                {
+                    where.Append(" and " + OtherWhere);
+                }
+                else
+                {
+                    where.Append(OtherWhere);
+                }
+            }
+            System.Data.DataTable _returndt = CSqlServerDataQueryAcess.Instance().Run("vo_Task_Stock", where.ToString(), show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return _returndt;
+        }
+    }
+}

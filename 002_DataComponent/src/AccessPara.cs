@@ -1,0 +1,67 @@
+using System.Collections;
+using DataComponent.Base;
+using System.Data.Common;
+
+namespace DataComponent
+{
+    /// <summary>
+    /// 执行语句
+    /// </summary>
+    /// <typeparam name="D">参数类型</typeparam>
+    public class AccessPara<D>
+        where D : DbParameter
+    {
+        private Hashtable _parameters = null;
+
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public AccessPara()
+        {
+            this._parameters = new Hashtable();
+        }
+
+        /// <summary>
+        /// 添加语句
+        /// </summary>
+        /// <param name="v_paraitem">执行语句</param>
+        public void Add(AccessParaItem<D> v_paraitem)
+        {
+            int i = this._parameters.Count;
+            this._parameters.Add(i, v_paraitem);
+        }
+
+        /// <summary>
+        /// 获取语句数量
+        /// </summary>
+        public int Count
+        {
+            get
+            {
+                return this._parameters.Count;
+            }
+        }
+
+
+        /// <summary>
+        /// 根据索引进行访问
+        /// </summary>
+        /// <param name="v_index">索引</param>
+        /// <returns>执行语句</returns>
+        public AccessParaItem<D> this[int v_index]
+        {
+            get
+            {
+                
+                if (this._parameters.ContainsKey(v_index))
+                {
+                    AccessParaItem<D> _item = this._parameters[v_index] as AccessParaItem<D>;
+                    return _item;
+                }
+                return null;
+            }
+
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace System
+{
+	#if ISLINQ
+	public interface IClonable {
+  object Clone();
+}
+	#endif
+}
