@@ -131,9 +131,9 @@ namespace BranoMex.DebugServer
       lMD5.Initialize();
 
       // The fixed part is 10 for the header (6) plus the size (4), then 16 for the MD5 hash (128
-      // bits / 8), then 6 for the checksum block overhead. The total starts at 10 + 16 + 6 - 1 =
-      // 31 for an empty packet.
-      int lCount = 10 + lMD5.HashSize / 8 + 6 - 1;
+      // bits / 8), then 6 for the checksum block overhead. The total starts at 10 + 16 + 6 =
+      // 32 for an empty packet.
+      int lCount = 10 + lMD5.HashSize / 8 + 6;
 
       //Determine the count of bytes to copy
       foreach (object lElem in this._List)
