@@ -1,0 +1,143 @@
+// The Debug methods are [Conditional("DEBUGSERVER")]: this file defines it so its calls are kept.
+#define DEBUGSERVER
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using BranoMex.DebugServer;
+using DebugViewer;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    [CollectionDefinition("DebugServer", DisableParallelization = true)]
+    public class DebugServerCollection
+    {
+    }
+
+    // Debugging, the host variable and the trace listeners are process-wide, so these run alone.
+    [Collection("DebugServer")]
+    public class DebugServerTests
+    {
+        const string HostVariable = "BRANOMEX_DEBUGSERVER_HOST";
+
+        // Starts the viewer stand-in on a free 127.0.0.1 port, points this thread's connection at
+        // it, runs aSend and returns the first aCount packets that arrive.
+        static List<ViewerPacket> Capture(int aCount, Action aSend)
+        {
+            Viewer viewer = new Viewer(0);
+            BlockingCollection<ViewerPacket> arrived = new BlockingCollection<ViewerPacket>();
+            viewer.Received += delegate(ViewerPacket aPacket) { arrived.Add(aPacket); };
+            viewer.Start();
+            string oldHost = Environment.GetEnvironmentVariable(HostVariable);
+            Environment.SetEnvironmentVariable(HostVariable, "127.0.0.1:" + viewer.Port);
+            DebugServerCommunication.ResetThreadInstance();
+            Debug.Debugging = true;
+            try
+            {
+                aSend();
+                List<ViewerPacket> packets = new List<ViewerPacket>();
+                for (int i = 0; i < aCount; i++)
+                {
+                    ViewerPacket packet;
+                    Assert.True(arrived.TryTake(out packet, 5000), "packet " + i + " did not arrive");
+                    packets.Add(packet);
+                }
+                return packets;
+            }
+            finally
+            {
+                Debug.Debugging = false;
+                DebugServerCommunication.GetThreadInstance().DisconnectFromServer();
+                DebugServerCommunication.ResetThreadInstance();
+                Environment.SetEnvironmentVariable(HostVariable, oldHost);
+                viewer.Stop();
+            }
+        }
+
+        static void AssertMessage(ViewerPacket aPacket, Guid aType, string aName, string aMessage)
+        {
+            Assert.Null(aPacket.Refused);
+            Assert.True(aPacket.IsMessage);
+            Assert.Equal(aType, aPacket.Type);
+            Assert.Equal(aName, aPacket.Name);
+            Assert.Equal(aMessage, aPacket.Message);
+        }
+
+        [Fact]
+        public void DebugCallsArriveAtTheViewerInOrder()
+        {
+            byte[] dump = { 0x00, 0x0A, 0xFF, 0x41 };
+            List<ViewerPacket> packets = Capture(5, delegate
+            {
+                Debug.Write("Starting");
+                Debug.EnterMethod("Load");
+                Debug.SetValue("Rows", "12");
+                Debug.WriteHexDump("Buffer", dump);
+                Debug.ExitMethod("Load");
+            });
+
+            AssertMessage(packets[0], Types.TYPE_PLAIN, "", "Starting");
+            Assert.Equal("00000000", packets[0].Code);
+            AssertMessage(packets[1], Types.TYPE_ENTERMETHOD, "", "Load");
+            AssertMessage(packets[2], Types.TYPE_PLAIN, "Rows", "12");
+            AssertMessage(packets[3], Types.TYPE_HEXDUMP, "", "Buffer");
+            Assert.Equal(dump, packets[3].Data);
+            AssertMessage(packets[4], Types.TYPE_EXITMETHOD, "", "Load");
+            Assert.Equal("BranoMex.DebugServer", packets[4].Module);
+            Assert.Empty(packets[4].Categories);
+        }
+
+        [Fact]
+        public void TraceOutputArrivesThroughTheListener()
+        {
+            DebugServerTraceListener listener = new DebugServerTraceListener();
+            List<ViewerPacket> packets = Capture(1, delegate
+            {
+                System.Diagnostics.Trace.Listeners.Add(listener);
+                try { System.Diagnostics.Trace.WriteLine("Cache cleared", "Storage"); }
+                finally { System.Diagnostics.Trace.Listeners.Remove(listener); }
+            });
+
+            AssertMessage(packets[0], Types.TYPE_PLAIN, "", "Cache cleared");
+            Assert.Equal(new[] { "Storage" }, packets[0].Categories);
+        }
+
+        [Fact]
+        public void PacketWithAWrongChecksumIsRefused()
+        {
+            Packet packet = new Packet();
+            packet.Add("Checked text");
+            packet.Add(Types.TYPE_PLAIN);
+            byte[] good = packet.Bytes();
+            byte[] bad = (byte[])good.Clone();
+            bad[15] ^= 0x01; // first byte of the text, after header (10), block type (1) and length (4)
+
+            Viewer viewer = new Viewer(0);
+            BlockingCollection<ViewerPacket> arrived = new BlockingCollection<ViewerPacket>();
+            viewer.Received += delegate(ViewerPacket aPacket) { arrived.Add(aPacket); };
+            viewer.Start();
+            try
+            {
+                using (TcpClient client = new TcpClient())
+                {
+                    client.Connect(IPAddress.Loopback, viewer.Port);
+                    client.GetStream().Write(bad, 0, bad.Length);
+                    client.GetStream().Write(good, 0, good.Length);
+
+                    ViewerPacket first, second;
+                    Assert.True(arrived.TryTake(out first, 5000));
+                    Assert.True(arrived.TryTake(out second, 5000));
+                    Assert.Equal("checksum does not match", first.Refused);
+                    Assert.Null(second.Refused);
+                    Assert.Equal(new object[] { "Checked text", Types.TYPE_PLAIN }, second.Blocks.ToArray());
+                }
+            }
+            finally
+            {
+                viewer.Stop();
+            }
+        }
+    }
+}
