@@ -21,6 +21,6 @@ class Program
         Debug.ExitMethod("Sum");
         System.Diagnostics.Trace.WriteLine("Sent through Trace", "Example");
 
-        Console.WriteLine(Debug.Debugging ? "Messages sent" : "Not sending (start with /debug)");
+        Console.WriteLine(Debug.Debugging ? "Messages sent" : "Not sending (needs /debug and a viewer at BRANOMEX_DEBUGSERVER_HOST)");
     }
 }
