@@ -127,7 +127,7 @@ namespace SearchEngine.Class
             if (!Directory.Exists(IndexDirectory)) Directory.CreateDirectory(IndexDirectory);
             FileRootDir = v_MailFileRootDir;
             if (!IndexDirectory.EndsWith("\\")) IndexDirectory += "\\";
-            if (!FileRootDir.EndsWith("\\")) FileRootDir += "\\";
+            if (!FileRootDir.EndsWith(Path.DirectorySeparatorChar.ToString())) FileRootDir += Path.DirectorySeparatorChar;
         }
         /// <summary>
         /// 关闭搜索引擎

@@ -1,0 +1,34 @@
+// Stand-in for Lucene.Net 2.9's Lucene.Net.Analysis.TokenStream / Tokenizer: the old Next() style token source.
+using System.IO;
+
+namespace Lucene.Net.Analysis
+{
+    public abstract class TokenStream
+    {
+        /// <summary>The next token, or null at the end.</summary>
+        public abstract Token Next();
+
+        public virtual void Close()
+        {
+        }
+    }
+
+    public abstract class Tokenizer : TokenStream
+    {
+        protected TextReader input;
+
+        protected Tokenizer()
+        {
+        }
+
+        protected Tokenizer(TextReader input)
+        {
+            this.input = input;
+        }
+
+        public override void Close()
+        {
+            if (input != null) input.Close();
+        }
+    }
+}
