@@ -6,7 +6,10 @@ using SearchEngine.Class;
 
 // Example: writes a few HTML mails (UTF-8 and gb2312) into a temp folder laid out as IndexerClass expects
 // (<user>/200/ and its direct children), indexes them, then searches for the words on the command line
-// (default "search engine"), first for everyone, then within alice's folders only.
+// (default "search engine"), first for everyone, then within alice's folders only, then a Chinese word.
+// IndexerClass reads a mail that is not UTF-8 with the machine's default encoding (UTF-8 under Mono on
+// Linux), so the Chinese title and words of the gb2312 mails are not found there; their excerpts are
+// reread as gb2312 and show right.
 class Program
 {
     static void Main(string[] args)
@@ -28,7 +31,7 @@ class Program
 
             Show(indexer, keywords, null);
             Show(indexer, keywords, new[] { "/alice" });
-            Show(indexer, "销售额", null);
+            Show(indexer, "邮件系统", null);
         }
         finally
         {
