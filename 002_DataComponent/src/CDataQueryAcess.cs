@@ -167,7 +167,7 @@ namespace DataComponent
         /// <param name="v_connection">数据连接</param>
         /// <param name="o_return">输出参数表</param>
         /// <returns>数据表</returns>
-        public DataTable Run<C, A, M, D>(string v_procedurename, D[] v_procedure_parameter, C v_connection, out System.Collections.Hashtable o_return)
+        public DataTable Run<C, A, M, D>(string v_procedurename, D[] v_procedure_parameter, C v_connection, ref System.Collections.Hashtable o_return)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -265,7 +265,7 @@ namespace DataComponent
         /// <param name="v_tran">数据事务</param>
         /// <param name="o_return">输出参数表</param>
         /// <returns>数据表</returns>
-        public DataTable Run<C, A, M, D, T>(string v_procedurename, D[] v_procedure_parameter, C v_connection, T v_tran, out System.Collections.Hashtable o_return)
+        public DataTable Run<C, A, M, D, T>(string v_procedurename, D[] v_procedure_parameter, C v_connection, T v_tran, ref System.Collections.Hashtable o_return)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -361,7 +361,7 @@ namespace DataComponent
         public DataTable Run<C, A, M, D>(string v_tablename, string v_where,
             string v_showcolumns, string v_ordercolumn, int v_pagesize,
             int v_pageindex, C v_connection, DataBaseType v_databasetype,
-            out int o_allcount)
+            ref int o_allcount)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -578,7 +578,7 @@ namespace DataComponent
         public DataTable Run<C, A, M, D>(string v_tablename, string v_where, 
             string v_showcolumns, string v_ordercolumn, int v_pagesize,
             int v_pageindex, C v_connection, D[] v_parameter, DataBaseType v_databasetype, 
-            out int o_allcount)
+            ref int o_allcount)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()

@@ -95,7 +95,7 @@ namespace DataComponent
         /// <param name="v_tran">事物对象</param>
         /// <param name="o_return">存储返回结果</param>
         /// <returns>返回执行Hashtable.</returns>
-        DataTable Run<C, A, M, D, T>(string v_procedurename, D[] v_procedure_parameter, C v_connection, T v_tran, out Hashtable o_return)
+        DataTable Run<C, A, M, D, T>(string v_procedurename, D[] v_procedure_parameter, C v_connection, T v_tran, ref Hashtable o_return)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -113,7 +113,7 @@ namespace DataComponent
         /// <param name="v_connection">连接对象</param>
         /// <param name="o_return">存储返回结果</param>
         /// <returns>返回执行Hashtable.</returns>
-        DataTable Run<C, A, M, D>(string v_procedurename, D[] v_procedure_parameter, C v_connection, out Hashtable o_return)
+        DataTable Run<C, A, M, D>(string v_procedurename, D[] v_procedure_parameter, C v_connection, ref Hashtable o_return)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -154,7 +154,7 @@ namespace DataComponent
         /// <param name="v_databasetype">数据库类型</param> 
         /// <returns>返回datatable结果集</returns>
         DataTable Run<C, A, M, D>(string v_tablename, string v_where, string v_showcolumns,
-            string v_ordercolumn, int v_pagesize, int v_pageindex, C v_connection, DataBaseType v_databasetype, out int o_allcount)
+            string v_ordercolumn, int v_pagesize, int v_pageindex, C v_connection, DataBaseType v_databasetype, ref int o_allcount)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -179,7 +179,7 @@ namespace DataComponent
         /// <param name="v_databasetype">数据库类型</param>
         /// <returns>返回datatable结果集</returns>
         DataTable Run<C, A, M, D>(string v_tablename, string v_where, string v_showcolumns,
-            string v_ordercolumn, int v_pagesize, int v_pageindex, C v_connection, D[] v_parameter, DataBaseType v_databasetype, out int o_allcount)
+            string v_ordercolumn, int v_pagesize, int v_pageindex, C v_connection, D[] v_parameter, DataBaseType v_databasetype, ref int o_allcount)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()

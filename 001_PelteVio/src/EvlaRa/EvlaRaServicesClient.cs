@@ -3,27 +3,6 @@ using System;
 namespace EvlaRa
 {
     /*相关函数定义*/
-    public interface IDBService : BranoMex.SDK.IROService
-    {
-        string GetDBName();
-        DateTime GetDateTime();
-        bool OpenSQL(string ADBName, string ASQL, out BranoMex.SDK.Types.Binary AData, out string ErrMsg);
-        int GetVersion();
-        bool OpenProc(string ADbName, string ProcName, ParamStruct[] ProcParams, out BranoMex.SDK.Types.Binary AData, out string ErrMsg);
-        int OpenProcPage(string ADbName, string ProcName, ParamStruct[] ProcParams, ref int CurPage, ref int PageSize, out int TotRecords, out int TotPages, out BranoMex.SDK.Types.Binary Data, out string ErrMsg);
-        bool ExecSQL(string ADbName, string SQL, out string ErrMsg);
-        bool ExecProc(string ADbName, string ProcName, ParamStruct[] ProcParams, out ParamStruct[] RetParams, out int ErrReturnNum, out string ErrMsg);
-        bool BatchExec(string ADbName, string[] SqlArr, ProcStruct[] ProcArr, out RetStruct[] RetArr, out int ErrProcID, out int ErrReturnNum, out string ErrMsg);
-        bool GetOldMailBody(Int64 AMailID, out BranoMex.SDK.Types.Binary AHtmlData, out BranoMex.SDK.Types.Binary ATxtData, out string ErrMsg);
-        bool GetOldAttaFile(Int64 AMailID, Int64 AAttaID, ref Int32 Sequence, ref Int32 SeqCount, ref BranoMex.SDK.Types.Binary AData, ref string ErrMsg);
-        bool GetOldFile(Int64 AFileID, out BranoMex.SDK.Types.Binary AData, out string Errmsg);
-        bool GetOldFax(Int64 AFaxID, out BranoMex.SDK.Types.Binary AData, out string ErrMsg);
-        bool GetUidls(int Pop3ID, out string Uidls, out string ErrMsg);
-        bool SaveUidls(int Pop3ID, string Uidls, out string ErrorMsg);
-        bool UpdateUidl(int EditMode, int Pop3ID, string Uidl);
-        bool CheckPassword(string OpCode, string Password, out string ErrMsg);
-    }
-
     public interface IDBService_Async : BranoMex.SDK.IROService_Async, BranoMex.SDK.IROService
     {
         IAsyncResult BeginGetDBName(AsyncCallback __Callback, object __UserData);
@@ -117,31 +96,6 @@ namespace EvlaRa
         int EndIsFileExists(IAsyncResult __AsyncResult);
     }
 
-    public interface ILoginService : BranoMex.SDK.IROService
-    {
-        bool LogIn(string OpCode, string PassWord, string RegInfo, string Computer, out string ErrMsg);
-
-        void LogOut();
-
-        void LogOutEx(string AClientID);
-
-        void ChangeStatus(string OpCode, EnumUserStatus UserStatus);
-
-        bool GetRegInfo(out string RegInfo, out string ErrMsg);
-
-        int GetOAUserNum();
-
-        Int32 GetSearchSvrPort();
-
-
-        bool LogIn_BS(string Opcode, string Password, string Reginfo, string Computer, out string ErrMsg);
-        /*BS 客户端登陆退出及状态修改 */
-        void LogOut_BS(string OpCode);
-        void ChangeStatus_BS(string OpCode, EnumUserStatus UserStatus);
-        /*检查BS版本号*/
-        int CheckBSVersion();
-    }
-
     public interface ILoginService_Async : BranoMex.SDK.IROService_Async, BranoMex.SDK.IROService
     {
         IAsyncResult BeginLogIn(string OpCode, string PassWord, string RegInfo, string Computer, AsyncCallback __Callback, object __UserData);
@@ -168,15 +122,6 @@ namespace EvlaRa
         int EndCheckBSVersion(IAsyncResult __AsyncResult);
     }
 
-    public interface IMsgService : BranoMex.SDK.IROService
-    {
-        void SendMsg(int MsgID, string FromOpCode, string ToOpCode, object MsgInfo);
-        void SyncMsg(EnumEditMode EditMode, int MsgID, string FromOpCode, string MsgInfo);
-        void NoticeChgSrvCache(string DictName);
-        void NoticeChgCache_BS(string DictName);
-        void SendMsg_BS(int MsgID, string FromOpCode, string ToOpCode, BranoMex.SDK.Types.Binary MsgInfo);
-    }
-
     public interface IMsgService_Async : BranoMex.SDK.IROService_Async, BranoMex.SDK.IROService
     {
         IAsyncResult BeginSendMsg(int MsgID, string FromOpCode, string ToOpCode, object MsgInfo, AsyncCallback __Callback, object __UserData);
@@ -200,26 +145,6 @@ namespace EvlaRa
     {
         IAsyncResult BeginDoPrint(PrintStruct PrintParams, AsyncCallback __Callback, object __UserData);
         bool EndDoPrint(IAsyncResult __AsyncResult, out string PrintFile);
-    }
-
-    /*邮箱收件服务*/
-    public interface IRecMailService : BranoMex.SDK.IROService
-    {
-        bool DoChangePop3(int OperType,int Pop3ID);
-        /*合并邮件*/
-        bool BSMergerMail(Int64 MailID, string opcode, out string DesInfo, out Int64 DesCustID,out Int64 DesLinkID,out int DesCustBoxID, out string InnerOpCode);
-        /*BS邮件投递*/
-        bool BSDeliveMail(Int64 MailID, out string DesOpCode);
-    }
-
-    public interface IRecMailService_Async : BranoMex.SDK.IROService_Async, BranoMex.SDK.IROService
-    {
-        IAsyncResult BeginDoChangePop3(int OperType, int Pop3ID, AsyncCallback __Callback, object __UserData);
-        bool EndDoChangePop3(IAsyncResult __AsyncResult);
-        IAsyncResult BeginBSMergerMail(Int64 MailID, string opcode, AsyncCallback __Callback, object __UserData);
-        bool EndBSMergerMail(IAsyncResult __AsyncResult, out string DesInfo, out Int64 DesCustID, out Int64 DesLinkID, out int DesCustBoxID, out string InnerOpCode);
-        IAsyncResult BeginBSDeliveMail(Int64 MailID, AsyncCallback __Callback, object __UserData);
-        bool EndBSDeliveMail(IAsyncResult __AsyncResult, out string DesOpCode);
     }
 
     public interface IReportService : BranoMex.SDK.IROService

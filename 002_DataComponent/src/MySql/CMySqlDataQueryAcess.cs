@@ -74,7 +74,7 @@ namespace DataComponent.MySql
             MySqlParameter[] __pms = new MySqlParameter[1];
             __pms[0] = new MySqlParameter("?v_querysql", MySqlDbType.VarChar);
             __pms[0].Value = v_sql;
-            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("RunSql", __pms, v_connection, out __para);
+            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("RunSql", __pms, v_connection, ref __para);
         }
 
         public DataTable Run(string v_sql, MySqlConnection v_connection, MySqlParameter[] v_parameters)
@@ -83,20 +83,20 @@ namespace DataComponent.MySql
         }
 
         /// <summary>
-        /// Procedure call whose output values are thrown away; use the overload with an out
+        /// Procedure call whose output values are thrown away; use the overload with a ref
         /// Hashtable to read them.
         /// </summary>
         public DataTable Run(string v_procedurename, MySqlParameter[] v_procedure_parameters, MySqlConnection v_connection)
         {
             Hashtable __returnvalues = new Hashtable();
-            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>(v_procedurename, v_procedure_parameters, v_connection, out __returnvalues);
+            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>(v_procedurename, v_procedure_parameters, v_connection, ref __returnvalues);
         }
 
-        public DataTable Run(string v_procedurename, MySqlParameter[] v_procedure_parameters, string v_connection_str, out Hashtable o_return)
+        public DataTable Run(string v_procedurename, MySqlParameter[] v_procedure_parameters, string v_connection_str, ref Hashtable o_return)
         {
             using (MySqlConnection __conn = new MySqlConnection(v_connection_str))
             {
-                return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>(v_procedurename, v_procedure_parameters, __conn, out o_return);
+                return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>(v_procedurename, v_procedure_parameters, __conn, ref o_return);
             }
         }
 
@@ -122,16 +122,16 @@ namespace DataComponent.MySql
         /// The paging overloads for MySQL always throw, so callers needing pages on MySQL cannot
         /// use them.
         /// </summary>
-        public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, string v_connectionstr, out int o_allcount)
+        public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, string v_connectionstr, ref int o_allcount)
         {
             throw new Exception("未实现");
         }
 
-        public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlConnection v_connection, out int o_allcount)
+        public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlConnection v_connection, ref int o_allcount)
         {
             throw new Exception("未实现");
         }
-        public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlParameter[] v_parameters, MySqlConnection v_connection, out int o_allcount)
+        public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlParameter[] v_parameters, MySqlConnection v_connection, ref int o_allcount)
         {
             throw new Exception("未实现");
         }

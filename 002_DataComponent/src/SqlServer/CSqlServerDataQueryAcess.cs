@@ -57,14 +57,14 @@ namespace DataComponent.SqlServer
         /// Lets a procedure read run inside an open transaction so it sees that transaction's
         /// uncommitted changes.
         /// </summary>
-        public DataTable Run(string v_procedurename, SqlParameter[] v_procedure_parameters, SqlConnection v_connection, SqlTransaction v_tran, out Hashtable o_return)
+        public DataTable Run(string v_procedurename, SqlParameter[] v_procedure_parameters, SqlConnection v_connection, SqlTransaction v_tran, ref Hashtable o_return)
         {
-            try{ return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter, SqlTransaction>(v_procedurename, v_procedure_parameters, v_connection, v_tran, out o_return); }
+            try{ return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter, SqlTransaction>(v_procedurename, v_procedure_parameters, v_connection, v_tran, ref o_return); }
             catch (Exception ex) { throw ex; }
         }
-        public DataTable Run(string v_procedurename, SqlParameter[] v_procedure_parameters, SqlConnection v_connection, out Hashtable o_return)
+        public DataTable Run(string v_procedurename, SqlParameter[] v_procedure_parameters, SqlConnection v_connection, ref Hashtable o_return)
         {
-            try{ return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_procedurename, v_procedure_parameters, v_connection, out o_return); }
+            try{ return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_procedurename, v_procedure_parameters, v_connection, ref o_return); }
             catch (Exception ex) { throw ex; }
         }
 
@@ -72,11 +72,11 @@ namespace DataComponent.SqlServer
         /// The connection is created but not opened here; CDataQueryAcess is left to open it, and
         /// it is disposed on return.
         /// </summary>
-        public DataTable Run(string v_procedurename, SqlParameter[] v_procedure_parameters, string v_connection_str, out Hashtable o_return)
+        public DataTable Run(string v_procedurename, SqlParameter[] v_procedure_parameters, string v_connection_str, ref Hashtable o_return)
         {
             using (SqlConnection __conn = new SqlConnection(v_connection_str))
             {
-                try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_procedurename, v_procedure_parameters, __conn, out o_return); }
+                try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_procedurename, v_procedure_parameters, __conn, ref o_return); }
                 catch (Exception ex) { throw ex; }
             }
         }
@@ -108,26 +108,26 @@ namespace DataComponent.SqlServer
         /// Paged read: DataBaseType.SqlServer tells the shared code which paging SQL dialect to
         /// build. o_allcount receives the total row count across all pages.
         /// </summary>
-        public DataTable Run(string v_tablename, string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, int v_pageindex, string v_connectionstr, out int o_allcount)
+        public DataTable Run(string v_tablename, string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, int v_pageindex, string v_connectionstr, ref int o_allcount)
         {
             using (SqlConnection __conn = new SqlConnection(v_connectionstr))
             {
-                try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, __conn, DataBaseType.SqlServer, out o_allcount); }
+                try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, __conn, DataBaseType.SqlServer, ref o_allcount); }
                 catch (Exception ex) { throw ex; }
             }
         }
 
-        public DataTable Run(string v_tablename, string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, int v_pageindex, SqlConnection v_connection, out int o_allcount)
+        public DataTable Run(string v_tablename, string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, int v_pageindex, SqlConnection v_connection, ref int o_allcount)
         {
-            try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, DataBaseType.SqlServer, out o_allcount); }
+            try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, DataBaseType.SqlServer, ref o_allcount); }
             catch (Exception ex) { throw ex; }
         }
         /// <summary>
         /// Same as above, with parameters for the where clause.
         /// </summary>
-        public DataTable Run(string v_tablename, string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, int v_pageindex, SqlParameter[] v_parameters, SqlConnection v_connection, out int o_allcount)
+        public DataTable Run(string v_tablename, string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, int v_pageindex, SqlParameter[] v_parameters, SqlConnection v_connection, ref int o_allcount)
         {
-            try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, v_parameters, DataBaseType.SqlServer, out o_allcount); }
+            try { return _access.Run<SqlConnection, SqlDataAdapter, SqlCommand, SqlParameter>(v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, v_parameters, DataBaseType.SqlServer, ref o_allcount); }
             catch (Exception ex) { throw ex; }
         }
 

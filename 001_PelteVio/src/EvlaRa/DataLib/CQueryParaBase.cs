@@ -70,7 +70,11 @@ using System.Data.SqlClient;
 		//业务值描述
 		public CQueryParaCollection ParaDescription
 		{											
-			get {return _propertycollection;}
+			get
+			{
+				if(_propertycollection!=null){_propertycollection.ViewName=_viewname;}
+				return _propertycollection;
+			}
 		}
 
 		//是否包含某一列

@@ -28,6 +28,29 @@ namespace EvlaRa.DataLib
 		{
 			get{return _dictable;}
 		}
+		/// <summary>
+		/// 字典名（即字典表）
+		/// </summary>
+		public string DicName
+		{
+			get{return _dictable;}
+		}
+		/// <summary>
+		/// 列在SQL中的全名
+		/// </summary>
+		public string FullName
+		{
+			get{return _columname;}
+		}
+		/// <summary>
+		/// 筛选值的处理方式：0 原样，1 转成字符串常量（ConvertClass.ConvertDiBian）
+		/// </summary>
+		public int Flag
+		{
+			get{return _flag;}
+			set{_flag=value;}
+		}
+		private int _flag;
 		public string DataType
 		{
 			get{return _datatype;}
@@ -209,6 +232,42 @@ namespace EvlaRa.DataLib
 		public static CQueryParaCollection Instance()
 		{
 			return new CQueryParaCollection();
+		}
+
+		/// <summary>
+		/// 查询的视图，由CQueryParaBase.ParaDescription带入
+		/// </summary>
+		public string ViewName
+		{
+			get{return _viewname;}
+			set{_viewname=value;}
+		}
+		private string _viewname;
+
+		/// <summary>
+		/// 未指定显示列时，显示给出的全部列
+		/// </summary>
+		public void CheckHavingShowColumn(CQueryShowPara[] v_paras)
+		{
+			if(_show_containers.Count==0)
+			{
+				for(int i=0;i<v_paras.Length;i++)
+				{
+					Add(v_paras[i]);
+				}
+			}
+		}
+
+		public void Add(object v_para)
+		{
+			if(v_para is CQueryWherePara)
+			{
+				Add((CQueryWherePara)v_para);
+			}
+			else
+			{
+				Add((CQueryShowPara)v_para);
+			}
 		}
 
 

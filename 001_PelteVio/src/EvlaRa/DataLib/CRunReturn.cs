@@ -48,6 +48,16 @@ namespace EvlaRa.DataLib
         }
 
         /// <summary>
+        /// 构造函数：未执行（不成功，无返回数据）
+        /// </summary>
+        public CRunReturn()
+        {
+            _issuccess = false;
+            _errmessage = "";
+            _out_data = new System.Collections.Hashtable();
+        }
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         /// <param name="v_issuccess">成功与否标志</param>

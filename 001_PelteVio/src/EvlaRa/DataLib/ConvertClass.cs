@@ -3,14 +3,14 @@ namespace EvlaRa.DataLib
     /// <summary>
     /// 常用类名称格式转换
     /// </summary>
-    public class ConvertClass
+    public static class ConvertClass
     {
         /// <summary>
         /// 将用于查询的筛选符的枚举类型转换成相应的字符串
         /// </summary>
         /// <param name="v_operation">筛选符</param>
         /// <returns>筛选字符串</returns>
-        public static string ConvertOperationMark(OperationMark v_operation)
+        public static string ConvertOperationMark(this OperationMark v_operation)
         {
             string mark = "";
 
@@ -43,6 +43,16 @@ namespace EvlaRa.DataLib
             }
 
             return mark;
+        }
+
+        /// <summary>
+        /// 将筛选值转换成SQL字符串常量（两边加单引号，值中的单引号成对）
+        /// </summary>
+        /// <param name="v_value">筛选值</param>
+        /// <returns>SQL字符串常量</returns>
+        public static string ConvertDiBian(string v_value)
+        {
+            return "'" + (v_value == null ? "" : v_value.Replace("'", "''")) + "'";
         }
     }
 }

@@ -1,8 +1,6 @@
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.Caching;
-using PelteVio.Service;
-using EvlaRa.UniService;
 using System.Data.SqlClient;
 using System.Web.UI;
 
@@ -58,6 +56,10 @@ namespace EvlaRa.WebAppPlat {
         /// 提交审批
         /// </summary>
         提交审批 = 0,
+        /// <summary>
+        /// 审批中（提交审批后，权限校验用此名）
+        /// </summary>
+        审批中 = 提交审批,
         /// <summary>
         /// 待批退回
         /// </summary>
@@ -141,6 +143,7 @@ namespace EvlaRa.WebAppPlat {
     /// </summary>
     public enum EBoxType {
         草稿箱 = 0,
+        工作箱 = 草稿箱,
         待批箱 = 1,
         已批箱 = 2,
         执行箱 = 3,

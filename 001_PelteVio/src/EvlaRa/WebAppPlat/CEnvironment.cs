@@ -437,7 +437,12 @@ namespace EvlaRa.WebAppPlat
             {
                 string v_info = "";
 
+#if BRANOMEX_SDK
                 ZenridorBranoMex.Instance().GetROLoginService().GetRegInfo(out v_moduleMsg, out v_info);
+#else
+                // the login service proxy waits for the SDK client core (issue 4): no module is licensed
+                throw new NotSupportedException("GetRegInfo: BranoMex.SDK client core not in the build");
+#endif
                 if (v_moduleMsg.Trim() != "")
                 {
                     v_allmodule = new StringBuilder("5");
@@ -488,6 +493,14 @@ namespace EvlaRa.WebAppPlat
             fromChars = new char[fromEncoding.GetCharCount(fromBytes, 0, fromBytes.Length)];
             fromEncoding.GetChars(fromBytes, 0, fromBytes.Length, fromChars, 0);
             return new String(fromChars);
+        }
+
+        /// <summary>
+        /// 记录异常到日志
+        /// </summary>
+        public void Log(Exception v_ex)
+        {
+            write_log(v_ex.ToString());
         }
 
         public void write_log(string v_message)

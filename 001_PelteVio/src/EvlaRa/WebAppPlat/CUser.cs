@@ -94,7 +94,7 @@ namespace EvlaRa.WebAppPlat
                 v_sqlparameters[0].Value = v_logname;
 
                 CEnvironment.Instance().write_log("login-3");
-                v_myset = CSqlServerDataQueryAcess.Instance().Run("FTSP_Login", v_sqlparameters, v_connection, out v_return_parameter);
+                v_myset = CSqlServerDataQueryAcess.Instance().Run("FTSP_Login", v_sqlparameters, v_connection, ref v_return_parameter);
                 CEnvironment.Instance().write_log("login-4");
                 foreach (System.Data.DataRow r in v_myset.Rows)
                 {
@@ -166,7 +166,7 @@ namespace EvlaRa.WebAppPlat
                     v_sqlparameters[5].Value = int.Parse(r["Manpurmodal"].ToString());
 
                     CEnvironment.Instance().write_log("login-4-childdataset");
-                    DataTable v_maindateset_child = CSqlServerDataQueryAcess.Instance().Run("FTSP_LoginChild", v_sqlparameters, v_connection, out v_returnparam_user_child);
+                    DataTable v_maindateset_child = CSqlServerDataQueryAcess.Instance().Run("FTSP_LoginChild", v_sqlparameters, v_connection, ref v_returnparam_user_child);
 
                     return_val = new CUser(v_parameter);
 
@@ -330,7 +330,7 @@ namespace EvlaRa.WebAppPlat
                     v_sqlparameters[5].Value = int.Parse(this.Manpurmodal);
 
                     v_return_parameter = new Hashtable();
-                    DataTable v_maindateset = CSqlServerDataQueryAcess.Instance().Run(v_sql_childusers, v_sqlparameters, v_connection, out v_return_parameter);
+                    DataTable v_maindateset = CSqlServerDataQueryAcess.Instance().Run(v_sql_childusers, v_sqlparameters, v_connection, ref v_return_parameter);
 
                     this.loadchild(this.ManageType, v_allmodules, v_maindateset, v_connection);
 
