@@ -215,7 +215,7 @@ namespace DataComponent
                                 v_procedure_parameter[x].DbType == DbType.Double ||
                                 v_procedure_parameter[x].DbType == DbType.Decimal)
                         {
-                            if (v_procedure_parameter[x].Value.ToString() == "")
+                            if (v_procedure_parameter[x].Value == null || v_procedure_parameter[x].Value.ToString() == "")
                             {
                                 v_procedure_parameter[x].Value = 0;
                             }
@@ -371,7 +371,7 @@ namespace DataComponent
             try
             {
                 o_allcount = 0;
-                return exe_querycustom_bypage<C, A, M, D>(v_connection, v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, null,out o_allcount);
+                return exe_querycustom_bypage<C, A, M, D>(v_connection, v_tablename, v_where, v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, null, v_databasetype, out o_allcount);
                
             }
             catch (Exception ex)
@@ -400,7 +400,7 @@ namespace DataComponent
         /// <returns>符合条件的数据</returns>
         private DataTable exe_querycustom_bypage<C, A, M, D>(C v_connection, string v_tablename, 
             string v_where, string v_showcolumns, string v_ordercolumn, int v_pagesize, 
-            int v_pageindex, D[] v_parameter,out int o_allcount)
+            int v_pageindex, D[] v_parameter, DataBaseType v_databasetype, out int o_allcount)
             where C : DbConnection
             where A : DbDataAdapter, new()
             where M : DbCommand, new()
@@ -423,8 +423,9 @@ namespace DataComponent
             }
 
             M _command = new M();
-            _command.CommandTimeout = 6000000;
+            // connection first: MySqlCommand sets its timeout on the connection's session
             _command.Connection = v_connection;
+            _command.CommandTimeout = 6000000;
             _command.CommandText = "select count(*) as cnt from " + v_tablename + _strwhere;
             DataLog.Instance().write_log(_command.CommandText);
             if (v_parameter != null)
@@ -444,6 +445,11 @@ namespace DataComponent
             int _end = v_pageindex * v_pagesize;
             _command.CommandText = "select TOP " + _end + "  " + _strshowcolumns + " from " + v_tablename + " " +
                 _strwhere + _strordercolumn;
+            if (v_databasetype == DataBaseType.MySql)
+            {
+                _command.CommandText = "select " + _strshowcolumns + " from " + v_tablename + " " +
+                    _strwhere + _strordercolumn + " limit " + _end;
+            }
             DataLog.Instance().write_log(_command.CommandText);
             _command.Parameters.Clear();
             if (v_parameter != null)
@@ -589,7 +595,7 @@ namespace DataComponent
                 o_allcount = 0;
 
                 return exe_querycustom_bypage<C, A, M,D>(v_connection, v_tablename, v_where,
-                    v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_parameter,out o_allcount);
+                    v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_parameter, v_databasetype, out o_allcount);
                 
             }
             catch (Exception ex)

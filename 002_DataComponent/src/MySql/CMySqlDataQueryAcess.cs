@@ -119,21 +119,27 @@ namespace DataComponent.MySql
         }
 
         /// <summary>
-        /// The paging overloads for MySQL always throw, so callers needing pages on MySQL cannot
-        /// use them.
+        /// Paged read over the rows of v_sql (a select, read as a derived table): DataBaseType.MySql
+        /// tells the shared code to page with limit. o_allcount receives the total row count.
         /// </summary>
         public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, string v_connectionstr, ref int o_allcount)
         {
-            throw new Exception("未实现");
+            using (MySqlConnection __conn = new MySqlConnection(v_connectionstr))
+            {
+                return Run(v_showcolumns, v_ordercolumn, v_sql, v_pagesize, v_pageindex, __conn, ref o_allcount);
+            }
         }
 
         public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlConnection v_connection, ref int o_allcount)
         {
-            throw new Exception("未实现");
+            // open before paging: MySqlCommand takes its timeout only on an open connection
+            if (v_connection.State != ConnectionState.Open) { v_connection.Open(); }
+            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("(" + v_sql + ") as __paged", "", v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, DataBaseType.MySql, ref o_allcount);
         }
         public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlParameter[] v_parameters, MySqlConnection v_connection, ref int o_allcount)
         {
-            throw new Exception("未实现");
+            if (v_connection.State != ConnectionState.Open) { v_connection.Open(); }
+            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("(" + v_sql + ") as __paged", "", v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, v_parameters, DataBaseType.MySql, ref o_allcount);
         }
         #endregion
     }
