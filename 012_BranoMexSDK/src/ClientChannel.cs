@@ -5,23 +5,6 @@ using BranoMex.SDK.Exceptions;
 
 namespace BranoMex.SDK
 {
-  public class InvalidClientIdHandlerArgs : EventArgs
-  {
-    private bool fReconnect;
-    public bool Reconnect
-    {
-      get { return fReconnect; }
-      set { fReconnect = value; }
-    }
-  }
-
-  public class SuperHttpDisconnectedHandlerArgs : EventArgs
-  {
-    public SuperHttpDisconnectedHandlerArgs(Exception ex) { fException = ex; }
-    private Exception fException;
-    public Exception Exception { get { return fException; } }
-  }
-
 	/// <summary>
 	/// Base client channel. Each instance allows one dispatch at a time, guarded by Busy.
 	/// </summary>
@@ -211,7 +194,7 @@ namespace BranoMex.SDK
     public virtual IClientAsyncResult BeginDispatch(IMessage iMessage, AsyncCallback iCallback, object iObject)
     {
       ThreadDispatcher lDispatcher = new ThreadDispatcher(this, iMessage, iCallback, iObject);
-      ThreadPool.QueueUserWorkItem(lDispatcher.Work);
+      System.Threading.ThreadPool.QueueUserWorkItem(lDispatcher.Work);
     
       return lDispatcher;
     }

@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 using System.Threading;
 
-using System.Windows.Controls;
+using System.Windows.Threading;
 using BranoMex.SDK.Helpers;
 
 using BranoMex.SDK;
@@ -189,7 +189,7 @@ namespace BranoMex.SDK
     int fMinimumPollInterval = 1000;                                      // Minimum polling interval
     int fMaximumPollInterval = 32000;                                  // Maximum polling interval
     int fMaximumMessagesPerPoll = 10;                                   // Maximum number of messages to poll for
-    Control fSynchronizeControl;      // Control to synchronize on incoming events
+    DispatcherObject fSynchronizeControl;      // Control to synchronize on incoming events
     bool fAdjustPollInterval = true;               // Will increment polling interval, if no messages have been received
     EventHandler fOnPollIntervalChanged;
     ExceptionEventHandler fOnPollException;
@@ -280,7 +280,7 @@ namespace BranoMex.SDK
     }
 
     [Category("Polling")]
-    public Control SynchronizeControl
+    public DispatcherObject SynchronizeControl
     {
       get { return fSynchronizeControl; }
       set { fSynchronizeControl = value; }

@@ -4,7 +4,6 @@ namespace BranoMex.SDK
 	using System.ComponentModel;
 	using System.IO;
 	using System.Net;
-	using System.Windows.Browser;
 	using System.Threading;
 
 	public class WinInetSuperHttpClientChannel : SuperHttpClientChannel

@@ -1,0 +1,21 @@
+using System.IO;
+
+namespace BranoMex.SDK.Types
+{
+  /// <summary>
+  /// Binary value of a message: a memory stream. Made from a byte array it wraps that array, so
+  /// GetBuffer returns exactly the bytes it was given.
+  /// </summary>
+  public class Binary : MemoryStream
+  {
+    public Binary()
+      : base()
+    {
+    }
+
+    public Binary(byte[] aBuffer)
+      : base(aBuffer, 0, aBuffer.Length, true, true)
+    {
+    }
+  }
+}
