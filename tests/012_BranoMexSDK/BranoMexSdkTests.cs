@@ -43,6 +43,7 @@ namespace Enterprise.Tests.BranoMexSdk
       lOut.WriteVariant("Variant", "text");
       lOut.WriteVariant("VariantInt", 7);
       lOut.WriteVariant("VariantNull", null);
+      lOut.WriteVariant("VariantArray", new object[] { 1, "x", DBNull.Value, new byte[] { 1, 2 } });
       lOut.Write("Color", SdkColor.Blue, typeof(SdkColor), StreamingFormat.Default);
       lOut.Write("Item", new SdkItem { Name = "one", Count = 1 }, typeof(SdkItem), StreamingFormat.Default);
       lOut.Write("Items", new[] { new SdkItem { Name = "a", Count = 2 }, null }, typeof(SdkItem[]), StreamingFormat.Default);
@@ -73,6 +74,9 @@ namespace Enterprise.Tests.BranoMexSdk
       Assert.Equal("text", lIn.ReadVariant("Variant"));
       Assert.Equal(7, lIn.ReadVariant("VariantInt"));
       Assert.Null(lIn.ReadVariant("VariantNull"));
+      object[] lVariants = (object[])lIn.ReadVariant("VariantArray");
+      Assert.Equal(new object[] { 1, "x", DBNull.Value }, lVariants.Take(3).ToArray());
+      Assert.Equal(new byte[] { 1, 2 }, lVariants[3]);
       Assert.Equal(SdkColor.Blue, lIn.Read("Color", typeof(SdkColor), StreamingFormat.Default));
       SdkItem lItem = (SdkItem)lIn.Read("Item", typeof(SdkItem), StreamingFormat.Default);
       Assert.Equal("one", lItem.Name);
@@ -97,6 +101,45 @@ namespace Enterprise.Tests.BranoMexSdk
       BinMessage lIn = new BinMessage { MaxDecompressedMessageSize = 50000 };
       Exception e = Assert.Throws<Exception>(() => lIn.ReadFromStream(lWire));
       Assert.Contains("50000", e.Message);
+    }
+
+    /// <summary>
+    /// Envelope that flips every byte, as an encrypting envelope would change them.
+    /// </summary>
+    class FlipEnvelope : MessageEnvelope
+    {
+      public override string EnvelopeMarker { get { return "Flip"; } }
+
+      protected override void IntWrap(Stream aSource, Stream aDestination)
+      {
+        int b;
+        while ((b = aSource.ReadByte()) != -1)
+          aDestination.WriteByte((byte)~b);
+      }
+
+      protected override void IntUnwrap(Stream aSource, Stream aDestination)
+      {
+        IntWrap(aSource, aDestination);
+      }
+    }
+
+    [Fact]
+    public void EnvelopeWrapsTheMessageAndTheReaderUnwrapsIt()
+    {
+      BinMessage lOut = new BinMessage();
+      lOut.Envelopes.Add(new FlipEnvelope());
+      lOut.InitializeRequestMessage(null, "LoginService", "LogIn");
+      lOut.WriteWideString("OpCode", "admin");
+      byte[] lWire = ((MemoryStream)lOut.GetStream()).ToArray();
+      Assert.Equal("ROENV", Encoding.ASCII.GetString(lWire, 0, 5));
+      Assert.Equal("Flip", Encoding.ASCII.GetString(lWire, 6, lWire[5]));
+
+      BinMessage lIn = new BinMessage();
+      Assert.Throws<InvalidStreamException>(() => lIn.ReadFromStream(new MemoryStream(lWire)));
+      lIn.Envelopes.Add(new FlipEnvelope());
+      lIn.ReadFromStream(new MemoryStream(lWire));
+      Assert.Equal("LogIn", lIn.MessageName);
+      Assert.Equal("admin", lIn.ReadWideString("OpCode"));
     }
 
     [Fact]
