@@ -7,28 +7,15 @@ namespace Lucene.Net.Analysis
     {
         /// <summary>The next token, or null at the end.</summary>
         public abstract Token Next();
-
-        public virtual void Close()
-        {
-        }
     }
 
     public abstract class Tokenizer : TokenStream
     {
         protected TextReader input;
 
-        protected Tokenizer()
-        {
-        }
-
         protected Tokenizer(TextReader input)
         {
             this.input = input;
-        }
-
-        public override void Close()
-        {
-            if (input != null) input.Close();
         }
     }
 }

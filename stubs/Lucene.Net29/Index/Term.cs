@@ -14,16 +14,6 @@ namespace Lucene.Net.Index
             text = txt;
         }
 
-        public string Field()
-        {
-            return field;
-        }
-
-        public string Text()
-        {
-            return text;
-        }
-
         internal Lucene48::Lucene.Net.Index.Term ToLucene48()
         {
             return new Lucene48::Lucene.Net.Index.Term(field, text);

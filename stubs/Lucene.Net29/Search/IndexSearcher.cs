@@ -36,8 +36,8 @@ namespace Lucene.Net.Search
         {
             L48.TopDocs found = searcher.Search(query.ToLucene48(), filter == null ? null : filter.ToLucene48(), n);
             ScoreDoc[] docs = new ScoreDoc[found.ScoreDocs.Length];
-            for (int i = 0; i < docs.Length; i++) docs[i] = new ScoreDoc(found.ScoreDocs[i].Doc, found.ScoreDocs[i].Score);
-            return new TopDocs(found.TotalHits, docs);
+            for (int i = 0; i < docs.Length; i++) docs[i] = new ScoreDoc(found.ScoreDocs[i].Doc);
+            return new TopDocs(docs);
         }
 
         public Document Doc(int i)
@@ -54,12 +54,10 @@ namespace Lucene.Net.Search
 
     public class TopDocs
     {
-        public int totalHits;
         public ScoreDoc[] scoreDocs;
 
-        public TopDocs(int totalHits, ScoreDoc[] scoreDocs)
+        public TopDocs(ScoreDoc[] scoreDocs)
         {
-            this.totalHits = totalHits;
             this.scoreDocs = scoreDocs;
         }
     }
@@ -67,12 +65,10 @@ namespace Lucene.Net.Search
     public class ScoreDoc
     {
         public int doc;
-        public float score;
 
-        public ScoreDoc(int doc, float score)
+        public ScoreDoc(int doc)
         {
             this.doc = doc;
-            this.score = score;
         }
     }
 }

@@ -12,6 +12,7 @@ namespace Lucene.Net.Search
         internal abstract L48.Query ToLucene48();
     }
 
+    /// <summary>Only ever passed as null (no filter).</summary>
     public abstract class Filter
     {
         internal abstract L48.Filter ToLucene48();
@@ -79,8 +80,7 @@ namespace Lucene.Net.Search
         public enum Occur
         {
             MUST,
-            SHOULD,
-            MUST_NOT
+            SHOULD
         }
     }
 
@@ -99,9 +99,7 @@ namespace Lucene.Net.Search
             L48.BooleanQuery query = new L48.BooleanQuery();
             foreach (KeyValuePair<Query, BooleanClause.Occur> clause in clauses)
             {
-                L48.Occur occur = clause.Value == BooleanClause.Occur.MUST ? L48.Occur.MUST
-                    : clause.Value == BooleanClause.Occur.SHOULD ? L48.Occur.SHOULD : L48.Occur.MUST_NOT;
-                query.Add(clause.Key.ToLucene48(), occur);
+                query.Add(clause.Key.ToLucene48(), clause.Value == BooleanClause.Occur.MUST ? L48.Occur.MUST : L48.Occur.SHOULD);
             }
             return query;
         }
