@@ -1,9 +1,6 @@
 // Stand-in for PanGu's Segment: splits text into words with the served jieba.NET segmenter (accurate mode),
 // dropping spaces and punctuation and lowercasing the words.
-using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.IO;
 using JiebaNet.Segmenter;
 
 namespace PanGu
@@ -13,19 +10,13 @@ namespace PanGu
         private static readonly object initLock = new object();
         private static JiebaSegmenter segmenter;
 
-        /// <summary>Loads the dictionary. jieba.NET looks in Resources/ beside the program unless the AppSettings key
-        /// JiebaConfigFileDir says otherwise; a host running from elsewhere falls back to Resources/ beside this assembly.</summary>
+        /// <summary>Loads the dictionary: jieba.NET reads it from Resources/ beside the program (the build copies it
+        /// there), or from the folder the AppSettings key JiebaConfigFileDir names.</summary>
         public static void Init()
         {
             lock (initLock)
             {
-                if (segmenter != null) return;
-                if (ConfigurationManager.AppSettings["JiebaConfigFileDir"] == null && !File.Exists(ConfigManager.MainDictFile))
-                {
-                    string here = Path.GetDirectoryName(new Uri(typeof(Segment).Assembly.CodeBase).LocalPath);
-                    ConfigManager.ConfigFileBaseDir = Path.Combine(here, "Resources");
-                }
-                segmenter = new JiebaSegmenter();
+                if (segmenter == null) segmenter = new JiebaSegmenter();
             }
         }
 
