@@ -37,6 +37,7 @@ namespace SqlServerStandIn
         public int ReturnValue;
         public long RowCount;
         public bool NoCount;
+        public readonly List<string> TempTables = new List<string>();
     }
 
     enum Flow { Normal, Break, Continue, Return }
@@ -231,7 +232,8 @@ namespace SqlServerStandIn
                     if (p == null) throw new SqlError(2812, 62, 16, "Could not find stored procedure '" + name + "'.");
                     s.ProcName = p.Name;
                     Bind(p, args, s, outputs);
-                    Block(p.Body, s);
+                    try { Block(p.Body, s); }
+                    finally { DropTemp(s); }
                     status = s.ReturnValue;
                 }
             }
@@ -409,6 +411,13 @@ namespace SqlServerStandIn
             return Flow.Normal;
         }
 
+        /// <summary>A procedure's #temp tables end with it.</summary>
+        void DropTemp(Scope s)
+        {
+            foreach (string table in s.TempTables)
+                try { Run(_db, "DROP TABLE IF EXISTS temp.\"" + table + "\""); } catch (SqliteException) { }
+        }
+
         Variable Var(string name, Scope s)
         {
             Variable v;
@@ -453,7 +462,8 @@ namespace SqlServerStandIn
             Scope inner = new Scope { InProc = true, ProcName = p.Name, NoCount = s.NoCount };
             Dictionary<RpcParam, string> bound = new Dictionary<RpcParam, string>();
             Bind(p, args, inner, bound);
-            Block(p.Body, inner);
+            try { Block(p.Body, inner); }
+            finally { DropTemp(inner); }
             for (int i = 0; i < args.Count; i++)
             {
                 if (!args[i].Output) continue;
@@ -546,6 +556,7 @@ namespace SqlServerStandIn
                 s.RowCount = result.Count;
                 return;
             }
+            if (st.Kind == "CREATE" && t.Count > 2 && t[1].Is("TABLE") && t[2].Text.StartsWith("#")) s.TempTables.Add(t[2].Text);
             using (SqliteCommand c = Command(t, 0, t.Count, s, "", ""))
             {
                 int n = Try(() => c.ExecuteNonQuery());
@@ -797,8 +808,12 @@ namespace SqlServerStandIn
             if (seen == typeof(bool)) return ColType.Of(ColKind.Bit);
             if (seen == typeof(DateTime)) return ColType.Of(ColKind.DateTime);
             if (seen == typeof(byte[])) return Binary(rows, col);
+            // getdate(), isnull(date, ...) and other expressions lose SQLite's declared type: dates stay dates
+            if (seen == typeof(string) && rows.TrueForAll(r => r[col] == null || (r[col] is string && DateText.IsMatch((string)r[col])))) return ColType.Of(ColKind.DateTime);
             return Text(rows, col);
         }
+
+        static readonly System.Text.RegularExpressions.Regex DateText = new System.Text.RegularExpressions.Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}(\.\d{1,7})?$");
 
         static ColType Text(List<object[]> rows, int col)
         {

@@ -247,6 +247,10 @@ namespace SqlServerStandIn
             Tok k = t[i];
             bool call = i + 1 < to && t[i + 1].Is("(");
             string u = k.Text.ToUpperInvariant();
+            if (k.Text.StartsWith("#"))
+            {
+                sb.Append('"').Append(k.Text).Append('"'); return i;
+            }
             if (call)
             {
                 int close = Close(t, i + 1);
@@ -292,6 +296,40 @@ namespace SqlServerStandIn
                             Cast(t, i + 2, asAt, asAt + 1, close, sb);
                             return close;
                         }
+                    case "YEAR":
+                    case "MONTH":
+                    case "DAY":
+                        sb.Append("CAST(strftime('").Append(u == "YEAR" ? "%Y" : u == "MONTH" ? "%m" : "%d").Append("',");
+                        Render(t, i + 2, close, sb);
+                        sb.Append(") AS INTEGER)");
+                        return close;
+                    case "DATEPART":
+                    case "DATEADD":
+                    case "DATEDIFF":
+                        {
+                            List<int> commas = Commas(t, i + 1, close);
+                            if (commas.Count != (u == "DATEPART" ? 1 : 2)) break;
+                            string unit = Unit(t[i + 2].Text);
+                            if (unit == null) break;
+                            if (u == "DATEPART")
+                            {
+                                sb.Append("CAST(strftime('").Append(unit == "years" ? "%Y" : unit == "months" ? "%m" : unit == "days" ? "%d" : unit == "hours" ? "%H" : unit == "minutes" ? "%M" : "%S").Append("',");
+                                Render(t, commas[0] + 1, close, sb);
+                                sb.Append(") AS INTEGER)");
+                            }
+                            else if (u == "DATEADD")
+                            {
+                                sb.Append("strftime('%Y-%m-%d %H:%M:%f',");
+                                Render(t, commas[1] + 1, close, sb);
+                                sb.Append(",(");
+                                Render(t, commas[0] + 1, commas[1], sb);
+                                sb.Append(")").Append(unit == "weeks" ? "*7" : unit == "quarters" ? "*3" : "").Append("||' ")
+                                  .Append(unit == "weeks" ? "days" : unit == "quarters" ? "months" : unit).Append("')");
+                            }
+                            else
+                                DateDiff(unit, t, commas[0] + 1, commas[1], commas[1] + 1, close, sb);
+                            return close;
+                        }
                     case "CHARINDEX":
                         {
                             List<int> commas = Commas(t, i + 1, close);
@@ -309,8 +347,53 @@ namespace SqlServerStandIn
             {
                 sb.Append(Now); return i;
             }
+
             sb.Append(k.Text);
             return i;
+        }
+
+        static string Unit(string u)
+        {
+            switch (u.ToLowerInvariant())
+            {
+                case "year": case "yy": case "yyyy": return "years";
+                case "quarter": case "qq": case "q": return "quarters";
+                case "month": case "mm": case "m": return "months";
+                case "week": case "wk": case "ww": return "weeks";
+                case "day": case "dd": case "d": return "days";
+                case "hour": case "hh": return "hours";
+                case "minute": case "mi": case "n": return "minutes";
+                case "second": case "ss": case "s": return "seconds";
+                default: return null;
+            }
+        }
+
+        /// <summary>DATEDIFF counts the unit's boundaries crossed between the two dates, as SQL Server's does.</summary>
+        void DateDiff(string unit, List<Tok> t, int aFrom, int aTo, int bFrom, int bTo, StringBuilder sb)
+        {
+            Action<string, int, int> part = (fmt, from, to) =>
+            {
+                sb.Append("CAST(strftime('").Append(fmt).Append("',");
+                Render(t, from, to, sb);
+                sb.Append(") AS INTEGER)");
+            };
+            if (unit == "years" || unit == "months" || unit == "quarters")
+            {
+                sb.Append("((");
+                part("%Y", bFrom, bTo); sb.Append('-'); part("%Y", aFrom, aTo);
+                if (unit == "years") { sb.Append("))"); return; }
+                sb.Append(")*12+");
+                part("%m", bFrom, bTo); sb.Append('-'); part("%m", aFrom, aTo);
+                sb.Append(unit == "quarters" ? ")/3" : ")");
+                return;
+            }
+            string fmt = unit == "hours" ? "%Y-%m-%d %H:00:00" : unit == "minutes" ? "%Y-%m-%d %H:%M:00" : unit == "seconds" ? "%Y-%m-%d %H:%M:%S" : "%Y-%m-%d";
+            int per = unit == "hours" ? 24 : unit == "minutes" ? 1440 : unit == "seconds" ? 86400 : 1;
+            sb.Append("CAST(round((julianday(strftime('").Append(fmt).Append("',");
+            Render(t, bFrom, bTo, sb);
+            sb.Append("))-julianday(strftime('").Append(fmt).Append("',");
+            Render(t, aFrom, aTo, sb);
+            sb.Append(")))*").Append(per).Append(unit == "weeks" ? "/7" : "").Append(") AS INTEGER)");
         }
 
         static List<int> Commas(List<Tok> t, int open, int close)
