@@ -664,7 +664,7 @@ namespace SqlServerStandIn
             else if (m.Contains("FOREIGN KEY constraint") || m.Contains("CHECK constraint")) number = 547;
             else if (m.Contains("no such table")) number = 208;
             else if (m.Contains("no such column")) number = 207;
-            else if (m.Contains("syntax error")) number = 102;
+            else if (m.Contains("syntax error") || m.Contains("incomplete input")) number = 102;
             else if (m.Contains("already exists")) number = 2714;
             return new SqlError(number, 1, 16, text);
         }

@@ -114,7 +114,7 @@ namespace SqlServerStandIn
                         if (item[k].Is("PRIMARY") && item[k + 1].Is("KEY")) { item.RemoveRange(k, 2); break; }
                     item.InsertRange(1, new[] { W("INTEGER"), W("PRIMARY"), W("KEY"), W("AUTOINCREMENT") });
                 }
-                else if (item[1].Kind == TokKind.Word && IsTextType(item[1].Text))
+                else if ((item[1].Kind == TokKind.Word || item[1].Kind == TokKind.QuotedId) && IsTextType(item[1].Text))
                 {
                     int at = 2;
                     if (at < item.Count && item[at].Is("(")) at = Close(item, at) + 1;
