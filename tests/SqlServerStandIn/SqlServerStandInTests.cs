@@ -47,7 +47,8 @@ END";
         {
             _server = new TdsServer(0, null);
             _server.Start();
-            _connectionString = "Data Source=127.0.0.1," + _server.Port + ";Initial Catalog=PelteVio;User ID=sa;Password=sa;Connect Timeout=10";
+            // in the form CEnvironment.CurrentConnectionStr builds it, DataBaseServer set to 127.0.0.1,<port>
+            _connectionString = "server=127.0.0.1," + _server.Port + ";database=PelteVio;uid=DB_USER_PLACEHOLDER;pwd=DB_PASSWORD_PLACEHOLDER;Connect Timeout=1200000";
             Batch(Schema);
             Batch("create view V_Task as select TaskID, TaskName, Amount, IsDone from T_Task");
             Batch(AddTask);
