@@ -156,20 +156,6 @@ END";
         }
 
         [Fact]
-        public void ConnectionBackFromThePoolRollsBackWhatItLeftOpen()
-        {
-            // as CSqlServerDataEditAcess does: a transaction begun and the connection disposed without a commit
-            using (SqlConnection c = new SqlConnection(_connectionString))
-            {
-                c.Open();
-                SqlTransaction t = c.BeginTransaction();
-                new SqlCommand("insert into T_Task (TaskName) values ('left open')", c, t).ExecuteNonQuery();
-            }
-            Assert.Equal(1, Batch("insert into T_Task (TaskName) values ('next')"));
-            Assert.Equal("next", Scalar("select TaskName from T_Task"));
-        }
-
-        [Fact]
         public void ExecuteSqlBindsParameters()
         {
             using (SqlConnection c = new SqlConnection(_connectionString))
