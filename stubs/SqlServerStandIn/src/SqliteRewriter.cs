@@ -57,6 +57,10 @@ namespace SqlServerStandIn
             }
             if (t.Count > 3 && t[0].Is("CREATE") && t[1].Is("TABLE"))
                 t = CreateTable(t);
+            // T-SQL lets FROM / INTO go; SQLite wants them; TRUNCATE TABLE is a DELETE
+            if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, W("FROM"));
+            if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, W("INTO"));
+            if (t.Count > 2 && t[0].Is("TRUNCATE") && t[1].Is("TABLE")) { t[0] = W("DELETE"); t[1] = W("FROM"); }
             return t;
         }
 
@@ -328,6 +332,14 @@ namespace SqlServerStandIn
                             }
                             else
                                 DateDiff(unit, t, commas[0] + 1, commas[1], commas[1] + 1, close, sb);
+                            return close;
+                        }
+                    case "OBJECT_ID":
+                        {
+                            List<int> commas = Commas(t, i + 1, close);
+                            sb.Append("(SELECT 1 FROM sysobjects WHERE name = replace(replace(replace(");
+                            Render(t, i + 2, commas.Count > 0 ? commas[0] : close, sb);
+                            sb.Append(",'dbo.',''),'[',''),']',''))");
                             return close;
                         }
                     case "CHARINDEX":
