@@ -269,6 +269,8 @@ namespace SqlServerStandIn
                 ProcParam pp = name == null ? null : p.Params.Find(x => x.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
                 if (pp == null)
                     throw new SqlError(name == null ? 8144 : 8145, 1, 16, name == null ? "Procedure or function " + p.Name + " has too many arguments specified." : "@" + name + " is not a parameter for procedure " + p.Name + ".");
+                if (a.Output && !pp.Output)
+                    throw new SqlError(8162, 2, 16, "The formal parameter \"@" + pp.Name + "\" was not declared as an OUTPUT parameter, but the actual parameter passed in requested output.");
                 given[pp.Name] = a;
                 outputs[a] = pp.Name;
             }
