@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using DataComponent.SqlServer;
-using DataComponent.Oracle;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using PelteVio.InquireTask;

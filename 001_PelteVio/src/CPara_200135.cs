@@ -8,7 +8,6 @@ namespace PelteVio
 	using System.Web;
 	using System.Collections;
 	using EvlaRa.DataLib ;
-	using EvlaRa.DataService ;
 
 	namespace Bill
 	{

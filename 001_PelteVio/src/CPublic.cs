@@ -8,7 +8,6 @@ using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 
-using EvlaRa.DataLib.Logger;
 namespace PelteVio
 {
 	namespace Public

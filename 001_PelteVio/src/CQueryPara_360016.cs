@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using DataComponent.SqlServer;
-using CDataBelonging = EvlaRa.DataLib.CTableColumn; using PelteVio.Dict.Product; using PelteVio.Dict.Currency; using PelteVio.Dict.Supplier; using PelteVio.InquireCore; namespace PelteVio.InquireTask{
+using CDataBelonging = EvlaRa.DataLib.CTableColumn; namespace PelteVio.InquireTask{
     ///<summary>
     ///询价任务产品核算视图的查询参数V1.0.000
     ///</summary>

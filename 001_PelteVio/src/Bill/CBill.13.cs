@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using EvlaRa.DataLib;
-using EvlaRa.Utilities;
 using EvlaRa.WebAppPlat;
-using EvlaRa.BaseLib;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Bill

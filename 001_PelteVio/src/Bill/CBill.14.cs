@@ -1,4 +1,3 @@
-using PelteVio.Base;
 using System;
 using System.Data;
 using System.Collections;
@@ -6,9 +5,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using EvlaRa.DataLib;
-using EvlaRa.ControlSupport.PermissionControler.Authentication;
 using EvlaRa.WebAppPlat;
-using PelteVio.Base.Main;
 namespace PelteVio.Bill
 {
 	public partial class CBill

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using BranoMex.SDK.Server;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Security;
 using DataComponent.SqlServer;
 using System.Collections;
 using System.Collections.Generic;

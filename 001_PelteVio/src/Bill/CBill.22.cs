@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using DataComponent;
 using DataComponent.SqlServer;
-using DataComponent.Oracle;
-using EvlaRa.AppProvider;
 
 namespace PelteVio.Bill
 {

@@ -1,5 +1,4 @@
 using EvlaRa.DataLib;
-using EvlaRa.VisualComponent;
 
 using System;
 using System.Collections;

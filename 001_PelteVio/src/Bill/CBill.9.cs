@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;  
 using System.Collections;
 using System.Collections.Generic;
-using EvlaRa.CSharpUtility;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;

@@ -1,6 +1,5 @@
 using EvlaRa;
 using EvlaRa.DataLib;
-using MC;
 using System.Collections;
 using System.Web;
 

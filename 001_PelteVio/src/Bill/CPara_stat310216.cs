@@ -1,7 +1,6 @@
 namespace PelteVio.Bill
 {
 	using System.Data;
-	using EvlaRa.Base;
 	using EvlaRa.DataLib;
 
 	public class CPara_stat310216 : CParaBase

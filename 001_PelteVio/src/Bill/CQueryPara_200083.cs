@@ -4,7 +4,6 @@ using System.Text;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using ICSharpCode.SharpZipLib.Zip;
 namespace PelteVio.Bill
 {
 	/// <summary>

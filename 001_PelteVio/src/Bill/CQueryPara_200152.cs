@@ -9,7 +9,6 @@ namespace PelteVio.Bill
 	using System.Collections;
 	using System.Collections.Generic;
 	using DataComponent.SqlServer;
-	using DataComponent.SqlServer.Agent;
 	using EvlaRa.DataLib;
 	using EvlaRa.WebAppPlat;
 	

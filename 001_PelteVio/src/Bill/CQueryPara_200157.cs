@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 #if ByClient
-using PelteVio.WebAppService.Client;
 #else
 using System.Data.SqlClient;
 #endif
@@ -10,8 +9,6 @@ using System.Data.SqlTypes;
 using System.Collections;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using EvlaRa.ORMapping;
-using EvlaRa.Common;
 using EvlaRa.DataLib;
 using System.Collections.Generic;
 using PelteVio;

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using ICSharpCode.SharpZipLib;
 using System.Web.UI.HtmlControls;
 using BranoMex.SDK;
 using BranoMex.SDK.Server;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using EvlaRa.DataLib;
-using EvlaRa.DataAccess;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using System.Data.SqlClient;

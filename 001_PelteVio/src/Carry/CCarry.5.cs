@@ -5,8 +5,6 @@ using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using System.Collections;
 using EvlaRa.WebAppPlat;
-using EvlaRa.LocalDataLib;
-using EvlaRa.WebAppPlat.Log;
 using Memcached.ClientLibrary;
 
 namespace PelteVio.Carry

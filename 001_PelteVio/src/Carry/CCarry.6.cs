@@ -5,7 +5,6 @@ using BranoMex.SDK.Server;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Utilities;
 namespace PelteVio.Carry
 {
 	public partial class CCarry

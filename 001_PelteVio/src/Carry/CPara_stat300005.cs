@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Collections;
-using DataComponent.DbCommon;
-using DataComponent.DbInterface;
 using EvlaRa.DataLib;
 namespace PelteVio.Carry
 {	

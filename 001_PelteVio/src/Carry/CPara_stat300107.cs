@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
 using System.Collections;
-using MemcachedClient;
 using EvlaRa.DataLib;
-using ADO;
 
 namespace PelteVio.Carry
 {

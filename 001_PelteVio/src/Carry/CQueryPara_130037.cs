@@ -7,7 +7,6 @@ using DataComponent.SqlServer;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.ErrorHandling;
 namespace PelteVio.Carry
 {
     /// <summary>

@@ -4,9 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Data;
 using EvlaRa.DataLib;
-using EvlaRa.CommonLib;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Carry

@@ -6,7 +6,6 @@ using System.Text;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Tools;
 
 namespace PelteVio.Carry
 {

@@ -3,10 +3,8 @@ using System.Collections;
 using System.Text;
 using System.Data.SqlClient;
 using System.Data;
-using ICSharpCode.SharpZipLib.Zip ;
 using EvlaRa.WebAppPlat ;
 using EvlaRa.DataLib;
-using EvlaRa.FileHelper;
 
 
 namespace PelteVio.Carry {

@@ -8,11 +8,6 @@ using DataComponent.SqlServer;
 using EvlaRa;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Transaction;
-using EvlaRa.SystemComponent;
-using EvlaRa.Log;
-using EvlaRa.Nutz;
-using EvlaRa.Cache;
 
 namespace PelteVio.Carry
 {

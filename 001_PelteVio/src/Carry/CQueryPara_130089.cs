@@ -7,7 +7,6 @@ using System.Data;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using EvlaRa.ManageProposal;
 
 namespace PelteVio.Carry
 {

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
-using EvlaRa.DataRule;
 using EvlaRa.DataLib;
-using PelteVio.MModules;
 using PelteVio.Carry;
 using EvlaRa.WebAppPlat;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
-using DataComponent.SqlServer.SystemManage;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 

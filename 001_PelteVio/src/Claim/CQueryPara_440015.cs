@@ -8,10 +8,7 @@ using PelteVio;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using DataComponent.Common;
 using DataComponent;
-using EvlaRa.Cache;
-using EvlaRa.DataLib.WebService;
 
 namespace PelteVio.Claim
 {

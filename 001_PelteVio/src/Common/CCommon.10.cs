@@ -4,10 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using EvlaRa;
-using EvlaRa.Base;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.CommonLib;
 using DataComponent;
 using DataComponent.SqlServer;
 #endregion

@@ -5,7 +5,6 @@ using System.Collections;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using PelteVio.Common.Paras;
 
 namespace PelteVio.Common
 {

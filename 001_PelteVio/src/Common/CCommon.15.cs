@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using EvlaRa;
 using System.Collections;
-using DataComponent.Common;
-using DataComponent.OleDb;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;

@@ -1,4 +1,3 @@
-using EvlaRa.DataBrige.Common;
 using EvlaRa.WebAppPlat;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using EvlaRa.DataLib.Interface;
-using EvlaRa.DataLib.BaseClass;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;

@@ -2,14 +2,11 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Collections.Generic;
 using EvlaRa;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.SqlServer;
 using DataComponent.SqlServer;
-using EvlaRa.SystemDomain;
 using MemcachedLibrary;
 
 namespace PelteVio.Common

@@ -3,11 +3,8 @@ using System.Data;
 using System.Collections;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
-using EvlaRa.Services.Parameters;
 using DataComponent.SqlServer;
-using EvlaRa.Components.DataTypeDef;
 using EvlaRa.WebAppPlat;
-using DataComponent.Mysql;
 
 
 namespace PelteVio.Common

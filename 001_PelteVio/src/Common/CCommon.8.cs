@@ -7,8 +7,6 @@ using EvlaRa.WebAppPlat;
 using System.Collections;
 using System.Collections.Generic;
 using EvlaRa.DataLib;
-using EvlaRa.AppSvr;
-using DataComponent.Oracle;
 using System.Data.Odbc;
 
 namespace PelteVio.Common

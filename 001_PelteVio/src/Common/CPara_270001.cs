@@ -3,9 +3,6 @@ using System.Data;
 using System.Collections;
 using Microsoft.VisualBasic;
 using EvlaRa;
-using EvlaRa.CommandManager.Queue;
-using MemcachedClientAPI;
-using EvlaRa.Service;
 using System.Net.Sockets;
 
 namespace PelteVio.Common

@@ -6,8 +6,6 @@ using System.Collections;
 using Microsoft.VisualBasic;
 using EvlaRa;
 
-using ICSharpCode.SharpZipLib.Core;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Net.Sockets;
 
 namespace PelteVio.Common

@@ -1,4 +1,3 @@
-using DateUtility;
 using System;
 using System.Data;
 using System.Data.SqlClient;

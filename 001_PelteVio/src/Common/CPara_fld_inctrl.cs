@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using EvlaRa.DataLib;
-using EvlaRa.Config;
-using EvlaRa.DictForm;
-using EvlaRa.Common;
 
-using EvlaRa.MemoryCache;
 
 namespace PelteVio.Common
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Text;
 using System.Xml.Serialization;
-using ICSharpCode.SharpZipLib.Zip;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;

@@ -6,15 +6,9 @@ using System.Text;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Utility;
-using EvlaRa.FrameWork;
-using EvlaRa.SysEvents;
 
-using DataComponent.ControlInterface.AssistHelper;
 using DataComponent.SqlServer;
 
-using PelteVio.ProdLogic;
-using PelteVio.TechLogic;
 
 namespace PelteVio.Common
 {

@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using EvlaRa.DBO;
-using EvlaRa.Common;
 
 
 namespace PelteVio.Common

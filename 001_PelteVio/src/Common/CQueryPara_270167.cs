@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using EvlaRa.DataLib;
-using DataComponent.AcessManage;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Common

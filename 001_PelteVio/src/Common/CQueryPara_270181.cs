@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using DataComponent.DB_Data;
 using EvlaRa.WebAppPlat;
 
 namespace PelteVio.Common

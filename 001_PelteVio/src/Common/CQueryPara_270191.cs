@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using System.Collections;
-using EvlaRa.ConfigLib;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Text;
 using EvlaRa.DataLib;
-using EvlaRa.FileAccess;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 namespace PelteVio.Common

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using DataComponent.BaseDB;
 using DataComponent.SqlServer;
 using PelteVio.Common;
 

@@ -5,7 +5,6 @@ using System.Text;
 using System.Collections;
 
 using DataComponent.SqlServer;
-using DataComponent.Oracle;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 

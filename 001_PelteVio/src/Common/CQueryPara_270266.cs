@@ -4,11 +4,8 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data;
 using DataComponent.SqlServer;
-using ApDataQueryTree;
-using ADPQueryBaseLib;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.RemStart;
 
 namespace PelteVio.Common
 {

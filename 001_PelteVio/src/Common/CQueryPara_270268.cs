@@ -4,7 +4,6 @@ using EvlaRa.DataLib;
 using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using RUNTIME;
 
 namespace PelteVio.Common
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using EvlaRa.DataLib;
 using System.Data;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Core;
 using System.Security.Cryptography;
 namespace PelteVio.Common
 {

@@ -7,14 +7,10 @@ using DataComponent;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using MemcachedLib;
 using Memcached.ClientLibrary;
 using BranoMex.SDK;
 using BranoMex.SDK.Server;
-using BASService_DT;
-using BASService_UT;
 using System.Web;
-using EvlaRa.ApplicationSetup;
 
 namespace PelteVio.Common
 {

@@ -7,7 +7,6 @@ using DataComponent;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using PelteVio.DataObject;
 
 namespace PelteVio.Contract
 {

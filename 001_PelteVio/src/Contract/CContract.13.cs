@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using DataComponent.SqlServer;
-using DataComponent.Oracle;
 using EvlaRa.DataLib;
 namespace PelteVio.Contract
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
-using EvlaRa.Log;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using DataComponent.SqlServer;
 using System.Collections;
-using EvlaRa.CacheLib;
 using EvlaRa.DataLib;
 using DataComponent;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.BaseApp;
 using EvlaRa.WebAppPlat;
 
 namespace PelteVio.Contract

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using VELBELIOBase;
 using EvlaRa;
 using EvlaRa.DataLib;
 

@@ -4,8 +4,6 @@ using System.Data;
 using System.Collections;
 
 using EvlaRa.DataLib;
-using PelteVio.Define;
-using EvlaRa.Dal;
 
 namespace PelteVio.Contract
 {

@@ -8,8 +8,6 @@ using EvlaRa;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 
-using ICSharpCode.SharpZipLib;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Collections;
 using System.Data.SqlClient;
 

@@ -8,7 +8,6 @@ using EvlaRa.DataLib;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
 
-using PelteVio.Edit;
 using DataComponent;
 
 using System.Text;

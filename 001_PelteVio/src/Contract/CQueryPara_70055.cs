@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 
 using EvlaRa.WebAppPlat;
-using EvlaRa.WebApp;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using EvlaRa.DataLib;//连接参数
 using DataComponent.SqlServer;
-using PelteVio.CommLib;
 using System.Text;
 using System.Data.SqlClient;
 

@@ -9,10 +9,8 @@ using BranoMex.SDK;
 using BranoMex.SDK.Server;
 
 using System.Text;
-using EvlaRa.BusinessFacade;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace PelteVio.Contract 
 {

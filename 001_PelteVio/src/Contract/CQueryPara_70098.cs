@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Text;
 using DataComponent.SqlServer;
-using EvlaRa.WebAppUniv;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 

@@ -8,7 +8,6 @@ namespace PelteVio.Contract
 	using EvlaRa.DataLib;
 	using DataComponent;
 	using DataComponent.SqlServer;
-	using EvlaRa.Logger;
 	using EvlaRa.WebAppPlat;
 
 	/// <summary>

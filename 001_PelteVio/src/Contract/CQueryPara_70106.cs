@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using EvlaRa.DataLib;
-using EvlaRa.Parameter;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 namespace PelteVio.Contract

@@ -10,8 +10,6 @@ namespace PelteVio.Contract
 	using DataComponent.SqlServer;
 	using EvlaRa.WebAppPlat;
 	using EvlaRa.DataLib;
-	using EvlaRa.ObjectService;
-	using EvlaRa.SecureLib;
 
 	public class CQueryPara_70107 : CQueryParaBase
 	{

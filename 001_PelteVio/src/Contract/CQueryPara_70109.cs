@@ -6,7 +6,6 @@
 using System;
 using System.Collections;
 using EvlaRa.DataLib;
-using EvlaRa.WebCache;
 using System.Data.SqlClient;
 using System.Data;
 using System.Text;

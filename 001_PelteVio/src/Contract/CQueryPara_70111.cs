@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using EvlaRa;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using DataComponent.Access;
 using DataComponent.SqlServer;
 using System.Collections.Generic;
 using System.Security.Cryptography;

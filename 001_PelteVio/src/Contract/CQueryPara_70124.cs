@@ -3,7 +3,6 @@ using System.Collections;
 using System.Text;
 using System.Data;
 using EvlaRa.DataLib;
-using EvlaRa.OperManager;
 using DataComponent.SqlServer;
 using System.Data.SqlClient;
 using EvlaRa;

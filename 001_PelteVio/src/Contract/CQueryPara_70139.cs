@@ -3,7 +3,6 @@ namespace PelteVio.Contract
 	using System;
 	using System.Data;
 	using EvlaRa.DataLib;
-	using DataComponent.Sort;
 	using System.Collections;
 	using System.Text;
 	using IPara = EvlaRa.DataLib.IQueryPara;

@@ -6,12 +6,8 @@ namespace PelteVio.Contract
 	using System.Data.SqlClient;
 
 	using EvlaRa.WebAppPlat;
-	using EvlaRa.CommonClass;
 	using EvlaRa.DataLib;
-	using EvlaRa.DataDictionary;
-	using EvlaRa.FrameworkInterface;
 	using DataComponent.SqlServer;
-	using DataComponent.Oracle;
 	
 	public class CQueryPara_70081 : CQueryParaBase
 	{

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using DataComponent.Sql;
 using PelteVio.Customer;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

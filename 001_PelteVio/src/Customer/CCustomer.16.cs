@@ -8,7 +8,6 @@ using DataComponent.SqlServer;
 using EvlaRa;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Collections.Generic;
 namespace PelteVio.Customer
 {

@@ -8,7 +8,6 @@ using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 
 using System.Web;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Security.Cryptography;
 
 namespace PelteVio.Customer

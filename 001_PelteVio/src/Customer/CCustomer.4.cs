@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using PelteVio.Model;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 namespace PelteVio.Customer

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Common;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using System.Data.SqlClient;

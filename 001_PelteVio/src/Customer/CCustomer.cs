@@ -3,10 +3,8 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data;
 using DataComponent.SqlServer;
-using DataComponent.EnterpriseServices;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Constants;
 using PelteVio.Customer;
 namespace PelteVio.Customer 
 {	

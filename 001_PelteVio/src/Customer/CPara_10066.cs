@@ -1,9 +1,7 @@
 using System;
-using EvlaRa.Data;
 using BranoMex.SDK;
 using System.Collections;
 using System.Data;
-using EvlaRa.RemingMembership;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Customer {

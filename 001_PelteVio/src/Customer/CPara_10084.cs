@@ -2,9 +2,6 @@ using System;
 using EvlaRa.DataLib;
 using System.Data;
 using System.Collections;
-using ICSharpCode.SharpZipLib.BZip2;
-using EvlaRa.DBManage;
-using CacheInfo;
 
 namespace PelteVio.Customer
 {

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using App.Attribute.Customer;
 using EvlaRa.DataLib;
 using EvlaRa;
 using EvlaRa.WebAppPlat;
 using System.Data.SqlClient;
 using System.Data;
 using DataComponent.SqlServer;
-using App_File_PelteVio.Customer;
 namespace PelteVio.Customer
 {
 

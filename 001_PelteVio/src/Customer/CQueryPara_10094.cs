@@ -3,10 +3,8 @@ using System.Data;
 using System.Text;
 using System.Data.SqlClient;
 using DataComponent;
-using DataComponent.Utils;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using DataComponent.RealPagination;
 using System.Collections;
 using EvlaRa.WebAppPlat;
 namespace PelteVio.Customer

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Logger;
-using EvlaRa.Communication;
 
 namespace PelteVio.Desktop
 {

@@ -7,8 +7,6 @@ using System.Text;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Logger;
-using EvlaRa.Communication;
 
 namespace PelteVio.Desktop
 {

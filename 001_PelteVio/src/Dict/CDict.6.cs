@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.DataRobot;
-using EvlaRa.ExceptionRobot;
 
 namespace PelteVio.Dict
 {

@@ -6,7 +6,6 @@ using System.Collections;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using System.Data.OleDb;
-using DataComponent.OleDb;
 using EvlaRa.WebAppPlat;
 
 

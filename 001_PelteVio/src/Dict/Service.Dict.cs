@@ -9,7 +9,6 @@ using System.Xml.Xsl;
 using BranoMex.SDK.Server;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.PublicModule;
 using DataComponent.SqlServer;
 using System.Data.SqlClient;
 

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using EvlaRa;
 using EvlaRa.DataLib;
-using EvlaRa.Cache;
-using EvlaRa.Lib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 

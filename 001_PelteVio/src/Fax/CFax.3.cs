@@ -5,7 +5,6 @@ using System.Data;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using DataComponent.SqlHelper;
 using System.Data.SqlClient;
 namespace PelteVio.Fax
 {

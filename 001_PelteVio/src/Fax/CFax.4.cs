@@ -6,11 +6,8 @@ using System.Collections.Generic;
 using System.Web.UI;
 using System.Web;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 using DataComponent;
 using DataComponent.SqlServer;
-using DataComponent.Oledb;
-using DataComponent.Odbc;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 

@@ -4,7 +4,6 @@ using DataComponent;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.Log.WebLog;
 using System.IO.Compression;
 using System.Data.SqlClient;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Collections ;
 using EvlaRa.DataLib;
 using System.Data ;
-using DataComponent.Descriptions;
 using System.Data.SqlClient ;
 using DataComponent.SqlServer ;
 using DataComponent;

@@ -6,9 +6,6 @@ using System.Collections;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Utilities;
-using MemoryDB;
-using FTMLib.Data;
 
 
 namespace PelteVio.Fee

@@ -3,7 +3,6 @@ using System.Collections;
 using EvlaRa.DataLib;
 using System.Data.SqlClient;
 using System.Data;
-using EvlaRa.DataAccess;
 
 namespace PelteVio.Fee
 {

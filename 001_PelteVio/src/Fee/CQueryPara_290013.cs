@@ -1,7 +1,6 @@
 namespace PelteVio.Fee
 {
 using System;
-using EvlaRa.ExceptionUlity;
 using EvlaRa.DataLib;
 using System.Data;
 using System.Data.SqlClient;

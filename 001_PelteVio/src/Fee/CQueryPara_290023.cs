@@ -1,7 +1,6 @@
 namespace PelteVio.Fee
 {
     using EvlaRa.DataLib;
-    using EvlaRa.DataQuery;
     using EvlaRa.WebAppPlat;
     using DataComponent.SqlServer;
     using System;

@@ -7,7 +7,6 @@ using System.Data;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 using System.Data.SqlClient;
-using EvlaRa.Error;
 
 
 //业务 服务端AppServer  AppServer CE

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 
-using EvlaRa.Common;
 using EvlaRa.DataLib;
 using BranoMex.SDK.Server;
-using EvlaRa.Net;
 using System.Collections;
 namespace PelteVio.File{
 #region 结构体定义

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.CacheLib;
 using EvlaRa.WebAppPlat;
 
 namespace PelteVio.File

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using PelteVio;//引用实体类命名空间
-using PelteVio.Data;
 
 namespace PelteVio.File
 {

@@ -8,10 +8,6 @@ using System.Web;
 using System.IO;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.AppComponent;
-using ICSharpCode.SharpZipLib.Zip;
-using EvlaRa.SharedBasicDbObject.DataComponent;
-using EvlaRa.AppSysDataLayer;
 
 namespace PelteVio.File
 {

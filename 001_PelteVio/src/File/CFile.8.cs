@@ -8,12 +8,9 @@ using EvlaRa;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 using DataComponent.MySql;
-using EvlaRa.CacheLayer;
 using DataComponent.SqlServer;
 using System.Collections.Generic;
 using System.IO;
-using EvlaRa.BusinessLayer;
-using ICSharpCode.SharpZipLib.Zip;
 namespace PelteVio.File
 {
     public partial class CFile

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using DataComponent.Common;
 
 namespace PelteVio.Global
 {

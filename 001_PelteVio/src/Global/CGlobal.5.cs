@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.MultIDE;
-using EvlaRa.WebAppPlat.KMS;
 
 namespace PelteVio.Global
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using DataComponent.SqlServer;
-using FTMBasic.ProductStyle;
 
 namespace PelteVio.Global
 {

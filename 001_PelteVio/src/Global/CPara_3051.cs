@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
-using EvlaRa.Util;
 namespace PelteVio.Global
 {
 	//文件GUID和数据存储表关联

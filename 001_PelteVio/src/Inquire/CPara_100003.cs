@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections;
-using EvlaRa.Library;
 using EvlaRa.DataLib;
  namespace PelteVio.Inquire{
 	/// <summary>

@@ -9,8 +9,6 @@ using EvlaRa;
 using EvlaRa.WebAppPlat;
 using MemcachedLibrary;
 using Memcached.ClientLibrary;
-using EvlaRa.DateBase.Access;
-using EvlaRa.DateBase;
 using System.IO.Compression;
 
 

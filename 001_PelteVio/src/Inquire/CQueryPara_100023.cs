@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Collections;
 using DataComponent;
-using DataComponent.ReadXml;
-using DataComponent.SerializeXml;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;

@@ -5,11 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using DataComponent.SqlServer;
-using DataComponent.Memcache;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Fun;
 using EvlaRa.DataLib;
-using PelteVio.Component;
 
 namespace PelteVio.Inquire
 {

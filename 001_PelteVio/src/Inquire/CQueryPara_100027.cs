@@ -9,11 +9,8 @@ using System.Data.SqlClient;
 using System.Web;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.Server;
 using DataComponent;
 using MemcachedLibrary;
-using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace PelteVio.Inquire
 {

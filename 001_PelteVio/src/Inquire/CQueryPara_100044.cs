@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Collections;
-using PelteVio.Table;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using System.Data.SqlClient;

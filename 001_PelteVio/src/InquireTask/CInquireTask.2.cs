@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using PelteVio.TakeOrderSys2;
 
 namespace PelteVio.InquireTask
 {

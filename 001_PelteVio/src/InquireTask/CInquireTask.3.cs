@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
-using DataComponent.Database;
 using DataComponent.SqlServer;
-using DataComponent.Utilities;
-using DataComponent.Procedure;
 
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;

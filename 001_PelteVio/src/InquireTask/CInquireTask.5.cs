@@ -17,9 +17,7 @@ using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using PelteVio;
 
-using ICSharpCode.SharpZipLib.Zip;
 using BranoMex.SDK.Server;
-using Memcached;
 using Memcached.ClientLibrary;
 
 namespace PelteVio.InquireTask

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Data;
-using EvlaRa.Core;
-using BaseData.Management;
 using EvlaRa;
 using EvlaRa.DataLib;
 

@@ -5,9 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
-using MemcachedLib;
 using DataComponent.SqlServer;
 
 

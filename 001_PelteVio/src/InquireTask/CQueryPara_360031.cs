@@ -6,12 +6,8 @@ using System.Data;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using MemcachedLib;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 using System.Collections.Generic;
-using PelteVio.ExportAndImport.ExcelExport;
 
 namespace PelteVio.InquireTask
 {

@@ -3,10 +3,7 @@ using System.Data.SqlClient;
 
 
 using EvlaRa.WebAppPlat;
-using EvlaRa.ConfigurationDBLib;
 using EvlaRa.DataLib;
-using EvlaRa.CacheLib;
-using EvlaRa.XML;
 
 
 namespace PelteVio.Mail { 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
-using EvlaRa.BasePlat;
 namespace PelteVio.Mail
 {
         /// <summary>

@@ -3,14 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using System.Collections;
-using ICSharpCode.SharpZipLib.Zip;
 using DataComponent.SqlServer;
-using DbServerTime = EvlaRa.DataLib.CConnectionMark;
-using DbGUID = DataComponent.Entity.CDbGUID;
-using AppCache = EvlaRa.DataLib.CAppCache;
-using AppParameter = EvlaRa.DataLib.CAppParameter;
-using AppMessageResource = EvlaRa.DataLib.CAppMessageResource;
-using DbTableResource = EvlaRa.DataLib.CDbTableResource;
 
 namespace PelteVio.Mail {
     public partial class CMail {

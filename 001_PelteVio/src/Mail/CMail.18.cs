@@ -4,8 +4,6 @@ using System.Collections;
 using System.Data.SqlClient;
 
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.Data;
-using EvlaRa.DataLib.Configuration;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Mail

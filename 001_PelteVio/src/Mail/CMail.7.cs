@@ -4,11 +4,8 @@ using System.Data.SqlClient;
 using System.Collections;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using FTCommonUse.Business;
 using DataComponent.SqlServer;
 using DataComponent;
-using ICSharpCode.SharpZipLib.Zip;
-using EvlaRa.UtilityTools;
 
 namespace PelteVio.Mail
 {

@@ -6,8 +6,6 @@ using System.Data;
 using PelteVio;
 
 using EvlaRa;
-using EvlaRa.Log;
-using EvlaRa.Commons;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using EvlaRa.Common;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Mail

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using EvlaRa.DataLib;
 using System.Collections;
-using EvlaRa.Utility;
 namespace PelteVio.Mail
 {
 

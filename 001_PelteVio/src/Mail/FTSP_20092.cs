@@ -5,11 +5,8 @@ using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 
-using DataComponent.Kernel;
 using DataComponent.SqlServer;
 
-using IntfGenClassFactory.Attribute;
-using IntfGenClassFactory.Type;
 
 namespace PelteVio.Mail
 {

@@ -5,7 +5,6 @@ namespace PelteVio.Material
 	using System.Data.SqlClient ;
 	using System.Xml.Serialization;
 	using EvlaRa.DataLib ;
-	using EvlaRa.Sys ;
 	using System.Text ;
 	using DataComponent.SqlServer;
 	using EvlaRa.WebAppPlat ;

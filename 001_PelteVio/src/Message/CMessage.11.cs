@@ -5,7 +5,6 @@ using System.Collections;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using SqlDb;
 using DataComponent;
 using DataComponent.SqlServer;
 

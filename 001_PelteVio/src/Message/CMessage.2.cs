@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using EvlaRa.DataLib;
-using EvlaRa.WebAppPlat.LibCode;
 using DataComponent.SqlServer;
 using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;

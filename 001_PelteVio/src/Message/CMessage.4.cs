@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using ICSharpCode.SharpZipLib.Zip;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Message

@@ -10,13 +10,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using EvlaRa.WebAppPlat;
-using EvlaRa.BusinessLib;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using DataComponent.Access;
-using DataComponent.Oracle;
 using MemcachedLibrary;
-using ICSharpCode.SharpZipLib;
 namespace PelteVio.Message
 {
 	public partial class CMessage

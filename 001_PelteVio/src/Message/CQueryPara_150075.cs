@@ -6,7 +6,6 @@ namespace PelteVio.Message
 	using System.Data.SqlClient;
 	using DataComponent.SqlServer;
 	using EvlaRa.DataLib;
-	using EvlaRa.DBCommon;
 	using System.Text;
 	using EvlaRa.WebAppPlat;
 	

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.PropertyClassCollection;
 namespace PelteVio.Message
 {
     /// <summary>

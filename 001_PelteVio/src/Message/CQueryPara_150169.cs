@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
-using BaseFunc;
-using BaseConstDefine;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent;
-using DBTransaction;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Message

@@ -1,14 +1,12 @@
 namespace PelteVio.Message {
 using System;
 using System.Xml.Serialization;
-using EvlaRa.Log;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections;
 using EvlaRa.DataLib;
 using EvlaRa;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Excel;
 using System.Data.OleDb;
 using System.Text;
 using DataComponent.SqlServer;

@@ -5,7 +5,6 @@ using System.Data ;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer ;
-using DataComponent.ODBC;
 using BranoMex.SDK;
 using BranoMex.SDK.Server;
 using EvlaRa.WebAppPlat ;

@@ -3,11 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using PelteVio.Order;
-using EvlaRa.BusProcess;
 using System.Web;
-using EvlaRa.DbAccess;
 using EvlaRa.DataLib;
-using EvlaRa.Utility;
 
 namespace PelteVio.Order
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using DBManager;
 using EvlaRa.DataLib;
 /*
 生成标记 Checked

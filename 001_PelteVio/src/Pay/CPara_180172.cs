@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 
 using EvlaRa.DataLib;
-using Library;
-using Library.ProcedureEngine;
 
 namespace PelteVio.Pay
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using EvlaRa;
-using EvlaRa.BusRule;
-using EvlaRa.DataAccess;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Pay

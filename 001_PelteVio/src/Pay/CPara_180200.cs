@@ -1,5 +1,4 @@
 using System;
-using EvlaRa.Xml;
 using EvlaRa.DataLib;
 using System.Data;
 using System.Collections;

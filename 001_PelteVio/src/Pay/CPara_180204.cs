@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using PelteVio;
-using EvlaRa.Common;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Pay

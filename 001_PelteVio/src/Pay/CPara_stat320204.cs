@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Web.UI.WebControls;
 using EvlaRa.DataLib;
-using EvlaRa.DataComponent;
 using PelteVio;
 
 namespace PelteVio.Pay

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.BasicFlow.TableEntry;
 namespace PelteVio.Pay
 {
 	/// <summary>

@@ -6,8 +6,6 @@ using System.Data.OleDb;
 using BranoMex.SDK.Server;
 using DataComponent;
 using DataComponent.SqlServer;
-using DataComponent.SqlClient;
-using DataComponent.OleDb;
 using EvlaRa;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;

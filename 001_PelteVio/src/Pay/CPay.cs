@@ -6,9 +6,7 @@ using System.Data.Sql;
 using BranoMex.SDK;
 using BranoMex.SDK.Server;
 using DataComponent.SqlServer;
-using DataComponent.Oracle;
 using EvlaRa.DataLib;
-using EvlaRa.BranoMexAppLib;
 using EvlaRa.WebAppPlat;
 namespace PelteVio.Pay
 {

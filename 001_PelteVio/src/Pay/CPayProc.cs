@@ -5,8 +5,6 @@ using System.Collections;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
 using PelteVio.Basic;
-using PelteVio.Purchase;
-using PelteVio.Sales;
 
 namespace PelteVio.Pay
 {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.IDL.Const;
 
 
 namespace PelteVio.Pay

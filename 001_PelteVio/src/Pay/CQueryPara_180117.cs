@@ -1,5 +1,3 @@
-using ICSharpCode.SharpZipLib.Zip;
-using WebAppPlat.DataFrameV25;
 using System;
 using System.Data;
 using System.Collections;
@@ -16,8 +14,6 @@ using DataComponent;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Cache;
-using EvlaRa.Log;
 
 namespace PelteVio.Pay
 {

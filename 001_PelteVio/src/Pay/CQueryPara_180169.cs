@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Collections.Generic;
 using System.Web;
-using ICSharpCode.SharpZipLib.Zip;
 
 
 using EvlaRa.DataLib;

@@ -5,7 +5,6 @@ using System.Text;
 using EvlaRa.WebAppPlat;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
-using EvlaRa.DictionaryClass;
 using System.Collections;
 namespace PelteVio.Pay
 {

@@ -7,7 +7,6 @@ using EvlaRa.WebAppPlat;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using power;
 namespace PelteVio.Pay
 {
 	/// <summary>

@@ -6,12 +6,7 @@ using System.Data.SqlClient;
 using EvlaRa;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.WebAppPlat.Runtime;
 using EvlaRa.DataLib;
-using EvlaRa.MonitorComponent;
-using EvlaRa.WebAppPlat.Component;
-using EvlaRa.Base;
-using EvlaRa.CTSClient;
 
 namespace PelteVio.Pay {
 	public partial class CPay {

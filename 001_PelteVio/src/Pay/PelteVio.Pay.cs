@@ -5,9 +5,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using DataComponent.SqlServer;
-using DataComponent.DataBase;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.GZip;
 
 namespace PelteVio.Pay
 {

@@ -14,8 +14,6 @@ namespace PelteVio.PayCent
     using EvlaRa.DataLib;
     using EvlaRa.WebAppPlat;
     using PelteVio.Common;
-    using PelteVio.EventHistory;
-    using Database;
 
     #endregion
 

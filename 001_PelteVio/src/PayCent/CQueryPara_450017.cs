@@ -4,9 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
-using EvlaRa.CacheLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.CacheLib.CacheStruct;
 
 namespace PelteVio.PayCent
 {

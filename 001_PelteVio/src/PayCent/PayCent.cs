@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Web;
-using ICSharpCode.SharpZipLib.Zip;
 using Memcached.ClientLibrary;
 using DataComponent;
 

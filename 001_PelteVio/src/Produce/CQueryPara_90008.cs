@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using DataComponent.IBase;
 using DataComponent.SqlServer;
 using BranoMex.SDK;
 using DataComponent;
 using EvlaRa.WebAppPlat;
-using EvlaRa.DataBuild;
 using EvlaRa.DataLib;
 using System.Text;
 namespace PelteVio.Produce

@@ -13,9 +13,7 @@ using BranoMex.SDK;
 using BranoMex.SDK.Server;
 
 using EvlaRa.DataLib;
-using EvlaRa.OAInterface;
 using EvlaRa.WebAppPlat;
-using EvlaRa.SiteEntInterface;
 
 namespace PelteVio.Produce
 {

@@ -6,8 +6,6 @@ using System.Collections;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using DataComponent.Oracle;
-using DataComponent.MemcachedClient;
 
 namespace PelteVio.Produce
 {

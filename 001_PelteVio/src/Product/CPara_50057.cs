@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data; 
 using System.Web.UI.HtmlControls;
 using EvlaRa;
-using EvlaRa.Security;
 using EvlaRa.DataLib;
 namespace PelteVio.Product
 {

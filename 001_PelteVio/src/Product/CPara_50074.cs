@@ -5,14 +5,11 @@ using System.Web;
 using System.Web.UI;
 using System.Security.Cryptography;
 using EvlaRa.DataLib;
-using BuSiness.BuSiness_Base;
-using EvlaRa.Common;
 using System.Web.UI.WebControls;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Web.UI.HtmlControls;
 using System.Web.Services;
-using CodeStudio;
 
 namespace PelteVio.Product
 {

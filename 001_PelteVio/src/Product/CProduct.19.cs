@@ -4,9 +4,7 @@ using System.Collections;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.CacheUpdate;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Web.Security;
 using MemcachedLibrary;
 namespace  PelteVio.Product

@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections;
 using EvlaRa;
-using EvlaRa.Enums;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.DBComponentLib;
 using System.Collections.Generic;
 namespace PelteVio.Product
 {

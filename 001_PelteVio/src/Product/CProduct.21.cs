@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.Core;
 
 namespace PelteVio.Product
 {

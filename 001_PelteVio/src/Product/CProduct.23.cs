@@ -6,10 +6,8 @@ using System.Web;
 using System.Data.OleDb;
 using System.Data.Common;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.Para;
 using DataComponent.SqlServer;
 
 

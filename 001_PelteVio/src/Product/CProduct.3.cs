@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using System.Collections;
-using EvlaRa.CodeLib;
 namespace PelteVio.Product
 {
 	public partial class CProduct

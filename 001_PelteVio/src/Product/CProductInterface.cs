@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using EvlaRa.Design;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using VELBELIOShareClass.Product;
 using BranoMex.SDK;
 
 namespace PelteVio.Product

@@ -5,7 +5,6 @@ using EvlaRa.DataLib;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.MetaData;
 using System.Collections;
 using System.Collections.Generic;
 

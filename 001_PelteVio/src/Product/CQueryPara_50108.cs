@@ -5,7 +5,6 @@ using System.Collections;
 using System.Text;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using EvlaRa.WorkList;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Product

@@ -9,10 +9,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using DataComponent.SqlServer;
-using DataComponent.SqlServer.Data;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Function;
 
 namespace PelteVio.Product
 {

@@ -3,7 +3,6 @@ using System.Data;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using EvlaRa.DataAccess;
 using System.Collections;
 using System.Text;
 using System.Data.SqlClient;

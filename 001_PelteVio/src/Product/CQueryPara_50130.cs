@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using DataComponent.SqlServer;
-using EvlaRa.WebAPPform;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Product 

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 using System.Data;
-using EvlaRa.AppService;
 using EvlaRa.DataLib;
 
 namespace PelteVio.Product

@@ -4,11 +4,9 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using EvlaRa.Controls;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using EvlaRa.Authentication;
 
 namespace PelteVio.Product
 {

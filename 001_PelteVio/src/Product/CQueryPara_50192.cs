@@ -6,9 +6,7 @@ using EvlaRa.DataLib;
 using DataComponent;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.WebAppPlat.Service;
 using PelteVio;
-using PelteVio.ProductClass;
 namespace PelteVio.Product 
 {
 	public class CQueryPara_50192 : CQueryParaBase

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data;
  using EvlaRa.DataLib;
-using EvlaRa.SysManage;
  namespace PelteVio.Public{
 /// <summary>
  /// 名  称: 字段定义管理

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data;
  using EvlaRa.DataLib;
-using EvlaRa.SysManage;
  namespace PelteVio.Public{
 /// <summary>
  /// 名  称: 导入明细设置

@@ -10,7 +10,6 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
-using EvlaRa.IOLib;
 
 namespace PelteVio.Public
 {

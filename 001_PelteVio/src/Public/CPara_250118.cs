@@ -6,8 +6,6 @@ using System;
 using System.Collections;
 using System.Data;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.Helper;
-using EvlaRa.DataLib.SQLHelper;
 
 namespace PelteVio.Public
 {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 
 using EvlaRa.WebAppPlat;
-using EvlaRa.CodeHelper;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 //---------------引用命名空间结束----------------------

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EvlaRa.WebAppPlat;
 using EvlaRa.DataLib;
-using VELBELIOCommon.Public;
 using PelteVio.Public;
 
 using System.Data.SqlClient;

@@ -6,10 +6,8 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.Common;
 using EvlaRa.WebAppPlat;
 using BranoMex.SDK;
-using FTMEntities.API.Base.Public;
 
 namespace PelteVio.Public
 {

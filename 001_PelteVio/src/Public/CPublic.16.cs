@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 
 using EvlaRa.DataLib;
-using EvlaRa.Resources;
-using EvlaRa.DataReturn;
-using EvlaRa.DataPara;
-using EvlaRa.TradeLib;
-using EvlaRa.DataStruct.File;
-using EvlaRa.DataStruct.Define;
 using EvlaRa.WebAppPlat;
 
 namespace PelteVio.Public

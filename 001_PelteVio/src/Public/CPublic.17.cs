@@ -7,8 +7,6 @@ using BranoMex.SDK;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.DataService;
-using EvlaRa.CachingService;
 namespace PelteVio.Public
 {
     public partial class CPublic

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.Security;
-using ICSharpCode.SharpZipLib.Zip; 
 using EvlaRa.DataLib;
 using EvlaRa;
 namespace PelteVio.Public

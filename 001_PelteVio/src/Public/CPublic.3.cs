@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using EvlaRa.DataVisit;
 using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.DataSrvOfDB;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 

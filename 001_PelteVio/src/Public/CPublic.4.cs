@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.DataModel;
 using EvlaRa.WebAppPlat;
 using PelteVio.Public;
 

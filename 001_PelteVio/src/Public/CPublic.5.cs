@@ -5,7 +5,6 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
-using EvlaRa.MemDataProc;
 using EvlaRa.DataLib;
 
 #endregion

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using DataComponent.ViewLib;
 
 namespace PelteVio.Public
 {

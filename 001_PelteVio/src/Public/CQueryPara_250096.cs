@@ -5,7 +5,6 @@ using System.Text;
 using DataComponent;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using LocalLoad;
 using System.Collections;
 using EvlaRa.WebAppPlat;
 

@@ -8,7 +8,6 @@ namespace PelteVio.Public
     using EvlaRa.DataLib;
     using EvlaRa.WebAppPlat;
     using DataComponent.SqlServer;
-    using DataComponent.OleDB;
 
     public class CQueryPara_250137 : CQueryParaBase
     {

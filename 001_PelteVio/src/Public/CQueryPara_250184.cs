@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text;
-using ICSharpCode.SharpZipLib.Zip;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using EvlaRa.DataLib;
 using System.Data.SqlClient;
-using EvlaRa.DataAccess;
 using EvlaRa;
 
 namespace PelteVio.Quoted

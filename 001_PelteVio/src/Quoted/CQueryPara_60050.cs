@@ -8,7 +8,6 @@ using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent;
 using DataComponent.SqlServer;
-using ICSharpCode;
 
 namespace PelteVio.Quoted
 {

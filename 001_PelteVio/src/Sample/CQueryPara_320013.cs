@@ -8,7 +8,6 @@ using System.Text;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.WebData;
 
 public class CQueryPara_320013:CQueryParaBase
 {

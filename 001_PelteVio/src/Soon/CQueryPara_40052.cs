@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using PelteVio.Comm;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;

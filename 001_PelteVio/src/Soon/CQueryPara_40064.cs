@@ -6,7 +6,6 @@ using System.Collections;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
-using DataComponent.Access;
 
 namespace PelteVio.Soon
 {

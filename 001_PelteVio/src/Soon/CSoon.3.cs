@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.PubLib.Database;
 
 namespace PelteVio.Soon
 {

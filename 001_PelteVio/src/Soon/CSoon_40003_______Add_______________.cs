@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using DataComponent.Oracle;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Soon

@@ -6,8 +6,6 @@ using System.Collections;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
-using EvlaRa.WebAppPlat.Service;
-using EvlaRa.WebAppPlat.Acl;
 using System.Collections.Generic;
 namespace PelteVio.Stock
 {

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.WebAppServer;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Stock

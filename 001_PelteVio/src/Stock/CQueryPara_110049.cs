@@ -5,8 +5,6 @@ using System.Data.SqlTypes;
 
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Authority;
-using EvlaRa.Customer;
 using DataComponent.SqlServer;
 using System.Collections;
 using System.Data.SqlClient;

@@ -5,10 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.MyData;
 using DataComponent.SqlServer;
 using System.Collections.Generic;
-using EvlaRa.MyCommand;
 namespace PelteVio.Stock
 {
 	/// <summary>

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
-using EvlaRa.CacheManager;
 using EvlaRa.WebAppPlat;
 
 

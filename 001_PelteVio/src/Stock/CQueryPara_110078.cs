@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.BusinessAccess;
 using DataComponent.SqlServer;
 using System.Data.SqlClient;
 using System.Text;

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using EvlaRa.WebAppPlat;
 using Memcached.ClientLibrary;
 using DataComponent.SqlServer;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Web;
 using System.Web.UI.WebControls;
 

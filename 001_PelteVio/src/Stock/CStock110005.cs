@@ -8,7 +8,6 @@ using EvlaRa.DataLib;
 using DataComponent;
 using DataComponent.SqlServer;
 using System.Security.Cryptography;
-using ICSharpCode.SharpZipLib.Zip;
 
 using System.Collections.Generic;
 

@@ -3,13 +3,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Web;
 using EvlaRa.DataLib;
-using EvlaRa.LogActorLib;
-using EvlaRa.NewID;
-using EvlaRa.Log;
-using EvlaRa.FileUploader;
 using EvlaRa.WebAppPlat;
-using PelteVio.BasicData;
-using PelteVio.AdminData;
 
 namespace PelteVio.Stock
 {

@@ -2,18 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using EvlaRa.DataLib;
-using EvlaRa.Service;
-using EvlaRa.RewardPunish;
-using EvlaRa.RewardPunishStandard;
-using EvlaRa.KpiGather;
-using EvlaRa.UserDict;
-using EvlaRa.KpiOtherGather;
-using PelteVio.PubSTMS;
-using PelteVio.TaskExport;
-using PelteVio.MoveContainer;
 using PelteVio.Task;
-using PelteVio.PubSTMSPick;
-using PelteVio.PubSTMSReturn;
 namespace PelteVio.Task
 {
 /************************************************
