@@ -512,24 +512,6 @@ namespace PelteVio.Carry
       }
 
 
-      /// <summary>
-      /// Opens its own connection and transaction and delegates to the Run overload that takes a
-      /// connection and transaction. It commits only when that call reports success.
-      /// </summary>
-      public EvlaRa.DataLib.CRunReturn Run(CPara_130009 v_para)
-      {
-         using (System.Data.SqlClient.SqlConnection thisConnection = new System.Data.SqlClient.SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
-         {
-            thisConnection.Open();
-            System.Data.SqlClient.SqlTransaction thisTransaction = thisConnection.BeginTransaction();
-            EvlaRa.DataLib.CRunReturn runRet = this.Run(v_para, thisConnection, thisTransaction);
-            if (runRet.IsSuccess)
-            {
-               thisTransaction.Commit();
-            }
-            return runRet;
-         }
-      }
 
    }
 }

@@ -368,17 +368,4 @@ v_transaction.Rollback(); }
 return tempReturn;
 }
 
-/// <summary>
-/// Same open, run, commit-on-success pattern, applied to the 270076 request.
-/// </summary>
-public EvlaRa.DataLib.CRunReturn Run(CPara_270076 v_para) {
-using (System.Data.SqlClient.SqlConnection tempConn = 
-new System.Data.SqlClient.SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr)) {
-tempConn.Open();
-System.Data.SqlClient.SqlTransaction tempTrans = tempConn.BeginTransaction();
-EvlaRa.DataLib.CRunReturn tempReturn = this.Run(v_para, tempConn, tempTrans);
-// Commits only on success. After a failure the transaction has already been rolled back.
-if(tempReturn.IsSuccess) { tempTrans.Commit();  }
-return tempReturn; }
-}
  } }

@@ -15,7 +15,7 @@ namespace PelteVio.Fax
 	/// Thin entry points for fax record queries. Each parameter type runs its own query, and these
 	/// overloads only choose paging and who owns the connection.
 	/// </summary>
-	public class CFax
+	public partial class CFax
 	{
 		#region Query
 		public DataTable Query(CQueryPara_30057 v_para, int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, SqlConnection v_connection, out int o_allrecord_cnt)

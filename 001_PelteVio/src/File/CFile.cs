@@ -867,32 +867,6 @@ namespace PelteVio.File
 			return ret;
 		}
 		
-		/// <summary>
-		/// 取得FT文件的提交记录
-		/// </summary>
-		/// <param name="v_para"></param>
-		/// <returns></returns>
-		public CRunReturn Run(CPara_140013 v_para)
-		{
-			// Same single-call transaction wrapper: it commits only when the inner call reports
-			// success.
-			using (SqlConnection v_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
-			{
-				v_connection.Open();
-				
-				SqlTransaction v_transaction = v_connection.BeginTransaction();
-
-				// This relies on the CPara_140013 overload that takes a connection and
-				// transaction, which follows the same rollback-on-failure rule as the overloads
-				// above.
-				CRunReturn runRet = Run(v_para, v_connection, v_transaction);
-				if (runRet.IsSuccess)
-				{
-					v_transaction.Commit();
-				}
-				return runRet;
-			}
-		}
 
 	}
 }

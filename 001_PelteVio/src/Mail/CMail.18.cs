@@ -8,7 +8,7 @@ using DataComponent.SqlServer;
 
 namespace PelteVio.Mail
 {
-	public class CMail
+	public partial class CMail
 	{
 		/// <summary>
 		/// Callers must supply non-null date strings, because Trim is called on each of them.

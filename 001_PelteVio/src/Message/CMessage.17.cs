@@ -11,7 +11,7 @@ namespace PelteVio.Message
     /// <summary>
     /// 消息
     /// </summary>
-    public class CMessage
+    public partial class CMessage
     {
         /// <summary>
         /// Query overloads without a connection argument open their own SqlConnection from the

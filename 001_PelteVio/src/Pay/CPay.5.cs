@@ -608,27 +608,6 @@ namespace PelteVio.Pay
 		}
 		#endregion
 		#region 通用更新
-		/// <summary>
-		/// Same pattern as the FTSP_180034 wrapper: it opens a connection, begins a transaction,
-		/// delegates to the overload that takes the connection and transaction, and commits only
-		/// when that overload reports success.
-		/// </summary>
-		public CRunReturn Run(CPara_180035 v_para)
-		{
-			using (SqlConnection connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
-			{
-				connection.Open();
-				SqlTransaction transaction;
-				transaction = connection.BeginTransaction();
-				CRunReturn cRunRet = this.Run(v_para ,connection ,transaction);
-				// Nothing is rolled back here on failure, because the inner Run does that itself.
-				if (cRunRet.IsSuccess)
-				{
-					transaction.Commit();
-				}
-				return cRunRet;
-			}
-		}
 
 		#endregion
 

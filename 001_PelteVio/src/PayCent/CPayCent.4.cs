@@ -452,28 +452,5 @@ namespace PelteVio.PayCent
             
 			return rtn;
 		}
-        /// <summary>
-        /// 执行声明下表有其中一条方法之一为修改成功时需要调用的方法
-        /// </summary>
-        /// <param name="v_para">调用存储过程的输入参数</param>
-        /// <returns>EvlaRa.DataLib.CRunReturn</returns>
-	    public EvlaRa.DataLib.CRunReturn Run(CPara_450028 v_para)
-		{
-			// This overload also owns its connection and transaction and commits only when the
-			// call succeeds.
-			using(SqlConnection conn = new SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
-			{
-				conn.Open();
-				SqlTransaction tran = conn.BeginTransaction();
-                // The same rule applies here: commit on success only. A failure has already been
-                // rolled back by the overload that takes the connection and transaction.
-                EvlaRa.DataLib.CRunReturn rtn = this.Run(v_para,conn,tran);
-				if(rtn.IsSuccess == true)
-				{
-					tran.Commit();
-				}
-				return rtn;
-			}
-		}
 	}
 }

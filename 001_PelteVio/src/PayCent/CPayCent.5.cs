@@ -20,7 +20,7 @@ namespace PelteVio.PayCent
     #region 主类
 
     /// <summary> 应付开票明细 </summary>
-	public class CPayCent
+	public partial class CPayCent
 	{
 #region 增加
 		#region CRUD-Read-Insert-FTSP_450028_A

@@ -10,17 +10,6 @@ namespace PelteVio.PayCent
 	public partial class CPayCent
 	{
 		#region 结算单位、清算资格查询
-		/// <summary>
-		/// Only a caller-supplied connection form exists for 450017. The caller owns the connection
-		/// and must keep it open or usable for the duration of the call.
-		/// </summary>
-		public DataTable Query(CQueryPara_450017 v_para,int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,SqlConnection v_connection,out int o_allrecord_cnt)
-		{
-			// The count is preset to 0. The delegated call's out argument then replaces it with
-			// the total row count across all pages, not just the returned page.
-			o_allrecord_cnt = 0;
-			return v_para.Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,v_connection);
-		}
 
 		#endregion
 

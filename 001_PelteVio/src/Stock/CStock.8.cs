@@ -9,7 +9,7 @@ namespace PelteVio.Stock
 	/// <summary>
 	/// 例行统计-210113-库存量统计报表及金额统计的Data类，通过CSqlServerDataEditAcess类访问数据库
 	/// </summary>
-	public class CStock
+	public partial class CStock
 	{
 		
 		public CRunReturn Run(CPara_stat210113 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
