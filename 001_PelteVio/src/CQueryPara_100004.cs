@@ -538,7 +538,7 @@ using System.Data.SqlClient;namespace PelteVio.Inquire
                     strwhere.Append(this.OtherWhere);
                 }
             }
-            DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Inquire", strwhere.ToString(), strsql.ToString(), v_sort, v_pagesize, v_pageindex,v_connection, out o_allrecord_cnt);
+            DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Inquire", strwhere.ToString(), strsql.ToString(), v_sort, v_pagesize, v_pageindex,v_connection, ref o_allrecord_cnt);
             return dt;
         }
 

@@ -58,7 +58,7 @@ namespace PelteVio.Bill
 SqlServer.
 CSqlServerDataQueryAcess.
 Instance().
-Run("FTSP_200175", parameters, v_connection, v_transaction, out resultCollect);
+Run("FTSP_200175", parameters, v_connection, v_transaction, ref resultCollect);
 				}
 				catch (Exception exception)
 				{
@@ -174,7 +174,7 @@ CurrentConnectionStr))
 SqlServer.
 CSqlServerDataQueryAcess.
 Instance().
-Run("FTSP_200178", parameters, v_connection, v_transaction, out resultCollect);
+Run("FTSP_200178", parameters, v_connection, v_transaction, ref resultCollect);
 				}
 				catch (Exception exception)
 				{

@@ -245,7 +245,7 @@ namespace PelteVio.Bill
 					
 					// On this path the call returns both a result table and the output hashtable,
 					// and both are passed back in the result.
-					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200034", returnParameter, v_connection, v_transaction, out returnHashTable);
+					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200034", returnParameter, v_connection, v_transaction, ref returnHashTable);
 
 				}
 				catch(Exception e)
@@ -370,7 +370,7 @@ namespace PelteVio.Bill
 					returnParameter[0].Direction = ParameterDirection.ReturnValue;
 
 					
-					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200049", returnParameter, v_connection, v_transaction, out returnHashTable);
+					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200049", returnParameter, v_connection, v_transaction, ref returnHashTable);
 
 				}
 				catch(Exception e)

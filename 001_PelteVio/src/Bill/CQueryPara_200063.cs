@@ -640,7 +640,7 @@ namespace PelteVio.Bill
                     wherebuilder.Append(OtherWhere);
                 }
             }
-            DataTable My_dt = CSqlServerDataQueryAcess.Instance().Run("vs_BillNotice", wherebuilder.ToString(), showbuilder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable My_dt = CSqlServerDataQueryAcess.Instance().Run("vs_BillNotice", wherebuilder.ToString(), showbuilder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return My_dt;
         }
         #endregion

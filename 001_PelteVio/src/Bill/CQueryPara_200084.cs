@@ -173,7 +173,7 @@ namespace PelteVio.Bill
 				} 
 			} 
 
-			DataTable dtRun = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("",sql_where.ToString(),sql_show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt); 
+			DataTable dtRun = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("",sql_where.ToString(),sql_show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt); 
 			return dtRun; 
 		}
 	}

@@ -828,7 +828,7 @@ namespace PelteVio.Bill
 				}
 			}
 
-			DataTable myresultDataSet=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle_ProductExport",myWhere.ToString(),mySselect.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable myresultDataSet=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle_ProductExport",myWhere.ToString(),mySselect.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			
 
 			return myresultDataSet;

@@ -305,7 +305,7 @@ namespace PelteVio.Bill
                     sb2.Append(OtherWhere);
                 }
             }
-            System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_QueryChargeInfo", sb2.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_QueryChargeInfo", sb2.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return dt;
         }
     }

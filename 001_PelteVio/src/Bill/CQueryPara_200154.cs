@@ -260,7 +260,7 @@ namespace PelteVio.Bill
                 }
             }
 
-            DataTable dtTemp = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(@"v_Invoice_Contract_Pay", _sqlwhere.ToString(), _sql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable dtTemp = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(@"v_Invoice_Contract_Pay", _sqlwhere.ToString(), _sql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return dtTemp;
         }
     }

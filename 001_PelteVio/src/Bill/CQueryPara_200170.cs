@@ -661,7 +661,7 @@ namespace PelteVio.Bill
 				}
 			}
 			
-			DataTable datatable = CSqlServerDataQueryAcess.Instance().Run("vo_ContractProduct_ProduceProduct",stringbuilder_where.ToString(),stringbuilder_show.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable datatable = CSqlServerDataQueryAcess.Instance().Run("vo_ContractProduct_ProduceProduct",stringbuilder_where.ToString(),stringbuilder_show.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return datatable;
 		}
 		#endregion

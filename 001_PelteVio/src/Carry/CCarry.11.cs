@@ -101,7 +101,7 @@ namespace PelteVio.Carry
 					if (v_paraArr.Length > 0)v_paraArr.CopyTo(v_newParaArr,1);
 					v_newParaArr[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
 					v_newParaArr[0].Direction = ParameterDirection.ReturnValue;
-					v_resTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300108", v_newParaArr, v_connection, v_transaction,out v_resHash) ;
+					v_resTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300108", v_newParaArr, v_connection, v_transaction,ref v_resHash) ;
 				}
 				catch(Exception v_e)
 				{
@@ -235,7 +235,7 @@ namespace PelteVio.Carry
 					if (v_paraArr.Length > 0)v_paraArr.CopyTo(v_newParaArr,1);
 					v_newParaArr[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
 					v_newParaArr[0].Direction = ParameterDirection.ReturnValue;
-					v_resTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300109", v_newParaArr, v_connection, v_transaction,out v_resHash) ;
+					v_resTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300109", v_newParaArr, v_connection, v_transaction,ref v_resHash) ;
 				}
 				catch(Exception v_e)
 				{
@@ -354,7 +354,7 @@ namespace PelteVio.Carry
 					if (v_paraArr.Length > 0)v_paraArr.CopyTo(v_newParaArr,1);
 					v_newParaArr[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
 					v_newParaArr[0].Direction = ParameterDirection.ReturnValue;
-					v_resTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300110", v_newParaArr, v_connection, v_transaction,out v_resHash) ;
+					v_resTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300110", v_newParaArr, v_connection, v_transaction,ref v_resHash) ;
 				}
 				catch(Exception v_e)
 				{

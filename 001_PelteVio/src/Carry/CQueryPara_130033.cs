@@ -822,7 +822,7 @@ namespace PelteVio.Carry
 				}
 			}
         
-			DataTable retdatatable = CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_Import",l_wheresql.ToString(),l_selectsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable retdatatable = CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_Import",l_wheresql.ToString(),l_selectsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return(retdatatable);
 		}   
 	}

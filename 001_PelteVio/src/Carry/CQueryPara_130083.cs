@@ -478,7 +478,7 @@ namespace PelteVio.Carry
 				}
 			}
 
-			DataTable result = CSqlServerDataQueryAcess.Instance().Run("V_InspectInfo",pv_where.ToString(),pv_select.ToString(),v_sort, v_pagesize, v_pageindex, v_connection,out o_allrecord_cnt);
+			DataTable result = CSqlServerDataQueryAcess.Instance().Run("V_InspectInfo",pv_where.ToString(),pv_select.ToString(),v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);
 			return result;
 		}
 	}

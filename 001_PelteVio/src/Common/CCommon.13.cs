@@ -225,7 +225,7 @@ namespace PelteVio.Common
 					cmdParamsQuery[0].Direction = ParameterDirection.ReturnValue;
 					// The query accessor returns the result table and hands output values back
 					// through ResultOutput.
-					ReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_270136", cmdParamsQuery, v_connection,v_transaction,out ResultOutput);
+					ReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_270136", cmdParamsQuery, v_connection,v_transaction,ref ResultOutput);
 				}
 				catch (Exception e)
 				{

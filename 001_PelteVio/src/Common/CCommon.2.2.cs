@@ -138,7 +138,7 @@ namespace PelteVio.Common
 					cmdParamsQuery[0].Direction = ParameterDirection.ReturnValue;
 					// Query path, taken only when EditMode is 0; it returns rows plus output
 					// values.
-					ReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_270139", cmdParamsQuery, v_connection,v_transaction,out ResultOutput);
+					ReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_270139", cmdParamsQuery, v_connection,v_transaction,ref ResultOutput);
 				}
 				catch (Exception e)
 				{

@@ -105,7 +105,7 @@ v_paras[0].Value = v_para.EditMode;
 
                     // Exceptions are not rethrown. They become v_issuccess false plus the message,
                     // and the caller must check IsSuccess on the result.
-                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270038", v_addparas, v_connection, v_transaction, out v_outvalues);
+                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270038", v_addparas, v_connection, v_transaction, ref v_outvalues);
                 }
                 catch (Exception e)
                 {
@@ -247,7 +247,7 @@ v_paras[0].Value = v_para.ID;
                     v_addparas[0].Direction = System.Data.ParameterDirection.ReturnValue;
 
                     // The procedure's output values come back in v_outvalues, keyed by the runner.
-                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270036", v_addparas, v_connection, v_transaction, out v_outvalues);
+                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270036", v_addparas, v_connection, v_transaction, ref v_outvalues);
                 }
                 catch (Exception e)
                 {
@@ -367,7 +367,7 @@ v_paras[0].Value = v_para.ID;
                     v_addparas[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     v_addparas[0].Direction = System.Data.ParameterDirection.ReturnValue;
 
-                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270010", v_addparas, v_connection, v_transaction, out v_outvalues);
+                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270010", v_addparas, v_connection, v_transaction, ref v_outvalues);
                 }
                 catch (Exception e)
                 {
@@ -493,7 +493,7 @@ v_paras[0].Value = v_para.ProfitKind;
                     v_addparas[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     v_addparas[0].Direction = System.Data.ParameterDirection.ReturnValue;
 
-                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270011", v_addparas, v_connection, v_transaction, out v_outvalues);
+                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270011", v_addparas, v_connection, v_transaction, ref v_outvalues);
                 }
                 catch (Exception e)
                 {
@@ -670,7 +670,7 @@ v_paras[0].Value = v_para.EditMode;
                     v_addparas[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     v_addparas[0].Direction = System.Data.ParameterDirection.ReturnValue;
 
-                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270012", v_addparas, v_connection, v_transaction, out v_outvalues);
+                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270012", v_addparas, v_connection, v_transaction, ref v_outvalues);
                 }
                 catch (Exception e)
                 {
@@ -796,7 +796,7 @@ v_paras[0].Value = v_para.ProfitKind;
                     v_addparas[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     v_addparas[0].Direction = System.Data.ParameterDirection.ReturnValue;
 
-                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270013", v_addparas, v_connection, v_transaction, out v_outvalues);
+                    v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_270013", v_addparas, v_connection, v_transaction, ref v_outvalues);
                 }
                 catch (Exception e)
                 {

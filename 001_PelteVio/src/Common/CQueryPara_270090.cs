@@ -582,7 +582,7 @@ namespace PelteVio.Common
 	    }
 	    string cls_viewname="vs_SizeGroup_Detail_CarryDetail";
 	    System.Data.DataTable myDataTable;	
-	    myDataTable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(cls_viewname,cls_sb_where.ToString(),cls_sb_field.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt)	;
+	    myDataTable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(cls_viewname,cls_sb_where.ToString(),cls_sb_field.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt)	;
 	    return myDataTable;
 	}
 	#endregion

@@ -292,7 +292,7 @@ namespace PelteVio.Common
 				}
 			}
 
-			System.Data.DataTable data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname, sb_where.ToString(), sb_show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+			System.Data.DataTable data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname, sb_where.ToString(), sb_show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
 			return data;
 		}

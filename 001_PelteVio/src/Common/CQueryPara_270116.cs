@@ -246,7 +246,7 @@ namespace PelteVio.Common
 				}
 			}
 
-			System.Data.DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_Material_FieldLink",v_where.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out  o_allrecord_cnt);
+			System.Data.DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_Material_FieldLink",v_where.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref  o_allrecord_cnt);
             
 			return dt;
 		}

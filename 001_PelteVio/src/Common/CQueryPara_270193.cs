@@ -351,7 +351,7 @@ namespace PelteVio.Common
 				}
 			}
 			
-			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("V_ChangeInfo_FieldSet", v_whereclause.ToString(), v_selectclause.ToString(), v_sort, v_pagesize, v_pageindex,  v_connection, out o_allrecord_cnt);
+			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("V_ChangeInfo_FieldSet", v_whereclause.ToString(), v_selectclause.ToString(), v_sort, v_pagesize, v_pageindex,  v_connection, ref o_allrecord_cnt);
 
 			return v_result;
 		}//public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)

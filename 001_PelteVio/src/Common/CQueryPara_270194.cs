@@ -405,7 +405,7 @@ namespace PelteVio.Common
 					sbWhereKeys.Append(this.OtherWhere);
 			}
 
-			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run("V_Change_Value", sbWhereKeys.ToString(), sbShowKeys.ToString()+" ", v_sort+" ",v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run("V_Change_Value", sbWhereKeys.ToString(), sbShowKeys.ToString()+" ", v_sort+" ",v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return dt;
 		}	

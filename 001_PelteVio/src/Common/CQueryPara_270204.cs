@@ -549,7 +549,7 @@ namespace PelteVio.Common
                     sqlwhere.Append(this.OtherWhere);
                 }
             }
-            dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vb_SizeGroup_CheckImport", sqlwhere.ToString(), sqlshow.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vb_SizeGroup_CheckImport", sqlwhere.ToString(), sqlshow.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return dt;
         }

@@ -753,7 +753,7 @@ namespace PelteVio.Contract
 
 			//生成友好的SQL（依次为select ship from table where ，同时附上排序）
 
-			dt= CSqlServerDataQueryAcess.Instance().Run("vs_Contract_Product_Expend",sqlWhereString.ToString(),sqlShowString.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			dt= CSqlServerDataQueryAcess.Instance().Run("vs_Contract_Product_Expend",sqlWhereString.ToString(),sqlShowString.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return dt;
 

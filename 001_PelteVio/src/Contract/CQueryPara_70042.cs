@@ -859,7 +859,7 @@ namespace PelteVio.Contract
 			}
 			
 			System.Data.DataTable l_dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance()
-				.Run(_viewname,l_where.ToString(),l_select.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				.Run(_viewname,l_where.ToString(),l_select.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return l_dt;
 		}

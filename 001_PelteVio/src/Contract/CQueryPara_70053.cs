@@ -575,7 +575,7 @@ namespace PelteVio.Contract
                     _strwhere.Append(OtherWhere);
                 }
             }
-            System.Data.DataTable _result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Contract_Bill", _strwhere.ToString(), _sql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,out o_allrecord_cnt);            
+            System.Data.DataTable _result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Contract_Bill", _strwhere.ToString(), _sql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);            
             return _result;
         }
         #endregion

@@ -869,7 +869,7 @@ namespace PelteVio.Contract
 				else
                     strwhere.Append(OtherWhere);
 			}
-			DataTable datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_CarryDetail",strwhere.ToString(),strsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_CarryDetail",strwhere.ToString(),strsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return datatable;
 		}
 	}

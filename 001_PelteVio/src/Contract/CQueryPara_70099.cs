@@ -372,7 +372,7 @@ namespace PelteVio.Contract {
 				}
 			}
 			#endregion
-			DataTable t = CSqlServerDataQueryAcess.Instance().Run("V_VerifyBill",into.ToString(),view.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable t = CSqlServerDataQueryAcess.Instance().Run("V_VerifyBill",into.ToString(),view.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return t;
 		}
 	}

@@ -369,7 +369,7 @@ namespace PelteVio.Contract {
 
 			DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run("V_InStoresituation"
 							, whereSQL.ToString(), viewColumnsSQL.ToString()
-							, v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+							, v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
 
 			return  v_datatable;

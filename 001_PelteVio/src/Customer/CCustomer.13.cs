@@ -55,7 +55,7 @@ namespace PelteVio.Customer
 					// This path runs the procedure through the query accessor, so rows come back
 					// in v_result_dt and output values through the out Hashtable. It is taken only
 					// when isCacheQueryData is true, and it is set to false just above.
-					v_result_dt =DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10149",v_tempParameters,v_connection,v_transaction,out outParametersHashtable);
+					v_result_dt =DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10149",v_tempParameters,v_connection,v_transaction,ref outParametersHashtable);
 				}
 				catch(System.Exception Err)
 				{

@@ -74,7 +74,7 @@ namespace PelteVio.Customer
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
                     // The query path returns the result table. The descriptor hashtable comes back
                     // through the out argument.
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10041", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10041", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -198,7 +198,7 @@ namespace PelteVio.Customer
                     }
                     oCombileParams[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10042", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10042", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -305,7 +305,7 @@ namespace PelteVio.Customer
                     }
                     oCombileParams[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10043", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10043", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -410,7 +410,7 @@ namespace PelteVio.Customer
                     }
                     oCombileParams[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10044", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10044", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -570,7 +570,7 @@ namespace PelteVio.Customer
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
                     // In query mode the table rows come from the procedure's result set. The
                     // descriptor arrives through the out argument.
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10045", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10045", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -724,7 +724,7 @@ namespace PelteVio.Customer
                     }
                     oCombileParams[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10048", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10048", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -848,7 +848,7 @@ namespace PelteVio.Customer
                     }
                     oCombileParams[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10050", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10050", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {
@@ -962,7 +962,7 @@ namespace PelteVio.Customer
                     }
                     oCombileParams[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
                     oCombileParams[0].Direction = ParameterDirection.ReturnValue;
-                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10051", oCombileParams,v_connection,v_transaction, out oReturnTableDesc);
+                    oReturnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_10051", oCombileParams,v_connection,v_transaction, ref oReturnTableDesc);
                 }
                 catch (Exception ex)
                 {

@@ -82,7 +82,7 @@ namespace PelteVio.Dict
                     l_parasWith[0].Direction = ParameterDirection.ReturnValue;
                     // The query path returns both the row table and the output-parameter feedback
                     // through the out argument.
-                    l_tableReturn = CSqlServerDataQueryAcess.Instance().Run("FTSP_2087", l_parasWith,v_connection,v_transaction, out l_htParaFeedBack);
+                    l_tableReturn = CSqlServerDataQueryAcess.Instance().Run("FTSP_2087", l_parasWith,v_connection,v_transaction, ref l_htParaFeedBack);
                 }
                 catch (Exception e) { l_issuccess = false; l_errmess = e.Message; }
             }
@@ -207,7 +207,7 @@ namespace PelteVio.Dict
                     if (l_paraarr.Length > 0) { l_paraarr.CopyTo(l_parasWith, 1); }
                     l_parasWith[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     l_parasWith[0].Direction = ParameterDirection.ReturnValue;
-                    l_tableReturn = CSqlServerDataQueryAcess.Instance().Run("FTSP_2092", l_parasWith,v_connection,v_transaction, out l_htParaFeedBack);
+                    l_tableReturn = CSqlServerDataQueryAcess.Instance().Run("FTSP_2092", l_parasWith,v_connection,v_transaction, ref l_htParaFeedBack);
                 }
                 catch (Exception e) { l_issuccess = false; l_errmess = e.Message; }
             }

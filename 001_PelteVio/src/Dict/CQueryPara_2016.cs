@@ -292,7 +292,7 @@ namespace PelteVio.Dict
 					str_where.Append(this.OtherWhere);	
 				}
 			}
-			DataTable o_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname,str_where.ToString(),str_fields.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable o_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname,str_where.ToString(),str_fields.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return o_Data;
 		}
 		#endregion

@@ -229,7 +229,7 @@ namespace PelteVio.Dict
 					ywhere.Append(this.OtherWhere);
 				}
 			}
-      System.Data.DataTable ydatatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("Payment_Type",ywhere.ToString(),yshow.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+      System.Data.DataTable ydatatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("Payment_Type",ywhere.ToString(),yshow.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return ydatatable;
 		}
 	}

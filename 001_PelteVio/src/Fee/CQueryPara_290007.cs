@@ -407,7 +407,7 @@ namespace PelteVio.Fee
 			  wherestr.Append(OtherWhere);
 		      }
 		     }
-		     DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_FeeDetail" ,wherestr.ToString() ,selectstr.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+		     DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_FeeDetail" ,wherestr.ToString() ,selectstr.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 		     return dt;
 		}
 	

@@ -692,7 +692,7 @@ namespace PelteVio.Fee{
 				}
 			}
 			
-				DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Import",v_strsql_where.ToString(),v_strsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Import",v_strsql_where.ToString(),v_strsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			
 			return v_dt;
 				

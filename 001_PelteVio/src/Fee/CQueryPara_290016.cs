@@ -825,7 +825,7 @@ namespace PelteVio.Fee
                 }
             }
 
-            table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_CustInfo", objs_where.ToString(), objs_field.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_CustInfo", objs_where.ToString(), objs_field.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return table;
         }

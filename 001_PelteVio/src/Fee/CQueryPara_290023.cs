@@ -543,7 +543,7 @@ namespace PelteVio.Fee
                     builder2.Append(this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("vs_Detail_join_FeeMainSplit", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("vs_Detail_join_FeeMainSplit", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
     }
 }

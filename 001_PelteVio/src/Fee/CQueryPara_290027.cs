@@ -224,7 +224,7 @@ namespace PelteVio.Fee
                     builder2.Append(this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("vo_FeeBillState", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("vo_FeeBillState", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
     }
 }

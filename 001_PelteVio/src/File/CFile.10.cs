@@ -345,7 +345,7 @@ namespace PelteVio.File
 					// Only this branch fills dtb with a result set. Because zlbDebug is fixed at
 					// false, the returned CRunReturn normally holds an empty table and the
 					// statistics come only through zlbStatInfo.
-					dtb=CSqlServerDataQueryAcess.Instance().Run( "FTSP_140001", p, v_connection,v_transaction,out zlbStatInfo);
+					dtb=CSqlServerDataQueryAcess.Instance().Run( "FTSP_140001", p, v_connection,v_transaction,ref zlbStatInfo);
 				}
 				catch (Exception e)
 				{
@@ -493,7 +493,7 @@ namespace PelteVio.File
 					p[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
 					p[0].Direction=ParameterDirection.ReturnValue;
 
-					dtb=CSqlServerDataQueryAcess.Instance().Run( "FTSP_140002", p, v_connection,v_transaction,out zlbStatInfo);
+					dtb=CSqlServerDataQueryAcess.Instance().Run( "FTSP_140002", p, v_connection,v_transaction,ref zlbStatInfo);
 				}
 				catch (Exception e)
 				{
@@ -628,7 +628,7 @@ namespace PelteVio.File
 					p[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
 					p[0].Direction=ParameterDirection.ReturnValue;
 
-					dtb=CSqlServerDataQueryAcess.Instance().Run( "FTSP_140003", p, v_connection,v_transaction,out zlbStatInfo);
+					dtb=CSqlServerDataQueryAcess.Instance().Run( "FTSP_140003", p, v_connection,v_transaction,ref zlbStatInfo);
 				}
 				catch (Exception e)
 				{

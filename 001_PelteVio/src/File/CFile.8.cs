@@ -50,7 +50,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140072", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140072", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -177,7 +177,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140073", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140073", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -290,7 +290,7 @@ namespace PelteVio.File
 	    {
 	        // On the query path the output values for Result and CanModify are returned through
 	        // v_returnTable, next to the result set.
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140074", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140074", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -390,7 +390,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140076", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140076", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -479,7 +479,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140077", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140077", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -561,7 +561,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140078", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140078", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -668,7 +668,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140079", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140079", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {
@@ -756,7 +756,7 @@ namespace PelteVio.File
 
 	    try
 	    {
-	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140080", RunparaArray, v_connection, v_transaction, out v_returnTable);
+	        v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_140080", RunparaArray, v_connection, v_transaction, ref v_returnTable);
 	    }
 	    catch (Exception e)
 	    {

@@ -280,7 +280,7 @@ namespace PelteVio.Global
 					 v_wheresql.Append(OtherWhere);
 				}
 			}
-			System.Data.DataTable v_return= CSqlServerDataQueryAcess.Instance().Run("Purview_TempDetail",v_wheresql.ToString(),v_showsql.ToString(), v_sort ,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			System.Data.DataTable v_return= CSqlServerDataQueryAcess.Instance().Run("Purview_TempDetail",v_wheresql.ToString(),v_showsql.ToString(), v_sort ,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return v_return;
 
 		}

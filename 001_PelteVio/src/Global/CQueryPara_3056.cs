@@ -258,7 +258,7 @@ namespace PelteVio.Global
 				}
 			}
 			
-            DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run("sys_plugins",v_wherecolumn.ToString(),v_showcolumn.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+            DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run("sys_plugins",v_wherecolumn.ToString(),v_showcolumn.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
             return v_datatable;
         }        
     }

@@ -416,7 +416,7 @@ namespace PelteVio.Inquire
 				}
 			}
 
-			DataTable t_dt = CSqlServerDataQueryAcess.Instance().Run("vo_Task_Stock",whereClause.ToString(),sql.ToString(),v_sort ,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable t_dt = CSqlServerDataQueryAcess.Instance().Run("vo_Task_Stock",whereClause.ToString(),sql.ToString(),v_sort ,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return t_dt;
 			#endregion
 		}

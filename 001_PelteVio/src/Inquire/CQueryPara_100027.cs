@@ -580,7 +580,7 @@ namespace PelteVio.Inquire
                     }
                 }
 
-                DataTable datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname, sb_where.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+                DataTable datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname, sb_where.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
                 return datatable;
             }
 

@@ -276,7 +276,7 @@ namespace PelteVio.Inquire
 					}
 				}
 
-              DataTable v_resultdatatable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_InquireReturnParts_Img",v_wherestr.ToString(),v_showstr.ToString(),v_sort, v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt); 
+              DataTable v_resultdatatable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_InquireReturnParts_Img",v_wherestr.ToString(),v_showstr.ToString(),v_sort, v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt); 
               return v_resultdatatable;
       }
 }

@@ -555,7 +555,7 @@ namespace PelteVio.Inquire
 					v_sb2.Append(OtherWhere);
 				}
 			}
-			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run("vo_InquireInfo_ToQuote",v_sb2.ToString(),v_sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run("vo_InquireInfo_ToQuote",v_sb2.ToString(),v_sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return c_table;
 		}
 	}

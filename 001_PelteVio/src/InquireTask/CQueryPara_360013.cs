@@ -747,7 +747,7 @@ namespace PelteVio.InquireTask
 					sbufwhere.Append(OtherWhere);
 			}
 
-			DataTable var_dt	=	CSqlServerDataQueryAcess.Instance().Run("vo_Contract_InquireTask",sbufwhere.ToString(),sbufsql.ToString(),v_sort ,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable var_dt	=	CSqlServerDataQueryAcess.Instance().Run("vo_Contract_InquireTask",sbufwhere.ToString(),sbufsql.ToString(),v_sort ,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return var_dt;
 		}
 		#endregion

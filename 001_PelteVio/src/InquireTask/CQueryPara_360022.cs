@@ -300,7 +300,7 @@ public class CQueryPara_360022:CQueryParaBase
 					v_where.Append(OtherWhere);
 				}
 			}
-            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname,v_where.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_viewname,v_where.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 		}
 		#endregion
 	}

@@ -103,7 +103,7 @@ namespace PelteVio.Mail
                         , v_callParams
                         , v_connection
                         , v_transaction
-                        , out v_returnPara
+                        , ref v_returnPara
                         );
                 }
                 catch (Exception v_ex)
@@ -306,7 +306,7 @@ namespace PelteVio.Mail
                         , v_callParams
                         , v_connection
                         , v_transaction
-                        , out v_returnPara
+                        , ref v_returnPara
                         );
                 }
                 catch (Exception v_ex)
@@ -483,7 +483,7 @@ namespace PelteVio.Mail
                         , v_callParams
                         , v_connection
                         , v_transaction
-                        , out v_returnPara
+                        , ref v_returnPara
                         );
                 }
                 catch (Exception v_ex)

@@ -482,7 +482,7 @@ namespace PelteVio.Mail
              }
          }
 
-         DataTable o_datatable=CSqlServerDataQueryAcess.Instance().Run("Email_Set" ,wheresql.ToString() ,fieldsql.ToString(),v_sort,v_pagesize, v_pageindex,v_connection ,out o_allrecord_cnt);
+         DataTable o_datatable=CSqlServerDataQueryAcess.Instance().Run("Email_Set" ,wheresql.ToString() ,fieldsql.ToString(),v_sort,v_pagesize, v_pageindex,v_connection ,ref o_allrecord_cnt);
          return o_datatable;
       }
    }

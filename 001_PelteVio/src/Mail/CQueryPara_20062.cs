@@ -480,7 +480,7 @@ namespace PelteVio.Mail
                     v_wheres.Append(OtherWhere);
                 }
             }
-            DataTable v_ret = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vEmailRecRule",v_wheres.ToString(),v_columns.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, out o_allrecord_cnt);
+            DataTable v_ret = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vEmailRecRule",v_wheres.ToString(),v_columns.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
             return v_ret;
         }
         #endregion

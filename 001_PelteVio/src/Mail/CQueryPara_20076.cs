@@ -317,7 +317,7 @@ namespace PelteVio.Mail
 				}
 			}
 						
-			dt= CSqlServerDataQueryAcess.Instance().Run("Email_AuditRule",sb2.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			dt= CSqlServerDataQueryAcess.Instance().Run("Email_AuditRule",sb2.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		} 
 		#endregion

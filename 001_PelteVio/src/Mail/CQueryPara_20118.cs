@@ -647,7 +647,7 @@ namespace PelteVio.Mail
 			}
 			try
 			{
-				DataTable ds = CSqlServerDataQueryAcess.Instance().Run("vs_Sample",where_str.ToString(),query_str.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				DataTable ds = CSqlServerDataQueryAcess.Instance().Run("vs_Sample",where_str.ToString(),query_str.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 				return ds;
 			}
 			catch(System.Exception ex)

@@ -971,7 +971,7 @@ namespace PelteVio.Mail
                     sb_wherelist.Append(OtherWhere);
                 }
             }
-			System.Data.DataTable returntable = CSqlServerDataQueryAcess.Instance().Run("vs_Stock", sb_wherelist.ToString() , sb_columlist.ToString() , v_sort ,v_pagesize , v_pageindex , v_connection , out o_allrecord_cnt);
+			System.Data.DataTable returntable = CSqlServerDataQueryAcess.Instance().Run("vs_Stock", sb_wherelist.ToString() , sb_columlist.ToString() , v_sort ,v_pagesize , v_pageindex , v_connection , ref o_allrecord_cnt);
 			return (returntable);
 		}
 

@@ -288,7 +288,7 @@ namespace PelteVio.Mail
                     sb_wherecolumes.Append(OtherWhere);
                 }
             }
-			DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("Email_PutRule",sb_wherecolumes.ToString(),sb_showcolumes.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("Email_PutRule",sb_wherecolumes.ToString(),sb_showcolumes.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			
             return v_dt;
             

@@ -244,7 +244,7 @@ namespace PelteVio.Mail
                     sb_wherecolumes.Append(OtherWhere);
                 }
             }
-			DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("Email_Sample",sb_wherecolumes.ToString(),sb_showcolumes.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("Email_Sample",sb_wherecolumes.ToString(),sb_showcolumes.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			
             return v_dt;
             

@@ -505,7 +505,7 @@ namespace PelteVio.Mail
 				}
 			}
 
-			DataTable result = CSqlServerDataQueryAcess.Instance().Run("Vs_Linker_Join_Cust_Email", str_where.ToString(),str_showcolumn.ToString() , v_sort, v_pagesize , v_pageindex ,v_connection ,out o_allrecord_cnt);
+			DataTable result = CSqlServerDataQueryAcess.Instance().Run("Vs_Linker_Join_Cust_Email", str_where.ToString(),str_showcolumn.ToString() , v_sort, v_pagesize , v_pageindex ,v_connection ,ref o_allrecord_cnt);
 			return result;
 		}
 	}

@@ -583,7 +583,7 @@ _list.Add("Status", new CTableColumn("Status", "", "Char",71));
 					sb_sql_where.Append(OtherWhere);
 				}
 			}
-			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("vs_BillSettle",sb_sql_where.ToString(),sb_sql_column.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("vs_BillSettle",sb_sql_where.ToString(),sb_sql_column.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return v_result;		
 		}
 		#endregion

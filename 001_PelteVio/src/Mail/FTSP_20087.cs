@@ -209,7 +209,7 @@ namespace PelteVio.Mail
                     tmpParameters[0].Direction = System.Data.ParameterDirection.ReturnValue;
 					// The query access returns the result rows and also passes the output values
 					// out through the hashtable.
-					outputDTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20087", tmpParameters, v_connection, v_transaction, out outputHashtable);
+					outputDTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20087", tmpParameters, v_connection, v_transaction, ref outputHashtable);
 				}
 				catch(System.Exception ex)
 				{

@@ -162,7 +162,7 @@ namespace PelteVio.Mail
 					SqlParameter[] tmpParameters=new SqlParameter[7]; parameters.CopyTo(tmpParameters, 1);
 					tmpParameters[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int );
                     tmpParameters[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					outputDTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20094", tmpParameters, v_connection, v_transaction, out outputHashtable);
+					outputDTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20094", tmpParameters, v_connection, v_transaction, ref outputHashtable);
 				}
 				catch(System.Exception ex)
 				{

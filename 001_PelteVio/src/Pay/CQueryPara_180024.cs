@@ -978,7 +978,7 @@ namespace PelteVio.Pay
 						thisConditionClip.Append(this.OtherWhere);
 				}
 
-				System.Data.DataTable thisResult=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_Contract",thisConditionClip.ToString(),thisColumnClip.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				System.Data.DataTable thisResult=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_Contract",thisConditionClip.ToString(),thisColumnClip.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 				return thisResult;
 		}

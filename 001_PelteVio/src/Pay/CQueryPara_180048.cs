@@ -846,7 +846,7 @@ namespace PelteVio.Pay
 
 				QAcess=CSqlServerDataQueryAcess.Instance();
 				l_dt=
-					QAcess.Run("vs_BillSettle",l_wheresb.ToString(),l_showsb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+					QAcess.Run("vs_BillSettle",l_wheresb.ToString(),l_showsb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 				return l_dt;
 
 			}

@@ -172,7 +172,7 @@ namespace PelteVio.Pay
 					}
 				}
 
-				DataTable v_table=CSqlServerDataQueryAcess.Instance().Run("Invoice_Property",v_whereString.ToString(),v_sqlString.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				DataTable v_table=CSqlServerDataQueryAcess.Instance().Run("Invoice_Property",v_whereString.ToString(),v_sqlString.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 				return v_table;
 			}
 		}

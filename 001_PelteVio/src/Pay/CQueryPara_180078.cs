@@ -710,7 +710,7 @@ namespace PelteVio.Pay
                 }
             }
 			
-			DataTable query = CSqlServerDataQueryAcess.Instance().Run(_viewname,sb_where.ToString(),sb_query.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable query = CSqlServerDataQueryAcess.Instance().Run(_viewname,sb_where.ToString(),sb_query.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
             return query;
 		}

@@ -348,7 +348,7 @@ namespace PelteVio.Pay
                         v_where.Append(OtherWhere);
                 }	
 					
-        return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("V_UserSysOption",v_where.ToString(),v_select.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+        return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("V_UserSysOption",v_where.ToString(),v_select.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
         }
    }

@@ -369,7 +369,7 @@ namespace PelteVio.Pay
                 }
             }
             System.Data.DataTable t_resultdt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_BankSlip_DetailUnionFt" 
-                , t_wherestr.ToString(), t_columnstr.ToString(),v_sort , v_pagesize,v_pageindex, v_connection, out o_allrecord_cnt);
+                , t_wherestr.ToString(), t_columnstr.ToString(),v_sort , v_pagesize,v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return t_resultdt;
         }		

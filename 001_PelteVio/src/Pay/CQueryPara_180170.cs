@@ -242,7 +242,7 @@ namespace PelteVio.Pay
                 }
             }
 
-            DataTable l_ret = CSqlServerDataQueryAcess.Instance().Run("vo_BackTaxState", l_wheresql.ToString(), l_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable l_ret = CSqlServerDataQueryAcess.Instance().Run("vo_BackTaxState", l_wheresql.ToString(), l_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return l_ret;
         }
 

@@ -282,7 +282,7 @@ namespace PelteVio.Pay
 				}
 			}
 
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("Vb_Payable_JHFK",wheresb.ToString(),showsb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("Vb_Payable_JHFK",wheresb.ToString(),showsb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 
 

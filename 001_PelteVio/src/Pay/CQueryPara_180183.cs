@@ -272,7 +272,7 @@ namespace PelteVio.Pay
 				}
 			}
 
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("vb_Payable_PrePayIn",wheresb.ToString(),showsb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("vb_Payable_PrePayIn",wheresb.ToString(),showsb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 
 

@@ -309,7 +309,7 @@ namespace PelteVio.Pay
             DataTable v_table
                = CSqlServerDataQueryAcess.Instance()
                .Run("V_OthPayOut_Detail", v_sqlwherebuilder.ToString(), v_sqlheadbuilder.ToString(),
-               v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+               v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return v_table;
         }
         #endregion

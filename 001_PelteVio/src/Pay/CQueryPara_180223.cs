@@ -402,7 +402,7 @@ namespace PelteVio.Pay
 				if(OtherWhere.Trim() != "")
 					t_strwhere.Append(OtherWhere);
 			}
-			t_dt=CSqlServerDataQueryAcess.Instance().Run("V_PAYMENTCARRYDETAILJHFK_OPCODE",t_strwhere.ToString(),t_strshow.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			t_dt=CSqlServerDataQueryAcess.Instance().Run("V_PAYMENTCARRYDETAILJHFK_OPCODE",t_strwhere.ToString(),t_strshow.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return t_dt;
 		}

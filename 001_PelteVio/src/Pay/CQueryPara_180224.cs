@@ -472,7 +472,7 @@ namespace PelteVio.Pay
                     v_sqlwhere.Append(this.OtherWhere);
                 }
             }
-            System.Data.DataTable v_reval = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(@"V_PAYMENTBILLNOTICEJHFK_OPCODE", v_sqlwhere.ToString(), v_sqlselect.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            System.Data.DataTable v_reval = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(@"V_PAYMENTBILLNOTICEJHFK_OPCODE", v_sqlwhere.ToString(), v_sqlselect.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return v_reval;
         }
         #endregion

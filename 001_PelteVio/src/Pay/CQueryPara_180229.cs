@@ -525,7 +525,7 @@ namespace PelteVio.Pay
 
 
 			///调用底层查询
-			DataTable v_returntable = CSqlServerDataQueryAcess.Instance().Run("V_Payment_BillNo_OpCode" , m_wherepara.ToString() , m_showpara.ToString() ,v_sort , v_pagesize , v_pageindex , v_connection , out o_allrecord_cnt );
+			DataTable v_returntable = CSqlServerDataQueryAcess.Instance().Run("V_Payment_BillNo_OpCode" , m_wherepara.ToString() , m_showpara.ToString() ,v_sort , v_pagesize , v_pageindex , v_connection , ref o_allrecord_cnt );
 		    return v_returntable;
 		}
 		#endregion

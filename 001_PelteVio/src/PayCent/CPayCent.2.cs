@@ -189,7 +189,7 @@ namespace PelteVio.PayCent
 					parametersTemp[0].Direction = ParameterDirection.ReturnValue;
 					// In query mode the rows come back as the DataTable, and output and return
 					// values come back through htReturn.
-					DataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_450006", parametersTemp, v_connection, v_transaction, out htReturn);
+					DataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_450006", parametersTemp, v_connection, v_transaction, ref htReturn);
 				}
 				catch (Exception ex)
 				{
@@ -365,7 +365,7 @@ namespace PelteVio.PayCent
 					parametersTemp[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);;
 					parametersTemp[0].Direction = ParameterDirection.ReturnValue;
 					// Query mode fills the DataTable and the htReturn values from FTSP_450007.
-					DataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_450007", parametersTemp, v_connection, v_transaction, out htReturn);
+					DataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_450007", parametersTemp, v_connection, v_transaction, ref htReturn);
 				}
 				catch (Exception ex)
 				{

@@ -724,7 +724,7 @@ namespace PelteVio.Produce{
 				}
 			}
 
-			DataTable v_dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("V_Produce_Info",v_sb_where.ToString(),v_sb.ToString(),v_sort, v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable v_dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("V_Produce_Info",v_sb_where.ToString(),v_sb.ToString(),v_sort, v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return v_dt;
 		}
 		#endregion

@@ -188,7 +188,7 @@ namespace PelteVio.Product
                    // index 0, because the copy above fills slots 1 and up.
                    p[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
                    p[0].Direction = ParameterDirection.ReturnValue;
-                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50013", p, v_connection, v_transaction, out v_outputValues);
+                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50013", p, v_connection, v_transaction, ref v_outputValues);
               }
               catch (Exception ex)
               {
@@ -355,7 +355,7 @@ namespace PelteVio.Product
 				  }
                    p[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
                    p[0].Direction = ParameterDirection.ReturnValue;
-                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50014", p, v_connection, v_transaction, out v_outputValues);
+                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50014", p, v_connection, v_transaction, ref v_outputValues);
               }
               catch (Exception ex)
               {
@@ -497,7 +497,7 @@ namespace PelteVio.Product
 				  }
                    p[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
                    p[0].Direction = ParameterDirection.ReturnValue;
-                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50015", p, v_connection, v_transaction, out v_outputValues);
+                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50015", p, v_connection, v_transaction, ref v_outputValues);
               }
               catch (Exception ex)
               {
@@ -606,7 +606,7 @@ namespace PelteVio.Product
 				  }
                    p[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
                    p[0].Direction = ParameterDirection.ReturnValue;
-                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50016", p, v_connection, v_transaction, out v_outputValues);
+                    v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50016", p, v_connection, v_transaction, ref v_outputValues);
               }
               catch (Exception ex)
               {

@@ -817,7 +817,7 @@ namespace PelteVio.Product
 
 
             DataTable tmp_data = CSqlServerDataQueryAcess.Instance().Run(
-                "vs_Quoted_History", tmp_where.ToString(), tmp_sql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+                "vs_Quoted_History", tmp_where.ToString(), tmp_sql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return tmp_data;
         }

@@ -461,7 +461,7 @@ using EvlaRa.WebAppPlat;
                     v_wherebuilder.Append(OtherWhere);
                 }
             }
-			DataTable v_table = CSqlServerDataQueryAcess.Instance().Run("V_Product_Parts",v_wherebuilder.ToString(),v_builder.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+			DataTable v_table = CSqlServerDataQueryAcess.Instance().Run("V_Product_Parts",v_wherebuilder.ToString(),v_builder.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return v_table;
 		}
 	}

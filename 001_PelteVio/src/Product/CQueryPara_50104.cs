@@ -481,7 +481,7 @@ namespace PelteVio.Product
                 }
             }
 
-            DataTable v_returntable = CSqlServerDataQueryAcess.Instance().Run("vs_Soon", v_whereSB.ToString(), v_showSB.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable v_returntable = CSqlServerDataQueryAcess.Instance().Run("vs_Soon", v_whereSB.ToString(), v_showSB.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return v_returntable;
  
         }

@@ -285,7 +285,7 @@ namespace PelteVio.Product
 				}
 			}
 
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_iDataMC80CollectorProduct",str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex, QueryHint,v_connection,out o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_iDataMC80CollectorProduct",str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex, QueryHint,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}
 

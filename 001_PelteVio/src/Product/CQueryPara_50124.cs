@@ -419,7 +419,7 @@ namespace PelteVio.Product
                     v_where_sql.Append(OtherWhere);
                 }
             }
-            DataTable t= CSqlServerDataQueryAcess.Instance().Run("v_Product_Spec_Task",v_where_sql.ToString(),v_show_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt );
+            DataTable t= CSqlServerDataQueryAcess.Instance().Run("v_Product_Spec_Task",v_where_sql.ToString(),v_show_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt );
             return t;
         }
     }

@@ -249,7 +249,7 @@ namespace PelteVio.Product
                     v_where_sql.Append(OtherWhere);
                 }
             }
-            DataTable t= CSqlServerDataQueryAcess.Instance().Run("v_ProductImage_ForExport",v_where_sql.ToString(),v_show_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt );
+            DataTable t= CSqlServerDataQueryAcess.Instance().Run("v_ProductImage_ForExport",v_where_sql.ToString(),v_show_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt );
             return t;
         }
     }

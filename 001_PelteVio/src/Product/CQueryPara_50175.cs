@@ -893,7 +893,7 @@ namespace PelteVio.Product
 					v_sqlwhere.Append(OtherWhere);
 				}
 			}
-			DataTable v_returntable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vb_ProductSpec",v_sqlwhere.ToString(),v_sqlselect.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, out o_allrecord_cnt); 
+			DataTable v_returntable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vb_ProductSpec",v_sqlwhere.ToString(),v_sqlselect.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt); 
 			return v_returntable;
 		}
 	}

@@ -223,7 +223,7 @@ namespace PelteVio.Product
 																v_pagesize,
 																v_pageindex,
 																v_connection,
-																out o_allrecord_cnt);
+																ref o_allrecord_cnt);
 			return l_dt;
 		}
 

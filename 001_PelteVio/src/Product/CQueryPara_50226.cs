@@ -325,7 +325,7 @@ namespace PelteVio.Product
             }
 
             //执行查询
-            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_Product_Info_AliShopType", sql_where.ToString(), sql_show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_Product_Info_AliShopType", sql_where.ToString(), sql_show.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return dt;
         }

@@ -207,7 +207,7 @@ namespace PelteVio.Product
 
 					DataTable dt = new DataTable();
 
-					dt =DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("",wherebuilder.ToString(),showbuilder.ToString(),v_sort, v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+					dt =DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("",wherebuilder.ToString(),showbuilder.ToString(),v_sort, v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 					return dt;
 

@@ -302,7 +302,7 @@ namespace PelteVio.Public
 				}
 			}
 			DataTable d = CSqlServerDataQueryAcess.Instance().Run("StatColumnSet",sb_where.ToString(),sb_showcolum.ToString()
-				,v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				,v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return d;
 		}
 	}
@@ -561,7 +561,7 @@ namespace PelteVio.Public
 				}
 			}
 			DataTable d = CSqlServerDataQueryAcess.Instance().Run("ForceInput_Main",sb_where.ToString(),sb_showcolum.ToString()
-				,v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				,v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return d;
 		}
 	}
@@ -825,7 +825,7 @@ namespace PelteVio.Public
 				}
 			}
 			DataTable d = CSqlServerDataQueryAcess.Instance().Run("Scheme_Info",sb_where.ToString(),sb_showcolum.ToString()
-				,v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+				,v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return d;
 		}
 	}

@@ -251,7 +251,7 @@ namespace PelteVio.Quoted
                 }
             }
 
-            DataTable reutrn_tb = CSqlServerDataQueryAcess.Instance().Run(_viewname, l_where.ToString(), l_columns.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable reutrn_tb = CSqlServerDataQueryAcess.Instance().Run(_viewname, l_where.ToString(), l_columns.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return reutrn_tb;
         }

@@ -487,7 +487,7 @@ namespace PelteVio.Quoted
 
             DataTable dt;
             dt = CSqlServerDataQueryAcess.Instance().Run(@"vs_Contract_Parts",
-                wherestring.ToString(), showstring.ToString(), v_sort, v_pagesize, v_pageindex,v_connection, out o_allrecord_cnt);
+                wherestring.ToString(), showstring.ToString(), v_sort, v_pagesize, v_pageindex,v_connection, ref o_allrecord_cnt);
             return dt;
 
         }

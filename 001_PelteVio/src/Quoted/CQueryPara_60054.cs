@@ -919,7 +919,7 @@ namespace PelteVio.Quoted
 					sb_where.Append(OtherWhere);
 				}
 			}
-			DataTable reg = CSqlServerDataQueryAcess.Instance().Run("vs_Soon" , sb_where.ToString(),sb_cmd.ToString() , v_sort , v_pagesize , v_pageindex,v_connection, out o_allrecord_cnt);
+			DataTable reg = CSqlServerDataQueryAcess.Instance().Run("vs_Soon" , sb_where.ToString(),sb_cmd.ToString() , v_sort , v_pagesize , v_pageindex,v_connection, ref o_allrecord_cnt);
 			return reg;			
 		}
 	}

@@ -632,7 +632,7 @@ namespace PelteVio.Sample
 					wherelist.Append(this.OtherWhere);
 				}
 			}
-			DataTable tb = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_Sample", wherelist.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, out o_allrecord_cnt);
+			DataTable tb = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_Sample", wherelist.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
 			return tb;
 		}
 	}

@@ -997,7 +997,7 @@ namespace PelteVio.Sample
             }
 
             DataTable resultDataTable   =   
-                CSqlServerDataQueryAcess.Instance().Run("vo_Contract",fldWhereSQL.ToString(),fldSelectSQL.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,out o_allrecord_cnt);
+                CSqlServerDataQueryAcess.Instance().Run("vo_Contract",fldWhereSQL.ToString(),fldSelectSQL.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
    
             return resultDataTable;
         }

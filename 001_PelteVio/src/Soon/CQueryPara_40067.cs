@@ -687,7 +687,7 @@ namespace PelteVio.Soon
            
             using (SqlConnection v_connection = new SqlConnection(EvlaRa.WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
             {
-                DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("Vs_SampleNotify_Product", v_wherestr.ToString(), v_showcolumnstr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+                DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("Vs_SampleNotify_Product", v_wherestr.ToString(), v_showcolumnstr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
                 return v_result;
             }
         }
@@ -748,7 +748,7 @@ namespace PelteVio.Soon
             }
             
 
-                DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("Vs_SampleNotify_Product", v_wherestr.ToString(), v_showcolumnstr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+                DataTable v_result = CSqlServerDataQueryAcess.Instance().Run("Vs_SampleNotify_Product", v_wherestr.ToString(), v_showcolumnstr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
                 return v_result;
            
         }

@@ -671,7 +671,7 @@ namespace PelteVio.Stock
 					sb2.Append(OtherWhere);
 				}
 			}
-			DataTable v_data = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_TaskEx", sb2.ToString(), sb1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,out o_allrecord_cnt);
+			DataTable v_data = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_TaskEx", sb2.ToString(), sb1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);
 			return v_data;
 		}
     }

@@ -774,7 +774,7 @@ namespace PelteVio.Stock
             }
 
 
-            DataTable v_dt= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_importCarry", v_wheresql.ToString(), v_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable v_dt= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_importCarry", v_wheresql.ToString(), v_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
 
             return v_dt;

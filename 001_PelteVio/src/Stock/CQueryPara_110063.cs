@@ -359,7 +359,7 @@ namespace PelteVio.Stock
                 }
             }
 
-            DataTable tempdataset = CSqlServerDataQueryAcess.Instance().Run("V_Product_Supply", temp_where.ToString(), temp_select.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            DataTable tempdataset = CSqlServerDataQueryAcess.Instance().Run("V_Product_Supply", temp_where.ToString(), temp_select.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
             return tempdataset;
 

@@ -124,7 +124,7 @@ namespace PelteVio.Stock
 					// parameter, which has to sit at index 0 ahead of the copied list.
 					t_sqlParameters[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
 					t_sqlParameters[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_returnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_210104", t_sqlParameters, v_connection, v_transaction, out v_returnParaTable);
+					v_returnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_210104", t_sqlParameters, v_connection, v_transaction, ref v_returnParaTable);
 				}
 				catch(System.Exception v_ex)
 				{
@@ -316,7 +316,7 @@ namespace PelteVio.Stock
 					if(t_parameters.Length > 0) t_parameters.CopyTo(t_sqlParameters, 1);
 					t_sqlParameters[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
 					t_sqlParameters[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_returnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_210105", t_sqlParameters, v_connection, v_transaction, out v_returnParaTable);
+					v_returnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_210105", t_sqlParameters, v_connection, v_transaction, ref v_returnParaTable);
 				}
 				catch(System.Exception v_ex)
 				{
@@ -508,7 +508,7 @@ namespace PelteVio.Stock
 					if(t_parameters.Length > 0) t_parameters.CopyTo(t_sqlParameters, 1);
 					t_sqlParameters[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
 					t_sqlParameters[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_returnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_210106", t_sqlParameters, v_connection, v_transaction, out v_returnParaTable);
+					v_returnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_210106", t_sqlParameters, v_connection, v_transaction, ref v_returnParaTable);
 				}
 				catch(System.Exception v_ex)
 				{

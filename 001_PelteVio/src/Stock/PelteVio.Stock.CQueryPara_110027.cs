@@ -484,7 +484,7 @@ namespace PelteVio.Stock
 				}
 			}
 			DataTable dtn = CSqlServerDataQueryAcess.Instance().Run("vo_Task_Stock", sb_where.ToString(), sb_show.ToString(),
-				v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+				v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return dtn;
 		}
 		#endregion

@@ -530,7 +530,7 @@ namespace PelteVio.Task
 			DataTable table=CSqlServerDataQueryAcess.Instance().Run("vo_Contract_Materials_plan",
 			wherestr.ToString(),
 			querystr.ToString(),
-			v_sort, v_pagesize,v_pageindex,v_connection, out o_allrecord_cnt);
+			v_sort, v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
 			return table;
 		}
 		#endregion

@@ -314,7 +314,7 @@ public class CQueryPara_80034:CQueryParaBase
                 v_sb_where.Append(this.OtherWhere);
             }
         }
-        DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run("vs_Task_Material", v_sb_where.ToString(), v_sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+        DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run("vs_Task_Material", v_sb_where.ToString(), v_sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         return v_dt;
     }
 	#endregion
