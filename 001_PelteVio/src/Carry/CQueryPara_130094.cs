@@ -6,6 +6,7 @@ using System.Text;
 
 using EvlaRa;
 using EvlaRa.DataLib;
+using DataLib = EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
 using DataComponent.SqlServer;
 

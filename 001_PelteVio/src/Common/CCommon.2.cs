@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Collections;
 
 using EvlaRa;
+using DataLib = EvlaRa.DataLib;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Common

@@ -2,6 +2,7 @@ namespace PelteVio.Common
 {
     using EvlaRa;
     using EvlaRa.DataLib;
+    using WebAppPlat = EvlaRa.WebAppPlat;
     using System;
     using System.Collections;
     using System.Data;

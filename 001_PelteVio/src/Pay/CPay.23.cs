@@ -3,6 +3,7 @@ using PelteVio;
 using System.Data.SqlClient;
 using EvlaRa;
 using EvlaRa.DataLib;
+using WebAppPlat = EvlaRa.WebAppPlat;
 using MemcachedLibrary;
 using Memcached.ClientLibrary;
 
