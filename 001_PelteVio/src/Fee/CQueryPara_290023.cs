@@ -1,7 +1,6 @@
 namespace PelteVio.Fee
 {
     using EvlaRa.DataLib;
-    using EvlaRa.DataQuery;
     using EvlaRa.WebAppPlat;
     using DataComponent.SqlServer;
     using System;
@@ -544,7 +543,7 @@ namespace PelteVio.Fee
                     builder2.Append(this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("vs_Detail_join_FeeMainSplit", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, out o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("vs_Detail_join_FeeMainSplit", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
     }
 }

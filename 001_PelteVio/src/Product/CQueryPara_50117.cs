@@ -9,10 +9,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using DataComponent.SqlServer;
-using DataComponent.SqlServer.Data;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.Function;
 
 namespace PelteVio.Product
 {
@@ -467,7 +465,7 @@ namespace PelteVio.Product
 				}
 			}
 
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_ProductInfo",str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex, QueryHint,v_connection,out o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_ProductInfo",str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex, QueryHint,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}
 

@@ -5,10 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using EvlaRa.MyData;
 using DataComponent.SqlServer;
 using System.Collections.Generic;
-using EvlaRa.MyCommand;
 namespace PelteVio.Stock
 {
 	/// <summary>
@@ -673,7 +671,7 @@ namespace PelteVio.Stock
 					sb2.Append(OtherWhere);
 				}
 			}
-			DataTable v_data = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_TaskEx", sb2.ToString(), sb1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,out o_allrecord_cnt);
+			DataTable v_data = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_TaskEx", sb2.ToString(), sb1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);
 			return v_data;
 		}
     }
