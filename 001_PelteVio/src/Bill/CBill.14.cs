@@ -1,4 +1,3 @@
-using PelteVio.Base;
 using System;
 using System.Data;
 using System.Collections;
@@ -6,9 +5,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using EvlaRa.DataLib;
-using EvlaRa.ControlSupport.PermissionControler.Authentication;
 using EvlaRa.WebAppPlat;
-using PelteVio.Base.Main;
 namespace PelteVio.Bill
 {
 	public partial class CBill
@@ -61,7 +58,7 @@ namespace PelteVio.Bill
 SqlServer.
 CSqlServerDataQueryAcess.
 Instance().
-Run("FTSP_200175", parameters, v_connection, v_transaction, out resultCollect);
+Run("FTSP_200175", parameters, v_connection, v_transaction, ref resultCollect);
 				}
 				catch (Exception exception)
 				{
@@ -177,7 +174,7 @@ CurrentConnectionStr))
 SqlServer.
 CSqlServerDataQueryAcess.
 Instance().
-Run("FTSP_200178", parameters, v_connection, v_transaction, out resultCollect);
+Run("FTSP_200178", parameters, v_connection, v_transaction, ref resultCollect);
 				}
 				catch (Exception exception)
 				{

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;  
 using System.Collections;
 using System.Collections.Generic;
-using EvlaRa.CSharpUtility;
 using EvlaRa.DataLib;
 using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
@@ -246,7 +245,7 @@ namespace PelteVio.Bill
 					
 					// On this path the call returns both a result table and the output hashtable,
 					// and both are passed back in the result.
-					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200034", returnParameter, v_connection, v_transaction, out returnHashTable);
+					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200034", returnParameter, v_connection, v_transaction, ref returnHashTable);
 
 				}
 				catch(Exception e)
@@ -371,7 +370,7 @@ namespace PelteVio.Bill
 					returnParameter[0].Direction = ParameterDirection.ReturnValue;
 
 					
-					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200049", returnParameter, v_connection, v_transaction, out returnHashTable);
+					table = CSqlServerDataQueryAcess.Instance().Run("FTSP_200049", returnParameter, v_connection, v_transaction, ref returnHashTable);
 
 				}
 				catch(Exception e)

@@ -4,13 +4,11 @@ using System.Collections;
 using System.Data.SqlClient;
 
 using EvlaRa.DataLib;
-using EvlaRa.DataLib.Data;
-using EvlaRa.DataLib.Configuration;
 using DataComponent.SqlServer;
 
 namespace PelteVio.Mail
 {
-	public class CMail
+	public partial class CMail
 	{
 		/// <summary>
 		/// Callers must supply non-null date strings, because Trim is called on each of them.

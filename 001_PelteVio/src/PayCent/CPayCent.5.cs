@@ -14,15 +14,13 @@ namespace PelteVio.PayCent
     using EvlaRa.DataLib;
     using EvlaRa.WebAppPlat;
     using PelteVio.Common;
-    using PelteVio.EventHistory;
-    using Database;
 
     #endregion
 
     #region 主类
 
     /// <summary> 应付开票明细 </summary>
-	public class CPayCent
+	public partial class CPayCent
 	{
 #region 增加
 		#region CRUD-Read-Insert-FTSP_450028_A
