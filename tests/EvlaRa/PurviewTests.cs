@@ -1,15 +1,27 @@
-using System.Reflection;
+using System;
+using System.Data.SqlClient;
+using System.Threading;
+using DataComponent.SqlServer;
+using SqlServerStandIn;
 using EvlaRa.WebAppPlat;
 using Xunit;
 
 namespace Enterprise.Tests.EvlaRaTests
 {
     [Collection("EvlaRa environment")]
-    public class PurviewTests
+    public class PurviewTests : IClassFixture<PurviewTests.StandIn>
     {
         const string Module = "80001";
 
-        public PurviewTests() { TestSettings.Ensure(); }
+        /// <summary>The SQL Server stand-in, on a free port of 127.0.0.1 for this class.</summary>
+        public class StandIn : IDisposable
+        {
+            public readonly TdsServer Server = new TdsServer(0, null);
+            public StandIn() { Server.Start(); }
+            public void Dispose() { SqlConnection.ClearAllPools(); Server.Dispose(); }
+        }
+
+        public PurviewTests(StandIn db) { TestSettings.Ensure(); _db = db; }
 
         // the purview string a user row carries: module id, its bit chars, CRLF
         static string Purviews(params int[] codes)
@@ -25,20 +37,71 @@ namespace Enterprise.Tests.EvlaRaTests
             return new CPerson("2", opcode, opcode, opcode, Module, "", "", "", "", Purviews(codes), "", new CModuleCollection());
         }
 
-        // CUser.Instance reads these values from FTSP_Login (SQL Server, stand-in pending) and hands
-        // them to this constructor; the subordinates come from FTSP_LoginChild the same way.
-        static CUser User(string opcode, string managetype, int[] codes, params CPerson[] childs)
+        // users as FTSP_Login and FTSP_LoginChild give them to CUser.Instance, through the SQL Server stand-in
+        const string Schema = @"create table T_User (ID int identity(1,1) primary key, OpCode varchar(20), OpName varchar(50), OpEname varchar(50),
+            ManageType varchar(2), Manorganize varchar(50), Manposition varchar(50), Manpurmodal varchar(5), Modules varchar(200), OrganizeId varchar(20),
+            OrganizeName varchar(50), Path varchar(200), Position varchar(20), PositionName varchar(50), PurviewFunc varchar(50), Purviews varchar(4000),
+            PurviewsEx varchar(200), isShow char(1))";
+        const string Login = @"CREATE PROCEDURE FTSP_Login @OpCode varchar(20) AS
+BEGIN
+    SELECT ID, OpName, OpEname, ManageType, Manorganize, Manposition, Manpurmodal, Modules, OrganizeId, OrganizeName, Path, Position,
+        PositionName, PurviewFunc, Purviews, PurviewsEx FROM T_User WHERE OpCode = @OpCode
+END";
+        const string LoginChild = @"CREATE PROCEDURE FTSP_LoginChild @UserID int, @Path varchar(200), @ManageType int, @ManOrganize varchar(50),
+    @ManPosition varchar(50), @ManPurModal int AS
+BEGIN
+    SELECT u.ID as id, u.OpCode as opcode, u.OpName, u.OpEname, u.Modules, u.Position, u.OrganizeId as OrganizeID, u.PositionName, u.OrganizeName,
+        u.Purviews, u.Path as path, u.isShow FROM T_User u, T_UserChild c WHERE c.ManagerID = @UserID AND u.ID = c.ChildID
+END";
+
+        readonly StandIn _db;
+
+        static void Sql(string sql, params SqlParameter[] p)
         {
-            var p = new CUserParameter
+            CSqlServerDataEditAcess.Instance().Run(sql, CEnvironment.Instance().CurrentConnectionStr, p);
+        }
+
+        static int _users;
+
+        // a user row and its subordinates' rows; the user logs in through CUser.Instance
+        CUser User(string managetype, int[] codes, params CPerson[] childs)
+        {
+            TestSettings.Set("DataBaseServer", "127.0.0.1," + _db.Server.Port);
+            try
             {
-                Id = "1", LogName = opcode, CName = opcode, EName = opcode, Modules = Module, PositionId = "", OrganizeId = "",
-                PositionName = "", OrganizeName = "", Purviews = Purviews(codes), Path = "", ManageType = managetype,
-                Manorganize = "", Manposition = "", Manpurmodal = "0", PurviewFuncId = "", PurviewsEx = "", CurrentLanguage = "", PageSkin = ""
-            };
-            var user = (CUser)typeof(CUser).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(CUserParameter) }, null)
-                .Invoke(new object[] { p });
-            foreach (CPerson c in childs) user.Childs.Add(c);
-            return user;
+                string opcode = "m" + Interlocked.Increment(ref _users);
+                string cs = CEnvironment.Instance().CurrentConnectionStr;
+                if (CSqlServerDataQueryAcess.Instance().Run("select count(*) as n from sysobjects where name = 'T_User'", cs).Rows[0]["n"].ToString() == "0")
+                {
+                    Sql(Schema);
+                    Sql("create table T_UserChild (ManagerID int, ChildID int)");
+                    Sql("create table T_Module (ModuleID varchar(10), ModuleName varchar(50), URL varchar(100), PowerType int)");
+                    Sql("insert into T_Module values ('" + Module + "', 'Task', 'task.aspx', 1)");
+                    Sql("create view v_SysModule as select ModuleID, ModuleName, URL, PowerType from T_Module");
+                    Sql("create table User_Info_Scheme (ID int identity(1,1) primary key, userid int, SchemeTypeId int, SchemeId int, Status char(1))");
+                    Sql(Login);
+                    Sql(LoginChild);
+                }
+                int id = Row(opcode, managetype, "", Purviews(codes));
+                foreach (CPerson c in childs)
+                {
+                    int child = Row(c.OpCode, "0", Module, c.PurviewStr);
+                    Sql("insert into T_UserChild (ManagerID, ChildID) values (@m, @c)", new SqlParameter("@m", id), new SqlParameter("@c", child));
+                }
+                CUser user = CUser.Instance(opcode, CEnvironment.Instance().AllModules);
+                Assert.NotNull(user);
+                return user;
+            }
+            finally { TestSettings.Set("DataBaseServer", "127.0.0.1,1"); }
+        }
+
+        static int Row(string opcode, string managetype, string modules, string purviews)
+        {
+            Sql(@"insert into T_User (OpCode, OpName, OpEname, ManageType, Manorganize, Manposition, Manpurmodal, Modules, OrganizeId, OrganizeName,
+                Path, Position, PositionName, PurviewFunc, Purviews, PurviewsEx, isShow)
+                values (@o, @o, @o, @t, '', '', '0', @mod, '1', 'org', '', '1', 'pos', '', @p, '', '1')",
+                new SqlParameter("@o", opcode), new SqlParameter("@t", managetype), new SqlParameter("@mod", modules), new SqlParameter("@p", purviews));
+            return Convert.ToInt32(CSqlServerDataQueryAcess.Instance().Run("select max(ID) as id from T_User", CEnvironment.Instance().CurrentConnectionStr).Rows[0]["id"]);
         }
 
         [Fact]
@@ -59,23 +122,32 @@ namespace Enterprise.Tests.EvlaRaTests
         public void ManagePurviewUsesTheChildsBitsOrTheManagersOwnByManageType()
         {
             CPerson child = Person("u2", 1);
-            CUser byChild = User("u1", "0", new[] { 1, 2 }, child);
+            CUser byChild = User("0", new[] { 1, 2 }, child);
             Assert.True(byChild.ContainsManagePurview("u2", 1, Module));
             Assert.False(byChild.ContainsManagePurview("u2", 2, Module));
             Assert.False(byChild.ContainsManagePurview("u9", 1, Module));
 
-            CUser byOwn = User("u1", "1", new[] { 1, 2 }, child);
+            CUser byOwn = User("1", new[] { 1, 2 }, child);
             Assert.True(byOwn.ContainsManagePurview("u2", 2, Module));
+        }
+
+        [Fact]
+        public void ASubordinateGetsOnlyLicensedModules()
+        {
+            // the licence service gives no module here, so the subordinate's module column grants none
+            CUser user = User("0", new[] { 1 }, Person("u2", 1));
+            Assert.Equal(Module, user.Childs["u2"].Modules);
+            Assert.Equal(0, user.Childs["u2"].ModuleList.Count);
         }
 
         [Fact]
         public void ToolAndControlChecksTakeOwnOrSubordinateRecords()
         {
-            CUser user = User("u1", "0", new[] { 1, 2 }, Person("u2", 1));
+            CUser user = User("0", new[] { 1, 2 }, Person("u2", 1));
             foreach (VerifyPurviewType type in new[] { VerifyPurviewType.工具栏, VerifyPurviewType.控件 })
             {
                 VerifyPurview v = CVerifyPurviewFactory.Instance(type);
-                Assert.True(v.VerifyCodePurview(user, Module, 2, new VerifyParameter(EBoxType.工作箱, "u1")).HasWrite);
+                Assert.True(v.VerifyCodePurview(user, Module, 2, new VerifyParameter(EBoxType.工作箱, user.OpCode)).HasWrite);
                 Assert.True(v.VerifyCodePurview(user, Module, 1, new VerifyParameter(EBoxType.工作箱, "u2")).HasWrite);
                 Assert.False(v.VerifyCodePurview(user, Module, 2, new VerifyParameter(EBoxType.工作箱, "u2")).HasWrite);
                 Assert.False(v.VerifyCodePurview(user, Module, 1, new VerifyParameter(EBoxType.工作箱, "u9")).HasWrite);
@@ -85,12 +157,12 @@ namespace Enterprise.Tests.EvlaRaTests
         [Fact]
         public void RecordEditDependsOnTheBox()
         {
-            CUser user = User("u1", "0", new[] { 1 }, Person("u2", 1));
+            CUser user = User("0", new[] { 1 }, Person("u2", 1));
             VerifyPurview audit = CVerifyPurviewFactory.Instance(VerifyPurviewType.审批);
             Assert.IsType<CAuditVerifyPurview>(audit);
             // own draft: own bits; own record waiting for approval: never
-            Assert.True(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.工作箱, "u1")).HasWrite);
-            Assert.False(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.待批箱, "u1")).HasWrite);
+            Assert.True(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.工作箱, user.OpCode)).HasWrite);
+            Assert.False(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.待批箱, user.OpCode)).HasWrite);
             // a subordinate's record waiting for approval: own and the subordinate's bits
             Assert.True(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.待批箱, "u2")).HasWrite);
             Assert.False(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.待批箱, "u9")).HasWrite);
@@ -101,14 +173,14 @@ namespace Enterprise.Tests.EvlaRaTests
         [Fact]
         public void ApprovalStepDecidesWhoMayAct()
         {
-            CUser user = User("u1", "0", new[] { 1 }, Person("u2", 1));
+            CUser user = User("0", new[] { 1 }, Person("u2", 1));
             VerifyPurview audit = CVerifyPurviewFactory.Instance(VerifyPurviewType.审批);
-            Assert.True(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.审批中, EBoxType.待批箱, "u1")).HasWrite);
-            Assert.False(audit.VerifyCodePurview(user, Module, 2, new VerifyParameter(AuditType.审批中, EBoxType.待批箱, "u1")).HasWrite);
+            Assert.True(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.审批中, EBoxType.待批箱, user.OpCode)).HasWrite);
+            Assert.False(audit.VerifyCodePurview(user, Module, 2, new VerifyParameter(AuditType.审批中, EBoxType.待批箱, user.OpCode)).HasWrite);
             // approving: not one's own record, anyone else's
-            Assert.False(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.审批通过, EBoxType.待批箱, "u1")).HasWrite);
+            Assert.False(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.审批通过, EBoxType.待批箱, user.OpCode)).HasWrite);
             Assert.True(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.审批通过, EBoxType.待批箱, "u9")).HasWrite);
-            Assert.False(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.none, EBoxType.待批箱, "u1")).HasWrite);
+            Assert.False(audit.VerifyCodePurview(user, Module, 1, new VerifyParameter(AuditType.none, EBoxType.待批箱, user.OpCode)).HasWrite);
         }
     }
 }
