@@ -57,7 +57,8 @@ namespace Enterprise.Tests.EvlaRaTests
         [Fact]
         public void NoModuleIsLicensedWhenTheLicenceServiceGivesNone()
         {
-            // GetRegInfo of the login service names the licensed modules; nothing answers here
+            // GetRegInfo of the login service (RemobjectHostname:RemobjectPort) names the licensed
+            // modules; nothing answers on 127.0.0.1:1, so none is licensed
             Assert.Equal("", CEnvironment.Instance().AllModules);
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using BranoMex.SDK;
-using BranoMex.SDK.Client;
 
 namespace EvlaRa
 {

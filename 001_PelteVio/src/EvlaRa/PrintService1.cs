@@ -10,7 +10,7 @@ namespace EvlaRa {
     private int __CatalogID;
     private int __TemplateID;
     private string __IDs;
-    [StreamAsAttribute( BranoMex.SDK.StreamingFormat.UTF)]
+    [StreamAsAttribute( BranoMex.SDK.StreamingFormat.Utf8String)]
     public virtual string OpCode {
       get { return __OpCode; }
       set { __OpCode = value; }
@@ -26,7 +26,7 @@ namespace EvlaRa {
       set { __TemplateID = value; }
     }
     
-    [StreamAsAttribute( BranoMex.SDK.StreamingFormat.ANSI)]
+    [StreamAsAttribute( BranoMex.SDK.StreamingFormat.AnsiString)]
     public virtual string IDs {
       get { return __IDs; }
       set { __IDs = value; }

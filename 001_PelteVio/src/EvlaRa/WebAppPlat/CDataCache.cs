@@ -822,13 +822,8 @@ namespace EvlaRa.WebAppPlat
             {
 
                 string msg = "{module=" + moduleid + " submodule=0 messid=0 id=9 navi=" + cachetype + " show= issend=1 isshow=0 ispop=0 iserror=0 iswarn=0 }";
-#if BRANOMEX_SDK
                 IMsgService CdtServ = ZenridorBranoMex.Instance().GetROMsgService();
                 CdtServ.SendMsg_BS(9999, fromOpCode, toOpCode, new BranoMex.SDK.Types.Binary(System.Text.Encoding.Default.GetBytes(msg)));
-#else
-                // the message service proxy waits for the SDK client core (issue 4)
-                throw new NotSupportedException("SendMsg_BS: BranoMex.SDK client core not in the build");
-#endif
                 return true;
             }
             catch (Exception)

@@ -437,12 +437,7 @@ namespace EvlaRa.WebAppPlat
             {
                 string v_info = "";
 
-#if BRANOMEX_SDK
                 ZenridorBranoMex.Instance().GetROLoginService().GetRegInfo(out v_moduleMsg, out v_info);
-#else
-                // the login service proxy waits for the SDK client core (issue 4): no module is licensed
-                throw new NotSupportedException("GetRegInfo: BranoMex.SDK client core not in the build");
-#endif
                 if (v_moduleMsg.Trim() != "")
                 {
                     v_allmodule = new StringBuilder("5");
