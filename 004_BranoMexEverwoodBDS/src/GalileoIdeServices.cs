@@ -240,7 +240,7 @@ namespace BranoMex.Everwood.BDS
             ToolboxItemAttribute ti = (ToolboxItemAttribute) TypeDescriptor.GetAttributes(t)[typeof(ToolboxItemAttribute)];
             if (ti != null)
             {
-                if (ti == ToolboxItemAttribute.None)
+                if (ti.Equals(ToolboxItemAttribute.None))
                     return null;
                 System.Drawing.Design.ToolboxItem item = null;
                 Type type = null;
