@@ -51,8 +51,7 @@ namespace BranoMex.Everwood.VisualStudio
 			// Create tool window - only if it was not created yet
 			if (windowFrame == null)
 			{
-				// The check below relies on CreateTool having set windowFrame.
-				CreateTool(ref GuidList.guidToolWindowPersistance);
+				windowFrame = CreateTool(ref GuidList.guidToolWindowPersistance);
 				if (windowFrame == null)
 				{
 					Debug.Fail("CreateTool failed!");

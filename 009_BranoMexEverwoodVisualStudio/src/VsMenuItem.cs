@@ -57,35 +57,46 @@ namespace BranoMex.Everwood.VisualStudio
 		#region IMenuItem methods
 
 		/// <summary>
-		/// The IMenuItem members below return fixed values and ignore assignments.
+		/// The IMenuItem members below pass straight through to the wrapped bar or control.
 		/// </summary>
 		public override string Name
 		{
-			get { return ""; }
+			get { return IsCommandBar ? fBar.Name : fControl.Caption; }
 		}
 
 		public override string Text
 		{
-			get { return ""; }
-			set	{}
+			get { return IsCommandBar ? fBar.Name : fControl.Caption; }
+			set	{ if (IsCommandBar) fBar.Name = value; else fControl.Caption = value; }
 		}
 
 		public override bool Checked
 		{
-			get { return false; }
-			set	{}
+			get { return (fControl is CommandBarButton) && ((CommandBarButton)fControl).State == MsoButtonState.msoButtonDown; }
+			set	{ if (fControl is CommandBarButton) ((CommandBarButton)fControl).State = value ? MsoButtonState.msoButtonDown : MsoButtonState.msoButtonUp; }
 		}
 
 		public override bool Enabled
 		{
-			get { return true; }
-			set	{}
+			get { return IsCommandBar ? fBar.Enabled : fControl.Enabled; }
+			set	{ if (IsCommandBar) fBar.Enabled = value; else fControl.Enabled = value; }
 		}
 
 		public override bool Visible
 		{
-			get { return true; }
-			set	{}
+			get { return IsCommandBar ? fBar.Visible : fControl.Visible; }
+			set	{ if (IsCommandBar) fBar.Visible = value; else fControl.Visible = value; }
+		}
+
+		public event MenuEventHandler OnClick;
+
+		/// <summary>
+		/// Subscribed to the button's Click: re-raises it with this wrapper as sender.
+		/// </summary>
+		internal void OnButtonClick(CommandBarButton Ctrl, ref bool CancelDefault)
+		{
+			if (OnClick != null)
+				OnClick(this, new MenuEventArgs(this));
 		}
 
 		#endregion		

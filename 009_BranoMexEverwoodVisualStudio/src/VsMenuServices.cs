@@ -23,10 +23,13 @@ namespace BranoMex.Everwood.VisualStudio
 			get { return (IdeServices.GlobalIdeServices as IVsIdeServices).PackageID; }
 		}
 
-		public override IMenuItem AddMenuItem(string aName, string aText, int aGlyph, MenuEventHandler aHandler, IMenuItem aReferenceItem, Everwood.MenuPosition aMenuPosition)
+		/// <summary>
+		/// The bar a new item goes into and its place there (from 1).
+		/// </summary>
+		private void GetPlace(IMenuItem aReferenceItem, Everwood.MenuPosition aMenuPosition, out CommandBar ParentBar, out int lIndex)
 		{
-			CommandBar ParentBar = null;
-			int lIndex = 0;
+			ParentBar = null;
+			lIndex = 0;
 
 			// Every position needs aReferenceItem to be an IVsMenuItem wrapping a CommandBar; the
 			// Bar getter throws otherwise.
@@ -40,13 +43,9 @@ namespace BranoMex.Everwood.VisualStudio
 					ParentBar = (CommandBar)ParentBar.Parent;
 					break;
 				case MenuPosition.mpAfter:
-					System.Windows.Forms.MessageBox.Show("b4");
 					ParentBar = (aReferenceItem as IVsMenuItem).Bar;
-					System.Windows.Forms.MessageBox.Show("b4-2");
-					lIndex = 0;
-					System.Windows.Forms.MessageBox.Show("b4-3");
+					lIndex = ParentBar.Index + 1;
 					ParentBar = (CommandBar)ParentBar.Parent;
-					System.Windows.Forms.MessageBox.Show("b4-4");
 					break;
 				case MenuPosition.mpBegin:
 					ParentBar = (aReferenceItem as IVsMenuItem).Bar;
@@ -54,11 +53,18 @@ namespace BranoMex.Everwood.VisualStudio
 					break;
 				case MenuPosition.mpEnd:
 					ParentBar = (aReferenceItem as IVsMenuItem).Bar;
-					// mpEnd uses the reference bar's child count as the index.
-					lIndex = ParentBar.accChildCount;
+					// mpEnd takes the place after the reference bar's last child.
+					lIndex = ParentBar.accChildCount + 1;
 					break;
 						
 			}
+		}
+
+		public override IMenuItem AddMenuItem(string aName, string aText, int aGlyph, MenuEventHandler aHandler, IMenuItem aReferenceItem, Everwood.MenuPosition aMenuPosition)
+		{
+			CommandBar ParentBar;
+			int lIndex;
+			GetPlace(aReferenceItem, aMenuPosition, out ParentBar, out lIndex);
 
 			System.Guid[] axCtrlGuids = new System.Guid[0];
 			EnvDTE.IVsProfferCommands packageProffCmds = (EnvDTE.IVsProfferCommands)VsIdeServices.GlobalVsIdeServices.GetService(typeof(EnvDTE.IVsProfferCommands));
@@ -74,23 +80,61 @@ namespace BranoMex.Everwood.VisualStudio
 			System.Guid groupGuid = PackageID;
 			System.Guid unknwn = new System.Guid();
 
-			// Add command bar to IDE
-			object cmdBarObj;
-			packageProffCmds.AddCommandBar("Everwood", EnvDTE.vsCommandBarType.vsCommandBarTypeMenu, ParentBar, 0, out cmdBarObj);
-			// Add command to command bar
-			packageProffCmds.AddNamedCommand(ref groupGuid, ref tbGuid, aName, out cmdID, aName, aText, "", null, 0, 0, 0, 0, ref unknwn);
+			VsMenuItem lItem;
+			if (aHandler == null)
+			{
+				// An item without a handler holds others: add a menu command bar to the IDE
+				object cmdBarObj;
+				packageProffCmds.AddCommandBar(aText, EnvDTE.vsCommandBarType.vsCommandBarTypeMenu, ParentBar, (uint)lIndex, out cmdBarObj);
+				lItem = new VsMenuItem((CommandBar)cmdBarObj);
+				lIndex = ((CommandBar)cmdBarObj).Index;
+			}
+			else
+			{
+				// Add command to command bar
+				packageProffCmds.AddNamedCommand(ref groupGuid, ref tbGuid, aName, out cmdID, aName, aText, "", null, 0, 0, 0, 0, ref unknwn);
+				object cmdCtrlObj;
+				packageProffCmds.AddCommandBarControl(aName, ParentBar, (uint)lIndex, (uint)MsoControlType.msoControlButton, out cmdCtrlObj);
+				lItem = new VsMenuItem((CommandBarControl)cmdCtrlObj);
+				((CommandBarButton)cmdCtrlObj).Click += new _CommandBarButtonEvents_ClickEventHandler(lItem.OnButtonClick);
+				lItem.OnClick += aHandler;
+				lIndex = ((CommandBarControl)cmdCtrlObj).Index;
+			}
 
-			return null;
+			// A separator asked for at the end of this bar goes above the first item added there.
+			if (fSeparatorBar == ParentBar && lIndex == ParentBar.accChildCount)
+			{
+				ParentBar.Controls[lIndex].BeginGroup = true;
+				fSeparatorBar = null;
+			}
+			return lItem;
 		}
 
 		public override IMenuItem AddMenuItem(string aName, string aText, IntPtr aGlyph, MenuEventHandler aHandler, IMenuItem aReferenceItem, Everwood.MenuPosition aMenuPosition)
 		{
-			return null;
+			// Command bars take glyphs as resource ids only, so a bitmap handle is left out.
+			return AddMenuItem(aName, aText, 0, aHandler, aReferenceItem, aMenuPosition);
 		}
-        
+
+		/// <summary>
+		/// Command bars draw a separator as the line above a control that begins a group: the
+		/// control at the separator's place gets it, or at the end of a bar the next one added there.
+		/// </summary>
+		private CommandBar fSeparatorBar;
+
 		public override IMenuItem AddSeparator(IMenuItem aReferenceItem, MenuPosition aMenuPosition)
 		{
-			return null;
+			CommandBar ParentBar;
+			int lIndex;
+			GetPlace(aReferenceItem, aMenuPosition, out ParentBar, out lIndex);
+			if (lIndex > ParentBar.accChildCount)
+			{
+				fSeparatorBar = ParentBar;
+				return null;
+			}
+			CommandBarControl lControl = ParentBar.Controls[Math.Max(lIndex, 1)];
+			lControl.BeginGroup = true;
+			return new VsMenuItem(lControl);
 		}
 
 		public override IMenuItem FindMenuItem(string aName, IMenuItem aParent)

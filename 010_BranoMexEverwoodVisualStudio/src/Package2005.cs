@@ -14,6 +14,7 @@ namespace BranoMex.Everwood.VisualStudio
     /// The shell reaches the package through COM, so it must be visible there.
     /// </summary>
     [ComVisible(true)]
+    [Guid("25ca51aa-7bc0-4c75-b2de-ac65216f4f08")]
     class Package2005 : Package
     {
         public Package2005()
