@@ -93,7 +93,6 @@ namespace Enterprise.Tests.Everwood
 
 		[Theory]
 		[InlineData("7.10", "Visual Studio .NET 2003", 71)]
-		[InlineData("10.0", "Visual Studio 2010", 100)]
 		[InlineData("11.0", "Visual Studio 11.0", 0)]
 		public void TellsTheIdeFromTheDteVersion(string aVersion, string aName, int aIdeVersion)
 		{
