@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Expressions;
-using BranoMex.DataAbstract.Runtime;
 using BranoMex.DataAbstract.Schema;
 using BranoMex.DataAbstract.Server;
 using BranoMex.SDK;

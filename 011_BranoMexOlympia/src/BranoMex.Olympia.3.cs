@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Runtime;
-using BranoMex.DataAbstract.Runtime.Attributes;
 using BranoMex.SDK.Server;
 using BranoMex.SDK;
 using BranoMex.SDK.Types;

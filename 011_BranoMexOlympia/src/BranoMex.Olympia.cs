@@ -9,9 +9,7 @@ namespace BranoMex.Olympia
 	using BranoMex.SDK.Types;
 
 	using BranoMex.DataAbstract;
-	using BranoMex.DataAbstract.Store;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Communication;
 
 	public class ServerSettings
 	{
@@ -310,7 +308,7 @@ namespace BranoMex.Olympia
 				if (this.Session["Authenticated"] == null)
 					throw new BranoMex.SDK.Exceptions.SessionNotFoundException();
 			}
-			List<KeyValuePair<Guid, BranoMex.SDK.Types.Binary>> res = BranoMex.Olympia.OlympiaServices.GetEvents(SessionID);
+			List<KeyValuePair<Guid, BranoMex.SDK.Types.Binary>> res = BranoMex.Olympia.OlympiaServices.GetEvents(SessionID) ?? new List<KeyValuePair<Guid, BranoMex.SDK.Types.Binary>>();
 
 			EventIDs = new Guid[res.Count];
 			EventData = new BranoMex.SDK.Types.Binary[res.Count];

@@ -1,11 +1,8 @@
 namespace BranoMex.Olympia {
   using System;
   using BranoMex.SDK;
-  using BranoMex.SDK.Streaming;
   using BranoMex.SDK.Types;
   using BranoMex.SDK.Server;
-  using BranoMex.SDK.Windows;
-  using BranoMex.SDK.Wrapped;
   
   
   /// <summary>

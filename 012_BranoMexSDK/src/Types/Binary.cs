@@ -17,5 +17,13 @@ namespace BranoMex.SDK.Types
       : base(aBuffer, 0, aBuffer.Length, true, true)
     {
     }
+
+    /// <summary>
+    /// Writes the first aCount bytes of aBuffer at the current position.
+    /// </summary>
+    public void Write(byte[] aBuffer, int aCount)
+    {
+      Write(aBuffer, 0, aCount);
+    }
   }
 }
