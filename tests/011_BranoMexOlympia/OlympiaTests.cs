@@ -71,7 +71,7 @@ namespace Enterprise.Tests.Olympia
     public void Dispose()
     {
       Server.Deactivate();
-      Component.ConnectionManager.Dispose();
+      Component.Dispose();
       try
       {
         Directory.Delete(fFolder, true);
