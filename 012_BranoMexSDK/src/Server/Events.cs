@@ -150,15 +150,27 @@ namespace BranoMex.SDK.Server
       return Activator.CreateInstance(lProxyType, lMessage, lChannel, aEventTargets);
     }
 
+    private static readonly Dictionary<Type, Type> fProxyTypes = new Dictionary<Type, Type>();
+
+    /// <summary>
+    /// The class marked [EventSinkProxy(EventSink = aEventSinkType)] in the sink's assembly.
+    /// </summary>
     private static Type FindProxyType(Type aEventSinkType)
     {
-      foreach (Type lType in aEventSinkType.Assembly.GetTypes())
+      lock (fProxyTypes)
       {
-        EventSinkProxyAttribute lAttribute = (EventSinkProxyAttribute)Attribute.GetCustomAttribute(lType, typeof(EventSinkProxyAttribute));
-        if (lAttribute != null && lAttribute.EventSink == aEventSinkType)
-          return lType;
+        Type lProxyType;
+        if (fProxyTypes.TryGetValue(aEventSinkType, out lProxyType))
+          return lProxyType;
+        foreach (Type lType in aEventSinkType.Assembly.GetTypes())
+        {
+          EventSinkProxyAttribute lAttribute = (EventSinkProxyAttribute)Attribute.GetCustomAttribute(lType, typeof(EventSinkProxyAttribute));
+          if (lAttribute != null && lAttribute.EventSink == aEventSinkType)
+            lProxyType = lType;
+        }
+        fProxyTypes[aEventSinkType] = lProxyType;
+        return lProxyType;
       }
-      return null;
     }
 
     public void DispatchEvent(IMessage aMessage, Type aEventSinkType, IEventTargets aEventTargets)
