@@ -74,6 +74,10 @@ namespace DebugViewer
       catch (ObjectDisposedException)
       {
       }
+      catch (InvalidOperationException)
+      {
+        // Stop() came before this accept began.
+      }
     }
 
     private void ReadLoop(object aClient)
