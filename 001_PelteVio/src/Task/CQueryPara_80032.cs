@@ -213,111 +213,111 @@ namespace PelteVio.Task
 
         private CQueryPara_80032() 
         {
-            CQueryParaBase._propertycollection = CQueryParaCollection.Instance();
-            CQueryParaBase._list = new Hashtable();
-            CQueryParaBase._column_list = new Hashtable();
-            CQueryParaBase._arraylist = new ArrayList();
-            CQueryParaBase._viewname = "vs_Contract_Materials";
+            base._propertycollection = CQueryParaCollection.Instance();
+            base._list = new Hashtable();
+            base._column_list = new Hashtable();
+            base._arraylist = new ArrayList();
+            base._viewname = "vs_Contract_Materials";
 
-            CQueryParaBase._arraylist.Add("ContractProductID");
-            CQueryParaBase._column_list.Add("ContractProductID", "外销商品ID");
-            CQueryParaBase._list.Add("ContractProductID", new CTableColumn("ContractProductID", "", "Int", 1));
+            base._arraylist.Add("ContractProductID");
+            base._column_list.Add("ContractProductID", "外销商品ID");
+            base._list.Add("ContractProductID", new CTableColumn("ContractProductID", "", "Int", 1));
 
-            CQueryParaBase._arraylist.Add("ID");
-            CQueryParaBase._column_list.Add("ID", "ID");
-            CQueryParaBase._list.Add("ID", new CTableColumn("ID", "", "Int", 2));
+            base._arraylist.Add("ID");
+            base._column_list.Add("ID", "ID");
+            base._list.Add("ID", new CTableColumn("ID", "", "Int", 2));
 
-            CQueryParaBase._arraylist.Add("ModuleID");
-            CQueryParaBase._column_list.Add("ModuleID", "模块ID");
-            CQueryParaBase._list.Add("ModuleID", new CTableColumn("ModuleID", "", "Int", 3));
+            base._arraylist.Add("ModuleID");
+            base._column_list.Add("ModuleID", "模块ID");
+            base._list.Add("ModuleID", new CTableColumn("ModuleID", "", "Int", 3));
 
-            CQueryParaBase._arraylist.Add("SourceMainID");
-            CQueryParaBase._column_list.Add("SourceMainID", "主表ID");
-            CQueryParaBase._list.Add("SourceMainID", new CTableColumn("SourceMainID", "", "Int", 5));
+            base._arraylist.Add("SourceMainID");
+            base._column_list.Add("SourceMainID", "主表ID");
+            base._list.Add("SourceMainID", new CTableColumn("SourceMainID", "", "Int", 5));
 
-            CQueryParaBase._arraylist.Add("PartsType");
-            CQueryParaBase._column_list.Add("PartsType", "类型");
-            CQueryParaBase._list.Add("PartsType", new CTableColumn("PartsType", "", "Int", 6));
+            base._arraylist.Add("PartsType");
+            base._column_list.Add("PartsType", "类型");
+            base._list.Add("PartsType", new CTableColumn("PartsType", "", "Int", 6));
 
-            CQueryParaBase._arraylist.Add("SpecID");
-            CQueryParaBase._column_list.Add("SpecID", "产品规格ID");
-            CQueryParaBase._list.Add("SpecID", new CTableColumn("SpecID", "", "Int", 7));
+            base._arraylist.Add("SpecID");
+            base._column_list.Add("SpecID", "产品规格ID");
+            base._list.Add("SpecID", new CTableColumn("SpecID", "", "Int", 7));
 
-            CQueryParaBase._arraylist.Add("PartsSpecID");
-            CQueryParaBase._column_list.Add("PartsSpecID", "配件规格ID");
-            CQueryParaBase._list.Add("PartsSpecID", new CTableColumn("PartsSpecID", "", "Int", 8));
+            base._arraylist.Add("PartsSpecID");
+            base._column_list.Add("PartsSpecID", "配件规格ID");
+            base._list.Add("PartsSpecID", new CTableColumn("PartsSpecID", "", "Int", 8));
 
-            CQueryParaBase._arraylist.Add("ProductRatio");
-            CQueryParaBase._column_list.Add("ProductRatio", "成品数量");
-            CQueryParaBase._list.Add("ProductRatio", new CTableColumn("ProductRatio", "", "Int", 9));
+            base._arraylist.Add("ProductRatio");
+            base._column_list.Add("ProductRatio", "成品数量");
+            base._list.Add("ProductRatio", new CTableColumn("ProductRatio", "", "Int", 9));
 
-            CQueryParaBase._arraylist.Add("PartsRatio");
-            CQueryParaBase._column_list.Add("PartsRatio", "配件数量");
-            CQueryParaBase._list.Add("PartsRatio", new CTableColumn("PartsRatio", "", "Decimal", 9));
+            base._arraylist.Add("PartsRatio");
+            base._column_list.Add("PartsRatio", "配件数量");
+            base._list.Add("PartsRatio", new CTableColumn("PartsRatio", "", "Decimal", 9));
 
-            CQueryParaBase._arraylist.Add("CostPrice");
-            CQueryParaBase._column_list.Add("CostPrice", "成本价");
-            CQueryParaBase._list.Add("CostPrice", new CTableColumn("CostPrice", "", "Decimal", 10));
+            base._arraylist.Add("CostPrice");
+            base._column_list.Add("CostPrice", "成本价");
+            base._list.Add("CostPrice", new CTableColumn("CostPrice", "", "Decimal", 10));
 
-            CQueryParaBase._arraylist.Add("PartsUnit");
-            CQueryParaBase._column_list.Add("PartsUnit", "单位");
-            CQueryParaBase._list.Add("PartsUnit", new CTableColumn("PartsUnit", "", "VarChar", 12));
+            base._arraylist.Add("PartsUnit");
+            base._column_list.Add("PartsUnit", "单位");
+            base._list.Add("PartsUnit", new CTableColumn("PartsUnit", "", "VarChar", 12));
 
-            CQueryParaBase._arraylist.Add("VersionNo");
-            CQueryParaBase._column_list.Add("VersionNo", "版本号");
-            CQueryParaBase._list.Add("VersionNo", new CTableColumn("VersionNo", "", "Int", 13));
+            base._arraylist.Add("VersionNo");
+            base._column_list.Add("VersionNo", "版本号");
+            base._list.Add("VersionNo", new CTableColumn("VersionNo", "", "Int", 13));
 
-            CQueryParaBase._arraylist.Add("LastVersionNo");
-            CQueryParaBase._column_list.Add("LastVersionNo", "上个版本号");
-            CQueryParaBase._list.Add("LastVersionNo", new CTableColumn("LastVersionNo", "", "Int", 14));
+            base._arraylist.Add("LastVersionNo");
+            base._column_list.Add("LastVersionNo", "上个版本号");
+            base._list.Add("LastVersionNo", new CTableColumn("LastVersionNo", "", "Int", 14));
 
-            CQueryParaBase._arraylist.Add("RecGUID");
-            CQueryParaBase._column_list.Add("RecGUID", "GUID");
-            CQueryParaBase._list.Add("RecGUID", new CTableColumn("RecGUID", "", "Char", 15));
+            base._arraylist.Add("RecGUID");
+            base._column_list.Add("RecGUID", "GUID");
+            base._list.Add("RecGUID", new CTableColumn("RecGUID", "", "Char", 15));
 
-            CQueryParaBase._arraylist.Add("EditTime");
-            CQueryParaBase._column_list.Add("EditTime", "修改版本时间");
-            CQueryParaBase._list.Add("EditTime", new CTableColumn("EditTime", "", "DateTime", 0x10));
+            base._arraylist.Add("EditTime");
+            base._column_list.Add("EditTime", "修改版本时间");
+            base._list.Add("EditTime", new CTableColumn("EditTime", "", "DateTime", 0x10));
 
-            CQueryParaBase._arraylist.Add("SortID");
-            CQueryParaBase._column_list.Add("SortID", "排序");
-            CQueryParaBase._list.Add("SortID", new CTableColumn("SortID", "", "Int", 0x11));
+            base._arraylist.Add("SortID");
+            base._column_list.Add("SortID", "排序");
+            base._list.Add("SortID", new CTableColumn("SortID", "", "Int", 0x11));
 
-            CQueryParaBase._arraylist.Add("Status");
-            CQueryParaBase._column_list.Add("Status", "状态");
-            CQueryParaBase._list.Add("Status", new CTableColumn("Status", "", "Char", 0x12));
+            base._arraylist.Add("Status");
+            base._column_list.Add("Status", "状态");
+            base._list.Add("Status", new CTableColumn("Status", "", "Char", 0x12));
 
-            CQueryParaBase._arraylist.Add("GoodsCode");
-            CQueryParaBase._column_list.Add("GoodsCode", "产品编码");
-            CQueryParaBase._list.Add("GoodsCode", new CTableColumn("GoodsCode", "", "VarChar", 0x13));
+            base._arraylist.Add("GoodsCode");
+            base._column_list.Add("GoodsCode", "产品编码");
+            base._list.Add("GoodsCode", new CTableColumn("GoodsCode", "", "VarChar", 0x13));
 
-            CQueryParaBase._arraylist.Add("GoodsCName");
-            CQueryParaBase._column_list.Add("GoodsCName", "中文名称");
-            CQueryParaBase._list.Add("GoodsCName", new CTableColumn("GoodsCName", "", "VarChar", 20));
+            base._arraylist.Add("GoodsCName");
+            base._column_list.Add("GoodsCName", "中文名称");
+            base._list.Add("GoodsCName", new CTableColumn("GoodsCName", "", "VarChar", 20));
 
-            CQueryParaBase._arraylist.Add("GoodsEName");
-            CQueryParaBase._column_list.Add("GoodsEName", "英文名称");
-            CQueryParaBase._list.Add("GoodsEName", new CTableColumn("GoodsEName", "", "VarChar", 0x15));
+            base._arraylist.Add("GoodsEName");
+            base._column_list.Add("GoodsEName", "英文名称");
+            base._list.Add("GoodsEName", new CTableColumn("GoodsEName", "", "VarChar", 0x15));
 
-            CQueryParaBase._arraylist.Add("CustGoodsCode");
-            CQueryParaBase._column_list.Add("CustGoodsCode", "客户货号");
-            CQueryParaBase._list.Add("CustGoodsCode", new CTableColumn("CustGoodsCode", "", "VarChar", 0x16));
+            base._arraylist.Add("CustGoodsCode");
+            base._column_list.Add("CustGoodsCode", "客户货号");
+            base._list.Add("CustGoodsCode", new CTableColumn("CustGoodsCode", "", "VarChar", 0x16));
 
-            CQueryParaBase._arraylist.Add("SpecNo");
-            CQueryParaBase._column_list.Add("SpecNo", "规格编码");
-            CQueryParaBase._list.Add("SpecNo", new CTableColumn("SpecNo", "", "VarChar", 0x17));
+            base._arraylist.Add("SpecNo");
+            base._column_list.Add("SpecNo", "规格编码");
+            base._list.Add("SpecNo", new CTableColumn("SpecNo", "", "VarChar", 0x17));
 
-            CQueryParaBase._arraylist.Add("TypeName");
-            CQueryParaBase._column_list.Add("TypeName", "类型");
-            CQueryParaBase._list.Add("TypeName", new CTableColumn("TypeName", "", "VarChar", 0x17));
+            base._arraylist.Add("TypeName");
+            base._column_list.Add("TypeName", "类型");
+            base._list.Add("TypeName", new CTableColumn("TypeName", "", "VarChar", 0x17));
 
-            CQueryParaBase._arraylist.Add("PartGUID");
-            CQueryParaBase._column_list.Add("PartGUID", "自身GUID");
-            CQueryParaBase._list.Add("PartGUID", new CTableColumn("PartGUID", "", "Char", 0x18));
+            base._arraylist.Add("PartGUID");
+            base._column_list.Add("PartGUID", "自身GUID");
+            base._list.Add("PartGUID", new CTableColumn("PartGUID", "", "Char", 0x18));
 
-            CQueryParaBase._arraylist.Add("ContractID");
-            CQueryParaBase._column_list.Add("ContractID", "合同ID");
-            CQueryParaBase._list.Add("ContractID", new CTableColumn("ContractID", "", "Int", 0x19));
+            base._arraylist.Add("ContractID");
+            base._column_list.Add("ContractID", "合同ID");
+            base._list.Add("ContractID", new CTableColumn("ContractID", "", "Int", 0x19));
         }
 
         public static CQueryPara_80032 Instance()
