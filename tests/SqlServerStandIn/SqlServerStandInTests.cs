@@ -205,6 +205,28 @@ END";
         }
 
         [Fact]
+        public void SchemaQualifiedNamesReachTheObjects()
+        {
+            Batch("create table csidbo.T_Module (ModuleID varchar(10), ModuleName varchar(50))");
+            Batch("insert into [csidbo].[T_Module] values ('80001', 'Task')");
+            Batch("create view [csidbo].v_SysModule as select ModuleID, ModuleName from PelteVio.csidbo.T_Module");
+            Batch("update csidbo.T_Module set ModuleName = 'Tasks' where csidbo.T_Module.ModuleID = '80001'");
+            Assert.Equal("Tasks", Scalar("select csidbo.v_SysModule.ModuleName from csidbo.v_SysModule, PelteVio..T_Module t where t.ModuleID = csidbo.v_SysModule.ModuleID"));
+
+            // as CDataCache asks whether a dictionary table or view exists
+            Func<string, DataTable> exists = name =>
+            {
+                DataTable table = new DataTable();
+                new SqlDataAdapter("select * from dbo.sysobjects with (nolock) where id = object_id(N'[csidbo].[" + name + "]') and (OBJECTPROPERTY(id, N'IsUserTable')=1 or OBJECTPROPERTY(id, N'IsView') = 1)", _connectionString).Fill(table);
+                return table;
+            };
+            Assert.Equal("v_SysModule", exists("v_SysModule").Rows[0]["name"]);
+            Assert.Equal("T_Module", exists("T_Module").Rows[0]["name"]);
+            Assert.Equal(0, exists("FTSP_AddTask").Rows.Count);
+            Assert.Equal(0, exists("T_None").Rows.Count);
+        }
+
+        [Fact]
         public void ErrorsComeBackAsSqlExceptions()
         {
             using (SqlConnection c = new SqlConnection(_connectionString))

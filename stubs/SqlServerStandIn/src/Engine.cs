@@ -58,8 +58,9 @@ namespace SqlServerStandIn
             {
                 Run(db, "PRAGMA journal_mode=WAL");
                 Run(db, "CREATE TABLE IF NOT EXISTS sys_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, definition TEXT NOT NULL)");
-                Run(db, "CREATE VIEW IF NOT EXISTS sysobjects AS SELECT name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS xtype, " +
-                        "CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS type FROM sqlite_master UNION ALL SELECT name, 'P', 'P' FROM sys_procedures");
+                Run(db, "DROP VIEW IF EXISTS sysobjects");
+                Run(db, "CREATE VIEW sysobjects AS SELECT rowid AS id, name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS xtype, " +
+                        "CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS type FROM sqlite_master UNION ALL SELECT -rowid, name, 'P', 'P' FROM sys_procedures");
             }
         }
 

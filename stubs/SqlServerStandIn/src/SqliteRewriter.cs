@@ -1,4 +1,4 @@
-// Stand-in for SQL Server: turns the T-SQL the project sends (table hints, TOP n, [names], dbo., getdate(),
+// Stand-in for SQL Server: turns the T-SQL the project sends (table hints, TOP n, [names], schema.name, getdate(),
 // isnull(...), convert/cast, identity columns) into SQL that SQLite runs. Variables become SQLite parameters.
 using System;
 using System.Collections.Generic;
@@ -38,9 +38,13 @@ namespace SqlServerStandIn
                 {
                     t.RemoveRange(i, 3); i--; continue;
                 }
-                if ((t[i].Is("dbo") || (t[i].Kind == TokKind.QuotedId && t[i].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase))) && i + 1 < t.Count && t[i + 1].Is("."))
+                // SQLite has one schema: a qualified object name keeps its last part (db..name too), a column its last two
+                if (IsName(t[i]) && (i == 0 || !t[i - 1].Is(".")) && i + 2 < t.Count && t[i + 1].Is("."))
                 {
-                    t.RemoveRange(i, 2); i--; continue;
+                    int last = i;
+                    while (last + 2 < t.Count && t[last + 1].Is(".") && (IsName(t[last + 2]) || t[last + 2].Is("*") || t[last + 2].Is("."))) last += t[last + 2].Is(".") ? 1 : 2;
+                    int cut = last < i + 2 ? 0 : last - i + 1 - (NamesObject(t, i) || t[last - 1].Is(".") && t[last - 2].Is(".") ? 1 : 3);
+                    if (cut > 0) { t.RemoveRange(i, cut); i--; continue; }
                 }
                 if (t[i].Is("CLUSTERED") || t[i].Is("NONCLUSTERED"))
                 {
@@ -146,6 +150,25 @@ namespace SqlServerStandIn
             }
             result.AddRange(t.GetRange(close, t.Count - close));
             return result;
+        }
+
+        static bool IsName(Tok t) { return t.Kind == TokKind.QuotedId || t.Kind == TokKind.Word; }
+
+        /// <summary>Whether the name at i stands where a table, view or procedure is named (FROM a, b / JOIN / INTO / UPDATE / TABLE …).</summary>
+        static bool NamesObject(List<Tok> t, int i)
+        {
+            if (i == 0) return false;
+            if (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("DELETE") || t[i - 1].Is("TABLE")
+                || t[i - 1].Is("VIEW") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE")) return true;
+            if (!t[i - 1].Is(",")) return false;
+            for (int j = i - 2, depth = 0; j >= 0; j--)
+            {
+                if (t[j].Is(")")) depth++;
+                else if (t[j].Is("(") && depth-- == 0) return false;
+                else if (depth == 0 && t[j].Is("FROM")) return true;
+                else if (depth == 0 && (t[j].Is("SELECT") || t[j].Is("SET") || t[j].Is("WHERE") || t[j].Is("BY") || t[j].Is("VALUES") || t[j].Is("HAVING"))) return false;
+            }
+            return false;
         }
 
         static bool IsConstraint(Tok t)
@@ -336,10 +359,23 @@ namespace SqlServerStandIn
                         }
                     case "OBJECT_ID":
                         {
+                            // the id sysobjects gives the last part of the (qualified, bracketed) name
                             List<int> commas = Commas(t, i + 1, close);
-                            sb.Append("(SELECT 1 FROM sysobjects WHERE name = replace(replace(replace(");
-                            Render(t, i + 2, commas.Count > 0 ? commas[0] : close, sb);
-                            sb.Append(",'dbo.',''),'[',''),']',''))");
+                            StringBuilder n = new StringBuilder("replace(replace(");
+                            Render(t, i + 2, commas.Count > 0 ? commas[0] : close, n);
+                            n.Append(",'[',''),']','')");
+                            sb.Append("(SELECT id FROM sysobjects WHERE name = substr(").Append(n).Append(",length(rtrim(").Append(n).Append(",replace(").Append(n).Append(",'.','')))+1))");
+                            return close;
+                        }
+                    case "OBJECTPROPERTY":
+                        {
+                            List<int> commas = Commas(t, i + 1, close);
+                            string property = commas.Count == 1 && commas[0] + 2 == close && t[close - 1].Kind == TokKind.Str ? t[close - 1].Text.ToLowerInvariant() : "";
+                            string xtype = property == "isusertable" || property == "istable" ? "U" : property == "isview" ? "V" : property == "isprocedure" ? "P" : null;
+                            if (xtype == null) break;
+                            sb.Append("((");
+                            Render(t, i + 2, commas[0], sb);
+                            sb.Append(") IN (SELECT id FROM sysobjects WHERE xtype = '").Append(xtype).Append("'))");
                             return close;
                         }
                     case "CHARINDEX":
