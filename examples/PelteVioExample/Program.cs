@@ -56,7 +56,7 @@ namespace PelteVioExample
                     {
                         int count;
                         DataTable rows = Jobs.PageTasks(2, page, out count);
-                        Console.WriteLine("open tasks, page {0} of 2 per page ({1} in all):", page, count);
+                        Console.WriteLine("open tasks, newest first, page {0} (2 a page, {1} in all):", page, count);
                         foreach (DataRow row in rows.Rows)
                             Console.WriteLine("  {0} {1} {2} {3}", row["ID"], row["TaskNo"], row["Memo"], row["Executor"]);
                     }

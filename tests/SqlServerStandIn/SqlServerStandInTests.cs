@@ -208,6 +208,7 @@ END";
         public void SchemaQualifiedNamesReachTheObjects()
         {
             Batch("create table csidbo.T_Module (ModuleID varchar(10), ModuleName varchar(50))");
+            Batch("create unique index IX_Module on csidbo.T_Module (ModuleID)");
             Batch("insert into [csidbo].[T_Module] values ('80001', 'Task')");
             Batch("create view [csidbo].v_SysModule as select ModuleID, ModuleName from PelteVio.csidbo.T_Module");
             Batch("update csidbo.T_Module set ModuleName = 'Tasks' where csidbo.T_Module.ModuleID = '80001'");

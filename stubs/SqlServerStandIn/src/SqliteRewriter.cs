@@ -154,12 +154,12 @@ namespace SqlServerStandIn
 
         static bool IsName(Tok t) { return t.Kind == TokKind.QuotedId || t.Kind == TokKind.Word; }
 
-        /// <summary>Whether the name at i stands where a table, view or procedure is named (FROM a, b / JOIN / INTO / UPDATE / TABLE …).</summary>
+        /// <summary>Whether the name at i stands where a table, view or procedure is named (FROM a, b / JOIN / INTO / UPDATE / TABLE / INDEX x ON …).</summary>
         static bool NamesObject(List<Tok> t, int i)
         {
             if (i == 0) return false;
             if (t[i - 1].Is("FROM") || t[i - 1].Is("JOIN") || t[i - 1].Is("INTO") || t[i - 1].Is("UPDATE") || t[i - 1].Is("DELETE") || t[i - 1].Is("TABLE")
-                || t[i - 1].Is("VIEW") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE")) return true;
+                || t[i - 1].Is("VIEW") || t[i - 1].Is("REFERENCES") || t[i - 1].Is("PROCEDURE") || t[i - 1].Is("PROC") || t[i - 1].Is("EXEC") || t[i - 1].Is("EXECUTE") || t[i - 1].Is("ON") && i > 2 && t[i - 3].Is("INDEX")) return true;
             if (!t[i - 1].Is(",")) return false;
             for (int j = i - 2, depth = 0; j >= 0; j--)
             {
