@@ -60,7 +60,7 @@ namespace SqlServerStandIn
                 Run(db, "CREATE TABLE IF NOT EXISTS sys_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, definition TEXT NOT NULL)");
                 Run(db, "DROP VIEW IF EXISTS sysobjects");
                 Run(db, "CREATE VIEW sysobjects AS SELECT rowid AS id, name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS xtype, " +
-                        "CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS type FROM sqlite_master UNION ALL SELECT -rowid, name, 'P', 'P' FROM sys_procedures");
+                        "CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS type FROM sqlite_master UNION ALL SELECT 1000000000 + rowid, name, 'P', 'P' FROM sys_procedures");
             }
         }
 

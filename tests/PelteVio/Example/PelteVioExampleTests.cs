@@ -41,8 +41,9 @@ namespace Enterprise.Tests.PelteVio.Example
 
         static int Count(string v_taskno)
         {
-            DataTable t = CSqlServerDataQueryAcess.Instance().Run("select count(*) as n from Task where TaskNo = '" + v_taskno + "'", CEnvironment.Instance().CurrentConnectionStr);
-            return Convert.ToInt32(t.Rows[0]["n"]);
+            using (SqlConnection conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+                return Convert.ToInt32(CSqlServerDataQueryAcess.Instance().Run("select count(*) as n from Task where TaskNo = @TaskNo", conn,
+                    new[] { new SqlParameter("@TaskNo", v_taskno) }).Rows[0]["n"]);
         }
 
         [Fact]
