@@ -293,7 +293,7 @@ namespace BranoMex.SDK.ZeroConf.Server
         public static byte[] EncodeData(string aName,
             bool aWriteTotalLength,
             byte[] aPrefix,
-            KeyValuePair<string, byte[]>[] aArguments)
+            params KeyValuePair<string, byte[]>[] aArguments)
         {
             BinaryWriter bw = new BinaryWriter(new MemoryStream(), Encoding.UTF8);
             if (aWriteTotalLength)

@@ -257,7 +257,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
       Byte[] lResText  = null;
       UInt16 lResPort  = 0;
       lResolver.Callback += delegate(ZeroConfServiceResolve lSender, String lName, String lType,
-       String lDomain, String lLocalAddress, Int32 lPort, Byte[] lText) {
+       String lDomain, String lLocalAddress, UInt16 lPort, Byte[] lText) {
         lResLocal   = lLocalAddress;
         lResText    = lText;
         lResPort    = (UInt16)lPort;

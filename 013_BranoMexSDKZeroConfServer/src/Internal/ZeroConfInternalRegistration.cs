@@ -22,6 +22,11 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
         private DateTime fReceiveTime;
         private Int32 fTTL;
 
+        public void raise_Change(ZeroConfServer Server, ZeroConfInternalRegistration aData, ZeroConfInternalRegistrationEventType anEvent)
+        {
+            Change?.Invoke(Server, aData, anEvent);
+        }
+
         public virtual IEnumerable<ZeroConfInternalRegistration> GetPairedItems()
         {
             return null;
