@@ -339,6 +339,8 @@ namespace BranoMex.SDK.ZeroConf.Server {
           break;
 
 
+        // Browse and resolve questions are re-sent the same way, their interval doubling from TTL 2.
+        case ZeroConfInternalAuthorativeStatus.Browsing:
         case ZeroConfInternalAuthorativeStatus.Registered:
           {
           //regular retransmission.
@@ -751,6 +753,9 @@ namespace BranoMex.SDK.ZeroConf.Server {
             if (lName.EndsWith(".")) {
               lName = lName.Substring(0, lName.Length - 1);
             }
+            // cache keys leave the domain out, as in the response branch
+            if (lName.EndsWith("." + this.Domain, StringComparison.InvariantCultureIgnoreCase))
+              lName = lName.Substring(0, lName.Length - this.Domain.Length - 1);
 
             ZeroConfInternalRegistration lAdRec = null;
 
@@ -827,7 +832,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
 
                   foreach (var k in recs[x].Values) {
                     //Check for duplicates...
-                    if (aData.Answers.Contains(k))
+                    if (aData.Answers.Contains(WithDomain(k, recs[x].Name)))
                       continue;
                     if (lResponse == null) {
                       lResponse = new DNSPacket();
@@ -835,14 +840,14 @@ namespace BranoMex.SDK.ZeroConf.Server {
                       lResponse.Response = true;
                       lResponse.SequenceID = aData.SequenceID;
                     }
-                    lResponse.Answers.Add(k);
+                    lResponse.Answers.Add(WithDomain(k, recs[x].Name));
                   }
                   var lPairedItems = recs[x].GetPairedItems();
                   if (lPairedItems != null) {
                     foreach (var lPairedItem in lPairedItems) {
                       foreach (var k in lPairedItem.Values) {
                         //Check for duplicates...
-                        if (aData.Answers.Contains(k))
+                        if (aData.Answers.Contains(WithDomain(k, lPairedItem.Name)))
                           continue;
                         if (lResponse == null) {
                           lResponse = new DNSPacket();
@@ -850,7 +855,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
                           lResponse.Response = true;
                           lResponse.SequenceID = aData.SequenceID;
                         }
-                        lResponse.Answers.Add(k);
+                        lResponse.Answers.Add(WithDomain(k, lPairedItem.Name));
                       }
                     }
                   }
@@ -876,6 +881,18 @@ namespace BranoMex.SDK.ZeroConf.Server {
       }
     }
 #endregion
+
+    /// <summary>
+    /// A copy of aRes named as it goes out: aName plus the domain, .arpa names kept (as the
+    /// announce packets do).
+    /// </summary>
+    DNSResource WithDomain(DNSResource aRes, string aName) {
+      DNSResource lAddRes = aRes.Clone();
+      //compensate for DNSRessource factory in networking.pas
+      if (!lAddRes.Name.EndsWith(".arpa"))
+        lAddRes.Name = aName + "." + this.Domain;
+      return lAddRes;
+    }
 
 #region Query Invocation
     internal void AddQueryListener(string aName, IQueryListener aReg) {

@@ -44,6 +44,12 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 		/// </summary>
 		protected internal static readonly IPAddress mDNS_MulticastAddressv6 = IPAddress.Parse("FF02::FB");
 
+		/// <summary>
+		/// Setting: environment variable naming the one local address to serve on (e.g. 127.0.0.1,
+		/// loopback allowed); unset, every multicast interface is served
+		/// </summary>
+		protected internal const string mDNS_AddressSetting = "ZEROCONF_ADDRESS";
+
 		#endregion
 
 		#region Data members
@@ -125,6 +131,9 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 		{
 			// sockets
 			NetworkInterface[] aAdapters = NetworkInterface.GetAllNetworkInterfaces();
+			string aOnly = Environment.GetEnvironmentVariable(mDNS_AddressSetting);
+			// Linux hands multicast only to sockets bound to the group or to any address
+			bool aBindAny = Environment.OSVersion.Platform == PlatformID.Unix;
 			if (aAdapters != null)
 			{
 				NetworkInterface aInt;
@@ -136,10 +145,10 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 				{
 					aInt = aAdapters[k];
 					// no loopback
-					if (i == NetworkInterface.LoopbackInterfaceIndex)
+					if (String.IsNullOrEmpty(aOnly) && i == NetworkInterface.LoopbackInterfaceIndex)
 						continue;
 					// ignore addresses without multicast flag
-					if (!aInt.SupportsMulticast)
+					if (String.IsNullOrEmpty(aOnly) && !aInt.SupportsMulticast)
 						continue;
 					IPInterfaceProperties aIPProps;
 					IPAddress aIPv4 = null;
@@ -151,7 +160,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 						foreach(UnicastIPAddressInformation aAddress in aIPProps.UnicastAddresses)
 						{
 							// only ip4 0r ip6
-							if (IPAddress.IsLoopback(aAddress.Address))
+							if (String.IsNullOrEmpty(aOnly) ? IPAddress.IsLoopback(aAddress.Address) : !aAddress.Address.Equals(IPAddress.Parse(aOnly)))
 								continue;
 
 							if (aAddress.Address.AddressFamily == AddressFamily.InterNetwork)
@@ -190,7 +199,9 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 								// IPv4 exposes the first address bound on any adapter.
 								if (fIPv4 == null)
 									fIPv4 = aIP;
-								aStore.Sock.Client.Bind(new IPEndPoint(aIP, (int)mDNS_Port));
+								// a socket binds once; on Linux to any address, sending through its interface by MulticastInterface
+								if (!aStore.Sock.Client.IsBound)
+									aStore.Sock.Client.Bind(new IPEndPoint(aBindAny ? IPAddress.Any : aIP, (int)mDNS_Port));
 							}
 
 						try
@@ -207,6 +218,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 						if (aStore != null)
 						{
 							aStore.Sock.Client.SetSocketOption(SocketOptionLevel.IP,SocketOptionName.MulticastTimeToLive,mdns_TTL);
+							aStore.Sock.Client.SetSocketOption(SocketOptionLevel.IP,SocketOptionName.MulticastInterface,aIPv4.GetAddressBytes());
 							// Receiving starts only after a successful join; CbCallback re-arms
 							// itself.
 							aStore.Sock.BeginReceive(new AsyncCallback(aStore.CbCallback),aStore);
@@ -225,7 +237,8 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 							{
 								if (fIPv6 == null)
 									fIPv6 = aIP;
-								aStore6.Sock.Client.Bind(new IPEndPoint(aIP, (int)mDNS_Port));
+								if (!aStore6.Sock.Client.IsBound)
+									aStore6.Sock.Client.Bind(new IPEndPoint(aBindAny ? IPAddress.IPv6Any : aIP, (int)mDNS_Port));
 							}
 
 						try
@@ -240,6 +253,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 						if (aStore6 != null)
 						{
 							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastTimeToLive,mdns_TTL);
+							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastInterface,i);
 							aStore6.Sock.BeginReceive(new AsyncCallback(aStore6.CbCallback),aStore6);
 							fSockets.Add(aStore6);
 						}
