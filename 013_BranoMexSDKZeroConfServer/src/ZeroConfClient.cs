@@ -116,14 +116,14 @@ namespace BranoMex.SDK.ZeroConf.Server {
     }
 
     public void Disconnected(StreamWorker aSender) {
-      // Clearing fWorker before disposing the stream means any later send through fWorker fails
-      // with a null reference.
-      fWorker = null;
-      fStream.Dispose();
-
       // Holds the server's client list lock while the handles close, so the client is dropped from
-      // the list only after its items are disposed.
+      // the list only after its items are disposed. The worker is cleared under it too, as another
+      // client closing its handles under the lock may still send this one events.
       lock (fServer.fClients) {
+        // Clearing fWorker before disposing the stream means any later send through fWorker fails
+        // with a null reference.
+        fWorker = null;
+        fStream.Dispose();
         Cmd_CloseAllHandles();
         fServer.fClients.Remove(this);
       }
