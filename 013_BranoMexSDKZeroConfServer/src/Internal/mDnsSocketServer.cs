@@ -253,7 +253,8 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 						if (aStore6 != null)
 						{
 							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastTimeToLive,mdns_TTL);
-							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastInterface,i);
+							// the interface index is the scope of its link-local address
+							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastInterface,(int)(aStore6.LocalAddresses.Find(a => a.IsIPv6LinkLocal) ?? aIPv6).ScopeId);
 							aStore6.Sock.BeginReceive(new AsyncCallback(aStore6.CbCallback),aStore6);
 							fSockets.Add(aStore6);
 						}
