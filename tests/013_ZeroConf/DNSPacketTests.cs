@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Enterprise.Tests.ZeroConf
 {
+    [Collection("013 zero-conf")]
     public class DNSPacketTests
     {
         [Fact]
