@@ -129,11 +129,18 @@ namespace EvlaRaServer
     }
 
     /// <summary>
-    /// The message events sink for these clients (never back to aSender).
+    /// The message events sink for these clients (never back to aSender). The sender is made here: the event
+    /// sink manager looks for it in the sink interface's assembly only.
     /// </summary>
     internal IMsgEvents MsgEventsTo(Guid aSender, List<Guid> aClients)
     {
-      return (IMsgEvents)Events.GetEventSink(aSender, typeof(IMsgEvents), new RecipientListEventTargets(aClients.ToArray()));
+      aClients.Remove(aSender);
+      return new MsgEvents_EventSinkProxy(new BinMessage(), Events, new RecipientListEventTargets(aClients.ToArray()));
+    }
+
+    internal ISendMailEvent SendMailEventsTo(Guid aClient)
+    {
+      return new SendMailEvent_EventSinkProxy(new BinMessage(), Events, new RecipientListEventTargets(new[] { aClient }));
     }
 
     /// <summary>The connected (CS) clients online, other than aExcept.</summary>
@@ -172,8 +179,16 @@ namespace EvlaRaServer
           Online.Remove(lUser);
       }
       UnsubscribeAll(aClientID);
-      if (lUser != null)
+      if (lUser == null)
+        return;
+      try
+      {
         MsgEventsTo(aClientID, OnlineClients(aClientID)).UserLogOut(lUser.OpCode, lUser.Computer);
+      }
+      catch (Exception)
+      {
+        // a connection closing as the server stops: nobody is left to tell
+      }
     }
   }
 }

@@ -6,7 +6,6 @@ using System;
 using System.IO;
 using BranoMex.SDK;
 using BranoMex.SDK.Server;
-using BranoMex.SDK.Server.EventSinks;
 using BranoMex.SDK.Server.ClassFactories;
 using EvlaRa;
 
@@ -22,7 +21,7 @@ namespace EvlaRaServer
     {
       EvlaRaServerHost lHost = EvlaRaServerHost.Current;
       EventSinkManager.SubscribeClient(SessionID, typeof(ISendMailEvent));
-      ISendMailEvent lEvents = (ISendMailEvent)lHost.Events.GetEventSink(Guid.Empty, typeof(ISendMailEvent), new RecipientListEventTargets(new[] { SessionID }));
+      ISendMailEvent lEvents = lHost.SendMailEventsTo(SessionID);
       string lMail = lHost.PathOf("Mail", ID + ".eml");
       if (!File.Exists(lMail))
       {
