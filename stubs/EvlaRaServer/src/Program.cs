@@ -8,6 +8,7 @@ namespace EvlaRaServer
   {
     /// <summary>
     /// EvlaRaServer.exe &lt;port&gt; &lt;file folder&gt; [&lt;SQL Server host,port&gt; [&lt;database&gt;]]
+    /// Runs until Ctrl+C (or until killed).
     /// </summary>
     public static int Main(string[] args)
     {
@@ -23,13 +24,6 @@ namespace EvlaRaServer
         Console.WriteLine("EvlaRaServer listening on 127.0.0.1:" + lHost.Port);
         ManualResetEvent lStop = new ManualResetEvent(false);
         Console.CancelKeyPress += delegate(object aSender, ConsoleCancelEventArgs aArgs) { aArgs.Cancel = true; lStop.Set(); };
-        // stdin closed (or a line "quit") ends the server as well
-        new Thread(delegate()
-        {
-          string lLine;
-          while ((lLine = Console.ReadLine()) != null && lLine.Trim() != "quit") { }
-          lStop.Set();
-        }) { IsBackground = true }.Start();
         lStop.WaitOne();
       }
       return 0;
