@@ -220,6 +220,54 @@ END",
             }
         }
 
+        class MailHandler : ISendMailEvent
+        {
+            public readonly ManualResetEvent Over = new ManualResetEvent(false);
+            public long Total, Done;
+            public bool Result;
+            public string Message;
+
+            public void DoProgress(long ATotalBytes, long ABytesProceed)
+            {
+                Total = ATotalBytes;
+                Done = ABytesProceed;
+            }
+
+            public void DoSendOver(bool SendResult, string SendMsg)
+            {
+                Result = SendResult;
+                Message = SendMsg;
+                Over.Set();
+            }
+        }
+
+        [Fact]
+        public void MailSendIsReportedThroughSendMailEvent()
+        {
+            using (RemoteServer server = new RemoteServer())
+            using (SuperTcpClientChannel channel = Channel(server))
+            using (EventReceiver receiver = new EventReceiver { Message = new BinMessage(), Channel = channel })
+            {
+                MailHandler handler = new MailHandler();
+                receiver.RegisterEventHandler(handler);
+                ISendMailService mail = CoSendMailService.Create(receiver.Message, channel);
+
+                Assert.False(mail.SendMailByID(41, false, DateTime.Now));
+                Assert.True(handler.Over.WaitOne(5000));
+                Assert.False(handler.Result);
+                Assert.Contains("41", handler.Message);
+
+                handler.Over.Reset();
+                Directory.CreateDirectory(Path.Combine(server.Folder, "Mail"));
+                File.WriteAllBytes(Path.Combine(server.Folder, "Mail", "42.eml"), new byte[100000]);
+                Assert.True(mail.SendMailByID(42, true, DateTime.Now));
+                Assert.True(handler.Over.WaitOne(5000));
+                Assert.True(handler.Result, handler.Message);
+                Assert.Equal(100000, handler.Total);
+                Assert.Equal(100000, handler.Done);
+            }
+        }
+
         [Fact]
         public void AsyncProxyCallCompletes()
         {
