@@ -45,7 +45,7 @@ namespace EvlaRaServer
 
     public EvlaRaServerHost(int aPort, string aFileFolder, string aDatabaseServer, string aDatabaseName)
     {
-      fFileFolder = Path.GetFullPath(aFileFolder);
+      fFileFolder = Path.GetFullPath(aFileFolder).TrimEnd(Path.DirectorySeparatorChar);
       Directory.CreateDirectory(fFileFolder);
       fDatabaseServer = aDatabaseServer;
       fDatabaseName = String.IsNullOrEmpty(aDatabaseName) ? "PelteVio" : aDatabaseName;
