@@ -758,6 +758,39 @@ namespace PelteVio.Message
 			}
 		}
 
+		/// <summary>
+		/// Runs FTSP_150105 inside the caller's connection and transaction. CPara_150105 carries no
+		/// field, so only the return value is passed; the edit helper runs and fills the hashtable.
+		/// </summary>
+		public CRunReturn Run(CPara_150105 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
+		{
+			DataTable dtReturn = new DataTable();
+			Hashtable hsReturn = new Hashtable();
+			Boolean Success = true;
+			String ErrorMessage = "";
+
+			SqlParameter[] _ParaListReturn = {
+				new SqlParameter("@tradesysreturn", SqlDbType.Int)
+			};
+			_ParaListReturn[0].Direction = ParameterDirection.ReturnValue;
+			try
+			{
+				hsReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_150105", _ParaListReturn, v_connection, v_transaction);
+			}
+			catch(Exception e)
+			{
+				Success = false;
+				ErrorMessage = e.Message;
+			}
+
+			CRunReturn CloseReturn = new CRunReturn(Success, ErrorMessage, dtReturn, hsReturn);
+
+			if(!CloseReturn.IsSuccess && v_transaction != null && v_transaction.Connection != null)
+				v_transaction.Rollback();
+
+			return CloseReturn;
+		}
+
 
 		#endregion
 

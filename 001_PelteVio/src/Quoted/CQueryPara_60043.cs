@@ -488,7 +488,7 @@ namespace PelteVio.Quoted
 			{
 				if(sb_where.Length>0)
 				{
-					sb_where.Append(" and " + this._otherwhere);					
+					sb_where.Append(" and " + this._other_where);					
 				}
 				else
 				{
@@ -567,7 +567,7 @@ namespace PelteVio.Quoted
 			{
 				if(sb_where.Length>0)
 				{
-					sb_where.Append(" and " + this._otherwhere);					
+					sb_where.Append(" and " + this._other_where);					
 				}
 				else
 				{
