@@ -9,10 +9,6 @@ namespace PelteVio.Common
 	using EvlaRa.DataLib;
 	using EvlaRa.WebAppPlat;
 	using DataComponent.SqlServer;
-	using Encoder = BranoMex.SDK.Cryptography.Encoder;
-	using Box = BranoMex.SDK.Cryptography.Encoders.Box;
-	using Box128 = BranoMex.SDK.Cryptography.Encoders.Box128;
-	using BoxVersion = BranoMex.SDK.Cryptography.Encoders.BoxVersion;    
 public partial class CCommon : object
 {
 	/// <summary>

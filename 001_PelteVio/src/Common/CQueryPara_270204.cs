@@ -399,6 +399,14 @@ namespace PelteVio.Common
             return new CQueryPara_270204();
         }
 
+        /// <summary>
+        /// 视图的全部列（按 ColumnList 顺序），未指定显示列时查询这些列
+        /// </summary>
+        public string ViewColumn
+        {
+            get { return string.Join(",", (string[])_arraylist.ToArray(typeof(string))); }
+        }
+
         #region 条件参数化
 
         public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
