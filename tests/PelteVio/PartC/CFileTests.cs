@@ -1,0 +1,47 @@
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.File;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartC
+{
+    [Collection("EvlaRa environment")]
+    public class CFileTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CFileTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void AFileIsRemovedThroughFTSP_140078AndListedThroughFile_maininfo()
+        {
+            _db.Batch("create table file_maininfo (id int identity(1,1) primary key, parentid int, kind int, guid varchar(40), status char(1))",
+                "insert into file_maininfo (parentid, kind, guid, status) values (0, 1, 'a', '1')",
+                "insert into file_maininfo (parentid, kind, guid, status) values (1, 2, 'b', '1')",
+                "insert into file_maininfo (parentid, kind, guid, status) values (1, 2, 'c', '1')",
+                @"CREATE PROCEDURE FTSP_140078 @id int AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM file_maininfo WHERE id = @id AND status = '1')
+        RETURN 7
+    UPDATE file_maininfo SET status = '0' WHERE id = @id
+    RETURN 0
+END");
+            CFile file = new CFile();
+            CPara_140078 p = CPara_140078.Instance();
+            p.id = 2;
+            CRunReturn r = file.Run(p);
+            Assert.True(r.IsSuccess, r.ErrMessage);
+            // a second removal of the same file is refused
+            Assert.Equal("7", file.Run(p).ErrMessage);
+
+            CQueryPara_140063 q = CQueryPara_140063.Instance();
+            q.Add(CQueryPara_140063.status, "'1'", OperationMark.等于);
+            DataTable live = file.Query(q, "order by id");
+            Assert.Equal(new object[] { "a", "c" }, new[] { live.Rows[0]["guid"], live.Rows[1]["guid"] });
+            int count;
+            DataTable page = file.Query(q, 1, 2, "id", OrderDirection.asc, out count);
+            Assert.Equal(2, count);
+            Assert.Equal("c", page.Rows[0]["guid"]);
+        }
+    }
+}

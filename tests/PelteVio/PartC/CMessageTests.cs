@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Message;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartC
+{
+    [Collection("EvlaRa environment")]
+    public class CMessageTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CMessageTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void SmsSchemeTypesAreKeptThroughFTSP_150134AndListedThroughSMSSchemeType()
+        {
+            _db.Batch("create table SMSSchemeType (SchemeTypeID int identity(1,1) primary key, SchemeTypeName varchar(50), SortID int, Status char(1))",
+                @"CREATE PROCEDURE FTSP_150134 @EditMode int, @SchemeTypeID int, @SchemeTypeName varchar(50), @SortID int, @Status char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO SMSSchemeType (SchemeTypeName, SortID, Status) VALUES (@SchemeTypeName, @SortID, @Status)
+        SELECT SchemeTypeID, SchemeTypeName FROM SMSSchemeType WHERE SchemeTypeID = SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        IF NOT EXISTS (SELECT 1 FROM SMSSchemeType WHERE SchemeTypeID = @SchemeTypeID)
+            RETURN 5
+        UPDATE SMSSchemeType SET SchemeTypeName = @SchemeTypeName, SortID = @SortID, Status = @Status WHERE SchemeTypeID = @SchemeTypeID
+    END
+    RETURN 0
+END");
+            CMessage message = new CMessage();
+            Func<int, int, string, int, CRunReturn> save = (mode, id, name, sortid) =>
+            {
+                CPara_150134 p = CPara_150134.Instance();
+                p.EditMode = mode; p.SchemeTypeID = id; p.SchemeTypeName = name; p.SortID = sortid; p.Status = "1";
+                return message.Run(p);
+            };
+            // EditMode 0 adds through the query path: the new row comes back
+            CRunReturn added = save(0, 0, "Birthday", 2);
+            Assert.True(added.IsSuccess, added.ErrMessage);
+            int id = Convert.ToInt32(added.ReturnDataSet.Rows[0]["SchemeTypeID"]);
+            Assert.True(save(0, 0, "Holiday", 1).IsSuccess);
+            Assert.True(save(1, id, "Birthdays", 3).IsSuccess);
+            CRunReturn missing = save(1, 99, "none", 0);
+            Assert.False(missing.IsSuccess);
+            Assert.Equal("5", missing.ErrMessage);
+
+            CQueryPara_150129 q = CQueryPara_150129.Instance();
+            q.Add(CQueryPara_150129.Status, "'1'", OperationMark.等于);
+            DataTable all = message.Query(q, "order by SortID");
+            Assert.Equal(2, all.Rows.Count);
+            Assert.Equal("Holiday", all.Rows[0]["SchemeTypeName"]);
+            Assert.Equal("Birthdays", all.Rows[1]["SchemeTypeName"]);
+            int count;
+            DataTable page = message.Query(q, 1, 1, "SortID", OrderDirection.desc, out count);
+            Assert.Equal(2, count);
+            Assert.Equal("Birthdays", page.Rows[0]["SchemeTypeName"]);
+        }
+    }
+}

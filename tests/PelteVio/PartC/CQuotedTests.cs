@@ -1,0 +1,48 @@
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Quoted;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartC
+{
+    [Collection("EvlaRa environment")]
+    public class CQuotedTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CQuotedTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void AQuoteMemoIsKeptThroughFTSP_60018AndListedThroughVo_SampleNotify_Quoted()
+        {
+            _db.Batch("create table T_Quoted (ID int identity(1,1) primary key, QuotedNo varchar(20), OpCode varchar(20), Memo varchar(200), Status char(1))",
+                "insert into T_Quoted (QuotedNo, OpCode, Memo, Status) values ('Q1', 'u1', '', '1')",
+                "insert into T_Quoted (QuotedNo, OpCode, Memo, Status) values ('Q2', 'u1', '', '1')",
+                "create view vo_SampleNotify_Quoted as select ID, QuotedNo, OpCode, Memo, Status from T_Quoted",
+                @"CREATE PROCEDURE FTSP_60018 @EditMode int, @ID int, @Memo varchar(200) AS
+BEGIN
+    UPDATE T_Quoted SET Memo = @Memo WHERE ID = @ID
+    IF @EditMode = 0
+        SELECT ID, Memo FROM T_Quoted WHERE ID = @ID
+    RETURN 0
+END");
+            CQuoted quoted = new CQuoted();
+            CPara_60018 p = CPara_60018.Instance();
+            p.EditMode = 1; p.ID = 2; p.Memo = "price valid 30 days";
+            CRunReturn r = quoted.Run(p);
+            Assert.True(r.IsSuccess, r.ErrMessage);
+            // EditMode 0 goes through the query path and hands back the procedure's rows
+            p.EditMode = 0; p.ID = 1; p.Memo = "sample sent";
+            Assert.Equal("sample sent", quoted.Run(p).ReturnDataSet.Rows[0]["Memo"]);
+
+            CQueryPara_60052 q = CQueryPara_60052.Instance();
+            q.Add(CQueryPara_60052.OpCode, "'u1'", OperationMark.等于);
+            DataTable all = quoted.Query(q, "order by ID");
+            Assert.Equal(new object[] { "sample sent", "price valid 30 days" }, new[] { all.Rows[0]["Memo"], all.Rows[1]["Memo"] });
+            int count;
+            DataTable page = quoted.Query(q, 1, 2, "ID", OrderDirection.asc, out count);
+            Assert.Equal(2, count);
+            Assert.Equal("Q2", page.Rows[0]["QuotedNo"]);
+        }
+    }
+}
