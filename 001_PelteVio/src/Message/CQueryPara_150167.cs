@@ -9,8 +9,8 @@ using EvlaRa.WebAppPlat;
 namespace PelteVio.Message
 {
 	/// <summary>
-	/// Query class of transaction 150167. The tree names neither its view nor its columns, so it reads
-	/// v_Message_150167 and gives the columns the view has.
+	/// Query class of transaction 150167, as CMessage.Query takes it. Nothing in the tree names its view or
+	/// its columns: it lists the view v_Message_150167 whole (no caller names a column, so none is declared).
 	/// </summary>
 	public class CQueryPara_150167:CQueryParaBase
 	{
