@@ -13,6 +13,8 @@ namespace PelteVio.Bill
 {
   public class CQueryPara_200162 : EvlaRa.DataLib.CQueryParaBase
     {
+		// 查询不加锁的提示
+		private const string nolockstr = "with (nolock)";
 public static CTableColumn ID{
 			get
 			{

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using EvlaRa.DataLib;
-using PelteVio.Common;
 using System.Data.SqlClient;
 using Memcached.ClientLibrary;
 // <description>合同/PaymentReqDetail:v_PaymentReqDetail_Join_PaymentReq || ID:1 || PaymentReqID:2 || BillType:3 || BillID:4 || BillNo:5 || ContractType:6 || ContractID:7 || ContractNo:8 || StockID:9 || StockNo:10 || ClaimID:11 || ClaimNo:12 || OtherID:13 || OtherNo:14 || PaymentType:15 || OccurMoney:16 || SuoPeiamt:17 || CustOpCode:18 || CustOpName:19 || FeeDetailId:20 || PayMoney:21 || HasPay:22 || PaymentReqNo:23 || OccurDate:24 || PaymentDate:25 || PayType:26 || CustID:27 || CustNo:28 || CustName:29 || BankID:30 || BankName:31 || BandAccount:32 || MoneyKind:33 || RMBRatio:34 || USDRatio:35 || ReqMoney:36 || OpCode:37 || OpName:38 || IsAutoNo:39 || Memo:40 || SqType:41 || CompanyID:42 || ProductTestID:43 || SortID:44</description>

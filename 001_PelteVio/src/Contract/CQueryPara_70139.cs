@@ -5,7 +5,6 @@ namespace PelteVio.Contract
 	using EvlaRa.DataLib;
 	using System.Collections;
 	using System.Text;
-	using IPara = EvlaRa.DataLib.IQueryPara;
 	using PelteVio.Contract;
 	using EvlaRa.WebAppPlat;
 	using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System;
-using PelteVio.Public;
 using System.Data;
 using System.Data.SqlClient;
 using EvlaRa.DataLib;

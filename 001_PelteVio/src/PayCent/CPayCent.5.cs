@@ -13,7 +13,6 @@ namespace PelteVio.PayCent
     using DataComponent.SqlServer;
     using EvlaRa.DataLib;
     using EvlaRa.WebAppPlat;
-    using PelteVio.Common;
 
     #endregion
 
