@@ -1,0 +1,59 @@
+using System;
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Bill;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartA
+{
+    [Collection("EvlaRa environment")]
+    public class CBillTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CBillTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void LinkABillToAnExistingContractThenListDeclarations()
+        {
+            _db.Batch("create table Contract_Info (ID int primary key, ContractNo varchar(20))",
+                "insert into Contract_Info (ID, ContractNo) values (5, 'C5')",
+                "create table Bill_Settle (ID int primary key, ContractID int)",
+                "insert into Bill_Settle (ID, ContractID) values (1, 0)",
+                @"CREATE PROCEDURE FTSP_200071 @BillID int, @ContractID int AS
+BEGIN
+    DECLARE @n int
+    SELECT @n = count(*) FROM Contract_Info WHERE ID = @ContractID
+    IF @n = 0 RETURN 1
+    UPDATE Bill_Settle SET ContractID = @ContractID WHERE ID = @BillID
+    RETURN 0
+END",
+                "create table Bill_Declare_Info (ID int identity(1,1) primary key, memo varchar(200))",
+                "insert into Bill_Declare_Info (memo) values ('first')",
+                "insert into Bill_Declare_Info (memo) values ('second')",
+                "insert into Bill_Declare_Info (memo) values ('third')");
+            CBill bill = new CBill();
+            CPara_200071 link = CPara_200071.Instance();
+            link.BillID = 1;
+            link.ContractID = 5;
+            CRunReturn done = bill.Run(link);
+            Assert.True(done.IsSuccess, done.ErrMessage);
+            Assert.Equal(5, Convert.ToInt32(Db.Scalar("select ContractID from Bill_Settle where ID = 1")));
+
+            // a contract that does not exist: refused, nothing changed
+            link.ContractID = 6;
+            Assert.False(bill.Run(link).IsSuccess);
+            Assert.Equal(5, Convert.ToInt32(Db.Scalar("select ContractID from Bill_Settle where ID = 1")));
+
+            CQueryPara_200140 after1 = CQueryPara_200140.Instance();
+            after1.Add(CQueryPara_200140.ID, "1", OperationMark.大于);
+            DataTable rows = bill.Query(after1, "order by ID");
+            Assert.Equal(new[] { "second", "third" }, new[] { (string)rows.Rows[0]["memo"], (string)rows.Rows[1]["memo"] });
+
+            int count;
+            DataTable page = bill.Query(CQueryPara_200140.Instance(), 2, 2, "ID", OrderDirection.asc, out count);
+            Assert.Equal(3, count);
+            Assert.Equal("third", ((DataRow)Assert.Single(page.Rows))["memo"]);
+        }
+    }
+}

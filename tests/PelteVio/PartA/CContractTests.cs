@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Contract;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartA
+{
+    [Collection("EvlaRa environment")]
+    public class CContractTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CContractTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void ConfirmSeveralContractsThenListGoodsTypes()
+        {
+            _db.Batch("create table Contract_Main (ID int identity(1,1) primary key, ContractNo varchar(20), Status char(1))",
+                "insert into Contract_Main (ContractNo, Status) values ('C1', '0')",
+                "insert into Contract_Main (ContractNo, Status) values ('C2', '0')",
+                @"CREATE PROCEDURE FTSP_70022 @IDList varchar(4000), @Status char(1) AS
+BEGIN
+    UPDATE Contract_Main SET Status = @Status WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @IDList + ',') > 0
+    IF @@ROWCOUNT = 0 RETURN 1
+    RETURN 0
+END",
+                "create table Dict_GoodTypeDt (ID int identity(1,1) primary key, TypeDtName varchar(50), EName varchar(50), GoodTypeID int, Memo varchar(200), SortID int, Status char(1))",
+                "insert into Dict_GoodTypeDt (TypeDtName, EName, GoodTypeID, Memo, SortID, Status) values ('cotton', 'Cotton', 1, '', 2, '1')",
+                "insert into Dict_GoodTypeDt (TypeDtName, EName, GoodTypeID, Memo, SortID, Status) values ('silk', 'Silk', 1, '', 1, '1')",
+                "insert into Dict_GoodTypeDt (TypeDtName, EName, GoodTypeID, Memo, SortID, Status) values ('steel', 'Steel', 2, '', 3, '1')");
+            CContract contract = new CContract();
+            CPara_70022 confirm = CPara_70022.Instance();
+            confirm.IDList = "2";
+            confirm.Status = "1";
+            CRunReturn done = contract.Run(confirm);
+            Assert.True(done.IsSuccess, done.ErrMessage);
+            Assert.Equal("C2", Db.Scalar("select ContractNo from Contract_Main where Status = '1'"));
+
+            // no contract of that ID: the procedure's return fails the run
+            confirm.IDList = "9";
+            Assert.False(contract.Run(confirm).IsSuccess);
+
+            CQueryPara_70114 textiles = CQueryPara_70114.Instance();
+            textiles.Add(CQueryPara_70114.GoodTypeID, "1", OperationMark.等于);
+            DataTable rows = contract.Query(textiles, "order by SortID");
+            Assert.Equal(new[] { "silk", "cotton" }, new[] { (string)rows.Rows[0]["TypeDtName"], (string)rows.Rows[1]["TypeDtName"] });
+
+            int count;
+            DataTable page = contract.Query(CQueryPara_70114.Instance(), 2, 2, "SortID", OrderDirection.asc, out count);
+            Assert.Equal(3, count);
+            Assert.Equal("steel", ((DataRow)Assert.Single(page.Rows))["TypeDtName"]);
+        }
+    }
+}

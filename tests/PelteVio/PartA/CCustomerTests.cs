@@ -1,0 +1,50 @@
+using System;
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Customer;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartA
+{
+    [Collection("EvlaRa environment")]
+    public class CCustomerTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CCustomerTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void ClearACustomersShortLettersThenListShippingCustomers()
+        {
+            _db.Batch("create table Bsc_Cust_ShortLetter (ID int identity(1,1) primary key, CustID int, Letter varchar(200))",
+                "insert into Bsc_Cust_ShortLetter (CustID, Letter) values (1, 'a')",
+                "insert into Bsc_Cust_ShortLetter (CustID, Letter) values (2, 'b')",
+                @"CREATE PROCEDURE FTSP_10142 @CustId int AS
+BEGIN
+    DELETE FROM Bsc_Cust_ShortLetter WHERE CustID = @CustId
+    RETURN 0
+END",
+                "create table Cust_Main (MainID int primary key, CustType varchar(20))",
+                "insert into Cust_Main values (1, 'Shipping')",
+                "insert into Cust_Main values (2, 'Other')",
+                "insert into Cust_Main values (3, 'Shipping')",
+                "create view Cust_Shipping as select MainID from Cust_Main where CustType = 'Shipping'");
+            CCustomer customer = new CCustomer();
+            CPara_10142 clear = CPara_10142.Instance();
+            clear.CustId = 1;
+            CRunReturn done = customer.Run(clear);
+            Assert.True(done.IsSuccess, done.ErrMessage);
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("select CustID from Bsc_Cust_ShortLetter")));
+
+            DataTable rows = customer.Query(CQueryPara_10075.Instance(), "order by MainID");
+            Assert.Equal(new[] { 1, 3 }, new[] { Convert.ToInt32(rows.Rows[0]["MainID"]), Convert.ToInt32(rows.Rows[1]["MainID"]) });
+
+            CQueryPara_10075 from2 = CQueryPara_10075.Instance();
+            from2.Add(CQueryPara_10075.MainID, "2", OperationMark.大于等于);
+            int count;
+            DataTable page = customer.Query(from2, 10, 1, "MainID", OrderDirection.asc, out count);
+            Assert.Equal(1, count);
+            Assert.Equal(3, Convert.ToInt32(((DataRow)Assert.Single(page.Rows))["MainID"]));
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Pay;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartA
+{
+    [Collection("EvlaRa environment")]
+    public class CPayTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CPayTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        [Fact]
+        public void WriteOffABankSlipThenListTheRestAmounts()
+        {
+            _db.Batch("create table BankSlip (ID int identity(1,1) primary key, CustId int, RestAmt decimal(18,2), Verified char(1))",
+                "insert into BankSlip (CustId, RestAmt, Verified) values (1, 100, '0')",
+                "insert into BankSlip (CustId, RestAmt, Verified) values (2, 50, '0')",
+                "insert into BankSlip (CustId, RestAmt, Verified) values (3, 20, '0')",
+                "create view V_SearchBYJAmt as select CustId, RestAmt from BankSlip where Verified = '0'",
+                @"CREATE PROCEDURE FTSP_180136 @BankSlipId int AS
+BEGIN
+    UPDATE BankSlip SET Verified = '1', RestAmt = 0 WHERE ID = @BankSlipId
+    IF @@ROWCOUNT = 0 RETURN 1
+    RETURN 0
+END");
+            CPay pay = new CPay();
+            CPara_180136 writeOff = CPara_180136.Instance();
+            writeOff.BankSlipId = 2;
+            CRunReturn done = pay.Run(writeOff);
+            Assert.True(done.IsSuccess, done.ErrMessage);
+
+            // an unknown slip: the procedure's non-zero return fails the run
+            writeOff.BankSlipId = 9;
+            Assert.False(pay.Run(writeOff).IsSuccess);
+
+            DataTable all = pay.Query(CQueryPara_180142.Instance(), "order by CustId");
+            Assert.Equal(new[] { 1, 3 }, new[] { System.Convert.ToInt32(all.Rows[0]["CustId"]), System.Convert.ToInt32(all.Rows[1]["CustId"]) });
+
+            CQueryPara_180142 over10 = CQueryPara_180142.Instance();
+            over10.Add(CQueryPara_180142.RestAmt, "10", OperationMark.大于);
+            int count;
+            DataTable page = pay.Query(over10, 1, 2, "CustId", OrderDirection.desc, out count);
+            Assert.Equal(2, count);
+            Assert.Single(page.Rows);
+            Assert.Equal(1, System.Convert.ToInt32(page.Rows[0]["CustId"]));
+        }
+    }
+}
