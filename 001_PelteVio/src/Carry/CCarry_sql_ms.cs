@@ -151,7 +151,7 @@ namespace PelteVio.Carry
 
             // The name passed to SqlParameter here is not the key used for the ParaDescription
             // lookup. The two strings are kept as they stand.
-            parameters[20] = new SqlParameter("@MoneyKind ", v_para.ParaDescription["MoneyKind", ParameterDirection.Input].DataType);
+            parameters[20] = new SqlParameter("@MoneyKind", v_para.ParaDescription["MoneyKind", ParameterDirection.Input].DataType);
             parameters[20].Direction = v_para.ParaDescription["MoneyKind", ParameterDirection.Input].IoType;
             parameters[20].Value = v_para.MoneyKind;
 

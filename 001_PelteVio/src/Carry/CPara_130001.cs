@@ -872,27 +872,26 @@ namespace PelteVio.Carry
             _list.Add("ShippingDate", new CTableColumn("ShippingDate", "", "DateTime", 20 ) );
          }
 
-         // Every call for this parameter uses the exact string shown, including its trailing
-         // character. Lookups by name must use that same exact string to find the entry.
-         _propertycollection.Add( new ParaProperty( "MoneyKind ", ParameterDirection.Input, SqlDbType.Int ));
+         // Every call for this parameter uses the exact string shown. Lookups by name must use that same exact string to find the entry.
+         _propertycollection.Add( new ParaProperty( "MoneyKind", ParameterDirection.Input, SqlDbType.Int ));
          _qurycollection.Add( CQueryShowPara.Instance
                               (
-                                  new CTableColumn("MoneyKind ", "DictCurrency", "Int", 21 )
+                                  new CTableColumn("MoneyKind", "DictCurrency", "Int", 21 )
                               )
                             );
-         if (!_arraylist.Contains("MoneyKind "))
+         if (!_arraylist.Contains("MoneyKind"))
          {
-            _arraylist.Add("MoneyKind ");
+            _arraylist.Add("MoneyKind");
          }
 
-         if (!_column_list.ContainsKey("MoneyKind "))
+         if (!_column_list.ContainsKey("MoneyKind"))
          {
-            _column_list.Add("MoneyKind ", "币种" );
+            _column_list.Add("MoneyKind", "币种" );
          }
 
-         if (!_list.ContainsKey("MoneyKind "))
+         if (!_list.ContainsKey("MoneyKind"))
          {
-            _list.Add("MoneyKind ", new CTableColumn("MoneyKind ", "DictCurrency", "Int", 21 ) );
+            _list.Add("MoneyKind", new CTableColumn("MoneyKind", "DictCurrency", "Int", 21 ) );
          }
 
          _propertycollection.Add( new ParaProperty( "BankId", ParameterDirection.Input, SqlDbType.Int ));

@@ -29,8 +29,8 @@ namespace PelteVio.Customer
                
             /// --- 添加存储过程@CustID
             oParams[0] = new SqlParameter("@CustID", v_para.ParaDescription["CustID", ParameterDirection.Input].DataType);
-            // The direction comes from the parameter's descriptor, which is always looked up under
-            // the Input key. A descriptor can still mark the parameter as Output, InputOutput or
+            // The direction comes from the parameter's descriptor, which is looked up under the
+            // direction it is registered with. A descriptor can still mark the parameter as Output, InputOutput or
             // ReturnValue.
             oParams[0].Direction = v_para.ParaDescription["CustID", ParameterDirection.Input].IoType;
             // A value is set only for non-Output parameters. A pure Output parameter is left
@@ -509,9 +509,9 @@ namespace PelteVio.Customer
             
                
             /// --- 添加存储过程@ID
-            oParams[1] = new SqlParameter("@ID", v_para.ParaDescription["ID", ParameterDirection.Input].DataType);
-            oParams[1].Direction = v_para.ParaDescription["ID", ParameterDirection.Input].IoType;
-            if (v_para.ParaDescription["ID", ParameterDirection.Input].IoType != ParameterDirection.Output)
+            oParams[1] = new SqlParameter("@ID", v_para.ParaDescription["ID", ParameterDirection.InputOutput].DataType);
+            oParams[1].Direction = v_para.ParaDescription["ID", ParameterDirection.InputOutput].IoType;
+            if (v_para.ParaDescription["ID", ParameterDirection.InputOutput].IoType != ParameterDirection.Output)
             {
 				oParams[1].Value = v_para.ID;
 			}
@@ -675,9 +675,9 @@ namespace PelteVio.Customer
             
                
             /// --- 添加存储过程@ID
-            oParams[1] = new SqlParameter("@ID", v_para.ParaDescription["ID", ParameterDirection.Input].DataType);
-            oParams[1].Direction = v_para.ParaDescription["ID", ParameterDirection.Input].IoType;
-            if (v_para.ParaDescription["ID", ParameterDirection.Input].IoType != ParameterDirection.Output)
+            oParams[1] = new SqlParameter("@ID", v_para.ParaDescription["ID", ParameterDirection.InputOutput].DataType);
+            oParams[1].Direction = v_para.ParaDescription["ID", ParameterDirection.InputOutput].IoType;
+            if (v_para.ParaDescription["ID", ParameterDirection.InputOutput].IoType != ParameterDirection.Output)
             {
 				oParams[1].Value = v_para.ID;
 			}
@@ -825,9 +825,9 @@ namespace PelteVio.Customer
             
                
             /// --- 添加存储过程@OldOpCode
-            oParams[2] = new SqlParameter("@OldOpCode", v_para.ParaDescription["OldOpCode", ParameterDirection.Input].DataType);
-            oParams[2].Direction = v_para.ParaDescription["OldOpCode", ParameterDirection.Input].IoType;
-            if (v_para.ParaDescription["OldOpCode", ParameterDirection.Input].IoType != ParameterDirection.Output)
+            oParams[2] = new SqlParameter("@OldOpCode", v_para.ParaDescription["OldOpCode", ParameterDirection.InputOutput].DataType);
+            oParams[2].Direction = v_para.ParaDescription["OldOpCode", ParameterDirection.InputOutput].IoType;
+            if (v_para.ParaDescription["OldOpCode", ParameterDirection.InputOutput].IoType != ParameterDirection.Output)
             {
 				oParams[2].Value = v_para.OldOpCode;
 			}

@@ -458,22 +458,22 @@ namespace PelteVio.Pay
 
 
 
-	        // The key here ends in a space. The same exact string is used in all four places
+	        // The same exact string is used in all four places
 	        // below, so any change to it must be made in all of them together. It must also match
 	        // what the caller looks up.
-	        _propertycollection.Add(new ParaProperty("Customs ", ParameterDirection.Input, SqlDbType.VarChar));
+	        _propertycollection.Add(new ParaProperty("Customs", ParameterDirection.Input, SqlDbType.VarChar));
 	
-	        if(!_arraylist.Contains("Customs ")) 
+	        if(!_arraylist.Contains("Customs")) 
 	        {
-	            _arraylist.Add("Customs ");
+	            _arraylist.Add("Customs");
 	        }
-	        if(!_column_list.ContainsKey("Customs ")) 
+	        if(!_column_list.ContainsKey("Customs")) 
 	        {
-	            _column_list.Add("Customs ","关区");
+	            _column_list.Add("Customs","关区");
 	        }		
-	        if(!_list.ContainsKey("Customs ")) 
+	        if(!_list.ContainsKey("Customs")) 
 	        {
-	            _list.Add("Customs ", new CTableColumn("Customs ","","VarChar",5)); 
+	            _list.Add("Customs", new CTableColumn("Customs","","VarChar",5)); 
 	        }
 			#endregion 关区
         }

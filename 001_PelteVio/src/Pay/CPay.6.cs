@@ -28,7 +28,7 @@ namespace PelteVio.Pay
 				new SqlParameter("@AllotOpCode",v_para.ParaDescription["AllotOpCode",ParameterDirection.Input].DataType),
 				new SqlParameter("@AllotOpName",v_para.ParaDescription["AllotOpName",ParameterDirection.Input].DataType),
 				new SqlParameter("@AllotDate",v_para.ParaDescription["AllotDate",ParameterDirection.Input].DataType),
-				new SqlParameter("@Customs ",v_para.ParaDescription["Customs",ParameterDirection.Input].DataType)};
+				new SqlParameter("@Customs",v_para.ParaDescription["Customs",ParameterDirection.Input].DataType)};
 			VD[0].Direction=v_para.ParaDescription["VerifyBillIDList",ParameterDirection.Input].IoType;
 			VD[0].Value=v_para.VerifyBillIDList;
 			VD[1].Direction=v_para.ParaDescription["AllotOpCode",ParameterDirection.Input].IoType;

@@ -849,7 +849,7 @@ namespace PelteVio.Pay
 			String v_strErrMsg = "";
 			SqlParameter[] v_parameters = new SqlParameter[8];
 
-			v_parameters[0] = new System.Data.SqlClient.SqlParameter("@ContractID ", v_para.ParaDescription["ContractID", System.Data.ParameterDirection.Input].DataType);
+			v_parameters[0] = new System.Data.SqlClient.SqlParameter("@ContractID", v_para.ParaDescription["ContractID", System.Data.ParameterDirection.Input].DataType);
 			v_parameters[0].Direction = v_para.ParaDescription["ContractID", System.Data.ParameterDirection.Input].IoType;
 			v_parameters[0].Value = v_para.ContractID;
 

@@ -712,8 +712,7 @@ namespace PelteVio.Pay
 
 
     /// <summary>
-    /// Every registration uses the name string exactly as written, including its trailing
-    /// character. Changing it in one collection but not the others would leave the collections
+    /// Every registration uses the name string exactly as written. Changing it in one collection but not the others would leave the collections
     /// keyed differently.
     /// </summary>
     private CPara_180080()
@@ -727,17 +726,17 @@ namespace PelteVio.Pay
 
 
       //---
-      _propertycollection.Add(new EvlaRa.DataLib.ParaProperty("ContractID ",System.Data.ParameterDirection.Input, System.Data.SqlDbType.Int));
+      _propertycollection.Add(new EvlaRa.DataLib.ParaProperty("ContractID",System.Data.ParameterDirection.Input, System.Data.SqlDbType.Int));
       // This name string must match character for character in all four registrations of this
       // field.
-      if(!_arraylist.Contains("ContractID "))      
-		_arraylist.Add("ContractID ");
+      if(!_arraylist.Contains("ContractID"))      
+		_arraylist.Add("ContractID");
 
-		if(!_column_list.ContainsKey("ContractID "))
-		  _column_list.Add("ContractID ","合同ID");
+		if(!_column_list.ContainsKey("ContractID"))
+		  _column_list.Add("ContractID","合同ID");
 
-      if(!_list.ContainsKey("ContractID "))
-	       _list.Add("ContractID ",new EvlaRa.DataLib.CTableColumn( "ContractID ", "", "Int", 1));
+      if(!_list.ContainsKey("ContractID"))
+	       _list.Add("ContractID",new EvlaRa.DataLib.CTableColumn( "ContractID", "", "Int", 1));
 
 
 
