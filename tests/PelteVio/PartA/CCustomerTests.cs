@@ -46,5 +46,26 @@ END",
             Assert.Equal(1, count);
             Assert.Equal(3, Convert.ToInt32(((DataRow)Assert.Single(page.Rows))["MainID"]));
         }
+        [Fact]
+        public void AddAShareRangeAndGetItsNewIdBack()
+        {
+            _db.Batch("create table Cust_ShareRange (ID int identity(1,1) primary key, OpCode varchar(20), ShareRangeType int, SortID int)",
+                @"CREATE PROCEDURE FTSP_10048 @EditMode int, @ID int OUTPUT, @OpCode varchar(20), @ShareRangeType int, @SortID int AS
+BEGIN
+    INSERT INTO Cust_ShareRange (OpCode, ShareRangeType, SortID) VALUES (@OpCode, @ShareRangeType, @SortID)
+    SET @ID = SCOPE_IDENTITY()
+    RETURN 0
+END");
+            CPara_10048 share = CPara_10048.Instance();
+            share.EditMode = 1;
+            share.OpCode = "u1";
+            share.ShareRangeType = 2;
+            share.SortID = 1;
+            // ID is registered InputOutput: the facade reads it back as the new record's id
+            CRunReturn done = new CCustomer().Run(share);
+            Assert.True(done.IsSuccess, done.ErrMessage);
+            Assert.Equal(1, Convert.ToInt32(done.OutData["@ID"]));
+            Assert.Equal("u1", Db.Scalar("select OpCode from Cust_ShareRange where ID = 1"));
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using EvlaRa.DataLib;
 using PelteVio.Pay;
@@ -46,6 +47,30 @@ END");
             Assert.Equal(2, count);
             Assert.Single(page.Rows);
             Assert.Equal(1, System.Convert.ToInt32(page.Rows[0]["CustId"]));
+        }
+        [Fact]
+        public void AllotVerifyBillsToACustomsOfficeWithoutADate()
+        {
+            _db.Batch("create table VerifyBill (ID int identity(1,1) primary key, AllotOpCode varchar(20), AllotOpName varchar(50), AllotDate datetime, Customs varchar(20))",
+                "insert into VerifyBill (AllotOpCode) values ('')",
+                "insert into VerifyBill (AllotOpCode) values ('')",
+                @"CREATE PROCEDURE FTSP_180035 @VerifyBillIDList varchar(4000), @AllotOpCode varchar(20), @AllotOpName varchar(50), @AllotDate datetime, @Customs varchar(20) AS
+BEGIN
+    UPDATE VerifyBill SET AllotOpCode = @AllotOpCode, AllotOpName = @AllotOpName, AllotDate = @AllotDate, Customs = @Customs
+        WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @VerifyBillIDList + ',') > 0
+    RETURN 0
+END");
+            CPara_180035 allot = CPara_180035.Instance();
+            allot.VerifyBillIDList = "2";
+            allot.AllotOpCode = "u1";
+            allot.AllotOpName = "User One";
+            allot.AllotDate = "1900-01-01";
+            allot.Customs = "5300";
+            CRunReturn done = new CPay().Run(allot);
+            Assert.True(done.IsSuccess, done.ErrMessage);
+            Assert.Equal("5300", Db.Scalar("select Customs from VerifyBill where ID = 2"));
+            // the placeholder date goes as NULL
+            Assert.Equal(DBNull.Value, Db.Scalar("select AllotDate from VerifyBill where ID = 2"));
         }
     }
 }
