@@ -12,7 +12,8 @@ using DataComponent.SqlServer;
 
 namespace PelteVio.Contract
 {
-    // PelteVio.SqlSearch_Contract.CS queries through this package; nothing in the tree names its columns, so it lists the whole view.
+    // Query package of transaction 70117, as PelteVio.SqlSearch_Contract.CS takes it. Nothing in the tree names its view or
+    // its columns: it lists the view V_Contract_70117 whole (no caller names a column, so none is declared).
     public class CQueryPara_70117 : CQueryParaBase
     {
         private CQueryPara_70117()

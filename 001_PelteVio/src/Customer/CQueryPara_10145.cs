@@ -11,7 +11,8 @@ using System.Web.UI.WebControls;
 
 namespace PelteVio.Customer
 {
-    // 通讯录1 again (CCustomer.14.cs names it so, like CQueryPara_10137): the same view, listed whole; nothing in the tree names its columns.
+    // Query package of transaction 10145, as CCustomer.14.cs takes it: "查询通讯录1" there, the name it gives CQueryPara_10137 too, so
+    // it reads 10137's view VS_CustInfo_Tree. No caller names a column, so none is declared and the view is listed whole.
     public class CQueryPara_10145 : CQueryParaBase
     {
         private CQueryPara_10145()

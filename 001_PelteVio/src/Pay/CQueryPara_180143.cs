@@ -10,7 +10,8 @@ using EvlaRa.WebAppPlat;
 
 namespace PelteVio.Pay
 {
-    // CPay.26.cs queries through this package; nothing in the tree names its columns, so it lists the whole view.
+    // Query package of transaction 180143, as CPay.26.cs takes it. Nothing in the tree names its view or its columns:
+    // it lists the view V_Pay_180143 whole (no caller names a column, so none is declared).
     public class CQueryPara_180143 :CQueryParaBase
     {
         private CQueryPara_180143()
