@@ -61,6 +61,20 @@ namespace SqlServerStandIn
                 Run(db, "DROP VIEW IF EXISTS sysobjects");
                 Run(db, "CREATE VIEW sysobjects AS SELECT rowid AS id, name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS xtype, " +
                         "CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'K' END AS type FROM sqlite_master UNION ALL SELECT 1000000000 + rowid, name, 'P', 'P' FROM sys_procedures");
+                // INFORMATION_SCHEMA.COLUMNS (the rewriter names it INFORMATION_SCHEMA_COLUMNS): the columns of the tables and
+                // views from SQLite's table_info, the declared type split into DATA_TYPE and its length / precision, scale
+                Run(db, "DROP VIEW IF EXISTS INFORMATION_SCHEMA_COLUMNS");
+                Run(db, "CREATE VIEW INFORMATION_SCHEMA_COLUMNS AS SELECT 'dbo' AS TABLE_SCHEMA, TABLE_NAME, COLUMN_NAME, ORDINAL_POSITION, COLUMN_DEFAULT, IS_NULLABLE, " +
+                        "CASE lower(base) WHEN 'integer' THEN 'int' ELSE lower(base) END AS DATA_TYPE, " +
+                        "CASE WHEN lower(base) LIKE '%char%' OR lower(base) LIKE '%binary%' THEN CAST(args AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH, " +
+                        "CASE WHEN lower(base) IN ('decimal', 'numeric') THEN CAST(substr(args, 1, instr(args || ',', ',') - 1) AS INTEGER) END AS NUMERIC_PRECISION, " +
+                        "CASE WHEN lower(base) IN ('decimal', 'numeric') THEN CAST(CASE WHEN instr(args, ',') > 0 THEN substr(args, instr(args, ',') + 1) ELSE '0' END AS INTEGER) END AS NUMERIC_SCALE " +
+                        "FROM (SELECT m.name COLLATE NOCASE AS TABLE_NAME, p.name COLLATE NOCASE AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, p.dflt_value AS COLUMN_DEFAULT, " +
+                        "CASE WHEN p.\"notnull\" = 1 OR p.pk > 0 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE, " +
+                        "trim(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS base, " +
+                        "CASE WHEN instr(p.type, '(') > 0 THEN trim(substr(p.type, instr(p.type, '(') + 1, instr(p.type, ')') - instr(p.type, '(') - 1)) END AS args " +
+                        "FROM sqlite_master m JOIN pragma_table_info(m.name) p " +
+                        "WHERE m.type IN ('table', 'view') AND substr(m.name, 1, 7) <> 'sqlite_' AND m.name NOT IN ('sys_procedures', 'sysobjects', 'INFORMATION_SCHEMA_COLUMNS'))");
             }
         }
 

@@ -38,6 +38,12 @@ namespace SqlServerStandIn
                 {
                     t.RemoveRange(i, 3); i--; continue;
                 }
+                if (IsName(t[i]) && t[i].Text.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) && i + 2 < t.Count && t[i + 1].Is(".")
+                    && IsName(t[i + 2]) && t[i + 2].Text.Equals("COLUMNS", StringComparison.OrdinalIgnoreCase))
+                {
+                    t[i] = new Tok(TokKind.Word, "INFORMATION_SCHEMA_COLUMNS", t[i].Space);
+                    t.RemoveRange(i + 1, 2); continue;
+                }
                 // SQLite has one schema: a qualified object name keeps its last part (db..name too), a column its last two
                 if (IsName(t[i]) && (i == 0 || !t[i - 1].Is(".")) && i + 2 < t.Count && t[i + 1].Is("."))
                 {
