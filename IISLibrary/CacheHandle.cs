@@ -384,6 +384,11 @@ namespace IISLibrary
                                 v_adapter.Fill(v_struct);
                             }
                         }
+                        if (v_struct.Rows.Count == 0)
+                        {
+                            write_log("表不存在:" + v_tablename);
+                            return false;
+                        }
                         put_table(("tablestructure_" + v_tablename.Trim()).ToLower(), v_struct);
                         return true;
                     }
