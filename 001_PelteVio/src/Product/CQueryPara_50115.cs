@@ -140,6 +140,14 @@ namespace PelteVio.Product
 			return new CQueryPara_50115();
 		}
 
+		/// <summary>
+		/// 查询视图时的表提示
+		/// </summary>
+		public string QueryHint
+		{
+			get{return "with (nolock)";}
+		}
+
 		public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
 		{
 			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
@@ -285,7 +293,7 @@ namespace PelteVio.Product
 				}
 			}
 
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_iDataMC80CollectorProduct",str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex, QueryHint,v_connection,ref o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_iDataMC80CollectorProduct " + QueryHint,str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}
 

@@ -320,6 +320,14 @@ namespace PelteVio.Product
 			return new CQueryPara_50117();
 		}
 
+		/// <summary>
+		/// 查询视图时的表提示
+		/// </summary>
+		public string QueryHint
+		{
+			get{return "with (nolock)";}
+		}
+
 		public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
 		{
 			_propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
@@ -465,7 +473,7 @@ namespace PelteVio.Product
 				}
 			}
 
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_ProductInfo",str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex, QueryHint,v_connection,ref o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("v_ProductInfo " + QueryHint,str_body.ToString(),str_query.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}
 

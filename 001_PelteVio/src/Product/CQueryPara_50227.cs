@@ -32,6 +32,13 @@ namespace PelteVio.Product
 						return new CQueryPara_50227();
 				}
 
+				/// <summary>
+				/// 视图名加上不加锁的表提示
+				/// </summary>
+				private string BreakTableNoLock(){
+						return _viewname + " with (nolock)";
+				}
+
 
 				public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation) {
 						this._propertycollection.Add(CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation));

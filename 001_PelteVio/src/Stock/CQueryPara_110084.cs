@@ -44,22 +44,22 @@ public class CQueryPara_110084 : CQueryParaBase
     }
     public override void Add(CTableColumn v_columnname, string v_columnvalue, OperationMark v_operation)
     {
-        CQueryPara v_para = CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation);
+        CQueryWherePara v_para = CQueryWherePara.Instance(v_columnname, v_columnvalue, v_operation);
         _propertycollection.Add(v_para);
     }
     public override void Add(CTableColumn v_columnname, string v_columnvalue, int v_operation)
     {
-        CQueryPara v_para = CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark)v_operation);
+        CQueryWherePara v_para = CQueryWherePara.Instance(v_columnname, v_columnvalue, (OperationMark)v_operation);
         _propertycollection.Add(v_para);
     }
     public override void Add(CTableColumn v_columnname, string v_showcolumname)
     {
-        CQueryPara v_para = CQueryShowPara.Instance(v_columnname, v_showcolumname);
+        CQueryShowPara v_para = CQueryShowPara.Instance(v_columnname, v_showcolumname);
         _propertycollection.Add(v_para);
     }
     public override void Add(CTableColumn v_columnname)
     {
-        CQueryPara v_para = CQueryShowPara.Instance(v_columnname);
+        CQueryShowPara v_para = CQueryShowPara.Instance(v_columnname);
         _propertycollection.Add(v_para);
     }
     /// <summary>
