@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Stock;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartB
+{
+    [Collection("EvlaRa environment")]
+    public class CStockTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CStockTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        static CPara_110006 Operate(int operatorType, int stockId)
+        {
+            CPara_110006 p = CPara_110006.Instance();
+            p.OperatorType = operatorType;
+            p.StockID = stockId;
+            return p;
+        }
+
+        [Fact]
+        public void StockBillsAreOperatedThroughFTSP_110006AndPaymentsListedThroughvs_StockPayment()
+        {
+            _db.Batch("create table T_Stock (StockID int primary key, ExecStatus char(1))",
+                "insert into T_Stock values (1, '0'), (2, '0')",
+                @"CREATE PROCEDURE FTSP_110006 @OperatorType int, @StockID int AS
+BEGIN
+    UPDATE T_Stock SET ExecStatus = CAST(@OperatorType AS varchar(1)) WHERE StockID = @StockID
+    IF @StockID = 2 AND @OperatorType = 9
+        RETURN 7
+    RETURN 0
+END",
+                "create table T_StockPayment (PaymentReqID int, StockID int)",
+                "insert into T_StockPayment values (100, 1), (101, 1), (102, 2)",
+                "create view vs_StockPayment as select PaymentReqID, StockID from T_StockPayment");
+            CStock stock = new CStock();
+
+            CRunReturn closed = stock.Run(Operate(2, 1));
+            Assert.True(closed.IsSuccess, closed.ErrMessage);
+            // a positive return code is the procedure's error: the run fails with it and rolls back
+            CRunReturn refused = stock.Run(Operate(9, 2));
+            Assert.False(refused.IsSuccess);
+            Assert.Equal("7", refused.ErrMessage);
+            Assert.Equal("2", PartBSql.Select("select ExecStatus from T_Stock where StockID = 1").Rows[0]["ExecStatus"]);
+            Assert.Equal("0", PartBSql.Select("select ExecStatus from T_Stock where StockID = 2").Rows[0]["ExecStatus"]);
+
+            CQueryPara_110084 query = CQueryPara_110084.Instance();
+            query.Add(CQueryPara_110084.StockID, "1", OperationMark.等于);
+            query.Add(CQueryPara_110084.PaymentReqID, "Payment");
+            DataTable listed = stock.Query(query, "order by PaymentReqID");
+            Assert.Equal(new object[] { 100, 101 }, new[] { listed.Rows[0]["Payment"], listed.Rows[1]["Payment"] });
+
+            int all;
+            DataTable page = stock.Query(CQueryPara_110084.Instance(), 2, 2, "PaymentReqID", OrderDirection.asc, out all);
+            Assert.Equal(3, all);
+            Assert.Equal(102, page.Rows[0]["PaymentReqID"]);
+        }
+    }
+}
