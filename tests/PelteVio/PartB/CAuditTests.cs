@@ -1,0 +1,65 @@
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Audit;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartB
+{
+    [Collection("EvlaRa environment")]
+    public class CAuditTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CAuditTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        static CPara_240047 Person(int editMode, int id, string opCode, int sortId)
+        {
+            CPara_240047 p = CPara_240047.Instance();
+            p.EditMode = editMode;
+            p.ID = id;
+            p.AuditPersonID = 4;
+            p.OpCode = opCode;
+            p.SortID = sortId;
+            return p;
+        }
+
+        [Fact]
+        public void AuditorsAreEditedThroughFTSP_240047AndListedThroughAudit_PersonList()
+        {
+            _db.Batch("create table T_AuditPerson (ID int identity(1,1) primary key, AuditPersonID int, OpCode varchar(20), SortID int, Status char(1))",
+                "create view Audit_PersonList as select ID, AuditPersonID, OpCode, SortID, Status from T_AuditPerson",
+                @"CREATE PROCEDURE FTSP_240047 @EditMode int, @ID int, @AuditPersonID int, @OpCode varchar(20), @SortID int AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_AuditPerson (AuditPersonID, OpCode, SortID, Status) VALUES (@AuditPersonID, @OpCode, @SortID, '1')
+        SELECT ID, OpCode FROM T_AuditPerson WHERE ID = SCOPE_IDENTITY()
+    END
+    ELSE IF @EditMode = 1
+        UPDATE T_AuditPerson SET OpCode = @OpCode, SortID = @SortID WHERE ID = @ID
+    ELSE
+        UPDATE T_AuditPerson SET Status = '0' WHERE ID = @ID
+    RETURN 0
+END");
+            CAudit audit = new CAudit();
+
+            CRunReturn added = audit.Run(Person(0, 0, "u1", 1));
+            Assert.True(added.IsSuccess, added.ErrMessage);
+            Assert.Equal("u1", added.ReturnDataSet.Rows[0]["OpCode"]);
+            audit.Run(Person(0, 0, "u2", 2));
+            audit.Run(Person(0, 0, "u3", 3));
+            Assert.True(audit.Run(Person(1, 1, "u1", 4)).IsSuccess);
+            Assert.True(audit.Run(Person(2, 2, "", 0)).IsSuccess);
+
+            CQueryPara_240048 query = CQueryPara_240048.Instance();
+            query.Add(CQueryPara_240048.Status, "'1'", OperationMark.等于);
+            DataTable listed = audit.Query(query, "order by SortID");
+            Assert.Equal(new object[] { "u3", "u1" }, new[] { listed.Rows[0]["OpCode"], listed.Rows[1]["OpCode"] });
+
+            int all;
+            DataTable page = audit.Query(CQueryPara_240048.Instance(), 1, 3, "ID", OrderDirection.asc, out all);
+            Assert.Equal(3, all);
+            Assert.Equal("u3", page.Rows[0]["OpCode"]);
+        }
+    }
+}
