@@ -74,5 +74,35 @@ END",
             Assert.Equal(3, all);
             Assert.Equal("FrmOther", page.Rows[0]["FormClass"]);
         }
+            [Fact]
+        public void WorkProcessesAndSizeGroupsAreListedThroughTheirViews()
+        {
+            // the loose FlexValveClass package over Vs_WorkProcess_Info
+            _db.Batch("create table T_WorkProcess (ID int, MainTypeID int, ProcessNo varchar(20), ProcessName varchar(50), ProcessHour decimal(18,2), Status char(1))",
+                "insert into T_WorkProcess values (1, 7, 'W1', 'Cut', 1.5, '1'), (2, 7, 'W2', 'Sew', 2, '1'), (3, 8, 'W3', 'Pack', 0.5, '1')",
+                "create view Vs_WorkProcess_Info as select ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status from T_WorkProcess");
+            CCommon common = new CCommon();
+            CQueryPara_270269 processes = CQueryPara_270269.Instance();
+            processes.Add(CQueryPara_270269.MainTypeID, "7", OperationMark.等于);
+            processes.Add(CQueryPara_270269.ProcessName, "Name");
+            processes.Add(CQueryPara_270269.ProcessHour, "Hours");
+            DataTable listed = common.Query(processes, "order by ProcessHour desc");
+            Assert.Equal(new object[] { "Sew", "Cut" }, new[] { listed.Rows[0]["Name"], listed.Rows[1]["Name"] });
+            int all;
+            Assert.Equal("Pack", common.Query(CQueryPara_270269.Instance(), 1, 3, "ID", OrderDirection.asc, out all).Rows[0]["ProcessName"]);
+            Assert.Equal(3, all);
+
+            // with no shown columns CQueryPara_270204 selects every column of vb_SizeGroup_CheckImport by name
+            string columns = string.Join(", ", (string[])CQueryPara_270204.Instance().ColumnList.ToArray(typeof(string)));
+            _db.Batch("create table T_SizeGroup (" + columns.Replace(",", " varchar(50),") + " varchar(50), Extra varchar(10))",
+                "insert into T_SizeGroup (ID, SchemeNo, BillID, Extra) values ('1', 'S1', '5', 'x'), ('2', 'S2', '5', 'x'), ('3', 'S3', '6', 'x')",
+                "create view vb_SizeGroup_CheckImport as select * from T_SizeGroup");
+            CQueryPara_270204 groups = CQueryPara_270204.Instance();
+            groups.Add(CQueryPara_270204.BillID, "'5'", OperationMark.等于);
+            DataTable sizes = common.Query(groups, "order by SchemeNo");
+            Assert.Equal(new object[] { "S1", "S2" }, new[] { sizes.Rows[0]["SchemeNo"], sizes.Rows[1]["SchemeNo"] });
+            Assert.False(sizes.Columns.Contains("Extra"));
+            Assert.Equal(CQueryPara_270204.Instance().ColumnList.Count, sizes.Columns.Count);
+        }
     }
 }

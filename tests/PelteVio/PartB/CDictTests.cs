@@ -68,5 +68,41 @@ END");
             Assert.Equal(3, all);
             Assert.Equal(new object[] { "West", "South-east" }, new[] { page.Rows[0]["AreaName"], page.Rows[1]["AreaName"] });
         }
+            [Fact]
+        public void BrandDictionariesAreCopiedThroughFTSP_2069OnTheAddPath()
+        {
+            _db.Batch("create table T_BrandDict (BrandID int, DictName varchar(50), DictValue varchar(50), IsProductUsing char(1), IsBusinessUsing char(1))",
+                "insert into T_BrandDict values (1, 'Color', 'Red', '1', '1'), (1, 'Color', 'Blue', '1', '1'), (1, 'Size', 'L', '1', '1')",
+                @"CREATE PROCEDURE FTSP_2069 @EditMode int, @SourceBrandID int, @NewBrandID int, @DictName varchar(50), @IsProductUsing char(1), @IsBusinessUsing char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_BrandDict SELECT @NewBrandID, DictName, DictValue, @IsProductUsing, @IsBusinessUsing FROM T_BrandDict WHERE BrandID = @SourceBrandID AND DictName = @DictName
+        SELECT DictValue FROM T_BrandDict WHERE BrandID = @NewBrandID ORDER BY DictValue
+    END
+    ELSE
+        DELETE FROM T_BrandDict WHERE BrandID = @NewBrandID AND DictName = @DictName
+    RETURN 0
+END");
+            CPara_2069 copy = CPara_2069.Instance();
+            copy.EditMode = VELBELIOCmdItem.EnumEditMode.ADD;
+            copy.SourceBrandID = 1;
+            copy.NewBrandID = 2;
+            copy.DictName = "Color";
+            copy.IsProductUsing = '1';
+            copy.IsBusinessUsing = '0';
+
+            // ADD takes the query path: the copied values come back as a table
+            CRunReturn copied = new CDict().Run(copy);
+            Assert.True(copied.IsSuccess, copied.ErrMessage);
+            Assert.Equal(new object[] { "Blue", "Red" }, new[] { copied.ReturnDataSet.Rows[0]["DictValue"], copied.ReturnDataSet.Rows[1]["DictValue"] });
+            Assert.Equal("0", PartBSql.Select("select IsBusinessUsing from T_BrandDict where BrandID = 2").Rows[0]["IsBusinessUsing"]);
+
+            copy.EditMode = 2;
+            CRunReturn removed = new CDict().Run(copy);
+            Assert.True(removed.IsSuccess, removed.ErrMessage);
+            Assert.Equal(0, removed.ReturnDataSet.Rows.Count);
+            Assert.Equal(3, Convert.ToInt32(PartBSql.Select("select count(*) as n from T_BrandDict").Rows[0]["n"]));
+        }
     }
 }
