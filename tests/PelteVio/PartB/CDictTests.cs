@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using EvlaRa.DataLib;
+using PelteVio.Dict;
+using Xunit;
+
+namespace Enterprise.Tests.PelteVio.PartB
+{
+    [Collection("EvlaRa environment")]
+    public class CDictTests : IClassFixture<PelteVioDatabase>
+    {
+        readonly PelteVioDatabase _db;
+
+        public CDictTests(PelteVioDatabase db) { _db = db; _db.Use(); }
+
+        static CPara_2033 Area(int editMode, int id, string name, int sortId, string status)
+        {
+            CPara_2033 p = CPara_2033.Instance();
+            p.EditMode = editMode;
+            p.ID = id;
+            p.AreaName = name;
+            p.SortID = sortId;
+            p.Status = status;
+            return p;
+        }
+
+        [Fact]
+        public void AreasAreEditedThroughFTSP_2033AndListedThroughDictSoonArea()
+        {
+            _db.Batch("create table T_SoonArea (ID int identity(1,1) primary key, AreaName varchar(50), SortID int, Status char(1))",
+                "create view DictSoonArea as select ID, AreaName, SortID, Status from T_SoonArea",
+                @"CREATE PROCEDURE FTSP_2033 @EditMode int, @ID int OUTPUT, @AreaName varchar(50), @SortID int, @Status char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_SoonArea (AreaName, SortID, Status) VALUES (@AreaName, @SortID, @Status)
+        SET @ID = SCOPE_IDENTITY()
+        SELECT ID, AreaName FROM T_SoonArea WHERE ID = @ID
+    END
+    ELSE
+        UPDATE T_SoonArea SET AreaName = @AreaName, SortID = @SortID, Status = @Status WHERE ID = @ID
+    RETURN 0
+END");
+            CDict dict = new CDict();
+
+            CRunReturn added = dict.Run(Area(0, 0, "East", 2, "1"));
+            Assert.True(added.IsSuccess, added.ErrMessage);
+            int east = Convert.ToInt32(added.OutData["@ID"]);
+            Assert.Equal("East", added.ReturnDataSet.Rows[0]["AreaName"]);
+            dict.Run(Area(0, 0, "North", 1, "1"));
+            dict.Run(Area(0, 0, "West", 3, "0"));
+
+            CRunReturn edited = dict.Run(Area(1, east, "South-east", 2, "1"));
+            Assert.True(edited.IsSuccess, edited.ErrMessage);
+            Assert.Equal(0, edited.ReturnDataSet.Rows.Count);
+
+            CQueryPara_2034 query = CQueryPara_2034.Instance();
+            // this view quotes the value itself
+            query.Add(CQueryPara_2034.Status, "1", OperationMark.等于);
+            query.Add(CQueryPara_2034.AreaName, "Area");
+            DataTable listed = dict.Query(query, "order by SortID");
+            Assert.Equal(2, listed.Rows.Count);
+            Assert.Equal("North", listed.Rows[0]["Area"]);
+            Assert.Equal("South-east", listed.Rows[1]["Area"]);
+
+            int all;
+            DataTable page = dict.Query(CQueryPara_2034.Instance(), 2, 1, "SortID", OrderDirection.desc, out all);
+            Assert.Equal(3, all);
+            Assert.Equal(new object[] { "West", "South-east" }, new[] { page.Rows[0]["AreaName"], page.Rows[1]["AreaName"] });
+        }
+            [Fact]
+        public void BrandDictionariesAreCopiedThroughFTSP_2069OnTheAddPath()
+        {
+            _db.Batch("create table T_BrandDict (BrandID int, DictName varchar(50), DictValue varchar(50), IsProductUsing char(1), IsBusinessUsing char(1))",
+                "insert into T_BrandDict values (1, 'Color', 'Red', '1', '1'), (1, 'Color', 'Blue', '1', '1'), (1, 'Size', 'L', '1', '1')",
+                @"CREATE PROCEDURE FTSP_2069 @EditMode int, @SourceBrandID int, @NewBrandID int, @DictName varchar(50), @IsProductUsing char(1), @IsBusinessUsing char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_BrandDict SELECT @NewBrandID, DictName, DictValue, @IsProductUsing, @IsBusinessUsing FROM T_BrandDict WHERE BrandID = @SourceBrandID AND DictName = @DictName
+        SELECT DictValue FROM T_BrandDict WHERE BrandID = @NewBrandID ORDER BY DictValue
+    END
+    ELSE
+        DELETE FROM T_BrandDict WHERE BrandID = @NewBrandID AND DictName = @DictName
+    RETURN 0
+END");
+            CPara_2069 copy = CPara_2069.Instance();
+            copy.EditMode = VELBELIOCmdItem.EnumEditMode.ADD;
+            copy.SourceBrandID = 1;
+            copy.NewBrandID = 2;
+            copy.DictName = "Color";
+            copy.IsProductUsing = '1';
+            copy.IsBusinessUsing = '0';
+
+            // ADD takes the query path: the copied values come back as a table
+            CRunReturn copied = new CDict().Run(copy);
+            Assert.True(copied.IsSuccess, copied.ErrMessage);
+            Assert.Equal(new object[] { "Blue", "Red" }, new[] { copied.ReturnDataSet.Rows[0]["DictValue"], copied.ReturnDataSet.Rows[1]["DictValue"] });
+            Assert.Equal("0", PartBSql.Select("select IsBusinessUsing from T_BrandDict where BrandID = 2").Rows[0]["IsBusinessUsing"]);
+
+            copy.EditMode = 2;
+            CRunReturn removed = new CDict().Run(copy);
+            Assert.True(removed.IsSuccess, removed.ErrMessage);
+            Assert.Equal(0, removed.ReturnDataSet.Rows.Count);
+            Assert.Equal(3, Convert.ToInt32(PartBSql.Select("select count(*) as n from T_BrandDict").Rows[0]["n"]));
+        }
+    }
+}
