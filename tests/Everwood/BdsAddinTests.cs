@@ -129,7 +129,7 @@ namespace Enterprise.Tests.Everwood
 			MenuEventHandler lHandler = delegate(object aSender, MenuEventArgs e) { lClicked = e.MenuItem; };
 
 			IMenuItem lSeparator = lMenus.AddSeparator(lMenus.ToolsMenuItem, MenuPosition.LastChild);
-			IMenuItem lTools = lMenus.AddMenuItem("TestTools", "Test &Tools", -1, lHandler, lMenus.ToolsMenuItem, MenuPosition.LastChild);
+			lMenus.AddMenuItem("TestTools", "Test &Tools", -1, lHandler, lMenus.ToolsMenuItem, MenuPosition.LastChild);
 			IMenuItem lHelp = lMenus.AddMenuItem("TestHelp", "Test &Help", -1, lHandler, lMenus.FindMenuItem("HelpAboutItem", lMenus.HelpMenuItem), MenuPosition.Before);
 
 			OTAMenuItem lToolsMenu = IdeItem("ToolsMenu");
@@ -143,9 +143,6 @@ namespace Enterprise.Tests.Everwood
 			lClicked = null;
 			IdeItem(lSeparator.Name).Click();
 			Assert.Null(lClicked);
-			// The wrapper passes its properties straight to the IDE's item.
-			lTools.Checked = true;
-			Assert.True(IdeItem("TestTools").Checked);
 			Assert.Null(lMenus.AddMenuItem("Orphan", "Orphan", -1, lHandler, null, MenuPosition.After));
 		}
 

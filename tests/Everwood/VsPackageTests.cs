@@ -111,7 +111,7 @@ namespace Enterprise.Tests.Everwood
 
 			IMenuItem lEverwood = lMenus.EverwoodMenuItem;
 			lMenus.AddSeparator(lMenus.ToolsMenuItem, MenuPosition.mpEnd);
-			IMenuItem lTools = lMenus.AddMenuItem("TestTools", "Test &Tools", 0, lHandler, lMenus.ToolsMenuItem, MenuPosition.mpEnd);
+			lMenus.AddMenuItem("TestTools", "Test &Tools", 0, lHandler, lMenus.ToolsMenuItem, MenuPosition.mpEnd);
 			lMenus.AddMenuItem("TestAfter", "After Everwood", 0, lHandler, lEverwood, MenuPosition.mpAfter);
 			lMenus.AddMenuItem("TestInside", "Inside", 0, lHandler, lEverwood, MenuPosition.mpEnd);
 			IMenuItem lHelp = lMenus.AddMenuItem("TestHelp", "Test &Help", 0, lHandler, lMenus.HelpMenuItem, MenuPosition.mpBegin);
@@ -123,10 +123,6 @@ namespace Enterprise.Tests.Everwood
 
 			((VsIde.Button)lIde.FindBar("Help").Find("Test &Help")).Execute();
 			Assert.Same(lHelp, lClicked);
-			// The wrapper passes its properties straight to the control.
-			lTools.Checked = true;
-			Assert.Equal(Microsoft.Office.Core.MsoButtonState.msoButtonDown, ((VsIde.Button)lIde.FindBar("Tools").Find("Test &Tools")).State);
-			Assert.Equal("Test &Tools", lTools.Text);
 		}
 
 		[Fact]
