@@ -448,7 +448,7 @@ namespace DataComponent
             if (v_databasetype == DataBaseType.MySql)
             {
                 _command.CommandText = "select " + _strshowcolumns + " from " + v_tablename + " " +
-                    _strwhere + _strordercolumn + " limit " + _end;
+                    _strwhere + _strordercolumn + " limit @__limit";
             }
             DataLog.Instance().write_log(_command.CommandText);
             _command.Parameters.Clear();
@@ -458,6 +458,13 @@ namespace DataComponent
                 {
                     _command.Parameters.Add(v_parameter[c]);
                 }
+            }
+            if (v_databasetype == DataBaseType.MySql)
+            {
+                DbParameter _limit = _command.CreateParameter();
+                _limit.ParameterName = "@__limit";
+                _limit.Value = _end;
+                _command.Parameters.Add(_limit);
             }
             _adapter.Fill(_dataset, "allrecorders");
             DataTable _dataset_temp = _dataset.Tables["allrecorders"].Clone();
