@@ -13,12 +13,7 @@ namespace Memcached.ClientLibrary
         // flags stored beside each value: how its bytes are to be read back
         private const int F_BYTES = 0, F_STRING = 1, F_SERIALIZED = 2;
 
-        public MemcachedClient()
-        {
-            PoolName = SockIOPool.DefaultPoolName;
-        }
-
-        public string PoolName { get; set; }
+        private readonly string PoolName = SockIOPool.DefaultPoolName;
 
         public object Get(string key)
         {
@@ -44,7 +39,6 @@ namespace Memcached.ClientLibrary
 
         public bool Set(string key, object value) { return store("set", key, value, DateTime.MinValue); }
         public bool Set(string key, object value, DateTime expiry) { return store("set", key, value, expiry); }
-        public bool Add(string key, object value) { return store("add", key, value, DateTime.MinValue); }
         public bool Add(string key, object value, DateTime expiry) { return store("add", key, value, expiry); }
 
         public bool Delete(string key)

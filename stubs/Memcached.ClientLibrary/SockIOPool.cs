@@ -28,9 +28,8 @@ namespace Memcached.ClientLibrary
         private string[] _servers = new string[0];
 
         public void SetServers(string[] servers) { _servers = (string[])servers.Clone(); }
-        public string[] Servers { get { return (string[])_servers.Clone(); } }
-        public int SocketTimeout { get; set; } = 3000;
-        public bool Initialized { get; private set; }
+        private const int SocketTimeout = 3000;
+        private bool Initialized;
         public void Initialize() { Initialized = true; }
 
         internal SockIO GetSock(string key)
