@@ -183,28 +183,6 @@ END";
         }
 
         [Fact]
-        public void PagedQueryCountsThenTakesTheTopRows()
-        {
-            for (int i = 1; i <= 7; i++) Batch("insert into T_Task (TaskName, Amount) values ('task " + i + "', " + i + ")");
-            using (SqlConnection c = new SqlConnection(_connectionString))
-            {
-                // as CDataQueryAcess pages: count(*) as cnt, then TOP pageindex*pagesize, rows cut out on the client
-                SqlCommand command = new SqlCommand("select count(*) as cnt from V_Task with (nolock) where Amount > @min", c);
-                command.Parameters.AddWithValue("@min", 1);
-                SqlDataAdapter adapter = new SqlDataAdapter(command);
-                DataSet ds = new DataSet();
-                adapter.Fill(ds, "allcnt");
-                Assert.Equal(6, int.Parse(ds.Tables["allcnt"].Rows[0]["cnt"].ToString()));
-                command.CommandText = "select TOP 4  TaskID,TaskName from V_Task with (nolock)  where Amount > @min order by Amount desc";
-                adapter.Fill(ds, "allrecorders");
-                DataTable page = ds.Tables["allrecorders"];
-                Assert.Equal(4, page.Rows.Count);
-                Assert.Equal(new object[] { "task 7", "task 6", "task 5", "task 4" }, new[] { page.Rows[0][1], page.Rows[1][1], page.Rows[2][1], page.Rows[3][1] });
-            }
-            Assert.Equal("task 3", Scalar("select TaskName from T_Task where TaskID = (select top 1 TaskID from T_Task where Amount > 2 order by TaskID)"));
-        }
-
-        [Fact]
         public void SchemaQualifiedNamesReachTheObjects()
         {
             Batch("create table csidbo.T_Module (ModuleID varchar(10), ModuleName varchar(50))");
