@@ -197,16 +197,8 @@ namespace Enterprise.Tests.BranoMexSdk
     }
 
     [Fact]
-    public void FullPoolWaitsThenRaisesOrGrowsAsItsBehaviorSays()
+    public void FullPoolGrowsBeyondItsMaximumAndDropsTheExtraOnRelease()
     {
-      int lMade = 0;
-      var lWaiting = new CustomObjectPool<object>(() => { lMade++; return new object(); }, PoolBehavior.Wait, 1, 1, 500);
-      object lFirst = lWaiting.AcquireInstance();
-      Assert.Throws<NoFreeObjectsInPoolException>(() => lWaiting.AcquireInstance());
-      new Thread(() => { Thread.Sleep(50); lWaiting.ReleaseInstance(lFirst); }).Start();
-      Assert.Same(lFirst, lWaiting.AcquireInstance());
-      Assert.Equal(1, lMade);
-
       var lGrowing = new CustomObjectPool<object>(() => new object(), PoolBehavior.CreateAdditional, 0, 1, 0);
       object lPooled = lGrowing.AcquireInstance();
       object lExtra = lGrowing.AcquireInstance();
@@ -214,10 +206,6 @@ namespace Enterprise.Tests.BranoMexSdk
       lGrowing.ReleaseInstance(lExtra);
       lGrowing.ReleaseInstance(lPooled);
       Assert.Same(lPooled, lGrowing.AcquireInstance());
-
-      var lRaising = new CustomObjectPool<object>(() => new object(), PoolBehavior.Raise, 0, 1, 1000);
-      lRaising.AcquireInstance();
-      Assert.Throws<NoFreeObjectsInPoolException>(() => lRaising.AcquireInstance());
     }
   }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using BranoMex.SDK.Exceptions;
 
 namespace BranoMex.SDK.Pooling
@@ -10,12 +9,8 @@ namespace BranoMex.SDK.Pooling
   /// </summary>
   public enum PoolBehavior
   {
-    /// <summary>Waits up to the pool's timeout for one to come back, then raises.</summary>
-    Wait,
     /// <summary>Makes one more instance, beyond the maximum.</summary>
-    CreateAdditional,
-    /// <summary>Raises NoFreeObjectsInPoolException at once.</summary>
-    Raise
+    CreateAdditional
   }
 
   public delegate T CreateObjectDelegate<T>();
@@ -29,19 +24,17 @@ namespace BranoMex.SDK.Pooling
   {
     private readonly CreateObjectDelegate<T> fCreator;
     private readonly PoolBehavior fBehavior;
-    private readonly int fTimeout;
     private readonly Stack<T> fFree = new Stack<T>();
     private readonly HashSet<T> fPooled = new HashSet<T>();
     private int fMaxPoolSize;
 
     /// <param name="aPreInitializeCount">instances made at once</param>
-    /// <param name="aTimeout">milliseconds PoolBehavior.Wait waits</param>
+    /// <param name="aTimeout">unused: no behavior waits</param>
     public CustomObjectPool(CreateObjectDelegate<T> aCreator, PoolBehavior aBehavior, int aPreInitializeCount, int aMaxPoolSize, int aTimeout)
     {
       fCreator = aCreator;
       fBehavior = aBehavior;
       fMaxPoolSize = aMaxPoolSize;
-      fTimeout = aTimeout;
       for (int i = 0; i < aPreInitializeCount && i < aMaxPoolSize; i++)
       {
         T lInstance = fCreator();
@@ -53,36 +46,24 @@ namespace BranoMex.SDK.Pooling
     public int MaxPoolSize
     {
       get { lock (fFree) return fMaxPoolSize; }
-      set { lock (fFree) { fMaxPoolSize = value; Monitor.PulseAll(fFree); } }
+      set { lock (fFree) fMaxPoolSize = value; }
     }
 
     public T AcquireInstance()
     {
       lock (fFree)
       {
-        DateTime lDeadline = DateTime.UtcNow.AddMilliseconds(fTimeout);
-        while (true)
+        if (fFree.Count > 0)
+          return fFree.Pop();
+        if (fPooled.Count < fMaxPoolSize)
         {
-          if (fFree.Count > 0)
-            return fFree.Pop();
-          if (fPooled.Count < fMaxPoolSize)
-          {
-            T lInstance = fCreator();
-            fPooled.Add(lInstance);
-            return lInstance;
-          }
-          switch (fBehavior)
-          {
-            case PoolBehavior.CreateAdditional:
-              return fCreator();
-            case PoolBehavior.Wait:
-              int lLeft = (int)(lDeadline - DateTime.UtcNow).TotalMilliseconds;
-              if (lLeft > 0 && Monitor.Wait(fFree, lLeft))
-                continue;
-              break;
-          }
-          throw new NoFreeObjectsInPoolException(fMaxPoolSize, typeof(T).Name);
+          T lInstance = fCreator();
+          fPooled.Add(lInstance);
+          return lInstance;
         }
+        if (fBehavior == PoolBehavior.CreateAdditional)
+          return fCreator();
+        throw new NoFreeObjectsInPoolException(fMaxPoolSize, typeof(T).Name);
       }
     }
 
@@ -103,7 +84,6 @@ namespace BranoMex.SDK.Pooling
           return;
         }
         fFree.Push(aInstance);
-        Monitor.Pulse(fFree);
       }
     }
   }
