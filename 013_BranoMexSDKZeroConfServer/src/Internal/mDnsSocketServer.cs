@@ -199,9 +199,10 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 								// IPv4 exposes the first address bound on any adapter.
 								if (fIPv4 == null)
 									fIPv4 = aIP;
-								// a socket binds once; on Linux to any address, sending through its interface by MulticastInterface
+								// a socket binds once; on Linux to any address (to the group when serving one address only, so
+								// nothing sent to this host's other addresses reaches it), sending through its interface by MulticastInterface
 								if (!aStore.Sock.Client.IsBound)
-									aStore.Sock.Client.Bind(new IPEndPoint(aBindAny ? IPAddress.Any : aIP, (int)mDNS_Port));
+									aStore.Sock.Client.Bind(new IPEndPoint(aBindAny ? (String.IsNullOrEmpty(aOnly) ? IPAddress.Any : mDNS_MulticastAddressv4) : aIP, (int)mDNS_Port));
 							}
 
 						try
