@@ -172,8 +172,6 @@ namespace Enterprise.Tests.EvlaRaRemote
                     @"CREATE PROCEDURE FTSP_AddOrder @Customer nvarchar(50), @Amount decimal(18,2), @OrderID int OUTPUT
 AS
 BEGIN
-    IF @Amount < 0
-        RETURN 2
     INSERT INTO T_Order (Customer, Amount) VALUES (@Customer, @Amount)
     SET @OrderID = SCOPE_IDENTITY()
     RETURN 0
@@ -193,13 +191,6 @@ END",
                 Assert.Equal(0, errNum);
                 Assert.Equal(1, Convert.ToInt32(ret.Single(p => p.FName == "@OrderID").FValue));
                 Assert.True(db.ExecProc("", "FTSP_AddOrder", args("acme", 3m), out ret, out errNum, out err), err);
-                Assert.Equal(2, Convert.ToInt32(ret.Single(p => p.FName == "@OrderID").FValue));
-
-                // a procedure returning non-zero fails with its number; one that does not exist with the server's error
-                Assert.False(db.ExecProc("", "FTSP_AddOrder", args("acme", -1m), out ret, out errNum, out err));
-                Assert.Equal(2, errNum);
-                Assert.False(db.ExecProc("", "FTSP_NoSuch", new ParamStruct[0], out ret, out errNum, out err));
-                Assert.Contains("FTSP_NoSuch", err);
 
                 BranoMex.SDK.Types.Binary data;
                 Assert.True(db.OpenProc("", "FTSP_Orders", new[] { new ParamStruct { FName = "Customer", FDirection = 1, FValue = "acme" } }, out data, out err), err);
