@@ -1,7 +1,9 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using Enterprise.Tests.EvlaRaTests;
 using EvlaRa.WebAppPlat;
+using PelteVioExample;
 using SqlServerStandIn;
 
 namespace Enterprise.Tests.PelteVio
@@ -9,8 +11,8 @@ namespace Enterprise.Tests.PelteVio
     /// <summary>
     /// The database part of the PelteVio web application for a business-module test class: a SQL Server
     /// stand-in on a free port of 127.0.0.1. Test classes using it join the "EvlaRa environment" collection
-    /// and call Use() first, which points appSettings DataBaseServer (read by CEnvironment) at it; the test
-    /// then creates the tables, views and procedures it needs with Batch().
+    /// and call Use() first, which points appSettings DataBaseServer (read by CEnvironment) at it. The schema
+    /// shipped with 001 (schema/PelteVio.sql) is loaded once, as the example loads it; a test adds its rows with Batch().
     /// </summary>
     public sealed class PelteVioDatabase : IDisposable
     {
@@ -19,6 +21,8 @@ namespace Enterprise.Tests.PelteVio
         public PelteVioDatabase()
         {
             _server.Start();
+            Use();
+            Jobs.LoadSchema(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", "PelteVio.sql"));
         }
 
         public void Use()

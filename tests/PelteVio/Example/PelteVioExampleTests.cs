@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.IO;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
@@ -26,7 +25,6 @@ namespace Enterprise.Tests.PelteVio.Example
             db.Use();
             if (_loaded != db)
             {
-                Jobs.LoadSchema(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", "PelteVio.sql"));
                 Jobs.AddModule("80", "任务管理", "Task/TaskList.aspx");
                 _loaded = db;
             }
