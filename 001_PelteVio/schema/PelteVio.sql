@@ -112,3 +112,157 @@ BEGIN
     RETURN 0
 END
 GO
+
+-- Basic (CQueryPara_180012): customs declarations (Declare_Main), listed and paged through vb_Customer
+create table Declare_Main (CustomerID int identity(1,1) primary key, CustomerNo varchar(20), DeclareNo varchar(20), PackNum int, SumWeight decimal(18,2))
+GO
+create view vb_Customer as select CustomerID, CustomerNo, DeclareNo, PackNum, SumWeight from Declare_Main
+GO
+
+-- Bill (CBill): CBill.Run(CPara_200071) -> FTSP_200071 links a bill to a contract; CQueryPara_200140 lists Bill_Declare_Info
+create table Contract_Info (ID int primary key, ContractNo varchar(20))
+GO
+create table Bill_Settle (ID int primary key, ContractID int)
+GO
+create table Bill_Declare_Info (ID int identity(1,1) primary key, memo varchar(200))
+GO
+-- return 1: no such contract, the bill is left as it was
+CREATE PROCEDURE FTSP_200071 @BillID int, @ContractID int AS
+BEGIN
+    DECLARE @n int
+    SELECT @n = count(*) FROM Contract_Info WHERE ID = @ContractID
+    IF @n = 0 RETURN 1
+    UPDATE Bill_Settle SET ContractID = @ContractID WHERE ID = @BillID
+    RETURN 0
+END
+GO
+
+-- Carry (CCarry): CCarry.Run(CPara_130044) -> FTSP_130044 ships a carry type; CQueryPara_130028 -> vs_CarryDetail_Product_Plan
+create table CarryDetail (SaleProductID int identity(1,1) primary key, StockProductID int, CarryType int, GoodsNum decimal(18,2), ShipNum decimal(18,2))
+GO
+create view vs_CarryDetail_Product_Plan as select SaleProductID, StockProductID, GoodsNum, GoodsNum as ContractGoodsNum, ShipNum,
+    GoodsNum - ShipNum as AllowShipNum from CarryDetail
+GO
+CREATE PROCEDURE FTSP_130044 @CarryType int AS
+BEGIN
+    UPDATE CarryDetail SET ShipNum = GoodsNum WHERE CarryType = @CarryType
+    RETURN 0
+END
+GO
+
+-- Claim (CClaim): CClaim.Run(CPara_440009) -> FTSP_440009 sets the status of the payments in @IDList; CQueryPara_440006 -> vs_Claim_Pay_Detail
+create table Claim_Pay (ClaimPayID int identity(1,1) primary key, ClaimID int, PayMoney decimal(18,2), Status char(1))
+GO
+create view vs_Claim_Pay_Detail as select ClaimPayID, ClaimID, PayMoney, Status from Claim_Pay
+GO
+CREATE PROCEDURE FTSP_440009 @IDList varchar(4000), @Status char(1) AS
+BEGIN
+    UPDATE Claim_Pay SET Status = @Status WHERE charindex(',' + convert(varchar(10), ClaimPayID) + ',', ',' + @IDList + ',') > 0
+    RETURN 0
+END
+GO
+
+-- Contract (CContract): CContract.Run(CPara_70022) -> FTSP_70022 sets the status of the contracts in @IDList; CQueryPara_70114 lists Dict_GoodTypeDt
+create table Contract_Main (ID int identity(1,1) primary key, ContractNo varchar(20), Status char(1))
+GO
+create table Dict_GoodTypeDt (ID int identity(1,1) primary key, TypeDtName varchar(50), EName varchar(50), GoodTypeID int, Memo varchar(200), SortID int, Status char(1))
+GO
+-- return 1: none of the contracts found
+CREATE PROCEDURE FTSP_70022 @IDList varchar(4000), @Status char(1) AS
+BEGIN
+    UPDATE Contract_Main SET Status = @Status WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @IDList + ',') > 0
+    IF @@ROWCOUNT = 0 RETURN 1
+    RETURN 0
+END
+GO
+
+-- Customer (CCustomer): CCustomer.Run(CPara_10142) -> FTSP_10142 clears a customer's short letters, CCustomer.Run(CPara_10048) -> FTSP_10048
+-- adds a share range (@ID comes back as its new ID); CQueryPara_10075 -> Cust_Shipping
+create table Bsc_Cust_ShortLetter (ID int identity(1,1) primary key, CustID int, Letter varchar(200))
+GO
+create table Cust_Main (MainID int primary key, CustType varchar(20))
+GO
+create view Cust_Shipping as select MainID from Cust_Main where CustType = 'Shipping'
+GO
+create table Cust_ShareRange (ID int identity(1,1) primary key, OpCode varchar(20), ShareRangeType int, SortID int)
+GO
+CREATE PROCEDURE FTSP_10142 @CustId int AS
+BEGIN
+    DELETE FROM Bsc_Cust_ShortLetter WHERE CustID = @CustId
+    RETURN 0
+END
+GO
+CREATE PROCEDURE FTSP_10048 @EditMode int, @ID int OUTPUT, @OpCode varchar(20), @ShareRangeType int, @SortID int AS
+BEGIN
+    INSERT INTO Cust_ShareRange (OpCode, ShareRangeType, SortID) VALUES (@OpCode, @ShareRangeType, @SortID)
+    SET @ID = SCOPE_IDENTITY()
+    RETURN 0
+END
+GO
+
+-- Fee (CFee): CFee.Run(CPara_290006) -> FTSP_290006 checks the fees in @IDs; CQueryPara_290011 -> vb_SumWithContractID (checked fees summed per contract)
+create table Fee_Main (ID int identity(1,1) primary key, ContractID int, FeeName int, FeeMoney decimal(18,2), Checked char(1))
+GO
+create view vb_SumWithContractID as select ContractID, sum(FeeMoney) as SumContract, FeeName from Fee_Main where Checked = '1' group by ContractID, FeeName
+GO
+CREATE PROCEDURE FTSP_290006 @IDs varchar(4000) AS
+BEGIN
+    UPDATE Fee_Main SET Checked = '1' WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @IDs + ',') > 0
+    RETURN 0
+END
+GO
+
+-- Order (COrder): COrder.Run(CPara_330003) -> FTSP_330003 reads (@EditMode 0) or changes an order's memo; CQueryPara_330009 -> v_MessGetBillRecordChat
+create table Order_Main (ID int primary key, Memo varchar(200))
+GO
+create table Msg_Record (ID int identity(1,1) primary key, MsgID int, ToUser varchar(20), IsRead varchar(1), ModuleID int, BillID int, Subject varchar(100))
+GO
+create view v_MessGetBillRecordChat as select ID, MsgID, ToUser, IsRead, ModuleID, BillID, Subject from Msg_Record
+GO
+CREATE PROCEDURE FTSP_330003 @EditMode int, @ID int, @Memo varchar(200) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        SELECT ID, Memo FROM Order_Main WHERE ID = @ID
+        RETURN 0
+    END
+    UPDATE Order_Main SET Memo = @Memo WHERE ID = @ID
+    RETURN 0
+END
+GO
+
+-- PayCent (CPayCent): CPayCent.Run(CPara_450030) -> FTSP_450030 sets the status of the payment items in @IDList; CQueryPara_450024 -> V_PaymentSub (items in use)
+create table PaymentSub (Id int identity(1,1) primary key, SubNo int, SubName varchar(50), SortId int, Status char(1))
+GO
+create view V_PaymentSub as select Id, SubNo, SubName, SortId from PaymentSub where Status = '1'
+GO
+CREATE PROCEDURE FTSP_450030 @IDList varchar(4000), @Status char(1) AS
+BEGIN
+    UPDATE PaymentSub SET Status = @Status WHERE charindex(',' + convert(varchar(10), Id) + ',', ',' + @IDList + ',') > 0
+    RETURN 0
+END
+GO
+
+-- Pay (CPay): CPay.Run(CPara_180136) -> FTSP_180136 writes off a bank slip, CPay.Run(CPara_180035) -> FTSP_180035 allots verify bills;
+-- CQueryPara_180142 -> V_SearchBYJAmt (the slips not written off)
+create table BankSlip (ID int identity(1,1) primary key, CustId int, RestAmt decimal(18,2), Verified char(1))
+GO
+create view V_SearchBYJAmt as select CustId, RestAmt from BankSlip where Verified = '0'
+GO
+create table VerifyBill (ID int identity(1,1) primary key, AllotOpCode varchar(20), AllotOpName varchar(50), AllotDate datetime, Customs varchar(20))
+GO
+-- return 1: no such slip
+CREATE PROCEDURE FTSP_180136 @BankSlipId int AS
+BEGIN
+    UPDATE BankSlip SET Verified = '1', RestAmt = 0 WHERE ID = @BankSlipId
+    IF @@ROWCOUNT = 0 RETURN 1
+    RETURN 0
+END
+GO
+CREATE PROCEDURE FTSP_180035 @VerifyBillIDList varchar(4000), @AllotOpCode varchar(20), @AllotOpName varchar(50), @AllotDate datetime, @Customs varchar(20) AS
+BEGIN
+    UPDATE VerifyBill SET AllotOpCode = @AllotOpCode, AllotOpName = @AllotOpName, AllotDate = @AllotDate, Customs = @Customs
+        WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @VerifyBillIDList + ',') > 0
+    RETURN 0
+END
+GO

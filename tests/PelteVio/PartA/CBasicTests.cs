@@ -16,11 +16,9 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void ListCustomsDeclarationsPlainAndPaged()
         {
-            _db.Batch("create table Declare_Main (CustomerID int identity(1,1) primary key, CustomerNo varchar(20), DeclareNo varchar(20), PackNum int, SumWeight decimal(18,2))",
-                "insert into Declare_Main (CustomerNo, DeclareNo, PackNum, SumWeight) values ('K1', 'D1', 10, 1.5)",
+            _db.Batch("insert into Declare_Main (CustomerNo, DeclareNo, PackNum, SumWeight) values ('K1', 'D1', 10, 1.5)",
                 "insert into Declare_Main (CustomerNo, DeclareNo, PackNum, SumWeight) values ('K2', 'D2', 20, 2.5)",
-                "insert into Declare_Main (CustomerNo, DeclareNo, PackNum, SumWeight) values ('K3', 'D3', 30, 3.5)",
-                "create view vb_Customer as select CustomerID, CustomerNo, DeclareNo, PackNum, SumWeight from Declare_Main");
+                "insert into Declare_Main (CustomerNo, DeclareNo, PackNum, SumWeight) values ('K3', 'D3', 30, 3.5)");
             CQueryPara_180012 shown = CQueryPara_180012.Instance();
             shown.Add(CQueryPara_180012.DeclareNo, "No");
             shown.Add(CQueryPara_180012.PackNum, "15", OperationMark.大于);

@@ -16,19 +16,8 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void LinkABillToAnExistingContractThenListDeclarations()
         {
-            _db.Batch("create table Contract_Info (ID int primary key, ContractNo varchar(20))",
-                "insert into Contract_Info (ID, ContractNo) values (5, 'C5')",
-                "create table Bill_Settle (ID int primary key, ContractID int)",
+            _db.Batch("insert into Contract_Info (ID, ContractNo) values (5, 'C5')",
                 "insert into Bill_Settle (ID, ContractID) values (1, 0)",
-                @"CREATE PROCEDURE FTSP_200071 @BillID int, @ContractID int AS
-BEGIN
-    DECLARE @n int
-    SELECT @n = count(*) FROM Contract_Info WHERE ID = @ContractID
-    IF @n = 0 RETURN 1
-    UPDATE Bill_Settle SET ContractID = @ContractID WHERE ID = @BillID
-    RETURN 0
-END",
-                "create table Bill_Declare_Info (ID int identity(1,1) primary key, memo varchar(200))",
                 "insert into Bill_Declare_Info (memo) values ('first')",
                 "insert into Bill_Declare_Info (memo) values ('second')",
                 "insert into Bill_Declare_Info (memo) values ('third')");

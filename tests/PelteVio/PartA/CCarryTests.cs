@@ -16,17 +16,9 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void ShipACarryTypeThenListWhatIsLeftToShip()
         {
-            _db.Batch("create table CarryDetail (SaleProductID int identity(1,1) primary key, StockProductID int, CarryType int, GoodsNum decimal(18,2), ShipNum decimal(18,2))",
-                "insert into CarryDetail (StockProductID, CarryType, GoodsNum, ShipNum) values (11, 1, 100, 0)",
+            _db.Batch("insert into CarryDetail (StockProductID, CarryType, GoodsNum, ShipNum) values (11, 1, 100, 0)",
                 "insert into CarryDetail (StockProductID, CarryType, GoodsNum, ShipNum) values (12, 2, 60, 10)",
-                "insert into CarryDetail (StockProductID, CarryType, GoodsNum, ShipNum) values (13, 2, 30, 0)",
-                @"create view vs_CarryDetail_Product_Plan as select SaleProductID, StockProductID, GoodsNum, GoodsNum as ContractGoodsNum, ShipNum,
-                    GoodsNum - ShipNum as AllowShipNum from CarryDetail",
-                @"CREATE PROCEDURE FTSP_130044 @CarryType int AS
-BEGIN
-    UPDATE CarryDetail SET ShipNum = GoodsNum WHERE CarryType = @CarryType
-    RETURN 0
-END");
+                "insert into CarryDetail (StockProductID, CarryType, GoodsNum, ShipNum) values (13, 2, 30, 0)");
             CCarry carry = new CCarry();
             CPara_130044 ship = CPara_130044.Instance();
             ship.CarryType = 2;

@@ -16,16 +16,9 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void CancelSeveralClaimPaymentsThenListThePaymentDetail()
         {
-            _db.Batch("create table Claim_Pay (ClaimPayID int identity(1,1) primary key, ClaimID int, PayMoney decimal(18,2), Status char(1))",
-                "insert into Claim_Pay (ClaimID, PayMoney, Status) values (7, 100, '1')",
+            _db.Batch("insert into Claim_Pay (ClaimID, PayMoney, Status) values (7, 100, '1')",
                 "insert into Claim_Pay (ClaimID, PayMoney, Status) values (7, 200, '1')",
-                "insert into Claim_Pay (ClaimID, PayMoney, Status) values (8, 300, '1')",
-                "create view vs_Claim_Pay_Detail as select ClaimPayID, ClaimID, PayMoney, Status from Claim_Pay",
-                @"CREATE PROCEDURE FTSP_440009 @IDList varchar(4000), @Status char(1) AS
-BEGIN
-    UPDATE Claim_Pay SET Status = @Status WHERE charindex(',' + convert(varchar(10), ClaimPayID) + ',', ',' + @IDList + ',') > 0
-    RETURN 0
-END");
+                "insert into Claim_Pay (ClaimID, PayMoney, Status) values (8, 300, '1')");
             CClaim claim = new CClaim();
             CPara_440009 cancel = CPara_440009.Instance();
             cancel.IDList = "2,3";

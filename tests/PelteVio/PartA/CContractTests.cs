@@ -16,16 +16,8 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void ConfirmSeveralContractsThenListGoodsTypes()
         {
-            _db.Batch("create table Contract_Main (ID int identity(1,1) primary key, ContractNo varchar(20), Status char(1))",
-                "insert into Contract_Main (ContractNo, Status) values ('C1', '0')",
+            _db.Batch("insert into Contract_Main (ContractNo, Status) values ('C1', '0')",
                 "insert into Contract_Main (ContractNo, Status) values ('C2', '0')",
-                @"CREATE PROCEDURE FTSP_70022 @IDList varchar(4000), @Status char(1) AS
-BEGIN
-    UPDATE Contract_Main SET Status = @Status WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @IDList + ',') > 0
-    IF @@ROWCOUNT = 0 RETURN 1
-    RETURN 0
-END",
-                "create table Dict_GoodTypeDt (ID int identity(1,1) primary key, TypeDtName varchar(50), EName varchar(50), GoodTypeID int, Memo varchar(200), SortID int, Status char(1))",
                 "insert into Dict_GoodTypeDt (TypeDtName, EName, GoodTypeID, Memo, SortID, Status) values ('cotton', 'Cotton', 1, '', 2, '1')",
                 "insert into Dict_GoodTypeDt (TypeDtName, EName, GoodTypeID, Memo, SortID, Status) values ('silk', 'Silk', 1, '', 1, '1')",
                 "insert into Dict_GoodTypeDt (TypeDtName, EName, GoodTypeID, Memo, SortID, Status) values ('steel', 'Steel', 2, '', 3, '1')");

@@ -16,19 +16,11 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void ClearACustomersShortLettersThenListShippingCustomers()
         {
-            _db.Batch("create table Bsc_Cust_ShortLetter (ID int identity(1,1) primary key, CustID int, Letter varchar(200))",
-                "insert into Bsc_Cust_ShortLetter (CustID, Letter) values (1, 'a')",
+            _db.Batch("insert into Bsc_Cust_ShortLetter (CustID, Letter) values (1, 'a')",
                 "insert into Bsc_Cust_ShortLetter (CustID, Letter) values (2, 'b')",
-                @"CREATE PROCEDURE FTSP_10142 @CustId int AS
-BEGIN
-    DELETE FROM Bsc_Cust_ShortLetter WHERE CustID = @CustId
-    RETURN 0
-END",
-                "create table Cust_Main (MainID int primary key, CustType varchar(20))",
                 "insert into Cust_Main values (1, 'Shipping')",
                 "insert into Cust_Main values (2, 'Other')",
-                "insert into Cust_Main values (3, 'Shipping')",
-                "create view Cust_Shipping as select MainID from Cust_Main where CustType = 'Shipping'");
+                "insert into Cust_Main values (3, 'Shipping')");
             CCustomer customer = new CCustomer();
             CPara_10142 clear = CPara_10142.Instance();
             clear.CustId = 1;
@@ -49,13 +41,6 @@ END",
         [Fact]
         public void AddAShareRangeAndGetItsNewIdBack()
         {
-            _db.Batch("create table Cust_ShareRange (ID int identity(1,1) primary key, OpCode varchar(20), ShareRangeType int, SortID int)",
-                @"CREATE PROCEDURE FTSP_10048 @EditMode int, @ID int OUTPUT, @OpCode varchar(20), @ShareRangeType int, @SortID int AS
-BEGIN
-    INSERT INTO Cust_ShareRange (OpCode, ShareRangeType, SortID) VALUES (@OpCode, @ShareRangeType, @SortID)
-    SET @ID = SCOPE_IDENTITY()
-    RETURN 0
-END");
             CPara_10048 share = CPara_10048.Instance();
             share.EditMode = 1;
             share.OpCode = "u1";

@@ -16,17 +16,10 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void CheckSeveralFeesThenListTheSumsPerContract()
         {
-            _db.Batch("create table Fee_Main (ID int identity(1,1) primary key, ContractID int, FeeName int, FeeMoney decimal(18,2), Checked char(1))",
-                "insert into Fee_Main (ContractID, FeeName, FeeMoney, Checked) values (1, 5, 10, '0')",
+            _db.Batch("insert into Fee_Main (ContractID, FeeName, FeeMoney, Checked) values (1, 5, 10, '0')",
                 "insert into Fee_Main (ContractID, FeeName, FeeMoney, Checked) values (1, 5, 15, '0')",
                 "insert into Fee_Main (ContractID, FeeName, FeeMoney, Checked) values (2, 5, 40, '0')",
-                "insert into Fee_Main (ContractID, FeeName, FeeMoney, Checked) values (3, 5, 70, '0')",
-                "create view vb_SumWithContractID as select ContractID, sum(FeeMoney) as SumContract, FeeName from Fee_Main where Checked = '1' group by ContractID, FeeName",
-                @"CREATE PROCEDURE FTSP_290006 @IDs varchar(4000) AS
-BEGIN
-    UPDATE Fee_Main SET Checked = '1' WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @IDs + ',') > 0
-    RETURN 0
-END");
+                "insert into Fee_Main (ContractID, FeeName, FeeMoney, Checked) values (3, 5, 70, '0')");
             CFee fee = new CFee();
             CPara_290006 check = CPara_290006.Instance();
             check.IDs = "1,2,3";

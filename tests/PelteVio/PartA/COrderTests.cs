@@ -16,23 +16,10 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void EditAnOrdersMemoReadItBackThenListItsMessages()
         {
-            _db.Batch("create table Order_Main (ID int primary key, Memo varchar(200))",
-                "insert into Order_Main values (4, 'old')",
-                @"CREATE PROCEDURE FTSP_330003 @EditMode int, @ID int, @Memo varchar(200) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        SELECT ID, Memo FROM Order_Main WHERE ID = @ID
-        RETURN 0
-    END
-    UPDATE Order_Main SET Memo = @Memo WHERE ID = @ID
-    RETURN 0
-END",
-                "create table Msg_Record (ID int identity(1,1) primary key, MsgID int, ToUser varchar(20), IsRead varchar(1), ModuleID int, BillID int, Subject varchar(100))",
+            _db.Batch("insert into Order_Main values (4, 'old')",
                 "insert into Msg_Record (MsgID, ToUser, IsRead, ModuleID, BillID, Subject) values (1, 'u1', '0', 330, 4, 'shipped')",
                 "insert into Msg_Record (MsgID, ToUser, IsRead, ModuleID, BillID, Subject) values (2, 'u2', '1', 330, 4, 'paid')",
-                "insert into Msg_Record (MsgID, ToUser, IsRead, ModuleID, BillID, Subject) values (3, 'u1', '0', 330, 5, 'other order')",
-                "create view v_MessGetBillRecordChat as select ID, MsgID, ToUser, IsRead, ModuleID, BillID, Subject from Msg_Record");
+                "insert into Msg_Record (MsgID, ToUser, IsRead, ModuleID, BillID, Subject) values (3, 'u1', '0', 330, 5, 'other order')");
             COrder order = new COrder();
             CPara_330003 memo = CPara_330003.Instance();
             memo.EditMode = 1;

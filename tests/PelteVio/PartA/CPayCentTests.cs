@@ -16,16 +16,9 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void SetTheStatusOfSeveralPaymentItemsThenListThem()
         {
-            _db.Batch("create table PaymentSub (Id int identity(1,1) primary key, SubNo int, SubName varchar(50), SortId int, Status char(1))",
-                "insert into PaymentSub (SubNo, SubName, SortId, Status) values (10, 'freight', 1, '1')",
+            _db.Batch("insert into PaymentSub (SubNo, SubName, SortId, Status) values (10, 'freight', 1, '1')",
                 "insert into PaymentSub (SubNo, SubName, SortId, Status) values (20, 'duty', 2, '1')",
-                "insert into PaymentSub (SubNo, SubName, SortId, Status) values (30, 'agency', 3, '1')",
-                "create view V_PaymentSub as select Id, SubNo, SubName, SortId from PaymentSub where Status = '1'",
-                @"CREATE PROCEDURE FTSP_450030 @IDList varchar(4000), @Status char(1) AS
-BEGIN
-    UPDATE PaymentSub SET Status = @Status WHERE charindex(',' + convert(varchar(10), Id) + ',', ',' + @IDList + ',') > 0
-    RETURN 0
-END");
+                "insert into PaymentSub (SubNo, SubName, SortId, Status) values (30, 'agency', 3, '1')");
             CPayCent payCent = new CPayCent();
             CPara_450030 status = CPara_450030.Instance();
             status.IDList = "1,3";

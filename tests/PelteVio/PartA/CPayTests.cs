@@ -16,17 +16,9 @@ namespace Enterprise.Tests.PelteVio.PartA
         [Fact]
         public void WriteOffABankSlipThenListTheRestAmounts()
         {
-            _db.Batch("create table BankSlip (ID int identity(1,1) primary key, CustId int, RestAmt decimal(18,2), Verified char(1))",
-                "insert into BankSlip (CustId, RestAmt, Verified) values (1, 100, '0')",
+            _db.Batch("insert into BankSlip (CustId, RestAmt, Verified) values (1, 100, '0')",
                 "insert into BankSlip (CustId, RestAmt, Verified) values (2, 50, '0')",
-                "insert into BankSlip (CustId, RestAmt, Verified) values (3, 20, '0')",
-                "create view V_SearchBYJAmt as select CustId, RestAmt from BankSlip where Verified = '0'",
-                @"CREATE PROCEDURE FTSP_180136 @BankSlipId int AS
-BEGIN
-    UPDATE BankSlip SET Verified = '1', RestAmt = 0 WHERE ID = @BankSlipId
-    IF @@ROWCOUNT = 0 RETURN 1
-    RETURN 0
-END");
+                "insert into BankSlip (CustId, RestAmt, Verified) values (3, 20, '0')");
             CPay pay = new CPay();
             CPara_180136 writeOff = CPara_180136.Instance();
             writeOff.BankSlipId = 2;
@@ -51,15 +43,8 @@ END");
         [Fact]
         public void AllotVerifyBillsToACustomsOfficeWithoutADate()
         {
-            _db.Batch("create table VerifyBill (ID int identity(1,1) primary key, AllotOpCode varchar(20), AllotOpName varchar(50), AllotDate datetime, Customs varchar(20))",
-                "insert into VerifyBill (AllotOpCode) values ('')",
-                "insert into VerifyBill (AllotOpCode) values ('')",
-                @"CREATE PROCEDURE FTSP_180035 @VerifyBillIDList varchar(4000), @AllotOpCode varchar(20), @AllotOpName varchar(50), @AllotDate datetime, @Customs varchar(20) AS
-BEGIN
-    UPDATE VerifyBill SET AllotOpCode = @AllotOpCode, AllotOpName = @AllotOpName, AllotDate = @AllotDate, Customs = @Customs
-        WHERE charindex(',' + convert(varchar(10), ID) + ',', ',' + @VerifyBillIDList + ',') > 0
-    RETURN 0
-END");
+            _db.Batch("insert into VerifyBill (AllotOpCode) values ('')",
+                "insert into VerifyBill (AllotOpCode) values ('')");
             CPara_180035 allot = CPara_180035.Instance();
             allot.VerifyBillIDList = "2";
             allot.AllotOpCode = "u1";
