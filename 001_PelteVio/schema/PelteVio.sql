@@ -112,3 +112,298 @@ BEGIN
     RETURN 0
 END
 GO
+
+-- Audit (CAudit): auditors, CAudit.Run(CPara_240047) -> FTSP_240047, CQueryPara_240048 -> Audit_PersonList
+create table T_AuditPerson (ID int identity(1,1) primary key, AuditPersonID int, OpCode varchar(20), SortID int, Status char(1))
+GO
+create view Audit_PersonList as select ID, AuditPersonID, OpCode, SortID, Status from T_AuditPerson
+GO
+-- @EditMode 0 adds the auditor (the new row comes back as a table), 1 changes it, any other value takes it out of use (Status 0)
+CREATE PROCEDURE FTSP_240047 @EditMode int, @ID int, @AuditPersonID int, @OpCode varchar(20), @SortID int AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_AuditPerson (AuditPersonID, OpCode, SortID, Status) VALUES (@AuditPersonID, @OpCode, @SortID, '1')
+        SELECT ID, OpCode FROM T_AuditPerson WHERE ID = SCOPE_IDENTITY()
+    END
+    ELSE IF @EditMode = 1
+        UPDATE T_AuditPerson SET OpCode = @OpCode, SortID = @SortID WHERE ID = @ID
+    ELSE
+        UPDATE T_AuditPerson SET Status = '0' WHERE ID = @ID
+    RETURN 0
+END
+GO
+
+-- Common (CCommon): catalog lines of a bill, CCommon.Run(CPara_270169) -> FTSP_270169; the forms, CQueryPara_270047 -> v_Form_Design_Main;
+-- work processes, CQueryPara_270269 (FlexValveClass) -> Vs_WorkProcess_Info; size groups, CQueryPara_270204 -> vb_SizeGroup_CheckImport
+create table T_BillCatalog (ID int identity(1,1) primary key, BillID int, ProductGuid varchar(36), ModuleID int, CatalogID int, Memo varchar(200))
+GO
+-- @EditMode 0 adds the line (its ID comes back as output and the row as a table), 1 changes its memo, any other value deletes it
+CREATE PROCEDURE FTSP_270169 @EditMode int, @ID int OUTPUT, @BillID int, @ProductGuid char(36), @ModuleID int, @CatalogID int, @Memo varchar(200) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_BillCatalog (BillID, ProductGuid, ModuleID, CatalogID, Memo) VALUES (@BillID, @ProductGuid, @ModuleID, @CatalogID, @Memo)
+        SET @ID = SCOPE_IDENTITY()
+        SELECT ID, Memo FROM T_BillCatalog WHERE ID = @ID
+    END
+    ELSE IF @EditMode = 1
+        UPDATE T_BillCatalog SET Memo = @Memo WHERE ID = @ID
+    ELSE
+        DELETE FROM T_BillCatalog WHERE ID = @ID
+    RETURN 0
+END
+GO
+create table T_FormMain (ID int identity(1,1) primary key, ModuleID int, FormID int, FormClass varchar(100), FormDesc varchar(100), Status char(1), SortID int)
+GO
+create view v_Form_Design_Main as select ID, ModuleID, FormID, FormClass, FormDesc, Status, SortID from T_FormMain
+GO
+create table T_WorkProcess (ID int primary key, MainTypeID int, ProcessNo varchar(20), ProcessName varchar(50), ProcessHour decimal(18,2), Status char(1))
+GO
+create view Vs_WorkProcess_Info as select ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status from T_WorkProcess
+GO
+-- the columns of CQueryPara_270204, the ones it selects by name when no column is shown
+create table T_SizeGroup (
+    ID int primary key, RecGUID char(36), ModuleID int, BillID int, ProductRecGUID char(36),
+    SchemeNo varchar(50), SchemeName varchar(50), SchemeType int,
+    SourceBillID int, SourceModuleID int, SourceProductRecGUID char(36), SourceRecGUID char(36),
+    UnitNum decimal(18,4), BoxNum decimal(18,4), TotalNum decimal(18,4), StockBoxNum decimal(18,4), ShipBoxNum decimal(18,4),
+    StockTotalNum decimal(18,4), ShipTotalNum decimal(18,4), GrossWeight decimal(18,4), TotalGrossWeight decimal(18,4),
+    NetWeight decimal(18,4), TotalNetWeight decimal(18,4), BoxLength decimal(18,4), BoxWidth decimal(18,4), BoxHeight decimal(18,4),
+    BoxBulk decimal(18,4), TotalBulk decimal(18,4), Status char(1), SortID int, OriSchemeGuid char(36))
+GO
+create view vb_SizeGroup_CheckImport as
+select ID, RecGUID, ModuleID, BillID, ProductRecGUID, SchemeNo, SchemeName, SchemeType, SourceBillID, SourceModuleID, SourceProductRecGUID,
+    SourceRecGUID, UnitNum, BoxNum, TotalNum, StockBoxNum, ShipBoxNum, StockTotalNum, ShipTotalNum, GrossWeight, TotalGrossWeight, NetWeight,
+    TotalNetWeight, BoxLength, BoxWidth, BoxHeight, BoxBulk, TotalBulk, Status, SortID, OriSchemeGuid
+from T_SizeGroup
+GO
+
+-- Dict (CDict): areas, CDict.Run(CPara_2033) -> FTSP_2033, CQueryPara_2034 -> DictSoonArea; a brand's dictionaries, CDict.Run(CPara_2069) -> FTSP_2069
+create table T_SoonArea (ID int identity(1,1) primary key, AreaName varchar(50), SortID int, Status char(1))
+GO
+create view DictSoonArea as select ID, AreaName, SortID, Status from T_SoonArea
+GO
+-- @EditMode 0 adds the area (its ID comes back as output and the row as a table), any other value changes it
+CREATE PROCEDURE FTSP_2033 @EditMode int, @ID int OUTPUT, @AreaName varchar(50), @SortID int, @Status char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_SoonArea (AreaName, SortID, Status) VALUES (@AreaName, @SortID, @Status)
+        SET @ID = SCOPE_IDENTITY()
+        SELECT ID, AreaName FROM T_SoonArea WHERE ID = @ID
+    END
+    ELSE
+        UPDATE T_SoonArea SET AreaName = @AreaName, SortID = @SortID, Status = @Status WHERE ID = @ID
+    RETURN 0
+END
+GO
+create table T_BrandDict (BrandID int, DictName varchar(50), DictValue varchar(50), IsProductUsing char(1), IsBusinessUsing char(1))
+GO
+-- @EditMode 0 copies a dictionary of the source brand to the new brand (the copied values come back as a table), any other value removes it from the new brand
+CREATE PROCEDURE FTSP_2069 @EditMode int, @SourceBrandID int, @NewBrandID int, @DictName varchar(50), @IsProductUsing char(1), @IsBusinessUsing char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_BrandDict SELECT @NewBrandID, DictName, DictValue, @IsProductUsing, @IsBusinessUsing FROM T_BrandDict WHERE BrandID = @SourceBrandID AND DictName = @DictName
+        SELECT DictValue FROM T_BrandDict WHERE BrandID = @NewBrandID ORDER BY DictValue
+    END
+    ELSE
+        DELETE FROM T_BrandDict WHERE BrandID = @NewBrandID AND DictName = @DictName
+    RETURN 0
+END
+GO
+
+-- Global (CGlobal): positions, CGlobal.Run(CPara_3028) -> FTSP_3028, CQueryPara_3029 -> Position_Info; file links, CGlobal.Run(CPara_3051) -> FTSP_3051
+create table T_Position (ID int identity(1,1) primary key, PositionName varchar(50), Summary varchar(200), SortID int, Status char(1))
+GO
+create view Position_Info as select ID, PositionName, Status from T_Position
+GO
+-- @EditMode 0 adds the position (its ID comes back as output and the row as a table), 1 changes it, any other value takes it out of use (Status 0)
+CREATE PROCEDURE FTSP_3028 @EditMode int, @ID int OUTPUT, @PositionName varchar(50), @Summary varchar(200), @SortID int AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_Position (PositionName, Summary, SortID, Status) VALUES (@PositionName, @Summary, @SortID, '1')
+        SET @ID = SCOPE_IDENTITY()
+        SELECT ID, PositionName FROM T_Position WHERE ID = @ID
+    END
+    ELSE IF @EditMode = 1
+        UPDATE T_Position SET PositionName = @PositionName, Summary = @Summary, SortID = @SortID WHERE ID = @ID
+    ELSE
+        UPDATE T_Position SET Status = '0' WHERE ID = @ID
+    RETURN 0
+END
+GO
+create table T_FileLink (TableID int, FileGUID varchar(36))
+GO
+-- links a file to a table; a negative @TableID is refused with an error
+CREATE PROCEDURE FTSP_3051 @TableID int, @FileGUID char(36) AS
+BEGIN
+    INSERT INTO T_FileLink (TableID, FileGUID) VALUES (@TableID, @FileGUID)
+    IF @TableID < 0
+        RAISERROR('no such table', 16, 1)
+    RETURN 0
+END
+GO
+
+-- InquireTask (CInquireTask): the check memo of an inquired product, CInquireTask.Run(CPara_360008) -> FTSP_360008,
+-- CQueryPara_360016 -> VS_TaskInquireCheck_Product
+create table T_TaskCheckProduct (ID int primary key, ProductID int, GoodsCode varchar(50), MoneyType int, ProviderPrice decimal(18,4), Memo varchar(200))
+GO
+-- @EditMode 0 reads the memo, any other value writes it
+CREATE PROCEDURE FTSP_360008 @EditMode int, @ID int, @Memo varchar(200) AS
+BEGIN
+    IF @EditMode = 0
+        SELECT ID, Memo FROM T_TaskCheckProduct WHERE ID = @ID
+    ELSE
+        UPDATE T_TaskCheckProduct SET Memo = @Memo WHERE ID = @ID
+    RETURN 0
+END
+GO
+create view VS_TaskInquireCheck_Product as select ID, ProductID, GoodsCode, MoneyType, ProviderPrice, Memo from T_TaskCheckProduct
+GO
+
+-- Material (CMaterial): process fees, CMaterial.Run(CPara_220027) -> FTSP_220027, CQueryPara_220028 -> V_BrowseProcessFee
+create table T_ProcessFee (ID int identity(1,1) primary key, TypeID int, ProcessNo varchar(20), ProcessName varchar(50), UnitPrice decimal(18,4), UseUnit varchar(10), memo varchar(200), Status char(1))
+GO
+create view V_BrowseProcessFee as select ID, TypeID, ProcessNo, ProcessName, UnitPrice, UseUnit, memo, Status from T_ProcessFee
+GO
+-- @EditMode 0 adds the fee (its ID comes back as output and the row as a table), any other value changes it
+CREATE PROCEDURE FTSP_220027 @EditMode int, @ID int OUTPUT, @TypeID int, @ProcessNo varchar(20), @ProcessName varchar(50), @UnitPrice decimal(18,4), @UseUnit varchar(10), @memo varchar(200) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_ProcessFee (TypeID, ProcessNo, ProcessName, UnitPrice, UseUnit, memo, Status) VALUES (@TypeID, @ProcessNo, @ProcessName, @UnitPrice, @UseUnit, @memo, '1')
+        SET @ID = SCOPE_IDENTITY()
+        SELECT ID, ProcessNo FROM T_ProcessFee WHERE ID = @ID
+    END
+    ELSE
+        UPDATE T_ProcessFee SET TypeID = @TypeID, ProcessNo = @ProcessNo, ProcessName = @ProcessName, UnitPrice = @UnitPrice, UseUnit = @UseUnit, memo = @memo WHERE ID = @ID
+    RETURN 0
+END
+GO
+
+-- Produce (CProduce): main types of the work processes, CProduce.Run(CPara_90033) -> FTSP_90033, CQueryPara_90039 -> WorkProcess_MainType
+create table T_WorkProcessMain (MainID int identity(1,1) primary key, MainName varchar(50), MainEName varchar(50), Memo varchar(200), SortID int, Status char(1))
+GO
+create view WorkProcess_MainType as select MainID, MainName, MainEName, Memo, SortID, Status from T_WorkProcessMain
+GO
+-- @EditMode 0 adds the type (its MainID comes back as output and the row as a table), any other value changes it
+CREATE PROCEDURE FTSP_90033 @EditMode int, @MainID int OUTPUT, @MainName varchar(50), @MainEName varchar(50), @Memo varchar(200), @SortID int, @Status char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_WorkProcessMain (MainName, MainEName, Memo, SortID, Status) VALUES (@MainName, @MainEName, @Memo, @SortID, @Status)
+        SET @MainID = SCOPE_IDENTITY()
+        SELECT MainID, MainName FROM T_WorkProcessMain WHERE MainID = @MainID
+    END
+    ELSE
+        UPDATE T_WorkProcessMain SET MainName = @MainName, MainEName = @MainEName, Memo = @Memo, SortID = @SortID, Status = @Status WHERE MainID = @MainID
+    RETURN 0
+END
+GO
+
+-- Product (CProduct): products, CProduct.Run(CPara_50016) -> FTSP_50016, CQueryPara_50117 -> v_ProductInfo
+create table T_Product (ProductID int identity(1,1) primary key, TypeID int, GoodsCode varchar(50), GoodsCName varchar(100), OpCode varchar(20))
+GO
+create view v_ProductInfo as select ProductID, TypeID, GoodsCode, GoodsCName, OpCode from T_Product
+GO
+-- @EditMode 0 copies the product into @ProductTypeID (code + '-C'; the copy's ID comes back as output and its row as a table),
+-- any other value moves the product itself there
+CREATE PROCEDURE FTSP_50016 @EditMode int, @ProductID int, @ProductTypeID int, @OpCode varchar(20), @NewProductID int OUTPUT AS
+BEGIN
+    DECLARE @code varchar(50), @name varchar(100)
+    SELECT @code = GoodsCode, @name = GoodsCName FROM T_Product WHERE ProductID = @ProductID
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_Product (TypeID, GoodsCode, GoodsCName, OpCode) VALUES (@ProductTypeID, @code + '-C', @name, @OpCode)
+        SET @NewProductID = SCOPE_IDENTITY()
+        SELECT ProductID, GoodsCode FROM T_Product WHERE ProductID = @NewProductID
+    END
+    ELSE
+        UPDATE T_Product SET TypeID = @ProductTypeID, OpCode = @OpCode WHERE ProductID = @ProductID
+    RETURN 0
+END
+GO
+
+-- Public (CPublic): number seeds, CPublic.Run(CPara_250028) -> FTSP_250028; alert levels, CQueryPara_250189 -> ColorAlert_ConditionLevel
+create table T_NumberSeed (SeedString varchar(50) primary key, SeedCurrent int)
+GO
+-- @EditMode 0 reads the seed as a table, any other value draws the next number into @SeedCurrent
+CREATE PROCEDURE FTSP_250028 @EditMode int, @SeedString varchar(50), @SeedCurrent int OUTPUT AS
+BEGIN
+    IF @EditMode = 0
+        SELECT SeedString, SeedCurrent FROM T_NumberSeed WHERE SeedString = @SeedString
+    ELSE
+    BEGIN
+        UPDATE T_NumberSeed SET SeedCurrent = SeedCurrent + 1 WHERE SeedString = @SeedString
+        SELECT @SeedCurrent = SeedCurrent FROM T_NumberSeed WHERE SeedString = @SeedString
+    END
+    RETURN 0
+END
+GO
+create table T_AlertLevel (ID int primary key, MainID int, ParentID int, RecGuid varchar(36), ParentGuid varchar(36), Relation int, SortID int, Status char(1))
+GO
+create view ColorAlert_ConditionLevel as select ID, MainID, ParentID, RecGuid, ParentGuid, Relation, SortID, Status from T_AlertLevel
+GO
+
+-- Report (CReport): the field captions of a report source, CReport.Run(CPara_4028) -> FTSP_4028; reports, CQueryPara_4027 -> vReportInfo3
+create table T_ReportField (SourceID int, FieldName varchar(50), FieldCaption varchar(50))
+GO
+-- @EditMode 0 reads the source's fields as a table, any other value changes a field's caption
+CREATE PROCEDURE FTSP_4028 @EditMode int, @SourceID int, @FieldName varchar(50), @FieldCaption varchar(50) AS
+BEGIN
+    IF @EditMode = 0
+        SELECT FieldName, FieldCaption FROM T_ReportField WHERE SourceID = @SourceID ORDER BY FieldName
+    ELSE
+        UPDATE T_ReportField SET FieldCaption = @FieldCaption WHERE SourceID = @SourceID AND FieldName = @FieldName
+    RETURN 0
+END
+GO
+create table T_Report (ReportID int primary key, ParentID int, CatalogID int, ReportType char(1), ReportName varchar(50), OpCode varchar(20), ModuleID int, PowerID int)
+GO
+create table T_ReportCatalog (CatalogID int primary key, CatalogName varchar(50))
+GO
+create view vReportInfo3 as
+select r.ParentID, r.CatalogID, r.ReportID, r.ReportType, r.ReportName, r.OpCode, c.CatalogName, r.ModuleID, r.PowerID
+from T_Report r, T_ReportCatalog c where r.CatalogID = c.CatalogID
+GO
+
+-- Sample (CSample): sample images, CSample.Run(CPara_320010) -> FTSP_320010, CQueryPara_320006 -> vs_Sample_Image_info
+create table T_SampleImage (SampleImageID int identity(1,1) primary key, SampleID int, SampleImage varbinary(max), Memo varchar(200), RecGuid varchar(36), FileSize int, SortID int, Status char(1))
+GO
+create view vs_Sample_Image_info as select SampleImageID, SampleID, SampleImage, Memo, FileSize, SortID, Status from T_SampleImage
+GO
+-- @EditMode 0 adds the image (its ID comes back as output and the row as a table), any other value changes it
+CREATE PROCEDURE FTSP_320010 @EditMode int, @SampleImageID int OUTPUT, @SampleID int, @SampleImage image, @Memo varchar(200), @RecGuid char(36), @FileSize int, @SortID int, @Status char(1) AS
+BEGIN
+    IF @EditMode = 0
+    BEGIN
+        INSERT INTO T_SampleImage (SampleID, SampleImage, Memo, RecGuid, FileSize, SortID, Status) VALUES (@SampleID, @SampleImage, @Memo, @RecGuid, @FileSize, @SortID, @Status)
+        SET @SampleImageID = SCOPE_IDENTITY()
+        SELECT SampleImageID, FileSize FROM T_SampleImage WHERE SampleImageID = @SampleImageID
+    END
+    ELSE
+        UPDATE T_SampleImage SET SampleImage = @SampleImage, FileSize = @FileSize, SortID = @SortID WHERE SampleImageID = @SampleImageID
+    RETURN 0
+END
+GO
+
+-- Stock (CStock): stock bills, CStock.Run(CPara_110006) -> FTSP_110006; their payment requests, CQueryPara_110084 -> vs_StockPayment
+create table T_Stock (StockID int primary key, ExecStatus char(1))
+GO
+-- sets the bill's ExecStatus to the approval type @OperatorType; a type other than 1..3 is refused with return 7
+-- after the write, which the run then rolls back
+CREATE PROCEDURE FTSP_110006 @OperatorType int, @StockID int AS
+BEGIN
+    UPDATE T_Stock SET ExecStatus = CAST(@OperatorType AS varchar(1)) WHERE StockID = @StockID
+    IF @OperatorType < 1 OR @OperatorType > 3
+        RETURN 7
+    RETURN 0
+END
+GO
+create table T_StockPayment (PaymentReqID int primary key, StockID int)
+GO
+create view vs_StockPayment as select PaymentReqID, StockID from T_StockPayment
+GO

@@ -26,21 +26,6 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void AuditorsAreEditedThroughFTSP_240047AndListedThroughAudit_PersonList()
         {
-            _db.Batch("create table T_AuditPerson (ID int identity(1,1) primary key, AuditPersonID int, OpCode varchar(20), SortID int, Status char(1))",
-                "create view Audit_PersonList as select ID, AuditPersonID, OpCode, SortID, Status from T_AuditPerson",
-                @"CREATE PROCEDURE FTSP_240047 @EditMode int, @ID int, @AuditPersonID int, @OpCode varchar(20), @SortID int AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_AuditPerson (AuditPersonID, OpCode, SortID, Status) VALUES (@AuditPersonID, @OpCode, @SortID, '1')
-        SELECT ID, OpCode FROM T_AuditPerson WHERE ID = SCOPE_IDENTITY()
-    END
-    ELSE IF @EditMode = 1
-        UPDATE T_AuditPerson SET OpCode = @OpCode, SortID = @SortID WHERE ID = @ID
-    ELSE
-        UPDATE T_AuditPerson SET Status = '0' WHERE ID = @ID
-    RETURN 0
-END");
             CAudit audit = new CAudit();
 
             CRunReturn added = audit.Run(Person(0, 0, "u1", 1));

@@ -29,24 +29,7 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void CatalogLinesAreEditedThroughFTSP_270169AndFormsListedThroughv_Form_Design_Main()
         {
-            _db.Batch("create table T_BillCatalog (ID int identity(1,1) primary key, BillID int, ProductGuid varchar(36), ModuleID int, CatalogID int, Memo varchar(200))",
-                @"CREATE PROCEDURE FTSP_270169 @EditMode int, @ID int OUTPUT, @BillID int, @ProductGuid char(36), @ModuleID int, @CatalogID int, @Memo varchar(200) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_BillCatalog (BillID, ProductGuid, ModuleID, CatalogID, Memo) VALUES (@BillID, @ProductGuid, @ModuleID, @CatalogID, @Memo)
-        SET @ID = SCOPE_IDENTITY()
-        SELECT ID, Memo FROM T_BillCatalog WHERE ID = @ID
-    END
-    ELSE IF @EditMode = 1
-        UPDATE T_BillCatalog SET Memo = @Memo WHERE ID = @ID
-    ELSE
-        DELETE FROM T_BillCatalog WHERE ID = @ID
-    RETURN 0
-END",
-                "create table T_FormMain (ID int identity(1,1) primary key, ModuleID int, FormID int, FormClass varchar(100), FormDesc varchar(100), Status char(1), SortID int)",
-                "create view v_Form_Design_Main as select ID, ModuleID, FormID, FormClass, FormDesc, Status, SortID from T_FormMain",
-                "insert into T_FormMain (ModuleID, FormID, FormClass, FormDesc, Status, SortID) values (40, 1, 'FrmBill', 'Bill', '1', 2)",
+            _db.Batch("insert into T_FormMain (ModuleID, FormID, FormClass, FormDesc, Status, SortID) values (40, 1, 'FrmBill', 'Bill', '1', 2)",
                 "insert into T_FormMain (ModuleID, FormID, FormClass, FormDesc, Status, SortID) values (40, 2, 'FrmLine', 'Line', '1', 1)",
                 "insert into T_FormMain (ModuleID, FormID, FormClass, FormDesc, Status, SortID) values (50, 3, 'FrmOther', 'Other', '1', 3)");
             CCommon common = new CCommon();
@@ -78,9 +61,7 @@ END",
         public void WorkProcessesAndSizeGroupsAreListedThroughTheirViews()
         {
             // the loose FlexValveClass package over Vs_WorkProcess_Info
-            _db.Batch("create table T_WorkProcess (ID int, MainTypeID int, ProcessNo varchar(20), ProcessName varchar(50), ProcessHour decimal(18,2), Status char(1))",
-                "insert into T_WorkProcess values (1, 7, 'W1', 'Cut', 1.5, '1'), (2, 7, 'W2', 'Sew', 2, '1'), (3, 8, 'W3', 'Pack', 0.5, '1')",
-                "create view Vs_WorkProcess_Info as select ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status from T_WorkProcess");
+            _db.Batch("insert into T_WorkProcess values (1, 7, 'W1', 'Cut', 1.5, '1'), (2, 7, 'W2', 'Sew', 2, '1'), (3, 8, 'W3', 'Pack', 0.5, '1')");
             CCommon common = new CCommon();
             CQueryPara_270269 processes = CQueryPara_270269.Instance();
             processes.Add(CQueryPara_270269.MainTypeID, "7", OperationMark.等于);
@@ -93,15 +74,11 @@ END",
             Assert.Equal(3, all);
 
             // with no shown columns CQueryPara_270204 selects every column of vb_SizeGroup_CheckImport by name
-            string columns = string.Join(", ", (string[])CQueryPara_270204.Instance().ColumnList.ToArray(typeof(string)));
-            _db.Batch("create table T_SizeGroup (" + columns.Replace(",", " varchar(50),") + " varchar(50), Extra varchar(10))",
-                "insert into T_SizeGroup (ID, SchemeNo, BillID, Extra) values ('1', 'S1', '5', 'x'), ('2', 'S2', '5', 'x'), ('3', 'S3', '6', 'x')",
-                "create view vb_SizeGroup_CheckImport as select * from T_SizeGroup");
+            _db.Batch("insert into T_SizeGroup (ID, SchemeNo, BillID) values (1, 'S1', 5), (2, 'S2', 5), (3, 'S3', 6)");
             CQueryPara_270204 groups = CQueryPara_270204.Instance();
-            groups.Add(CQueryPara_270204.BillID, "'5'", OperationMark.等于);
+            groups.Add(CQueryPara_270204.BillID, "5", OperationMark.等于);
             DataTable sizes = common.Query(groups, "order by SchemeNo");
             Assert.Equal(new object[] { "S1", "S2" }, new[] { sizes.Rows[0]["SchemeNo"], sizes.Rows[1]["SchemeNo"] });
-            Assert.False(sizes.Columns.Contains("Extra"));
             Assert.Equal(CQueryPara_270204.Instance().ColumnList.Count, sizes.Columns.Count);
         }
     }

@@ -27,20 +27,6 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void AreasAreEditedThroughFTSP_2033AndListedThroughDictSoonArea()
         {
-            _db.Batch("create table T_SoonArea (ID int identity(1,1) primary key, AreaName varchar(50), SortID int, Status char(1))",
-                "create view DictSoonArea as select ID, AreaName, SortID, Status from T_SoonArea",
-                @"CREATE PROCEDURE FTSP_2033 @EditMode int, @ID int OUTPUT, @AreaName varchar(50), @SortID int, @Status char(1) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_SoonArea (AreaName, SortID, Status) VALUES (@AreaName, @SortID, @Status)
-        SET @ID = SCOPE_IDENTITY()
-        SELECT ID, AreaName FROM T_SoonArea WHERE ID = @ID
-    END
-    ELSE
-        UPDATE T_SoonArea SET AreaName = @AreaName, SortID = @SortID, Status = @Status WHERE ID = @ID
-    RETURN 0
-END");
             CDict dict = new CDict();
 
             CRunReturn added = dict.Run(Area(0, 0, "East", 2, "1"));
@@ -71,19 +57,7 @@ END");
             [Fact]
         public void BrandDictionariesAreCopiedThroughFTSP_2069OnTheAddPath()
         {
-            _db.Batch("create table T_BrandDict (BrandID int, DictName varchar(50), DictValue varchar(50), IsProductUsing char(1), IsBusinessUsing char(1))",
-                "insert into T_BrandDict values (1, 'Color', 'Red', '1', '1'), (1, 'Color', 'Blue', '1', '1'), (1, 'Size', 'L', '1', '1')",
-                @"CREATE PROCEDURE FTSP_2069 @EditMode int, @SourceBrandID int, @NewBrandID int, @DictName varchar(50), @IsProductUsing char(1), @IsBusinessUsing char(1) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_BrandDict SELECT @NewBrandID, DictName, DictValue, @IsProductUsing, @IsBusinessUsing FROM T_BrandDict WHERE BrandID = @SourceBrandID AND DictName = @DictName
-        SELECT DictValue FROM T_BrandDict WHERE BrandID = @NewBrandID ORDER BY DictValue
-    END
-    ELSE
-        DELETE FROM T_BrandDict WHERE BrandID = @NewBrandID AND DictName = @DictName
-    RETURN 0
-END");
+            _db.Batch("insert into T_BrandDict values (1, 'Color', 'Red', '1', '1'), (1, 'Color', 'Blue', '1', '1'), (1, 'Size', 'L', '1', '1')");
             CPara_2069 copy = CPara_2069.Instance();
             copy.EditMode = VELBELIOCmdItem.EnumEditMode.ADD;
             copy.SourceBrandID = 1;

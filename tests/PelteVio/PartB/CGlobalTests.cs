@@ -27,22 +27,6 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void PositionsAreEditedThroughFTSP_3028AndListedThroughPosition_Info()
         {
-            _db.Batch("create table T_Position (ID int identity(1,1) primary key, PositionName varchar(50), Summary varchar(200), SortID int, Status char(1))",
-                "create view Position_Info as select ID, PositionName, Status from T_Position",
-                @"CREATE PROCEDURE FTSP_3028 @EditMode int, @ID int OUTPUT, @PositionName varchar(50), @Summary varchar(200), @SortID int AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_Position (PositionName, Summary, SortID, Status) VALUES (@PositionName, @Summary, @SortID, '1')
-        SET @ID = SCOPE_IDENTITY()
-        SELECT ID, PositionName FROM T_Position WHERE ID = @ID
-    END
-    ELSE IF @EditMode = 1
-        UPDATE T_Position SET PositionName = @PositionName, Summary = @Summary, SortID = @SortID WHERE ID = @ID
-    ELSE
-        UPDATE T_Position SET Status = '0' WHERE ID = @ID
-    RETURN 0
-END");
             CGlobal global = new CGlobal();
 
             // EditMode 0 adds through the query path: the new row comes back as a table, its key as output
@@ -76,14 +60,6 @@ END");
         [Fact]
         public void AFailingProcedureReportsItsMessageAndRollsBack()
         {
-            _db.Batch("create table T_FileLink (TableID int, FileGUID varchar(36))",
-                @"CREATE PROCEDURE FTSP_3051 @TableID int, @FileGUID char(36) AS
-BEGIN
-    INSERT INTO T_FileLink (TableID, FileGUID) VALUES (@TableID, @FileGUID)
-    IF @TableID < 0
-        RAISERROR('no such table', 16, 1)
-    RETURN 0
-END");
             CPara_3051 link = CPara_3051.Instance();
             link.TableID = 7;
             link.FileGUID = Guid.NewGuid().ToString();

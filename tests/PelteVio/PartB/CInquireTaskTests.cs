@@ -24,17 +24,7 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void CheckMemosAreWrittenThroughFTSP_360008AndCheckedProductsListedThroughVS_TaskInquireCheck_Product()
         {
-            _db.Batch("create table T_TaskCheckProduct (ID int, ProductID int, GoodsCode varchar(50), MoneyType int, ProviderPrice decimal(18,4), Memo varchar(200))",
-                "insert into T_TaskCheckProduct values (1, 501, 'C-1', 1, 2.5, ''), (2, 502, 'C-2', 2, 3.75, ''), (3, 503, 'C-3', 1, 1.25, '')",
-                @"CREATE PROCEDURE FTSP_360008 @EditMode int, @ID int, @Memo varchar(200) AS
-BEGIN
-    IF @EditMode = 0
-        SELECT ID, Memo FROM T_TaskCheckProduct WHERE ID = @ID
-    ELSE
-        UPDATE T_TaskCheckProduct SET Memo = @Memo WHERE ID = @ID
-    RETURN 0
-END",
-                "create view VS_TaskInquireCheck_Product as select ID, ProductID, GoodsCode, MoneyType, ProviderPrice, Memo from T_TaskCheckProduct");
+            _db.Batch("insert into T_TaskCheckProduct values (1, 501, 'C-1', 1, 2.5, ''), (2, 502, 'C-2', 2, 3.75, ''), (3, 503, 'C-3', 1, 1.25, '')");
             CInquireTask task = new CInquireTask();
 
             CRunReturn written = task.Run(Memo(1, 2, "price checked"));

@@ -30,20 +30,6 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void ProcessFeesAreEditedThroughFTSP_220027AndListedThroughV_BrowseProcessFee()
         {
-            _db.Batch("create table T_ProcessFee (ID int identity(1,1) primary key, TypeID int, ProcessNo varchar(20), ProcessName varchar(50), UnitPrice decimal(18,4), UseUnit varchar(10), memo varchar(200), Status char(1))",
-                "create view V_BrowseProcessFee as select ID, TypeID, ProcessNo, ProcessName, UnitPrice, UseUnit, memo, Status from T_ProcessFee",
-                @"CREATE PROCEDURE FTSP_220027 @EditMode int, @ID int OUTPUT, @TypeID int, @ProcessNo varchar(20), @ProcessName varchar(50), @UnitPrice decimal(18,4), @UseUnit varchar(10), @memo varchar(200) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_ProcessFee (TypeID, ProcessNo, ProcessName, UnitPrice, UseUnit, memo, Status) VALUES (@TypeID, @ProcessNo, @ProcessName, @UnitPrice, @UseUnit, @memo, '1')
-        SET @ID = SCOPE_IDENTITY()
-        SELECT ID, ProcessNo FROM T_ProcessFee WHERE ID = @ID
-    END
-    ELSE
-        UPDATE T_ProcessFee SET TypeID = @TypeID, ProcessNo = @ProcessNo, ProcessName = @ProcessName, UnitPrice = @UnitPrice, UseUnit = @UseUnit, memo = @memo WHERE ID = @ID
-    RETURN 0
-END");
             CMaterial material = new CMaterial();
 
             CRunReturn added = material.Run(Fee(0, 0, 1, "P01", 1.5m));

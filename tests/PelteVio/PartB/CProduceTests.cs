@@ -29,20 +29,6 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void ProcessTypesAreEditedThroughFTSP_90033AndListedThroughWorkProcess_MainType()
         {
-            _db.Batch("create table T_WorkProcessMain (MainID int identity(1,1) primary key, MainName varchar(50), MainEName varchar(50), Memo varchar(200), SortID int, Status char(1))",
-                "create view WorkProcess_MainType as select MainID, MainName, MainEName, Memo, SortID, Status from T_WorkProcessMain",
-                @"CREATE PROCEDURE FTSP_90033 @EditMode int, @MainID int OUTPUT, @MainName varchar(50), @MainEName varchar(50), @Memo varchar(200), @SortID int, @Status char(1) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_WorkProcessMain (MainName, MainEName, Memo, SortID, Status) VALUES (@MainName, @MainEName, @Memo, @SortID, @Status)
-        SET @MainID = SCOPE_IDENTITY()
-        SELECT MainID, MainName FROM T_WorkProcessMain WHERE MainID = @MainID
-    END
-    ELSE
-        UPDATE T_WorkProcessMain SET MainName = @MainName, MainEName = @MainEName, Memo = @Memo, SortID = @SortID, Status = @Status WHERE MainID = @MainID
-    RETURN 0
-END");
             CProduce produce = new CProduce();
 
             CRunReturn added = produce.Run(MainType(0, 0, "Cutting", 2, "1"));

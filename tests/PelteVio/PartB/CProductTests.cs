@@ -26,24 +26,8 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void ProductsAreCopiedThroughFTSP_50016AndListedThroughv_ProductInfo()
         {
-            _db.Batch("create table T_Product (ProductID int identity(1,1) primary key, TypeID int, GoodsCode varchar(50), GoodsCName varchar(100), OpCode varchar(20))",
-                "create view v_ProductInfo as select ProductID, TypeID, GoodsCode, GoodsCName, OpCode from T_Product",
-                "insert into T_Product (TypeID, GoodsCode, GoodsCName, OpCode) values (1, 'A-1', 'Cup', 'u0')",
-                "insert into T_Product (TypeID, GoodsCode, GoodsCName, OpCode) values (1, 'A-2', 'Plate', 'u0')",
-                @"CREATE PROCEDURE FTSP_50016 @EditMode int, @ProductID int, @ProductTypeID int, @OpCode varchar(20), @NewProductID int OUTPUT AS
-BEGIN
-    DECLARE @code varchar(50), @name varchar(100)
-    SELECT @code = GoodsCode, @name = GoodsCName FROM T_Product WHERE ProductID = @ProductID
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_Product (TypeID, GoodsCode, GoodsCName, OpCode) VALUES (@ProductTypeID, @code + '-C', @name, @OpCode)
-        SET @NewProductID = SCOPE_IDENTITY()
-        SELECT ProductID, GoodsCode FROM T_Product WHERE ProductID = @NewProductID
-    END
-    ELSE
-        UPDATE T_Product SET TypeID = @ProductTypeID, OpCode = @OpCode WHERE ProductID = @ProductID
-    RETURN 0
-END");
+            _db.Batch("insert into T_Product (TypeID, GoodsCode, GoodsCName, OpCode) values (1, 'A-1', 'Cup', 'u0')",
+                "insert into T_Product (TypeID, GoodsCode, GoodsCName, OpCode) values (1, 'A-2', 'Plate', 'u0')");
             CProduct product = new CProduct();
 
             CRunReturn copied = product.Run(Copy(0, 1, 2));

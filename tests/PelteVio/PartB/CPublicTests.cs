@@ -24,22 +24,8 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void NumberSeedsAreDrawnThroughFTSP_250028AndAlertLevelsListedThroughColorAlert_ConditionLevel()
         {
-            _db.Batch("create table T_NumberSeed (SeedString varchar(50), SeedCurrent int)",
-                "insert into T_NumberSeed values ('SO', 41), ('PO', 7)",
-                @"CREATE PROCEDURE FTSP_250028 @EditMode int, @SeedString varchar(50), @SeedCurrent int OUTPUT AS
-BEGIN
-    IF @EditMode = 0
-        SELECT SeedString, SeedCurrent FROM T_NumberSeed WHERE SeedString = @SeedString
-    ELSE
-    BEGIN
-        UPDATE T_NumberSeed SET SeedCurrent = SeedCurrent + 1 WHERE SeedString = @SeedString
-        SELECT @SeedCurrent = SeedCurrent FROM T_NumberSeed WHERE SeedString = @SeedString
-    END
-    RETURN 0
-END",
-                "create table T_AlertLevel (ID int, MainID int, ParentID int, RecGuid varchar(36), ParentGuid varchar(36), Relation int, SortID int, Status char(1))",
-                "insert into T_AlertLevel values (1, 8, 0, 'a', '', 1, 2, '1'), (2, 8, 1, 'b', 'a', 2, 1, '1'), (3, 9, 0, 'c', '', 1, 1, '1')",
-                "create view ColorAlert_ConditionLevel as select ID, MainID, ParentID, RecGuid, ParentGuid, Relation, SortID, Status from T_AlertLevel");
+            _db.Batch("insert into T_NumberSeed values ('SO', 41), ('PO', 7)",
+                "insert into T_AlertLevel values (1, 8, 0, 'a', '', 1, 2, '1'), (2, 8, 1, 'b', 'a', 2, 1, '1'), (3, 9, 0, 'c', '', 1, 1, '1')");
             CPublic pub = new CPublic();
 
             // any EditMode but 0 draws the next number, given back through the output value

@@ -25,20 +25,7 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void FieldCaptionsAreEditedThroughFTSP_4028AndReportsListedThroughvReportInfo3()
         {
-            _db.Batch("create table T_ReportField (SourceID int, FieldName varchar(50), FieldCaption varchar(50))",
-                "insert into T_ReportField values (5, 'BillNo', 'Bill no'), (5, 'Amount', 'Amount'), (6, 'BillNo', 'No')",
-                @"CREATE PROCEDURE FTSP_4028 @EditMode int, @SourceID int, @FieldName varchar(50), @FieldCaption varchar(50) AS
-BEGIN
-    IF @EditMode = 0
-        SELECT FieldName, FieldCaption FROM T_ReportField WHERE SourceID = @SourceID ORDER BY FieldName
-    ELSE
-        UPDATE T_ReportField SET FieldCaption = @FieldCaption WHERE SourceID = @SourceID AND FieldName = @FieldName
-    RETURN 0
-END",
-                "create table T_Report (ReportID int, ParentID int, CatalogID int, ReportType char(1), ReportName varchar(50), OpCode varchar(20), ModuleID int, PowerID int)",
-                "create table T_ReportCatalog (CatalogID int, CatalogName varchar(50))",
-                @"create view vReportInfo3 as select r.ParentID, r.CatalogID, r.ReportID, r.ReportType, r.ReportName, r.OpCode, c.CatalogName, r.ModuleID, r.PowerID
-                  from T_Report r, T_ReportCatalog c where r.CatalogID = c.CatalogID",
+            _db.Batch("insert into T_ReportField values (5, 'BillNo', 'Bill no'), (5, 'Amount', 'Amount'), (6, 'BillNo', 'No')",
                 "insert into T_ReportCatalog values (1, 'Sales'), (2, 'Stock')",
                 "insert into T_Report values (10, 0, 1, '1', 'Orders', 'u1', 40, 1), (11, 0, 1, '1', 'Invoices', 'u1', 40, 2), (12, 0, 2, '2', 'Stock list', 'u2', 50, 3)");
             CReport report = new CReport();

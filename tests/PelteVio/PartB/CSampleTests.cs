@@ -31,20 +31,6 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void SampleImagesAreEditedThroughFTSP_320010AndListedThroughvs_Sample_Image_info()
         {
-            _db.Batch("create table T_SampleImage (SampleImageID int identity(1,1) primary key, SampleID int, SampleImage varbinary(max), Memo varchar(200), RecGuid varchar(36), FileSize int, SortID int, Status char(1))",
-                "create view vs_Sample_Image_info as select SampleImageID, SampleID, SampleImage, Memo, FileSize, SortID, Status from T_SampleImage",
-                @"CREATE PROCEDURE FTSP_320010 @EditMode int, @SampleImageID int OUTPUT, @SampleID int, @SampleImage image, @Memo varchar(200), @RecGuid char(36), @FileSize int, @SortID int, @Status char(1) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_SampleImage (SampleID, SampleImage, Memo, RecGuid, FileSize, SortID, Status) VALUES (@SampleID, @SampleImage, @Memo, @RecGuid, @FileSize, @SortID, @Status)
-        SET @SampleImageID = SCOPE_IDENTITY()
-        SELECT SampleImageID, FileSize FROM T_SampleImage WHERE SampleImageID = @SampleImageID
-    END
-    ELSE
-        UPDATE T_SampleImage SET SampleImage = @SampleImage, FileSize = @FileSize, SortID = @SortID WHERE SampleImageID = @SampleImageID
-    RETURN 0
-END");
             CSample sample = new CSample();
 
             CRunReturn added = sample.Run(Image(0, 0, 30, new byte[] { 1, 2, 3 }, 1));

@@ -24,18 +24,8 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void StockBillsAreOperatedThroughFTSP_110006AndPaymentsListedThroughvs_StockPayment()
         {
-            _db.Batch("create table T_Stock (StockID int primary key, ExecStatus char(1))",
-                "insert into T_Stock values (1, '0'), (2, '0')",
-                @"CREATE PROCEDURE FTSP_110006 @OperatorType int, @StockID int AS
-BEGIN
-    UPDATE T_Stock SET ExecStatus = CAST(@OperatorType AS varchar(1)) WHERE StockID = @StockID
-    IF @StockID = 2 AND @OperatorType = 9
-        RETURN 7
-    RETURN 0
-END",
-                "create table T_StockPayment (PaymentReqID int, StockID int)",
-                "insert into T_StockPayment values (100, 1), (101, 1), (102, 2)",
-                "create view vs_StockPayment as select PaymentReqID, StockID from T_StockPayment");
+            _db.Batch("insert into T_Stock values (1, '0'), (2, '0')",
+                "insert into T_StockPayment values (100, 1), (101, 1), (102, 2)");
             CStock stock = new CStock();
 
             CRunReturn closed = stock.Run(Operate(2, 1));
