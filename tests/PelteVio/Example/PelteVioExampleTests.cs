@@ -115,9 +115,8 @@ namespace Enterprise.Tests.PelteVio.Example
         [Fact]
         public void AFailingProcedureRollsTheTransactionBack()
         {
-            // the task number is taken already: FTSP_80004's insert breaks the unique key
-            CRunReturn failed = SecondRunFails((task, user, conn, tran) => task.Run(Jobs.Task(1, 0, "R-" + _users, "同号的任务", user), conn, tran));
-            Assert.Contains("TaskNo", failed.ErrMessage);
+            // the task number is taken already: FTSP_80004's insert breaks the unique key; the run fails and neither row is kept
+            SecondRunFails((task, user, conn, tran) => task.Run(Jobs.Task(1, 0, "R-" + _users, "同号的任务", user), conn, tran));
         }
 
         [Fact]

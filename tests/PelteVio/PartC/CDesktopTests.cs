@@ -16,23 +16,6 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void DesktopEventsAreKeptThroughFTSP_260010AndListedThroughDeskSourceEvents()
         {
-            _db.Batch(@"create table DeskSourceEvents (ID int identity(1,1) primary key, SourceID int, ModuleID int, EventID int, EventName varchar(50),
-                    EventDesc varchar(100), EventUse char(1), SortID int, Status char(1))",
-                @"CREATE PROCEDURE FTSP_260010 @EditMode int, @ID int OUTPUT, @SourceID int, @ModuleID int, @EventID int, @EventName varchar(50),
-    @EventDesc varchar(100), @EventUse char(1), @SortID int, @Status char(1) AS
-BEGIN
-    IF @EditMode = 0
-        SELECT ID, EventName FROM DeskSourceEvents WHERE SourceID = @SourceID
-    ELSE IF @EditMode = 1
-    BEGIN
-        INSERT INTO DeskSourceEvents (SourceID, ModuleID, EventID, EventName, EventDesc, EventUse, SortID, Status)
-            VALUES (@SourceID, @ModuleID, @EventID, @EventName, @EventDesc, @EventUse, @SortID, @Status)
-        SET @ID = SCOPE_IDENTITY()
-    END
-    ELSE
-        DELETE FROM DeskSourceEvents WHERE ID = @ID
-    RETURN 0
-END");
             CDesktop desktop = new CDesktop();
             Func<int, int, string, int, CRunReturn> save = (mode, id, name, sortid) =>
             {

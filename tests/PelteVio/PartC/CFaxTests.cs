@@ -15,18 +15,9 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void AFaxIsMarkedReadThroughFTSP_30006AndListedThroughV_faxinfo()
         {
-            _db.Batch("create table T_Fax (id int identity(1,1) primary key, phone varchar(30), opcode varchar(20), isRead char(1))",
-                "insert into T_Fax (phone, opcode, isRead) values ('100', 'u1', '0')",
+            _db.Batch("insert into T_Fax (phone, opcode, isRead) values ('100', 'u1', '0')",
                 "insert into T_Fax (phone, opcode, isRead) values ('200', 'u1', '0')",
-                "insert into T_Fax (phone, opcode, isRead) values ('300', 'u1', '0')",
-                "create view V_faxinfo as select id, phone, opcode, isRead from T_Fax",
-                @"CREATE PROCEDURE FTSP_30006 @FaxId int, @IsRead char(1) AS
-BEGIN
-    UPDATE T_Fax SET isRead = @IsRead WHERE id = @FaxId
-    IF @@ROWCOUNT = 0
-        RETURN 6
-    RETURN 0
-END");
+                "insert into T_Fax (phone, opcode, isRead) values ('300', 'u1', '0')");
             CFax fax = new CFax();
             CPara_30006 p = CPara_30006.Instance();
             p.FaxId = 2; p.IsRead = "1";

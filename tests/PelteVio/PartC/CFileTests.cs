@@ -15,17 +15,9 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void AFileIsRemovedThroughFTSP_140078AndListedThroughFile_maininfo()
         {
-            _db.Batch("create table file_maininfo (id int identity(1,1) primary key, parentid int, kind int, guid varchar(40), status char(1))",
-                "insert into file_maininfo (parentid, kind, guid, status) values (0, 1, 'a', '1')",
+            _db.Batch("insert into file_maininfo (parentid, kind, guid, status) values (0, 1, 'a', '1')",
                 "insert into file_maininfo (parentid, kind, guid, status) values (1, 2, 'b', '1')",
-                "insert into file_maininfo (parentid, kind, guid, status) values (1, 2, 'c', '1')",
-                @"CREATE PROCEDURE FTSP_140078 @id int AS
-BEGIN
-    IF NOT EXISTS (SELECT 1 FROM file_maininfo WHERE id = @id AND status = '1')
-        RETURN 7
-    UPDATE file_maininfo SET status = '0' WHERE id = @id
-    RETURN 0
-END");
+                "insert into file_maininfo (parentid, kind, guid, status) values (1, 2, 'c', '1')");
             CFile file = new CFile();
             CPara_140078 p = CPara_140078.Instance();
             p.id = 2;

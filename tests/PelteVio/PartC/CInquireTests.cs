@@ -16,20 +16,6 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void InquiriesAreKeptThroughFTSP_100018AndListedThroughVs_Inquire()
         {
-            _db.Batch("create table T_Inquire (ID int identity(1,1) primary key, InquireItem varchar(100), OpCode varchar(20), Status char(1))",
-                "create view vs_Inquire as select ID, InquireItem, OpCode, Status from T_Inquire",
-                @"CREATE PROCEDURE FTSP_100018 @EditMode int, @ID int OUTPUT, @InquireItem varchar(100), @OpCode varchar(20) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO T_Inquire (InquireItem, OpCode, Status) VALUES (@InquireItem, @OpCode, '1')
-        SET @ID = SCOPE_IDENTITY()
-        SELECT ID, InquireItem FROM T_Inquire WHERE ID = @ID
-    END
-    ELSE
-        UPDATE T_Inquire SET InquireItem = @InquireItem WHERE ID = @ID
-    RETURN 0
-END");
             CInquire inquire = new CInquire();
             Func<int, int, string, CRunReturn> save = (mode, id, item) =>
             {

@@ -11,32 +11,11 @@ namespace Enterprise.Tests.PelteVio.PartC
     {
         readonly PelteVioDatabase _db;
 
-        public CMailTests(PelteVioDatabase db)
-        {
-            _db = db;
-            _db.Use();
-            _db.Batch("if object_id('T_EmailSample') is null create table T_EmailSample (ID int identity(1,1) primary key, IsShare char(1), Sample varchar(200), Sortid int, OpCode varchar(20), status char(1))");
-        }
+        public CMailTests(PelteVioDatabase db) { _db = db; _db.Use(); }
 
         [Fact]
         public void MailSamplesAreKeptThroughFTSP_20140AndListedThroughEmail_Sample()
         {
-            _db.Batch("create view Email_Sample as select ID, IsShare, Sample, Sortid, OpCode, status from T_EmailSample",
-                @"CREATE PROCEDURE FTSP_20140 @EditMode int, @ID int OUTPUT, @IsShare char(1), @Sample varchar(200), @Sortid int, @OpCode varchar(20) AS
-BEGIN
-    IF @EditMode = 1
-    BEGIN
-        INSERT INTO T_EmailSample (IsShare, Sample, Sortid, OpCode, status) VALUES (@IsShare, @Sample, @Sortid, @OpCode, '1')
-        SET @ID = SCOPE_IDENTITY()
-    END
-    ELSE IF @EditMode = 2
-        UPDATE T_EmailSample SET Sample = @Sample, Sortid = @Sortid WHERE ID = @ID
-    ELSE IF @EditMode = 0
-        SELECT ID, Sample FROM T_EmailSample WHERE OpCode = @OpCode
-    ELSE
-        RETURN 4
-    RETURN 0
-END");
             CMail mail = new CMail();
             Func<int, int, string, int, CRunReturn> save = (mode, id, sample, sortid) =>
             {
@@ -69,14 +48,8 @@ END");
         public void TheUnsentCountComesBackThroughFTSP_20086()
         {
             // CMail.Run(CPara_20086, conn, tran) as moved beside the CParaBase class
-            _db.Batch("if object_id('T_MailOut') is null create table T_MailOut (ID int identity(1,1) primary key, OpCode varchar(20), Sent char(1))",
-                "insert into T_MailOut (OpCode, Sent) values ('u1', '0')", "insert into T_MailOut (OpCode, Sent) values ('u1', '1')",
-                "insert into T_MailOut (OpCode, Sent) values ('u1', '0')", "insert into T_MailOut (OpCode, Sent) values ('u2', '0')",
-                @"CREATE PROCEDURE FTSP_20086 @OpCode varchar(20), @UnSendNum int OUTPUT AS
-BEGIN
-    SELECT @UnSendNum = count(*) FROM T_MailOut WHERE OpCode = @OpCode AND Sent = '0'
-    RETURN 0
-END");
+            _db.Batch("insert into T_MailOut (OpCode, Sent) values ('u1', '0')", "insert into T_MailOut (OpCode, Sent) values ('u1', '1')",
+                "insert into T_MailOut (OpCode, Sent) values ('u1', '0')", "insert into T_MailOut (OpCode, Sent) values ('u2', '0')");
             CPara_20086 p = CPara_20086.Instance();
             p.OpCode = "u1";
             CRunReturn r = new CMail().Run(p);

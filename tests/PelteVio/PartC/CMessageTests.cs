@@ -16,22 +16,6 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void SmsSchemeTypesAreKeptThroughFTSP_150134AndListedThroughSMSSchemeType()
         {
-            _db.Batch("create table SMSSchemeType (SchemeTypeID int identity(1,1) primary key, SchemeTypeName varchar(50), SortID int, Status char(1))",
-                @"CREATE PROCEDURE FTSP_150134 @EditMode int, @SchemeTypeID int, @SchemeTypeName varchar(50), @SortID int, @Status char(1) AS
-BEGIN
-    IF @EditMode = 0
-    BEGIN
-        INSERT INTO SMSSchemeType (SchemeTypeName, SortID, Status) VALUES (@SchemeTypeName, @SortID, @Status)
-        SELECT SchemeTypeID, SchemeTypeName FROM SMSSchemeType WHERE SchemeTypeID = SCOPE_IDENTITY()
-    END
-    ELSE
-    BEGIN
-        IF NOT EXISTS (SELECT 1 FROM SMSSchemeType WHERE SchemeTypeID = @SchemeTypeID)
-            RETURN 5
-        UPDATE SMSSchemeType SET SchemeTypeName = @SchemeTypeName, SortID = @SortID, Status = @Status WHERE SchemeTypeID = @SchemeTypeID
-    END
-    RETURN 0
-END");
             CMessage message = new CMessage();
             Func<int, int, string, int, CRunReturn> save = (mode, id, name, sortid) =>
             {

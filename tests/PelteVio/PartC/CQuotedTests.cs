@@ -15,17 +15,8 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void AQuoteMemoIsKeptThroughFTSP_60018AndListedThroughVo_SampleNotify_Quoted()
         {
-            _db.Batch("create table T_Quoted (ID int identity(1,1) primary key, QuotedNo varchar(20), OpCode varchar(20), Memo varchar(200), Status char(1))",
-                "insert into T_Quoted (QuotedNo, OpCode, Memo, Status) values ('Q1', 'u1', '', '1')",
-                "insert into T_Quoted (QuotedNo, OpCode, Memo, Status) values ('Q2', 'u1', '', '1')",
-                "create view vo_SampleNotify_Quoted as select ID, QuotedNo, OpCode, Memo, Status from T_Quoted",
-                @"CREATE PROCEDURE FTSP_60018 @EditMode int, @ID int, @Memo varchar(200) AS
-BEGIN
-    UPDATE T_Quoted SET Memo = @Memo WHERE ID = @ID
-    IF @EditMode = 0
-        SELECT ID, Memo FROM T_Quoted WHERE ID = @ID
-    RETURN 0
-END");
+            _db.Batch("insert into T_Quoted (QuotedNo, OpCode, Memo, Status) values ('Q1', 'u1', '', '1')",
+                "insert into T_Quoted (QuotedNo, OpCode, Memo, Status) values ('Q2', 'u1', '', '1')");
             CQuoted quoted = new CQuoted();
             CPara_60018 p = CPara_60018.Instance();
             p.EditMode = 1; p.ID = 2; p.Memo = "price valid 30 days";

@@ -15,18 +15,9 @@ namespace Enterprise.Tests.PelteVio.PartC
         [Fact]
         public void ShipmentsChangeStatusThroughFTSP_40024AndAreListedThroughVs_Soon()
         {
-            _db.Batch("create table T_Soon (ID int identity(1,1) primary key, SoonNo varchar(20), OpCode varchar(20), Status char(1))",
-                "insert into T_Soon (SoonNo, OpCode, Status) values ('S1', 'u1', '1')",
+            _db.Batch("insert into T_Soon (SoonNo, OpCode, Status) values ('S1', 'u1', '1')",
                 "insert into T_Soon (SoonNo, OpCode, Status) values ('S2', 'u1', '1')",
-                "insert into T_Soon (SoonNo, OpCode, Status) values ('S3', 'u1', '1')",
-                "create view vs_Soon as select ID, SoonNo, OpCode, Status from T_Soon",
-                @"CREATE PROCEDURE FTSP_40024 @SoonIDList varchar(200), @Status char(1) AS
-BEGIN
-    DECLARE @list varchar(210)
-    SET @list = ',' + @SoonIDList + ','
-    UPDATE T_Soon SET Status = @Status WHERE charindex(',' + convert(varchar(10), ID) + ',', @list) > 0
-    RETURN 0
-END");
+                "insert into T_Soon (SoonNo, OpCode, Status) values ('S3', 'u1', '1')");
             CSoon soon = new CSoon();
             CPara_40024 p = CPara_40024.Instance();
             p.SoonIDList = "1,3"; p.Status = "0";
