@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using DataComponent.MySql;
 using EvlaRa.DataLib;
 using MySql.Data.MySqlClient;
@@ -27,10 +28,10 @@ namespace Enterprise.Tests.DataComponentTests
                  "CREATE USER '" + User + "'@'127.0.0.1' IDENTIFIED BY '" + password + "';\n" +
                  "GRANT ALL ON " + Database + ".* TO '" + User + "'@'127.0.0.1';\n" +
                  "USE " + Database + ";\n" +
+                 // the schema shipped with 002 (RunSql, through which CMySqlDataQueryAcess.Run(sql, …) reads), as the mariadb client loads it
+                 File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", "MySql.sql")) + "\n" +
                  "CREATE TABLE items (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(50) NOT NULL, qty INT NOT NULL);\n" +
-                 // the facade's plain reads go through this procedure (CMySqlDataQueryAcess.Run(sql, …))
                  "DELIMITER //\n" +
-                 "CREATE PROCEDURE RunSql(IN v_querysql TEXT) BEGIN SET @s = v_querysql; PREPARE st FROM @s; EXECUTE st; DEALLOCATE PREPARE st; END //\n" +
                  "CREATE PROCEDURE save_item(IN p_name VARCHAR(50), IN p_qty INT, OUT p_id INT, OUT tradesysreturn INT)\n" +
                  "BEGIN\n" +
                  "  IF p_qty < 0 THEN SET p_id = 0; SET tradesysreturn = 2;\n" +
