@@ -1,6 +1,6 @@
--- PelteVio: the tables, views and stored procedures the PelteVio example needs, in their plainest working form,
--- worked out from the classes that use them: CTask.Run(CPara_80004) -> FTSP_80004, CQueryPara_80011 -> vs_Task,
--- CUser.Instance -> FTSP_Login, csidbo.v_SysModule, FTSP_LoginChild, User_Info_Scheme.
+-- PelteVio: the tables, views and stored procedures the PelteVio example and the business modules' jobs need, in their
+-- plainest working form, worked out from the classes that use them: CTask.Run(CPara_80004) -> FTSP_80004, CQueryPara_80011
+-- -> vs_Task, CUser.Instance -> FTSP_Login, csidbo.v_SysModule, FTSP_LoginChild, User_Info_Scheme; then one section per module.
 -- Batches are separated by GO lines, as SQL Server's tools read them.
 
 -- users (CUser.Instance reads a user's row through FTSP_Login, the subordinates' through FTSP_LoginChild)
@@ -600,16 +600,16 @@ BEGIN
 END
 GO
 
--- File (CFile): the file entries (file_maininfo), listed by CQueryPara_140063; CFile.Run(CPara_140078) takes a live entry
--- (status '1') out of the list through FTSP_140078
+-- File (CFile): the file entries (file_maininfo), listed by CQueryPara_140063; CFile.Run(CPara_140078) restores a folder
+-- taken out of the list (status other than '1') through FTSP_140078
 create table file_maininfo (id int identity(1,1) primary key, parentid int, kind int, guid varchar(40), status char(1))
 GO
--- return 7: no live entry @id
+-- return 7: no removed entry @id to restore
 CREATE PROCEDURE FTSP_140078 @id int AS
 BEGIN
-    IF NOT EXISTS (SELECT 1 FROM file_maininfo WHERE id = @id AND status = '1')
+    IF NOT EXISTS (SELECT 1 FROM file_maininfo WHERE id = @id AND status <> '1')
         RETURN 7
-    UPDATE file_maininfo SET status = '0' WHERE id = @id
+    UPDATE file_maininfo SET status = '1' WHERE id = @id
     RETURN 0
 END
 GO
