@@ -88,9 +88,9 @@ public class ZeroConfRegistration: IDisposable {
     fRegistration.Name = this.Name + "." + ServiceType;
     fRegistration.TTL = 120;
     var lData = fRegistration.Values;
-    lData.Add(new DNSSRVRecord(fRegistration.Name, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {TargetName = Host, Port = (ushort)Port, Weight = 0, Priority = 0});
+    lData.Add(new DNSSRVRecord(fRegistration.Name + "." + Domain, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {TargetName = Host, Port = (ushort)Port, Weight = 0, Priority = 0});
     lData = fRegistration.Values;
-    lData.Add(new DNSTXTRecord(fRegistration.Name, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {Data = Txt});
+    lData.Add(new DNSTXTRecord(fRegistration.Name + "." + Domain, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {Data = Txt});
     // The PTR maps the service type to the instance; for Name "printer", type "_http._tcp" and
     // domain "local" the target is "printer._http._tcp.local".
     fServiceReg = new DNSPTRRecord(fService.Name + "." + fServer.Domain, DNSClass.Internet, false, 120) {TargetName = fRegistration.Name + "." + Domain};

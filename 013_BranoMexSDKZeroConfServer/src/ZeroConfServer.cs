@@ -953,6 +953,8 @@ namespace BranoMex.SDK.ZeroConf.Server {
     internal void NotifyLocalListeners(DNSPTRRecord fServiceRec) {
       lock (fListening) {
         foreach (var a in fListening.Keys) {
+          if (a != fServiceRec.Name.ToLowerInvariant())
+            continue;
           foreach (var b in fListening[a]) {
             b.HaveData(false, fServiceRec);
           }
