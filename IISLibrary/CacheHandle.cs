@@ -27,6 +27,9 @@ namespace IISLibrary
         //reloadstatic 重新标记的静态缓存
         private static readonly string[] g_static_names = new string[] { "refreshcustinfofast", "refreshcustsharelist", "refreshcustlinker", "refreshcustcommonfast" };
 
+        //reload 时另写入 bsdict_sys_dicttype 的字典（CDataCache 的语言资源、界面共享列表、语言配置列表）
+        private static readonly string[] g_sys_names = new string[] { "languagesource", "InterFaceShare", "LanguageConfig" };
+
         public CacheHandle(write_log_delegate v_write_log)
             : base(v_write_log)
         {
@@ -336,7 +339,7 @@ namespace IISLibrary
         /// <summary>
         /// 从数据库取一个字典的数据（valuekey、textkey 两列在前）写入缓存
         /// </summary>
-        private void load_dict(SqlConnection v_conn, DataRow v_row)
+        private DataTable load_dict(SqlConnection v_conn, DataRow v_row)
         {
             string v_sql = "select " + quote_name(v_row["KeyField"].ToString()) + " as valuekey, " + quote_name(v_row["ValueField"].ToString()) + " as textkey, * from " + quote_name(v_row["TableName"].ToString()) + " with (nolock)";
             DataTable v_data = new DataTable(dict_key(v_row));
@@ -353,10 +356,11 @@ namespace IISLibrary
                 }
             }
             put_table(dict_key(v_row), v_data);
+            return v_data;
         }
 
         /// <summary>
-        /// 重新加载一个字典（或 dicttype=tablestructure 时一个表的结构）到缓存
+        /// 重新加载一个字典（或 dicttype=tablestructure 时一个表的结构）到缓存；g_sys_names 中的字典另写入 bsdict_sys_dicttype
         /// </summary>
         private bool reload(string v_dicttype, string v_tablename, string v_opcode)
         {
@@ -397,8 +401,12 @@ namespace IISLibrary
                     {
                         if (dict_key(v_row) == v_dicttype.Trim().ToLower() || v_row["DictName"].ToString().Trim().ToLower() == v_dicttype.Trim().ToLower())
                         {
-                            load_dict(v_conn, v_row);
+                            DataTable v_data = load_dict(v_conn, v_row);
                             register(v_opcode, dict_key(v_row));
+                            if (Array.IndexOf(g_sys_names, v_dicttype.Trim()) != -1)
+                            {
+                                put_table("bsdict_sys_" + v_dicttype.Trim(), v_data);
+                            }
                             return true;
                         }
                     }
