@@ -2,26 +2,18 @@ using System;
 using System.Data.SqlClient;
 using System.Threading;
 using DataComponent.SqlServer;
-using SqlServerStandIn;
+using Enterprise.Tests.PelteVio;
 using EvlaRa.WebAppPlat;
 using Xunit;
 
 namespace Enterprise.Tests.EvlaRaTests
 {
     [Collection("EvlaRa environment")]
-    public class PurviewTests : IClassFixture<PurviewTests.StandIn>
+    public class PurviewTests : IClassFixture<PelteVioDatabase>
     {
         const string Module = "80001";
 
-        /// <summary>The SQL Server stand-in, on a free port of 127.0.0.1 for this class.</summary>
-        public class StandIn : IDisposable
-        {
-            public readonly TdsServer Server = new TdsServer(0, null);
-            public StandIn() { Server.Start(); }
-            public void Dispose() { SqlConnection.ClearAllPools(); Server.Dispose(); }
-        }
-
-        public PurviewTests(StandIn db) { TestSettings.Ensure(); _db = db; }
+        public PurviewTests(PelteVioDatabase db) { TestSettings.Ensure(); _db = db; }
 
         // the purview string a user row carries: module id, its bit chars, CRLF
         static string Purviews(params int[] codes)
@@ -37,24 +29,7 @@ namespace Enterprise.Tests.EvlaRaTests
             return new CPerson("2", opcode, opcode, opcode, Module, "", "", "", "", Purviews(codes), "", new CModuleCollection());
         }
 
-        // users as FTSP_Login and FTSP_LoginChild give them to CUser.Instance, through the SQL Server stand-in
-        const string Schema = @"create table T_User (ID int identity(1,1) primary key, OpCode varchar(20), OpName varchar(50), OpEname varchar(50),
-            ManageType varchar(2), Manorganize varchar(50), Manposition varchar(50), Manpurmodal varchar(5), Modules varchar(200), OrganizeId varchar(20),
-            OrganizeName varchar(50), Path varchar(200), Position varchar(20), PositionName varchar(50), PurviewFunc varchar(50), Purviews varchar(4000),
-            PurviewsEx varchar(200), isShow char(1))";
-        const string Login = @"CREATE PROCEDURE FTSP_Login @OpCode varchar(20) AS
-BEGIN
-    SELECT ID, OpName, OpEname, ManageType, Manorganize, Manposition, Manpurmodal, Modules, OrganizeId, OrganizeName, Path, Position,
-        PositionName, PurviewFunc, Purviews, PurviewsEx FROM T_User WHERE OpCode = @OpCode
-END";
-        const string LoginChild = @"CREATE PROCEDURE FTSP_LoginChild @UserID int, @Path varchar(200), @ManageType int, @ManOrganize varchar(50),
-    @ManPosition varchar(50), @ManPurModal int AS
-BEGIN
-    SELECT u.ID as id, u.OpCode as opcode, u.OpName, u.OpEname, u.Modules, u.Position, u.OrganizeId as OrganizeID, u.PositionName, u.OrganizeName,
-        u.Purviews, u.Path as path, u.isShow FROM T_User u, T_UserChild c WHERE c.ManagerID = @UserID AND u.ID = c.ChildID
-END";
-
-        readonly StandIn _db;
+        readonly PelteVioDatabase _db;
 
         static void Sql(string sql, params SqlParameter[] p)
         {
@@ -66,22 +41,14 @@ END";
         // a user row and its subordinates' rows; the user logs in through CUser.Instance
         CUser User(string managetype, int[] codes, params CPerson[] childs)
         {
-            TestSettings.Set("DataBaseServer", "127.0.0.1," + _db.Server.Port);
+            _db.Use();
             try
             {
                 string opcode = "m" + Interlocked.Increment(ref _users);
                 string cs = CEnvironment.Instance().CurrentConnectionStr;
-                if (CSqlServerDataQueryAcess.Instance().Run("select count(*) as n from sysobjects where name = 'T_User'", cs).Rows[0]["n"].ToString() == "0")
-                {
-                    Sql(Schema);
-                    Sql("create table T_UserChild (ManagerID int, ChildID int)");
-                    Sql("create table T_Module (ModuleID varchar(10), ModuleName varchar(50), URL varchar(100), PowerType int)");
+                // the users of FTSP_Login and FTSP_LoginChild (the schema shipped with 001) and their module
+                if (CSqlServerDataQueryAcess.Instance().Run("select count(*) as n from T_Module", cs).Rows[0]["n"].ToString() == "0")
                     Sql("insert into T_Module values ('" + Module + "', 'Task', 'task.aspx', 1)");
-                    Sql("create view v_SysModule as select ModuleID, ModuleName, URL, PowerType from T_Module");
-                    Sql("create table User_Info_Scheme (ID int identity(1,1) primary key, userid int, SchemeTypeId int, SchemeId int, Status char(1))");
-                    Sql(Login);
-                    Sql(LoginChild);
-                }
                 int id = Row(opcode, managetype, "", Purviews(codes));
                 foreach (CPerson c in childs)
                 {
@@ -95,8 +62,10 @@ END";
             finally { TestSettings.Set("DataBaseServer", "127.0.0.1,1"); }
         }
 
+        // a user row under this opcode (one row each: OpCode is unique)
         static int Row(string opcode, string managetype, string modules, string purviews)
         {
+            Sql("delete from T_User where OpCode = @o", new SqlParameter("@o", opcode));
             Sql(@"insert into T_User (OpCode, OpName, OpEname, ManageType, Manorganize, Manposition, Manpurmodal, Modules, OrganizeId, OrganizeName,
                 Path, Position, PositionName, PurviewFunc, Purviews, PurviewsEx, isShow)
                 values (@o, @o, @o, @t, '', '', '0', @mod, '1', 'org', '', '1', 'pos', '', @p, '', '1')",
