@@ -1,6 +1,8 @@
 -- PelteVio: the tables, views and stored procedures the PelteVio example and the business modules' jobs need, in their
 -- plainest working form, worked out from the classes that use them: CTask.Run(CPara_80004) -> FTSP_80004, CQueryPara_80011
 -- -> vs_Task, CUser.Instance -> FTSP_Login, csidbo.v_SysModule, FTSP_LoginChild, User_Info_Scheme; then one section per module.
+-- A view (or table) that CQueryPara_N classes read carries every column they declare, under its name and type; the columns
+-- no procedure writes are nullable.
 -- Batches are separated by GO lines, as SQL Server's tools read them.
 
 -- users (CUser.Instance reads a user's row through FTSP_Login, the subordinates' through FTSP_LoginChild)
@@ -114,13 +116,16 @@ END
 GO
 
 -- Basic (CQueryPara_180012): customs declarations (Declare_Main), listed and paged through vb_Customer
-create table Declare_Main (CustomerID int identity(1,1) primary key, CustomerNo varchar(20), DeclareNo varchar(20), PackNum int, SumWeight decimal(18,2))
+create table Declare_Main (CustomerID int identity(1,1) primary key, CustomerNo varchar(20), DeclareNo varchar(20), PackNum int, SumWeight decimal(18,2),
+    iCustomerName int, iTradeMode int, ReceiveNo varchar(50), ContainerNo varchar(50), OutDate smalldatetime, iPackType int,
+    SealNo varchar(50), boIsBill char(1), boIsPermit char(1), boIsCertificate char(1))
 GO
-create view vb_Customer as select CustomerID, CustomerNo, DeclareNo, PackNum, SumWeight from Declare_Main
+create view vb_Customer as select CustomerID, CustomerNo, DeclareNo, PackNum, SumWeight,
+    iCustomerName, iTradeMode, ReceiveNo, ContainerNo, OutDate, iPackType, SealNo, boIsBill, boIsPermit, boIsCertificate from Declare_Main
 GO
 
 -- Bill (CBill): CBill.Run(CPara_200071) -> FTSP_200071 links a bill to a contract; CQueryPara_200140 lists Bill_Declare_Info
-create table Contract_Info (ID int primary key, ContractNo varchar(20))
+create table Contract_Info (ID int primary key, ContractNo varchar(20), QuotedID int, Status char(1))
 GO
 create table Bill_Settle (ID int primary key, ContractID int)
 GO
@@ -151,9 +156,13 @@ END
 GO
 
 -- Claim (CClaim): CClaim.Run(CPara_440009) -> FTSP_440009 sets the status of the payments in @IDList; CQueryPara_440006 -> vs_Claim_Pay_Detail
-create table Claim_Pay (ClaimPayID int identity(1,1) primary key, ClaimID int, PayMoney decimal(18,2), Status char(1))
+create table Claim_Pay (ClaimPayID int identity(1,1) primary key, ClaimID int, PayMoney decimal(18,2), Status char(1),
+    PayType int, ClaimPayNo varchar(50), ExpectTime datetime, ExpectMoney decimal(18,2), PayTime datetime, PayMode varchar(50),
+    BillNo varchar(50), SourceModule int, OpCode varchar(50), SourceID int, OpName varchar(50), CreateTime datetime, LineColor int)
 GO
-create view vs_Claim_Pay_Detail as select ClaimPayID, ClaimID, PayMoney, Status from Claim_Pay
+create view vs_Claim_Pay_Detail as select ClaimPayID, ClaimID, PayMoney, Status,
+    PayType, ClaimPayNo, ExpectTime, ExpectMoney, PayTime, PayMode, BillNo, SourceModule, OpCode, SourceID, OpName, CreateTime,
+    LineColor from Claim_Pay
 GO
 CREATE PROCEDURE FTSP_440009 @IDList varchar(4000), @Status char(1) AS
 BEGIN
@@ -215,9 +224,11 @@ GO
 -- Order (COrder): COrder.Run(CPara_330003) -> FTSP_330003 reads (@EditMode 0) or changes an order's memo; CQueryPara_330009 -> v_MessGetBillRecordChat
 create table Order_Main (ID int primary key, Memo varchar(200))
 GO
-create table Msg_Record (ID int identity(1,1) primary key, MsgID int, ToUser varchar(20), IsRead varchar(1), ModuleID int, BillID int, Subject varchar(100))
+create table Msg_Record (ID int identity(1,1) primary key, MsgID int, ToUser varchar(20), IsRead varchar(1), ModuleID int, BillID int, Subject varchar(100),
+    ReadTime datetime, CreateUser varchar(50), Content varchar(200), CreateTime datetime)
 GO
-create view v_MessGetBillRecordChat as select ID, MsgID, ToUser, IsRead, ModuleID, BillID, Subject from Msg_Record
+create view v_MessGetBillRecordChat as select ID, MsgID, ToUser, IsRead, ModuleID, BillID, Subject,
+    ReadTime, CreateUser, Content, CreateTime from Msg_Record
 GO
 CREATE PROCEDURE FTSP_330003 @EditMode int, @ID int, @Memo varchar(200) AS
 BEGIN
@@ -312,9 +323,14 @@ create table T_FormMain (ID int identity(1,1) primary key, ModuleID int, FormID 
 GO
 create view v_Form_Design_Main as select ID, ModuleID, FormID, FormClass, FormDesc, Status, SortID from T_FormMain
 GO
-create table T_WorkProcess (ID int primary key, MainTypeID int, ProcessNo varchar(20), ProcessName varchar(50), ProcessHour decimal(18,2), Status char(1))
+create table T_WorkProcess (ID int primary key, MainTypeID int, ProcessNo varchar(20), ProcessName varchar(50), ProcessHour decimal(18,2), Status char(1),
+    ParentID int, ProcessEName varchar(50), WorkCenterID int, ProcessNum decimal(18,2), MemoOne varchar(200), MemoTwo varchar(200),
+    MemoThree varchar(200), CreateTime datetime, EditTime datetime, OpName varchar(50), OpCode varchar(50), ApproveStatus char(1),
+    ApproveFlowID int, ApproveLevel int, ExecStatus char(1), LineColor int, IsAutoNo char(1), SortID int)
 GO
-create view Vs_WorkProcess_Info as select ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status from T_WorkProcess
+create view Vs_WorkProcess_Info as select ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status,
+    ParentID, ProcessEName, WorkCenterID, ProcessNum, MemoOne, MemoTwo, MemoThree, CreateTime, EditTime, OpName, OpCode,
+    ApproveStatus, ApproveFlowID, ApproveLevel, ExecStatus, LineColor, IsAutoNo, SortID from T_WorkProcess
 GO
 -- the columns of CQueryPara_270204, the ones it selects by name when no column is shown
 create table T_SizeGroup (
@@ -403,7 +419,12 @@ GO
 
 -- InquireTask (CInquireTask): the check memo of an inquired product, CInquireTask.Run(CPara_360008) -> FTSP_360008,
 -- CQueryPara_360016 -> VS_TaskInquireCheck_Product
-create table T_TaskCheckProduct (ID int primary key, ProductID int, GoodsCode varchar(50), MoneyType int, ProviderPrice decimal(18,4), Memo varchar(200))
+create table T_TaskCheckProduct (ID int primary key, ProductID int, GoodsCode varchar(50), MoneyType int, ProviderPrice decimal(18,4), Memo varchar(200),
+    SpecID int, PriceType varchar(50), MinOrderQty decimal(18,2), CheckMoneyType int, CheckPrice decimal(18,4), IsDefault char(1),
+    ReturnApproveStatus int, GoodsUnit varchar(50), SpecNo varchar(50), CustGoodsCode varchar(50), GoodsCName varchar(50),
+    GoodsEName varchar(50), GoodsCDesc varchar(200), GoodsEDesc varchar(200), GoodsSpec varchar(50), RecGuid char(36),
+    SpecGuid char(36), ProviderName varchar(50), ProviderID int, ReturnDate datetime, OpCode varchar(50), OpName varchar(50),
+    TaskInquireID int, SourceID int, InquireDate datetime, InquireNo varchar(50), SortID int, InquireID int, InquireType int)
 GO
 -- @EditMode 0 reads the memo, any other value writes it
 CREATE PROCEDURE FTSP_360008 @EditMode int, @ID int, @Memo varchar(200) AS
@@ -415,7 +436,10 @@ BEGIN
     RETURN 0
 END
 GO
-create view VS_TaskInquireCheck_Product as select ID, ProductID, GoodsCode, MoneyType, ProviderPrice, Memo from T_TaskCheckProduct
+create view VS_TaskInquireCheck_Product as select ID, ProductID, GoodsCode, MoneyType, ProviderPrice, Memo,
+    SpecID, PriceType, MinOrderQty, CheckMoneyType, CheckPrice, IsDefault, ReturnApproveStatus, GoodsUnit, SpecNo, CustGoodsCode,
+    GoodsCName, GoodsEName, GoodsCDesc, GoodsEDesc, GoodsSpec, RecGuid, SpecGuid, ProviderName, ProviderID, ReturnDate, OpCode,
+    OpName, TaskInquireID, SourceID, InquireDate, InquireNo, SortID, InquireID, InquireType from T_TaskCheckProduct
 GO
 
 -- Material (CMaterial): process fees, CMaterial.Run(CPara_220027) -> FTSP_220027, CQueryPara_220028 -> V_BrowseProcessFee
@@ -459,9 +483,15 @@ END
 GO
 
 -- Product (CProduct): products, CProduct.Run(CPara_50016) -> FTSP_50016, CQueryPara_50117 -> v_ProductInfo
-create table T_Product (ProductID int identity(1,1) primary key, TypeID int, GoodsCode varchar(50), GoodsCName varchar(100), OpCode varchar(20))
+create table T_Product (ProductID int identity(1,1) primary key, TypeID int, GoodsCode varchar(50), GoodsCName varchar(100), OpCode varchar(20),
+    SchemeID int, TypeKindID int, ShopTypeID int, HSCode varchar(50), HSName varchar(50), HsUnit varchar(50),
+    GoodsEName varchar(50), CreateDate datetime, EditDate datetime, CustGoodsCode varchar(50), GoodsMemo varchar(200),
+    ImageNum int, IsAutoCode char(1), ProductCustID int, ProductCustName varchar(50), ProductActive char(1), Status char(1),
+    EditNum int, OpName varchar(50))
 GO
-create view v_ProductInfo as select ProductID, TypeID, GoodsCode, GoodsCName, OpCode from T_Product
+create view v_ProductInfo as select ProductID, TypeID, GoodsCode, GoodsCName, OpCode,
+    SchemeID, TypeKindID, ShopTypeID, HSCode, HSName, HsUnit, GoodsEName, CreateDate, EditDate, CustGoodsCode, GoodsMemo, ImageNum,
+    IsAutoCode, ProductCustID, ProductCustName, ProductActive, Status, EditNum, OpName from T_Product
 GO
 -- @EditMode 0 copies the product into @ProductTypeID (code + '-C'; the copy's ID comes back as output and its row as a table),
 -- any other value moves the product itself there
@@ -525,9 +555,13 @@ from T_Report r, T_ReportCatalog c where r.CatalogID = c.CatalogID
 GO
 
 -- Sample (CSample): sample images, CSample.Run(CPara_320010) -> FTSP_320010, CQueryPara_320006 -> vs_Sample_Image_info
-create table T_SampleImage (SampleImageID int identity(1,1) primary key, SampleID int, SampleImage varbinary(max), Memo varchar(200), RecGuid varchar(36), FileSize int, SortID int, Status char(1))
+create table T_SampleImage (SampleImageID int identity(1,1) primary key, SampleID int, SampleImage varbinary(max), Memo varchar(200), RecGuid varchar(36), FileSize int, SortID int, Status char(1),
+    SampleProID int, ProductID int, SpecID int, CustGoodsCode varchar(50), FactoryNo varchar(50), SampleClass int,
+    GoodsNum decimal(18,2), GoodsUnit varchar(50), GoodsColor varchar(50), SouceID int, Size varchar(50), SourceType int)
 GO
-create view vs_Sample_Image_info as select SampleImageID, SampleID, SampleImage, Memo, FileSize, SortID, Status from T_SampleImage
+create view vs_Sample_Image_info as select SampleImageID, SampleID, SampleImage, Memo, FileSize, SortID, Status,
+    SampleProID, ProductID, SpecID, CustGoodsCode, FactoryNo, SampleClass, GoodsNum, GoodsUnit, GoodsColor, SouceID, Size,
+    SourceType from T_SampleImage
 GO
 -- @EditMode 0 adds the image (its ID comes back as output and the row as a table), any other value changes it
 CREATE PROCEDURE FTSP_320010 @EditMode int, @SampleImageID int OUTPUT, @SampleID int, @SampleImage image, @Memo varchar(200), @RecGuid char(36), @FileSize int, @SortID int, @Status char(1) AS
@@ -586,9 +620,16 @@ END
 GO
 
 -- Fax (CFax): faxes (T_Fax), marked read by CFax.Run(CPara_30006) through FTSP_30006 and listed through V_faxinfo by CQueryPara_30035
-create table T_Fax (id int identity(1,1) primary key, phone varchar(30), opcode varchar(20), isRead char(1))
+create table T_Fax (id int identity(1,1) primary key, phone varchar(30), opcode varchar(20), isRead char(1),
+    date datetime, size int, line int, groupid int, disDate datetime, subject varchar(200), toName varchar(50), pageNum int,
+    CustID int, isDis char(1), isOut char(1), Fromsrc varchar(50), status char(1), guid char(36), summary varchar(200), color int,
+    ApproveStatus char(1), htmlguid char(36), boxid int, ApproveOpCode varchar(50), BottomClear char(1), SubmitApprove char(1),
+    IsMerge char(1), ParentID int, SendSMS char(1), Memo varchar(200), CustOpCode varchar(50), SendLine varchar(50))
 GO
-create view V_faxinfo as select id, phone, opcode, isRead from T_Fax
+create view V_faxinfo as select id, phone, opcode, isRead,
+    date, size, line, groupid, disDate, subject, toName, pageNum, CustID, isDis, isOut, Fromsrc, status, guid, summary, color,
+    ApproveStatus, htmlguid, boxid, ApproveOpCode, BottomClear, SubmitApprove, IsMerge, ParentID, SendSMS, Memo, CustOpCode,
+    SendLine from T_Fax
 GO
 -- return 6: no such fax
 CREATE PROCEDURE FTSP_30006 @FaxId int, @IsRead char(1) AS
@@ -602,7 +643,9 @@ GO
 
 -- File (CFile): the file entries (file_maininfo), listed by CQueryPara_140063; CFile.Run(CPara_140078) restores a folder
 -- taken out of the list (status other than '1') through FTSP_140078
-create table file_maininfo (id int identity(1,1) primary key, parentid int, kind int, guid varchar(40), status char(1))
+create table file_maininfo (id int identity(1,1) primary key, parentid int, kind int, guid varchar(40), status char(1),
+    FileName varchar(50), CustID int, Color int, EditCode varchar(50), OpCode varchar(50), FileDate datetime, FileSize int,
+    EditDate datetime, Summary varchar(200), NewOpCode varchar(50))
 GO
 -- return 7: no removed entry @id to restore
 CREATE PROCEDURE FTSP_140078 @id int AS
@@ -616,9 +659,18 @@ GO
 
 -- Inquire (CInquire): inquiries (T_Inquire), kept by CInquire.Run(CPara_100018) through FTSP_100018 and listed through
 -- vs_Inquire by CQueryPara_100004
-create table T_Inquire (ID int identity(1,1) primary key, InquireItem varchar(100), OpCode varchar(20), Status char(1))
+create table T_Inquire (ID int identity(1,1) primary key, InquireItem varchar(100), OpCode varchar(20), Status char(1),
+    ParentID int, SaleContractID varchar(50), InquireNo varchar(50), InquireDate datetime, UsefulLife varchar(50),
+    UselifeDate datetime, CompanyID int, MoneyKind int, DefaultScheme varchar(255), CustID int, ListID int, OpName varchar(50),
+    CreateTime datetime, EditTime datetime, RMBRate decimal(18,4), USDRate decimal(18,4), IsDisabled char(1),
+    ApproveStatus char(1), ExecStatus char(1), CustBoxID int, LineColor int, CustName varchar(50), ApproveLevel int,
+    ApproveFlowID int, IsReturn char(1), IsAllReturn char(1), InquireTaskNo varchar(50), HasBack char(1), FileStatus char(1),
+    InquireType int)
 GO
-create view vs_Inquire as select ID, InquireItem, OpCode, Status from T_Inquire
+create view vs_Inquire as select ID, InquireItem, OpCode, Status,
+    ParentID, SaleContractID, InquireNo, InquireDate, UsefulLife, UselifeDate, CompanyID, MoneyKind, DefaultScheme, CustID, ListID,
+    OpName, CreateTime, EditTime, RMBRate, USDRate, IsDisabled, ApproveStatus, ExecStatus, CustBoxID, LineColor, CustName,
+    ApproveLevel, ApproveFlowID, IsReturn, IsAllReturn, InquireTaskNo, HasBack, FileStatus, InquireType from T_Inquire
 GO
 -- @EditMode 0 (EditMode.AddNew) adds the inquiry and gives its row back (its ID in @ID too), any other mode changes its item
 CREATE PROCEDURE FTSP_100018 @EditMode int, @ID int OUTPUT, @InquireItem varchar(100), @OpCode varchar(20) AS
@@ -691,9 +743,17 @@ GO
 
 -- Quoted (CQuoted): quotes (T_Quoted), whose memo CQuoted.Run(CPara_60018) sets through FTSP_60018, listed through
 -- vo_SampleNotify_Quoted by CQueryPara_60052
-create table T_Quoted (ID int identity(1,1) primary key, QuotedNo varchar(20), OpCode varchar(20), Memo varchar(200), Status char(1))
+create table T_Quoted (ID int identity(1,1) primary key, QuotedNo varchar(20), OpCode varchar(20), Memo varchar(200), Status char(1),
+    NotifyNo varchar(50), CustID int, CustName varchar(50), CompanyID int, NotifyDate datetime, SendDate datetime,
+    ActSendDate datetime, SimpleType int, CustOpCode varchar(50), CustOpName varchar(50), SampleCustID int,
+    SampleCustName varchar(50), CreateTime datetime, EditTime datetime, OpName varchar(50), NowCustOpCode varchar(50),
+    ParentID int, BoxId int, DefaultScheme varchar(255), ApproveStatus char(1), ExecStatus char(1), ApproveLevel int,
+    ApproveOpCode varchar(50), ApproveFlowID int, LineColor int, FaxNum int, ReportNum int, ImportType int)
 GO
-create view vo_SampleNotify_Quoted as select ID, QuotedNo, OpCode, Memo, Status from T_Quoted
+create view vo_SampleNotify_Quoted as select ID, QuotedNo, OpCode, Memo, Status,
+    NotifyNo, CustID, CustName, CompanyID, NotifyDate, SendDate, ActSendDate, SimpleType, CustOpCode, CustOpName, SampleCustID,
+    SampleCustName, CreateTime, EditTime, OpName, NowCustOpCode, ParentID, BoxId, DefaultScheme, ApproveStatus, ExecStatus,
+    ApproveLevel, ApproveOpCode, ApproveFlowID, LineColor, FaxNum, ReportNum, ImportType from T_Quoted
 GO
 -- @EditMode 0 gives the quote's row back as well
 CREATE PROCEDURE FTSP_60018 @EditMode int, @ID int, @Memo varchar(200) AS
@@ -707,9 +767,26 @@ GO
 
 -- Soon (CSoon): shipments (T_Soon), whose status CSoon.Run(CPara_40024) sets through FTSP_40024, listed through vs_Soon by
 -- CQueryPara_40040
-create table T_Soon (ID int identity(1,1) primary key, SoonNo varchar(20), OpCode varchar(20), Status char(1))
+create table T_Soon (ID int identity(1,1) primary key, SoonNo varchar(20), OpCode varchar(20), Status char(1),
+    CustID int, CustName varchar(50), Country varchar(50), Province varchar(50), City varchar(50), Address varchar(200),
+    ZipCode varchar(50), SoonCompany varchar(50), Linker varchar(50), TelNo varchar(50), SoonType int, SoonDate datetime,
+    SoonCorpID int, SoonBillNo varchar(50), CompanyID int, TotalNum int, WeightUnit varchar(50), WeightTotal decimal(18,2),
+    BulkUnit varchar(50), BulkTotal decimal(18,2), PayType int, FeeMode int, SampleFee decimal(18,2), FCSampleFee decimal(18,2),
+    MoneyKindID int, ExchangeRate decimal(18,4), MailingFee decimal(18,2), OtherFee decimal(18,2), DefaultScheme varchar(255),
+    BoxID int, FCOtherFee decimal(18,2), OutStatus char(1), OutTime datetime, PayStatus char(1), PayTime datetime,
+    PrintStatus char(1), ImportType int, ImportID int, PrintTime datetime, PursueStatus char(1), ApproveStatus char(1),
+    PursueTime datetime, ApproveLevel int, ApproveOpCode varchar(50), ReportID varchar(50), ApproveFlowID int,
+    SoonOpcode varchar(50), SoonOpName varchar(50), CustOpCode varchar(50), CustOpName varchar(50), OpName varchar(50),
+    CurrOpCode varchar(50), NowCustOpCode varchar(50), Memo varchar(200), CreateTime datetime, LineColor int, FileStatus char(1),
+    TransOpCode varchar(50), ExecStatus char(1))
 GO
-create view vs_Soon as select ID, SoonNo, OpCode, Status from T_Soon
+create view vs_Soon as select ID, SoonNo, OpCode, Status,
+    CustID, CustName, Country, Province, City, Address, ZipCode, SoonCompany, Linker, TelNo, SoonType, SoonDate, SoonCorpID,
+    SoonBillNo, CompanyID, TotalNum, WeightUnit, WeightTotal, BulkUnit, BulkTotal, PayType, FeeMode, SampleFee, FCSampleFee,
+    MoneyKindID, ExchangeRate, MailingFee, OtherFee, DefaultScheme, BoxID, FCOtherFee, OutStatus, OutTime, PayStatus, PayTime,
+    PrintStatus, ImportType, ImportID, PrintTime, PursueStatus, ApproveStatus, PursueTime, ApproveLevel, ApproveOpCode, ReportID,
+    ApproveFlowID, SoonOpcode, SoonOpName, CustOpCode, CustOpName, OpName, CurrOpCode, NowCustOpCode, Memo, CreateTime, LineColor,
+    FileStatus, TransOpCode, ExecStatus from T_Soon
 GO
 -- @SoonIDList: the shipments' IDs, separated by commas
 CREATE PROCEDURE FTSP_40024 @SoonIDList varchar(200), @Status char(1) AS

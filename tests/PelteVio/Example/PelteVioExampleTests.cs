@@ -1,9 +1,12 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Reflection;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
+using System.Text.RegularExpressions;
 using PelteVio.Task;
 using PelteVioExample;
 using Xunit;
@@ -12,7 +15,8 @@ namespace Enterprise.Tests.PelteVio.Example
 {
     /// <summary>
     /// The PelteVio example's jobs (examples/PelteVioExample/Jobs.cs) on the SQL Server stand-in with the schema
-    /// shipped with 001: CTask through FTSP_80004 and vs_Task, CUser through FTSP_Login, and the error paths of a Run.
+    /// shipped with 001: CTask through FTSP_80004 and vs_Task, CUser through FTSP_Login, and the error paths of a Run;
+    /// then the schema against every query class whose view it ships.
     /// </summary>
     [Collection("EvlaRa environment")]
     public class PelteVioExampleTests : IClassFixture<PelteVioDatabase>
@@ -125,6 +129,30 @@ namespace Enterprise.Tests.PelteVio.Example
             // FTSP_80004 returns 1 for a task that is not there
             CRunReturn failed = SecondRunFails((task, user, conn, tran) => task.Run(Jobs.Task(2, 999999, "", "没有这个任务", user), conn, tran));
             Assert.Equal("1", failed.ErrMessage);
+        }
+
+        [Fact]
+        public void EveryQueryClassWhoseViewIsShippedRunsWithAllItsDeclaredColumnsShown()
+        {
+            var shipped = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using (SqlConnection conn = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+                foreach (DataRow r in CSqlServerDataQueryAcess.Instance().Run("select name from sysobjects where xtype in ('U', 'V')", conn).Rows)
+                    shipped.Add(r["name"].ToString());
+            var failed = new List<string>();
+            int ran = 0;
+            foreach (Type t in typeof(CQueryParaBase).Assembly.GetTypes())
+            {
+                if (!Regex.IsMatch(t.Name, @"^CQueryPara_\d+$") || !typeof(CQueryParaBase).IsAssignableFrom(t)) continue;
+                MethodInfo instance = t.GetMethod("Instance", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
+                CQueryParaBase q = (CQueryParaBase)(instance != null ? instance.Invoke(null, null) : Activator.CreateInstance(t, true));
+                if (q.ViewName == null || !shipped.Contains(q.ViewName.Substring(q.ViewName.LastIndexOf('.') + 1))) continue;
+                foreach (PropertyInfo column in t.GetProperties(BindingFlags.Public | BindingFlags.Static))
+                    if (column.PropertyType == typeof(CTableColumn)) q.Add((CTableColumn)column.GetValue(null, null));
+                try { q.Query(""); ran++; }
+                catch (Exception e) { failed.Add(t.Name + " on " + q.ViewName + ": " + e.Message); }
+            }
+            Assert.Empty(failed);
+            Assert.True(ran > 60, ran + " classes ran");
         }
     }
 }

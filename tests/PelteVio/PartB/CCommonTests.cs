@@ -61,7 +61,7 @@ namespace Enterprise.Tests.PelteVio.PartB
         public void WorkProcessesAndSizeGroupsAreListedThroughTheirViews()
         {
             // the loose FlexValveClass package over Vs_WorkProcess_Info
-            _db.Batch("insert into T_WorkProcess values (1, 7, 'W1', 'Cut', 1.5, '1'), (2, 7, 'W2', 'Sew', 2, '1'), (3, 8, 'W3', 'Pack', 0.5, '1')");
+            _db.Batch("insert into T_WorkProcess (ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status) values (1, 7, 'W1', 'Cut', 1.5, '1'), (2, 7, 'W2', 'Sew', 2, '1'), (3, 8, 'W3', 'Pack', 0.5, '1')");
             CCommon common = new CCommon();
             CQueryPara_270269 processes = CQueryPara_270269.Instance();
             processes.Add(CQueryPara_270269.MainTypeID, "7", OperationMark.等于);

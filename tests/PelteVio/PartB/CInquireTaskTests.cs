@@ -24,7 +24,7 @@ namespace Enterprise.Tests.PelteVio.PartB
         [Fact]
         public void CheckMemosAreWrittenThroughFTSP_360008AndCheckedProductsListedThroughVS_TaskInquireCheck_Product()
         {
-            _db.Batch("insert into T_TaskCheckProduct values (1, 501, 'C-1', 1, 2.5, ''), (2, 502, 'C-2', 2, 3.75, ''), (3, 503, 'C-3', 1, 1.25, '')");
+            _db.Batch("insert into T_TaskCheckProduct (ID, ProductID, GoodsCode, MoneyType, ProviderPrice, Memo) values (1, 501, 'C-1', 1, 2.5, ''), (2, 502, 'C-2', 2, 3.75, ''), (3, 503, 'C-3', 1, 1.25, '')");
             CInquireTask task = new CInquireTask();
 
             CRunReturn written = task.Run(Memo(1, 2, "price checked"));

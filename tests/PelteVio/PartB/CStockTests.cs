@@ -48,5 +48,18 @@ namespace Enterprise.Tests.PelteVio.PartB
             Assert.Equal(3, all);
             Assert.Equal(102, page.Rows[0]["PaymentReqID"]);
         }
+
+        [Fact]
+        public void ShipmentsAreFoundThroughCQueryPara_110049ByTheCustomerName()
+        {
+            _db.Batch("insert into T_Soon (SoonNo, OpCode, Status, CustName, SoonBillNo) values ('K1', 'u2', '1', 'Harbour Trading', 'B-1')",
+                "insert into T_Soon (SoonNo, OpCode, Status, CustName, SoonBillNo) values ('K2', 'u2', '1', 'Inland Freight', 'B-2')");
+            CQueryPara_110049 query = CQueryPara_110049.Instance();
+            query.Add(CQueryPara_110049.CustName, "'%Harbour%'", OperationMark.like);
+            query.Add(CQueryPara_110049.SoonBillNo, "BillNo");
+            DataTable found = new CStock().Query(query, "");
+            Assert.Equal(1, found.Rows.Count);
+            Assert.Equal("B-1", found.Rows[0]["BillNo"]);
+        }
     }
 }
