@@ -720,3 +720,14 @@ BEGIN
     RETURN 0
 END
 GO
+
+-- Dict list (DictList): the dictionaries the caches load, those with Status '0'. EvlaRa's CDataCache (load_dictlist) reads DictName,
+-- TableName, DictType, KeyField, ValueField and CommDict; 007's cache machine (CacheHandle: load_dictlist, load_dict, dict_key, reload)
+-- reads the same and caches the rows under dictlist, where CDataCache.GetTableData reads DictCname. CommDict '1': the dictionary is
+-- the rows of TableName whose DictType is the row's (cached as TableName_DictType), '0': the whole of TableName (cached as TableName).
+-- The Dict module lists them through v_DictList (CQueryPara_2006); MainTypeID and TypeName are only that list's.
+create table DictList (DictName varchar(50), DictCname nvarchar(50), TableName varchar(50), DictType varchar(50), KeyField varchar(50),
+    ValueField varchar(50), CommDict char(1), Status char(1), MainTypeID int, TypeName varchar(50))
+GO
+create view v_DictList as select DictType, MainTypeID, TypeName, TableName, DictName, Status from DictList
+GO

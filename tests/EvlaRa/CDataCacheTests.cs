@@ -8,9 +8,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using DataComponent.SqlServer;
 using EvlaRa.WebAppPlat;
 using MemcachedLibrary;
+using PelteVioExample;
 using SqlServerStandIn;
 using Xunit;
 
@@ -35,7 +35,7 @@ namespace Enterprise.Tests.EvlaRaTests
             _server = new TdsServer(0, null);
             _server.Start();
             TestSettings.Set("DataBaseServer", "127.0.0.1," + _server.Port);
-            CSqlServerDataEditAcess.Instance().Run("create table DictList (ID int identity(1,1) primary key, DictName varchar(50), TableName varchar(50), DictType varchar(20), KeyField varchar(50), ValueField varchar(50), CommDict char(1), Status char(1))", CEnvironment.Instance().CurrentConnectionStr);
+            Jobs.LoadSchema(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", "PelteVio.sql"));  // DictList, as 001 ships it
 
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();

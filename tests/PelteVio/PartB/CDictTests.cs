@@ -78,5 +78,18 @@ namespace Enterprise.Tests.PelteVio.PartB
             Assert.Equal(0, removed.ReturnDataSet.Rows.Count);
             Assert.Equal(3, Convert.ToInt32(PartBSql.Select("select count(*) as n from T_BrandDict").Rows[0]["n"]));
         }
+
+        [Fact]
+        public void DictionariesAreListedThroughV_DictList()
+        {
+            _db.Batch("insert into DictList (DictName, TableName, DictType, MainTypeID, TypeName, Status) values ('sex', 'sys_code', 'sex', 1, 'Person', '0'), ('old', 'sys_code', 'old', 1, 'Person', '1')");
+            CQueryPara_2006 query = CQueryPara_2006.Instance();
+            query.CopyAllColumnsToShowPara();
+            // this list takes the value as it is: the caller quotes it
+            query.Add(CQueryPara_2006.Status, "'0'", OperationMark.等于);
+            DataTable listed = new CDict().Query(query, "");
+            Assert.Equal(1, listed.Rows.Count);
+            Assert.Equal(new object[] { "sex", "sys_code", "Person" }, new[] { listed.Rows[0]["DictName"], listed.Rows[0]["TableName"], listed.Rows[0]["TypeName"] });
+        }
     }
 }
