@@ -1,12 +1,12 @@
 using System;
-using System.Data;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using DataComponent.SqlServer;
 using EvlaRa.DataLib;
 using EvlaRa.WebAppPlat;
-using System.Text.RegularExpressions;
 using PelteVio.Task;
 using PelteVioExample;
 using Xunit;
