@@ -21,7 +21,7 @@ create table T_UserChild (ManagerID int not null, ChildID int not null)
 GO
 create table T_Module (ModuleID varchar(10) primary key, ModuleName varchar(50), URL varchar(100), PowerType int)
 GO
-create view csidbo.v_SysModule as select ModuleID, ModuleName, URL, PowerType from T_Module
+create view csidbo.v_SysModule as select * from T_Module
 GO
 create table User_Info_Scheme (ID int identity(1,1) primary key, userid int, SchemeTypeId int, SchemeId int, Status char(1))
 GO
@@ -120,8 +120,7 @@ create table Declare_Main (CustomerID int identity(1,1) primary key, CustomerNo 
     iCustomerName int, iTradeMode int, ReceiveNo varchar(50), ContainerNo varchar(50), OutDate smalldatetime, iPackType int,
     SealNo varchar(50), boIsBill char(1), boIsPermit char(1), boIsCertificate char(1))
 GO
-create view vb_Customer as select CustomerID, CustomerNo, DeclareNo, PackNum, SumWeight,
-    iCustomerName, iTradeMode, ReceiveNo, ContainerNo, OutDate, iPackType, SealNo, boIsBill, boIsPermit, boIsCertificate from Declare_Main
+create view vb_Customer as select * from Declare_Main
 GO
 
 -- Bill (CBill): CBill.Run(CPara_200071) -> FTSP_200071 links a bill to a contract; CQueryPara_200140 lists Bill_Declare_Info
@@ -160,9 +159,7 @@ create table Claim_Pay (ClaimPayID int identity(1,1) primary key, ClaimID int, P
     PayType int, ClaimPayNo varchar(50), ExpectTime datetime, ExpectMoney decimal(18,2), PayTime datetime, PayMode varchar(50),
     BillNo varchar(50), SourceModule int, OpCode varchar(50), SourceID int, OpName varchar(50), CreateTime datetime, LineColor int)
 GO
-create view vs_Claim_Pay_Detail as select ClaimPayID, ClaimID, PayMoney, Status,
-    PayType, ClaimPayNo, ExpectTime, ExpectMoney, PayTime, PayMode, BillNo, SourceModule, OpCode, SourceID, OpName, CreateTime,
-    LineColor from Claim_Pay
+create view vs_Claim_Pay_Detail as select * from Claim_Pay
 GO
 CREATE PROCEDURE FTSP_440009 @IDList varchar(4000), @Status char(1) AS
 BEGIN
@@ -227,8 +224,7 @@ GO
 create table Msg_Record (ID int identity(1,1) primary key, MsgID int, ToUser varchar(20), IsRead varchar(1), ModuleID int, BillID int, Subject varchar(100),
     ReadTime datetime, CreateUser varchar(50), Content varchar(200), CreateTime datetime)
 GO
-create view v_MessGetBillRecordChat as select ID, MsgID, ToUser, IsRead, ModuleID, BillID, Subject,
-    ReadTime, CreateUser, Content, CreateTime from Msg_Record
+create view v_MessGetBillRecordChat as select * from Msg_Record
 GO
 CREATE PROCEDURE FTSP_330003 @EditMode int, @ID int, @Memo varchar(200) AS
 BEGIN
@@ -281,7 +277,7 @@ GO
 -- Audit (CAudit): auditors, CAudit.Run(CPara_240047) -> FTSP_240047, CQueryPara_240048 -> Audit_PersonList
 create table T_AuditPerson (ID int identity(1,1) primary key, AuditPersonID int, OpCode varchar(20), SortID int, Status char(1))
 GO
-create view Audit_PersonList as select ID, AuditPersonID, OpCode, SortID, Status from T_AuditPerson
+create view Audit_PersonList as select * from T_AuditPerson
 GO
 -- @EditMode 0 adds the auditor (the new row comes back as a table), 1 changes it, any other value takes it out of use (Status 0)
 CREATE PROCEDURE FTSP_240047 @EditMode int, @ID int, @AuditPersonID int, @OpCode varchar(20), @SortID int AS
@@ -321,16 +317,14 @@ END
 GO
 create table T_FormMain (ID int identity(1,1) primary key, ModuleID int, FormID int, FormClass varchar(100), FormDesc varchar(100), Status char(1), SortID int)
 GO
-create view v_Form_Design_Main as select ID, ModuleID, FormID, FormClass, FormDesc, Status, SortID from T_FormMain
+create view v_Form_Design_Main as select * from T_FormMain
 GO
 create table T_WorkProcess (ID int primary key, MainTypeID int, ProcessNo varchar(20), ProcessName varchar(50), ProcessHour decimal(18,2), Status char(1),
     ParentID int, ProcessEName varchar(50), WorkCenterID int, ProcessNum decimal(18,2), MemoOne varchar(200), MemoTwo varchar(200),
     MemoThree varchar(200), CreateTime datetime, EditTime datetime, OpName varchar(50), OpCode varchar(50), ApproveStatus char(1),
     ApproveFlowID int, ApproveLevel int, ExecStatus char(1), LineColor int, IsAutoNo char(1), SortID int)
 GO
-create view Vs_WorkProcess_Info as select ID, MainTypeID, ProcessNo, ProcessName, ProcessHour, Status,
-    ParentID, ProcessEName, WorkCenterID, ProcessNum, MemoOne, MemoTwo, MemoThree, CreateTime, EditTime, OpName, OpCode,
-    ApproveStatus, ApproveFlowID, ApproveLevel, ExecStatus, LineColor, IsAutoNo, SortID from T_WorkProcess
+create view Vs_WorkProcess_Info as select * from T_WorkProcess
 GO
 -- the columns of CQueryPara_270204, the ones it selects by name when no column is shown
 create table T_SizeGroup (
@@ -342,17 +336,13 @@ create table T_SizeGroup (
     NetWeight decimal(18,4), TotalNetWeight decimal(18,4), BoxLength decimal(18,4), BoxWidth decimal(18,4), BoxHeight decimal(18,4),
     BoxBulk decimal(18,4), TotalBulk decimal(18,4), Status char(1), SortID int, OriSchemeGuid char(36))
 GO
-create view vb_SizeGroup_CheckImport as
-select ID, RecGUID, ModuleID, BillID, ProductRecGUID, SchemeNo, SchemeName, SchemeType, SourceBillID, SourceModuleID, SourceProductRecGUID,
-    SourceRecGUID, UnitNum, BoxNum, TotalNum, StockBoxNum, ShipBoxNum, StockTotalNum, ShipTotalNum, GrossWeight, TotalGrossWeight, NetWeight,
-    TotalNetWeight, BoxLength, BoxWidth, BoxHeight, BoxBulk, TotalBulk, Status, SortID, OriSchemeGuid
-from T_SizeGroup
+create view vb_SizeGroup_CheckImport as select * from T_SizeGroup
 GO
 
 -- Dict (CDict): areas, CDict.Run(CPara_2033) -> FTSP_2033, CQueryPara_2034 -> DictSoonArea; a brand's dictionaries, CDict.Run(CPara_2069) -> FTSP_2069
 create table T_SoonArea (ID int identity(1,1) primary key, AreaName varchar(50), SortID int, Status char(1))
 GO
-create view DictSoonArea as select ID, AreaName, SortID, Status from T_SoonArea
+create view DictSoonArea as select * from T_SoonArea
 GO
 -- @EditMode 0 adds the area (its ID comes back as output and the row as a table), any other value changes it
 CREATE PROCEDURE FTSP_2033 @EditMode int, @ID int OUTPUT, @AreaName varchar(50), @SortID int, @Status char(1) AS
@@ -436,16 +426,13 @@ BEGIN
     RETURN 0
 END
 GO
-create view VS_TaskInquireCheck_Product as select ID, ProductID, GoodsCode, MoneyType, ProviderPrice, Memo,
-    SpecID, PriceType, MinOrderQty, CheckMoneyType, CheckPrice, IsDefault, ReturnApproveStatus, GoodsUnit, SpecNo, CustGoodsCode,
-    GoodsCName, GoodsEName, GoodsCDesc, GoodsEDesc, GoodsSpec, RecGuid, SpecGuid, ProviderName, ProviderID, ReturnDate, OpCode,
-    OpName, TaskInquireID, SourceID, InquireDate, InquireNo, SortID, InquireID, InquireType from T_TaskCheckProduct
+create view VS_TaskInquireCheck_Product as select * from T_TaskCheckProduct
 GO
 
 -- Material (CMaterial): process fees, CMaterial.Run(CPara_220027) -> FTSP_220027, CQueryPara_220028 -> V_BrowseProcessFee
 create table T_ProcessFee (ID int identity(1,1) primary key, TypeID int, ProcessNo varchar(20), ProcessName varchar(50), UnitPrice decimal(18,4), UseUnit varchar(10), memo varchar(200), Status char(1))
 GO
-create view V_BrowseProcessFee as select ID, TypeID, ProcessNo, ProcessName, UnitPrice, UseUnit, memo, Status from T_ProcessFee
+create view V_BrowseProcessFee as select * from T_ProcessFee
 GO
 -- @EditMode 0 adds the fee (its ID comes back as output and the row as a table), any other value changes it
 CREATE PROCEDURE FTSP_220027 @EditMode int, @ID int OUTPUT, @TypeID int, @ProcessNo varchar(20), @ProcessName varchar(50), @UnitPrice decimal(18,4), @UseUnit varchar(10), @memo varchar(200) AS
@@ -465,7 +452,7 @@ GO
 -- Produce (CProduce): main types of the work processes, CProduce.Run(CPara_90033) -> FTSP_90033, CQueryPara_90039 -> WorkProcess_MainType
 create table T_WorkProcessMain (MainID int identity(1,1) primary key, MainName varchar(50), MainEName varchar(50), Memo varchar(200), SortID int, Status char(1))
 GO
-create view WorkProcess_MainType as select MainID, MainName, MainEName, Memo, SortID, Status from T_WorkProcessMain
+create view WorkProcess_MainType as select * from T_WorkProcessMain
 GO
 -- @EditMode 0 adds the type (its MainID comes back as output and the row as a table), any other value changes it
 CREATE PROCEDURE FTSP_90033 @EditMode int, @MainID int OUTPUT, @MainName varchar(50), @MainEName varchar(50), @Memo varchar(200), @SortID int, @Status char(1) AS
@@ -489,9 +476,7 @@ create table T_Product (ProductID int identity(1,1) primary key, TypeID int, Goo
     ImageNum int, IsAutoCode char(1), ProductCustID int, ProductCustName varchar(50), ProductActive char(1), Status char(1),
     EditNum int, OpName varchar(50))
 GO
-create view v_ProductInfo as select ProductID, TypeID, GoodsCode, GoodsCName, OpCode,
-    SchemeID, TypeKindID, ShopTypeID, HSCode, HSName, HsUnit, GoodsEName, CreateDate, EditDate, CustGoodsCode, GoodsMemo, ImageNum,
-    IsAutoCode, ProductCustID, ProductCustName, ProductActive, Status, EditNum, OpName from T_Product
+create view v_ProductInfo as select * from T_Product
 GO
 -- @EditMode 0 copies the product into @ProductTypeID (code + '-C'; the copy's ID comes back as output and its row as a table),
 -- any other value moves the product itself there
@@ -529,7 +514,7 @@ END
 GO
 create table T_AlertLevel (ID int primary key, MainID int, ParentID int, RecGuid varchar(36), ParentGuid varchar(36), Relation int, SortID int, Status char(1))
 GO
-create view ColorAlert_ConditionLevel as select ID, MainID, ParentID, RecGuid, ParentGuid, Relation, SortID, Status from T_AlertLevel
+create view ColorAlert_ConditionLevel as select * from T_AlertLevel
 GO
 
 -- Report (CReport): the field captions of a report source, CReport.Run(CPara_4028) -> FTSP_4028; reports, CQueryPara_4027 -> vReportInfo3
@@ -593,7 +578,7 @@ END
 GO
 create table T_StockPayment (PaymentReqID int primary key, StockID int)
 GO
-create view vs_StockPayment as select PaymentReqID, StockID from T_StockPayment
+create view vs_StockPayment as select * from T_StockPayment
 GO
 
 -- Desktop (CDesktop): the events of a desktop message source (DeskSourceEvents), kept by CDesktop.Run(CPara_260010)
@@ -626,10 +611,7 @@ create table T_Fax (id int identity(1,1) primary key, phone varchar(30), opcode 
     ApproveStatus char(1), htmlguid char(36), boxid int, ApproveOpCode varchar(50), BottomClear char(1), SubmitApprove char(1),
     IsMerge char(1), ParentID int, SendSMS char(1), Memo varchar(200), CustOpCode varchar(50), SendLine varchar(50))
 GO
-create view V_faxinfo as select id, phone, opcode, isRead,
-    date, size, line, groupid, disDate, subject, toName, pageNum, CustID, isDis, isOut, Fromsrc, status, guid, summary, color,
-    ApproveStatus, htmlguid, boxid, ApproveOpCode, BottomClear, SubmitApprove, IsMerge, ParentID, SendSMS, Memo, CustOpCode,
-    SendLine from T_Fax
+create view V_faxinfo as select * from T_Fax
 GO
 -- return 6: no such fax
 CREATE PROCEDURE FTSP_30006 @FaxId int, @IsRead char(1) AS
@@ -667,10 +649,7 @@ create table T_Inquire (ID int identity(1,1) primary key, InquireItem varchar(10
     ApproveFlowID int, IsReturn char(1), IsAllReturn char(1), InquireTaskNo varchar(50), HasBack char(1), FileStatus char(1),
     InquireType int)
 GO
-create view vs_Inquire as select ID, InquireItem, OpCode, Status,
-    ParentID, SaleContractID, InquireNo, InquireDate, UsefulLife, UselifeDate, CompanyID, MoneyKind, DefaultScheme, CustID, ListID,
-    OpName, CreateTime, EditTime, RMBRate, USDRate, IsDisabled, ApproveStatus, ExecStatus, CustBoxID, LineColor, CustName,
-    ApproveLevel, ApproveFlowID, IsReturn, IsAllReturn, InquireTaskNo, HasBack, FileStatus, InquireType from T_Inquire
+create view vs_Inquire as select * from T_Inquire
 GO
 -- @EditMode 0 (EditMode.AddNew) adds the inquiry and gives its row back (its ID in @ID too), any other mode changes its item
 CREATE PROCEDURE FTSP_100018 @EditMode int, @ID int OUTPUT, @InquireItem varchar(100), @OpCode varchar(20) AS
@@ -691,7 +670,7 @@ GO
 -- by CQueryPara_20141; outgoing mails (T_MailOut), whose unsent count for a user CMail.Run(CPara_20086) reads through FTSP_20086
 create table T_EmailSample (ID int identity(1,1) primary key, IsShare char(1), Sample varchar(200), Sortid int, OpCode varchar(20), status char(1))
 GO
-create view Email_Sample as select ID, IsShare, Sample, Sortid, OpCode, status from T_EmailSample
+create view Email_Sample as select * from T_EmailSample
 GO
 -- @EditMode 1 adds a sample (its ID comes back in @ID), 2 changes it, 0 reads the user's samples; return 4: any other mode
 CREATE PROCEDURE FTSP_20140 @EditMode int, @ID int OUTPUT, @IsShare char(1), @Sample varchar(200), @Sortid int, @OpCode varchar(20) AS
@@ -750,10 +729,7 @@ create table T_Quoted (ID int identity(1,1) primary key, QuotedNo varchar(20), O
     ParentID int, BoxId int, DefaultScheme varchar(255), ApproveStatus char(1), ExecStatus char(1), ApproveLevel int,
     ApproveOpCode varchar(50), ApproveFlowID int, LineColor int, FaxNum int, ReportNum int, ImportType int)
 GO
-create view vo_SampleNotify_Quoted as select ID, QuotedNo, OpCode, Memo, Status,
-    NotifyNo, CustID, CustName, CompanyID, NotifyDate, SendDate, ActSendDate, SimpleType, CustOpCode, CustOpName, SampleCustID,
-    SampleCustName, CreateTime, EditTime, OpName, NowCustOpCode, ParentID, BoxId, DefaultScheme, ApproveStatus, ExecStatus,
-    ApproveLevel, ApproveOpCode, ApproveFlowID, LineColor, FaxNum, ReportNum, ImportType from T_Quoted
+create view vo_SampleNotify_Quoted as select * from T_Quoted
 GO
 -- @EditMode 0 gives the quote's row back as well
 CREATE PROCEDURE FTSP_60018 @EditMode int, @ID int, @Memo varchar(200) AS
@@ -780,13 +756,7 @@ create table T_Soon (ID int identity(1,1) primary key, SoonNo varchar(20), OpCod
     CurrOpCode varchar(50), NowCustOpCode varchar(50), Memo varchar(200), CreateTime datetime, LineColor int, FileStatus char(1),
     TransOpCode varchar(50), ExecStatus char(1))
 GO
-create view vs_Soon as select ID, SoonNo, OpCode, Status,
-    CustID, CustName, Country, Province, City, Address, ZipCode, SoonCompany, Linker, TelNo, SoonType, SoonDate, SoonCorpID,
-    SoonBillNo, CompanyID, TotalNum, WeightUnit, WeightTotal, BulkUnit, BulkTotal, PayType, FeeMode, SampleFee, FCSampleFee,
-    MoneyKindID, ExchangeRate, MailingFee, OtherFee, DefaultScheme, BoxID, FCOtherFee, OutStatus, OutTime, PayStatus, PayTime,
-    PrintStatus, ImportType, ImportID, PrintTime, PursueStatus, ApproveStatus, PursueTime, ApproveLevel, ApproveOpCode, ReportID,
-    ApproveFlowID, SoonOpcode, SoonOpName, CustOpCode, CustOpName, OpName, CurrOpCode, NowCustOpCode, Memo, CreateTime, LineColor,
-    FileStatus, TransOpCode, ExecStatus from T_Soon
+create view vs_Soon as select * from T_Soon
 GO
 -- @SoonIDList: the shipments' IDs, separated by commas
 CREATE PROCEDURE FTSP_40024 @SoonIDList varchar(200), @Status char(1) AS
