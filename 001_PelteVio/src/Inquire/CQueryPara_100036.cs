@@ -37,16 +37,16 @@ namespace PelteVio.Inquire
 			return new CQueryPara_100036();
 		}
 		public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
-		{object para=CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation);
+		{CQueryWherePara para=CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation);
 			_propertycollection.Add(para);}
 		public override void Add(CTableColumn v_columnname,string v_columnvalue,int v_operation)
-		{object para=CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation);
+		{CQueryWherePara para=CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation);
 			_propertycollection.Add(para);}
 		public override void Add(CTableColumn v_columnname,string v_showcolumname)
-		{object para=CQueryShowPara.Instance(v_columnname,v_showcolumname);
+		{CQueryShowPara para=CQueryShowPara.Instance(v_columnname,v_showcolumname);
 			_propertycollection.Add(para);}
 		public override void Add(CTableColumn v_columnname)
-		{object para=CQueryShowPara.Instance(v_columnname);
+		{CQueryShowPara para=CQueryShowPara.Instance(v_columnname);
 			_propertycollection.Add(para);}
 		public override  DataTable Query(string v_sort)
 		{
