@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using DataComponent.SqlServer;
 using Enterprise.Tests.EvlaRaTests;
 using EvlaRa.WebAppPlat;
 using PelteVioExample;
@@ -12,7 +14,8 @@ namespace Enterprise.Tests.PelteVio
     /// The database part of the PelteVio web application for a business-module test class: a SQL Server
     /// stand-in on a free port of 127.0.0.1. Test classes using it join the "EvlaRa environment" collection
     /// and call Use() first, which points appSettings DataBaseServer (read by CEnvironment) at it. The schema
-    /// shipped with 001 (schema/PelteVio.sql) is loaded once, as the example loads it; a test adds its rows with Batch().
+    /// shipped with 001 (schema/PelteVio.sql) is loaded once, as the example loads it; a test adds its rows with Batch()
+    /// and reads them back with Select().
     /// </summary>
     public sealed class PelteVioDatabase : IDisposable
     {
@@ -39,6 +42,12 @@ namespace Enterprise.Tests.PelteVio
                 foreach (string sql in batches)
                     new SqlCommand(sql, connection).ExecuteNonQuery();
             }
+        }
+
+        /// <summary>Reads back what a job left in the database.</summary>
+        public DataTable Select(string sql)
+        {
+            return CSqlServerDataQueryAcess.Instance().Run(sql, CEnvironment.Instance().CurrentConnectionStr);
         }
 
         public void Dispose()

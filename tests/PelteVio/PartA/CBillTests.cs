@@ -27,12 +27,12 @@ namespace Enterprise.Tests.PelteVio.PartA
             link.ContractID = 5;
             CRunReturn done = bill.Run(link);
             Assert.True(done.IsSuccess, done.ErrMessage);
-            Assert.Equal(5, Convert.ToInt32(Db.Scalar("select ContractID from Bill_Settle where ID = 1")));
+            Assert.Equal(5, Convert.ToInt32(_db.Select("select ContractID from Bill_Settle where ID = 1").Rows[0][0]));
 
             // a contract that does not exist: refused, nothing changed
             link.ContractID = 6;
             Assert.False(bill.Run(link).IsSuccess);
-            Assert.Equal(5, Convert.ToInt32(Db.Scalar("select ContractID from Bill_Settle where ID = 1")));
+            Assert.Equal(5, Convert.ToInt32(_db.Select("select ContractID from Bill_Settle where ID = 1").Rows[0][0]));
 
             CQueryPara_200140 after1 = CQueryPara_200140.Instance();
             after1.Add(CQueryPara_200140.ID, "1", OperationMark.大于);

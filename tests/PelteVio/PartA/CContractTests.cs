@@ -27,7 +27,7 @@ namespace Enterprise.Tests.PelteVio.PartA
             confirm.Status = "1";
             CRunReturn done = contract.Run(confirm);
             Assert.True(done.IsSuccess, done.ErrMessage);
-            Assert.Equal("C2", Db.Scalar("select ContractNo from Contract_Main where Status = '1'"));
+            Assert.Equal("C2", _db.Select("select ContractNo from Contract_Main where Status = '1'").Rows[0][0]);
 
             // no contract of that ID: the procedure's return fails the run
             confirm.IDList = "9";

@@ -26,7 +26,7 @@ namespace Enterprise.Tests.PelteVio.PartA
             clear.CustId = 1;
             CRunReturn done = customer.Run(clear);
             Assert.True(done.IsSuccess, done.ErrMessage);
-            Assert.Equal(2, Convert.ToInt32(Db.Scalar("select CustID from Bsc_Cust_ShortLetter")));
+            Assert.Equal(2, Convert.ToInt32(_db.Select("select CustID from Bsc_Cust_ShortLetter").Rows[0][0]));
 
             DataTable rows = customer.Query(CQueryPara_10075.Instance(), "order by MainID");
             Assert.Equal(new[] { 1, 3 }, new[] { Convert.ToInt32(rows.Rows[0]["MainID"]), Convert.ToInt32(rows.Rows[1]["MainID"]) });
@@ -50,7 +50,7 @@ namespace Enterprise.Tests.PelteVio.PartA
             CRunReturn done = new CCustomer().Run(share);
             Assert.True(done.IsSuccess, done.ErrMessage);
             Assert.Equal(1, Convert.ToInt32(done.OutData["@ID"]));
-            Assert.Equal("u1", Db.Scalar("select OpCode from Cust_ShareRange where ID = 1"));
+            Assert.Equal("u1", _db.Select("select OpCode from Cust_ShareRange where ID = 1").Rows[0][0]);
         }
     }
 }

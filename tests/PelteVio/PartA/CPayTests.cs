@@ -53,9 +53,9 @@ namespace Enterprise.Tests.PelteVio.PartA
             allot.Customs = "5300";
             CRunReturn done = new CPay().Run(allot);
             Assert.True(done.IsSuccess, done.ErrMessage);
-            Assert.Equal("5300", Db.Scalar("select Customs from VerifyBill where ID = 2"));
+            Assert.Equal("5300", _db.Select("select Customs from VerifyBill where ID = 2").Rows[0][0]);
             // the placeholder date goes as NULL
-            Assert.Equal(DBNull.Value, Db.Scalar("select AllotDate from VerifyBill where ID = 2"));
+            Assert.Equal(DBNull.Value, _db.Select("select AllotDate from VerifyBill where ID = 2").Rows[0][0]);
         }
     }
 }

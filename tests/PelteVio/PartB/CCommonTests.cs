@@ -43,7 +43,7 @@ namespace Enterprise.Tests.PelteVio.PartB
 
             Assert.True(common.Run(Catalog(1, first, 11, "changed")).IsSuccess);
             Assert.True(common.Run(Catalog(2, second, 12, "")).IsSuccess);
-            DataTable left = PartBSql.Select("select ID, Memo from T_BillCatalog");
+            DataTable left = _db.Select("select ID, Memo from T_BillCatalog");
             Assert.Equal(1, left.Rows.Count);
             Assert.Equal("changed", left.Rows[0]["Memo"]);
 

@@ -70,13 +70,13 @@ namespace Enterprise.Tests.PelteVio.PartB
             CRunReturn copied = new CDict().Run(copy);
             Assert.True(copied.IsSuccess, copied.ErrMessage);
             Assert.Equal(new object[] { "Blue", "Red" }, new[] { copied.ReturnDataSet.Rows[0]["DictValue"], copied.ReturnDataSet.Rows[1]["DictValue"] });
-            Assert.Equal("0", PartBSql.Select("select IsBusinessUsing from T_BrandDict where BrandID = 2").Rows[0]["IsBusinessUsing"]);
+            Assert.Equal("0", _db.Select("select IsBusinessUsing from T_BrandDict where BrandID = 2").Rows[0]["IsBusinessUsing"]);
 
             copy.EditMode = 2;
             CRunReturn removed = new CDict().Run(copy);
             Assert.True(removed.IsSuccess, removed.ErrMessage);
             Assert.Equal(0, removed.ReturnDataSet.Rows.Count);
-            Assert.Equal(3, Convert.ToInt32(PartBSql.Select("select count(*) as n from T_BrandDict").Rows[0]["n"]));
+            Assert.Equal(3, Convert.ToInt32(_db.Select("select count(*) as n from T_BrandDict").Rows[0]["n"]));
         }
 
         [Fact]

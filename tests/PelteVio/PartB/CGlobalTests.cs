@@ -70,7 +70,7 @@ namespace Enterprise.Tests.PelteVio.PartB
             Assert.False(failed.IsSuccess);
             Assert.Contains("no such table", failed.ErrMessage);
             // the insert before the error went with the transaction
-            Assert.Equal(1, Convert.ToInt32(PartBSql.Select("select count(*) as n from T_FileLink").Rows[0]["n"]));
+            Assert.Equal(1, Convert.ToInt32(_db.Select("select count(*) as n from T_FileLink").Rows[0]["n"]));
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Enterprise.Tests.PelteVio.PartB
             CRunReturn read = pub.Run(Seed(0, "SO"));
             Assert.True(read.IsSuccess, read.ErrMessage);
             Assert.Equal(43, Convert.ToInt32(read.ReturnDataSet.Rows[0]["SeedCurrent"]));
-            Assert.Equal(7, Convert.ToInt32(PartBSql.Select("select SeedCurrent from T_NumberSeed where SeedString = 'PO'").Rows[0]["SeedCurrent"]));
+            Assert.Equal(7, Convert.ToInt32(_db.Select("select SeedCurrent from T_NumberSeed where SeedString = 'PO'").Rows[0]["SeedCurrent"]));
 
             CQueryPara_250189 query = CQueryPara_250189.Instance();
             query.Add(CQueryPara_250189.MainID, "8", OperationMark.等于);

@@ -34,8 +34,8 @@ namespace Enterprise.Tests.PelteVio.PartB
             CRunReturn refused = stock.Run(Operate(9, 2));
             Assert.False(refused.IsSuccess);
             Assert.Equal("7", refused.ErrMessage);
-            Assert.Equal("2", PartBSql.Select("select ExecStatus from T_Stock where StockID = 1").Rows[0]["ExecStatus"]);
-            Assert.Equal("0", PartBSql.Select("select ExecStatus from T_Stock where StockID = 2").Rows[0]["ExecStatus"]);
+            Assert.Equal("2", _db.Select("select ExecStatus from T_Stock where StockID = 1").Rows[0]["ExecStatus"]);
+            Assert.Equal("0", _db.Select("select ExecStatus from T_Stock where StockID = 2").Rows[0]["ExecStatus"]);
 
             CQueryPara_110084 query = CQueryPara_110084.Instance();
             query.Add(CQueryPara_110084.StockID, "1", OperationMark.等于);
