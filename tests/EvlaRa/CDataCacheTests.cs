@@ -2,16 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using Enterprise.Tests.PelteVio;
 using EvlaRa.WebAppPlat;
 using MemcachedLibrary;
-using PelteVioExample;
-using SqlServerStandIn;
 using Xunit;
 
 namespace Enterprise.Tests.EvlaRaTests
@@ -22,20 +20,15 @@ namespace Enterprise.Tests.EvlaRaTests
     /// that records what the cache tells it.
     /// </summary>
     [Collection("EvlaRa environment")]
-    public class CDataCacheTests : IDisposable
+    public class CDataCacheTests : IClassFixture<PelteVioDatabase>, IDisposable
     {
-        readonly TdsServer _server;
         readonly HttpListener _machine;
         readonly List<string> _told = new List<string>();
         readonly Thread _serve;
 
-        public CDataCacheTests()
+        public CDataCacheTests(PelteVioDatabase db)
         {
-            TestSettings.Ensure();
-            _server = new TdsServer(0, null);
-            _server.Start();
-            TestSettings.Set("DataBaseServer", "127.0.0.1," + _server.Port);
-            Jobs.LoadSchema(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", "PelteVio.sql"));  // DictList, as 001 ships it
+            db.Use();  // the stand-in with 001's schema: DictList, as 001 ships it
 
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
@@ -66,8 +59,6 @@ namespace Enterprise.Tests.EvlaRaTests
         public void Dispose()
         {
             _machine.Close();
-            SqlConnection.ClearAllPools();
-            _server.Dispose();
             TestSettings.Set("DataBaseServer", "127.0.0.1,1");
         }
 
