@@ -4,6 +4,7 @@ using System.Threading;
 using DataComponent.SqlServer;
 using Enterprise.Tests.PelteVio;
 using EvlaRa.WebAppPlat;
+using PelteVioExample;
 using Xunit;
 
 namespace Enterprise.Tests.EvlaRaTests
@@ -48,14 +49,14 @@ namespace Enterprise.Tests.EvlaRaTests
                 string cs = CEnvironment.Instance().CurrentConnectionStr;
                 // the users of FTSP_Login and FTSP_LoginChild (the schema shipped with 001) and their module
                 if (CSqlServerDataQueryAcess.Instance().Run("select count(*) as n from T_Module", cs).Rows[0]["n"].ToString() == "0")
-                    Sql("insert into T_Module values ('" + Module + "', 'Task', 'task.aspx', 1)");
+                    Jobs.AddModule(Module, "Task", "task.aspx");
                 int id = Row(opcode, managetype, "", Purviews(codes));
                 foreach (CPerson c in childs)
                 {
                     int child = Row(c.OpCode, "0", Module, c.PurviewStr);
                     Sql("insert into T_UserChild (ManagerID, ChildID) values (@m, @c)", new SqlParameter("@m", id), new SqlParameter("@c", child));
                 }
-                CUser user = CUser.Instance(opcode, CEnvironment.Instance().AllModules);
+                CUser user = Jobs.Login(opcode);
                 Assert.NotNull(user);
                 return user;
             }
