@@ -102,17 +102,7 @@ namespace SqlServerStandIn
             for (int i = 2; i < t.Count; i++) if (t[i].Is("(")) { open = i; break; }
             if (open < 0) return t;
             int close = Close(t, open);
-            List<List<Tok>> items = new List<List<Tok>>();
-            List<Tok> cur = new List<Tok>();
-            int depth = 0;
-            for (int i = open + 1; i < close; i++)
-            {
-                if (t[i].Is("(")) depth++;
-                if (t[i].Is(")")) depth--;
-                if (depth == 0 && t[i].Is(",")) { items.Add(cur); cur = new List<Tok>(); continue; }
-                cur.Add(t[i]);
-            }
-            items.Add(cur);
+            List<List<Tok>> items = Pieces(t, open, close);
             string identity = null;
             foreach (List<Tok> item in items)
             {
@@ -461,6 +451,20 @@ namespace SqlServerStandIn
                 else if (d == 0 && t[j].Is(",")) commas.Add(j);
             }
             return commas;
+        }
+
+        /// <summary>The pieces between the top-level commas inside the parentheses at open and close (one empty piece for "()").</summary>
+        internal static List<List<Tok>> Pieces(List<Tok> t, int open, int close)
+        {
+            List<List<Tok>> pieces = new List<List<Tok>>();
+            int from = open + 1;
+            foreach (int comma in Commas(t, open, close))
+            {
+                pieces.Add(t.GetRange(from, comma - from));
+                from = comma + 1;
+            }
+            if (from <= close) pieces.Add(t.GetRange(from, close - from));
+            return pieces;
         }
 
         void Cast(List<Tok> t, int exprFrom, int exprTo, int typeFrom, int typeTo, StringBuilder sb)

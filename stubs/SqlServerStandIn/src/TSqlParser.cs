@@ -218,18 +218,7 @@ namespace SqlServerStandIn
                     {
                         _p++;
                         int close = SqliteRewriter.Close(_t, _p);
-                        RaiseStmt s = new RaiseStmt { Args = new List<List<Tok>>() };
-                        int from = _p + 1, depth = 0;
-                        for (int i = _p + 1; i <= close; i++)
-                        {
-                            if (_t[i].Is("(")) depth++;
-                            else if (_t[i].Is(")") && i < close) depth--;
-                            if (i == close || (depth == 0 && _t[i].Is(",")))
-                            {
-                                s.Args.Add(_t.GetRange(from, i - from));
-                                from = i + 1;
-                            }
-                        }
+                        RaiseStmt s = new RaiseStmt { Args = SqliteRewriter.Pieces(_t, _p, close) };
                         _p = close + 1;
                         if (PeekIs("WITH"))
                         {
