@@ -211,14 +211,15 @@ namespace SqlServerStandIn
             Parsed[sql] = p;
         }
 
+        /// <summary>The stored procedure a (possibly qualified) name calls; error 2812 when there is none.</summary>
         Procedure FindProcedure(string name)
         {
             using (SqliteCommand c = _db.CreateCommand())
             {
                 c.CommandText = "SELECT definition FROM sys_procedures WHERE name = @n";
-                c.Parameters.AddWithValue("@n", name);
+                c.Parameters.AddWithValue("@n", BareName(name));
                 object d = c.ExecuteScalar();
-                if (d == null || d is DBNull) return null;
+                if (d == null || d is DBNull) throw new SqlError(2812, 62, 16, "Could not find stored procedure '" + name + "'.");
                 string sql = (string)d;
                 return Parsed.GetOrAdd(sql, x => TSqlParser.ParseProcedure(TSqlLexer.Lex(x)));
             }
@@ -243,12 +244,9 @@ namespace SqlServerStandIn
                     ExecuteSql(args, s, outputs);
                 else
                 {
-                    Procedure p = FindProcedure(BareName(name));
-                    if (p == null) throw new SqlError(2812, 62, 16, "Could not find stored procedure '" + name + "'.");
+                    Procedure p = FindProcedure(name);
                     s.ProcName = p.Name;
-                    Bind(p, args, s, outputs);
-                    try { Block(p.Body, s); }
-                    finally { DropTemp(s); }
+                    RunProcedure(p, args, s, outputs);
                     status = s.ReturnValue;
                 }
             }
@@ -272,6 +270,14 @@ namespace SqlServerStandIn
                 }
             }
             w.Done(TdsWriter.DONEPROC, (more ? TdsWriter.DoneMore : 0) | (failed ? TdsWriter.DoneError : 0), 0, 0);
+        }
+
+        /// <summary>Binds the arguments to the procedure's parameters in s and runs its body there; its #temp tables end with it.</summary>
+        void RunProcedure(Procedure p, List<RpcParam> args, Scope s, Dictionary<RpcParam, string> outputs)
+        {
+            Bind(p, args, s, outputs);
+            try { Block(p.Body, s); }
+            finally { DropTemp(s); }
         }
 
         void Bind(Procedure p, List<RpcParam> args, Scope s, Dictionary<RpcParam, string> outputs)
@@ -465,16 +471,13 @@ namespace SqlServerStandIn
         {
             if (BareName(e.Proc).Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                 throw new SqlError(50000, 1, 16, "The stand-in does not run sp_executesql from T-SQL.");
-            Procedure p = FindProcedure(BareName(e.Proc));
-            if (p == null) throw new SqlError(2812, 62, 16, "Could not find stored procedure '" + e.Proc + "'.");
+            Procedure p = FindProcedure(e.Proc);
             List<RpcParam> args = new List<RpcParam>();
             for (int i = 0; i < e.Values.Count; i++)
                 args.Add(new RpcParam { Name = e.Names[i], Output = e.Outputs[i], Value = Eval(e.Values[i], s) });
             Scope inner = new Scope { InProc = true, ProcName = p.Name, NoCount = s.NoCount };
             Dictionary<RpcParam, string> bound = new Dictionary<RpcParam, string>();
-            Bind(p, args, inner, bound);
-            try { Block(p.Body, inner); }
-            finally { DropTemp(inner); }
+            RunProcedure(p, args, inner, bound);
             for (int i = 0; i < args.Count; i++)
             {
                 if (!args[i].Output) continue;
