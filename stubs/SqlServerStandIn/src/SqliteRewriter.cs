@@ -322,9 +322,7 @@ namespace SqlServerStandIn
                     case "YEAR":
                     case "MONTH":
                     case "DAY":
-                        sb.Append("CAST(strftime('").Append(u == "YEAR" ? "%Y" : u == "MONTH" ? "%m" : "%d").Append("',");
-                        Render(t, i + 2, close, sb);
-                        sb.Append(") AS INTEGER)");
+                        Part(u == "YEAR" ? "%Y" : u == "MONTH" ? "%m" : "%d", t, i + 2, close, sb);
                         return close;
                     case "DATEPART":
                     case "DATEADD":
@@ -335,11 +333,7 @@ namespace SqlServerStandIn
                             string unit = Unit(t[i + 2].Text);
                             if (unit == null) break;
                             if (u == "DATEPART")
-                            {
-                                sb.Append("CAST(strftime('").Append(unit == "years" ? "%Y" : unit == "months" ? "%m" : unit == "days" ? "%d" : unit == "hours" ? "%H" : unit == "minutes" ? "%M" : "%S").Append("',");
-                                Render(t, commas[0] + 1, close, sb);
-                                sb.Append(") AS INTEGER)");
-                            }
+                                Part(unit == "years" ? "%Y" : unit == "months" ? "%m" : unit == "days" ? "%d" : unit == "hours" ? "%H" : unit == "minutes" ? "%M" : "%S", t, commas[0] + 1, close, sb);
                             else if (u == "DATEADD")
                             {
                                 sb.Append("strftime('%Y-%m-%d %H:%M:%f',");
@@ -412,22 +406,24 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>The strftime field fmt of the date in tokens [from, to), as an integer.</summary>
+        void Part(string fmt, List<Tok> t, int from, int to, StringBuilder sb)
+        {
+            sb.Append("CAST(strftime('").Append(fmt).Append("',");
+            Render(t, from, to, sb);
+            sb.Append(") AS INTEGER)");
+        }
+
         /// <summary>DATEDIFF counts the unit's boundaries crossed between the two dates, as SQL Server's does.</summary>
         void DateDiff(string unit, List<Tok> t, int aFrom, int aTo, int bFrom, int bTo, StringBuilder sb)
         {
-            Action<string, int, int> part = (fmt, from, to) =>
-            {
-                sb.Append("CAST(strftime('").Append(fmt).Append("',");
-                Render(t, from, to, sb);
-                sb.Append(") AS INTEGER)");
-            };
             if (unit == "years" || unit == "months" || unit == "quarters")
             {
                 sb.Append("((");
-                part("%Y", bFrom, bTo); sb.Append('-'); part("%Y", aFrom, aTo);
+                Part("%Y", t, bFrom, bTo, sb); sb.Append('-'); Part("%Y", t, aFrom, aTo, sb);
                 if (unit == "years") { sb.Append("))"); return; }
                 sb.Append(")*12+");
-                part("%m", bFrom, bTo); sb.Append('-'); part("%m", aFrom, aTo);
+                Part("%m", t, bFrom, bTo, sb); sb.Append('-'); Part("%m", t, aFrom, aTo, sb);
                 sb.Append(unit == "quarters" ? ")/3" : ")");
                 return;
             }
