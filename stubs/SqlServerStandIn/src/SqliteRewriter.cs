@@ -131,7 +131,6 @@ namespace SqlServerStandIn
                 {
                     int k = item.FindIndex(x => x.Is("PRIMARY"));
                     if (k < 0 || !IsConstraint(item[0])) return false;
-                    List<Tok> cols = item.FindAll(x => x.Kind == TokKind.Word || x.Kind == TokKind.QuotedId);
                     int p = item.FindIndex(x => x.Is("("));
                     return p > k && item.Count - p == 3 && item[p + 1].Text.Equals(identity, StringComparison.OrdinalIgnoreCase);
                 });
@@ -301,9 +300,8 @@ namespace SqlServerStandIn
                         {
                             List<int> commas = Commas(t, i + 1, close);
                             if (commas.Count == 0) break;
-                            int typeEnd = commas.Count > 0 ? commas[0] : close;
                             int exprEnd = commas.Count > 1 ? commas[1] : close;
-                            Cast(t, commas[0] + 1, exprEnd, i + 2, typeEnd, sb);
+                            Cast(t, commas[0] + 1, exprEnd, i + 2, commas[0], sb);
                             return close;
                         }
                     case "CAST":

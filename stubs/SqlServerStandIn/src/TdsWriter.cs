@@ -37,7 +37,6 @@ namespace SqlServerStandIn
         readonly MemoryStream _ms = new MemoryStream();
 
         public byte[] ToArray() { return _ms.ToArray(); }
-        public long Length { get { return _ms.Length; } }
 
         public void Byte(int b) { _ms.WriteByte((byte)b); }
         public void UShort(int v) { Byte(v); Byte(v >> 8); }
