@@ -699,7 +699,12 @@ namespace SqlServerStandIn
 
         static bool IsText(string type)
         {
-            string b = Base(type, out int x, out int y);
+            return IsTextBase(Base(type, out int x, out int y));
+        }
+
+        /// <summary>Whether a base type name (no length) holds text.</summary>
+        static bool IsTextBase(string b)
+        {
             return b.Contains("char") || b.Contains("text") || b == "sysname" || b == "uniqueidentifier";
         }
 
@@ -749,7 +754,7 @@ namespace SqlServerStandIn
                     case "image":
                         return v as byte[] ?? Encoding.Unicode.GetBytes(Convert.ToString(v, inv));
                 }
-                if (b.Contains("char") || b.Contains("text") || b == "sysname" || b == "uniqueidentifier")
+                if (IsTextBase(b))
                 {
                     string str = v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.fff", inv)
                         : v is bool ? ((bool)v ? "1" : "0")
