@@ -319,9 +319,15 @@ namespace SqlServerStandIn
                     string name = decl[i].Text.Substring(1);
                     int j = i + 1;
                     if (j < decl.Count && decl[j].Is("AS")) j++;
-                    TSqlParser ps = new TSqlParser(decl, j);
-                    s.Vars[name] = new Variable { Type = ps.Type(), Value = null };
-                    i = ps.Position - 1;
+                    string type = decl[j].Text;
+                    if (j + 1 < decl.Count && decl[j + 1].Is("("))
+                    {
+                        int close = SqliteRewriter.Close(decl, j + 1);
+                        type += TSqlLexer.Join(decl, j + 1, close + 1).Replace(" ", "");
+                        j = close;
+                    }
+                    s.Vars[name] = new Variable { Type = type, Value = null };
+                    i = j;
                 }
             }
             for (int i = 2; i < args.Count; i++)

@@ -55,9 +55,6 @@ namespace SqlServerStandIn
 
         public TSqlParser(List<Tok> toks, int from) { _t = toks; _p = from; }
 
-        /// <summary>Index of the next token to parse.</summary>
-        internal int Position { get { return _p; } }
-
         bool More { get { return _p < _t.Count; } }
         Tok Peek(int k = 0) { return _p + k < _t.Count ? _t[_p + k] : null; }
         bool PeekIs(string w, int k = 0) { Tok x = Peek(k); return x != null && x.Is(w); }
@@ -123,8 +120,7 @@ namespace SqlServerStandIn
             return name;
         }
 
-        /// <summary>A type name with its (length, scale) if any, e.g. nvarchar(50).</summary>
-        internal string Type()
+        string Type()
         {
             string type = Peek().Text;
             _p++;
