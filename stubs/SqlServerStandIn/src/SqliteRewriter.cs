@@ -102,17 +102,7 @@ namespace SqlServerStandIn
             for (int i = 2; i < t.Count; i++) if (t[i].Is("(")) { open = i; break; }
             if (open < 0) return t;
             int close = Close(t, open);
-            List<List<Tok>> items = new List<List<Tok>>();
-            List<Tok> cur = new List<Tok>();
-            int depth = 0;
-            for (int i = open + 1; i < close; i++)
-            {
-                if (t[i].Is("(")) depth++;
-                if (t[i].Is(")")) depth--;
-                if (depth == 0 && t[i].Is(",")) { items.Add(cur); cur = new List<Tok>(); continue; }
-                cur.Add(t[i]);
-            }
-            items.Add(cur);
+            List<List<Tok>> items = Pieces(t, open, close);
             string identity = null;
             foreach (List<Tok> item in items)
             {
@@ -141,7 +131,6 @@ namespace SqlServerStandIn
                 {
                     int k = item.FindIndex(x => x.Is("PRIMARY"));
                     if (k < 0 || !IsConstraint(item[0])) return false;
-                    List<Tok> cols = item.FindAll(x => x.Kind == TokKind.Word || x.Kind == TokKind.QuotedId);
                     int p = item.FindIndex(x => x.Is("("));
                     return p > k && item.Count - p == 3 && item[p + 1].Text.Equals(identity, StringComparison.OrdinalIgnoreCase);
                 });
@@ -311,9 +300,8 @@ namespace SqlServerStandIn
                         {
                             List<int> commas = Commas(t, i + 1, close);
                             if (commas.Count == 0) break;
-                            int typeEnd = commas.Count > 0 ? commas[0] : close;
                             int exprEnd = commas.Count > 1 ? commas[1] : close;
-                            Cast(t, commas[0] + 1, exprEnd, i + 2, typeEnd, sb);
+                            Cast(t, commas[0] + 1, exprEnd, i + 2, commas[0], sb);
                             return close;
                         }
                     case "CAST":
@@ -332,9 +320,7 @@ namespace SqlServerStandIn
                     case "YEAR":
                     case "MONTH":
                     case "DAY":
-                        sb.Append("CAST(strftime('").Append(u == "YEAR" ? "%Y" : u == "MONTH" ? "%m" : "%d").Append("',");
-                        Render(t, i + 2, close, sb);
-                        sb.Append(") AS INTEGER)");
+                        Part(u == "YEAR" ? "%Y" : u == "MONTH" ? "%m" : "%d", t, i + 2, close, sb);
                         return close;
                     case "DATEPART":
                     case "DATEADD":
@@ -345,11 +331,7 @@ namespace SqlServerStandIn
                             string unit = Unit(t[i + 2].Text);
                             if (unit == null) break;
                             if (u == "DATEPART")
-                            {
-                                sb.Append("CAST(strftime('").Append(unit == "years" ? "%Y" : unit == "months" ? "%m" : unit == "days" ? "%d" : unit == "hours" ? "%H" : unit == "minutes" ? "%M" : "%S").Append("',");
-                                Render(t, commas[0] + 1, close, sb);
-                                sb.Append(") AS INTEGER)");
-                            }
+                                Part(unit == "years" ? "%Y" : unit == "months" ? "%m" : unit == "days" ? "%d" : unit == "hours" ? "%H" : unit == "minutes" ? "%M" : "%S", t, commas[0] + 1, close, sb);
                             else if (u == "DATEADD")
                             {
                                 sb.Append("strftime('%Y-%m-%d %H:%M:%f',");
@@ -422,22 +404,24 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>The strftime field fmt of the date in tokens [from, to), as an integer.</summary>
+        void Part(string fmt, List<Tok> t, int from, int to, StringBuilder sb)
+        {
+            sb.Append("CAST(strftime('").Append(fmt).Append("',");
+            Render(t, from, to, sb);
+            sb.Append(") AS INTEGER)");
+        }
+
         /// <summary>DATEDIFF counts the unit's boundaries crossed between the two dates, as SQL Server's does.</summary>
         void DateDiff(string unit, List<Tok> t, int aFrom, int aTo, int bFrom, int bTo, StringBuilder sb)
         {
-            Action<string, int, int> part = (fmt, from, to) =>
-            {
-                sb.Append("CAST(strftime('").Append(fmt).Append("',");
-                Render(t, from, to, sb);
-                sb.Append(") AS INTEGER)");
-            };
             if (unit == "years" || unit == "months" || unit == "quarters")
             {
                 sb.Append("((");
-                part("%Y", bFrom, bTo); sb.Append('-'); part("%Y", aFrom, aTo);
+                Part("%Y", t, bFrom, bTo, sb); sb.Append('-'); Part("%Y", t, aFrom, aTo, sb);
                 if (unit == "years") { sb.Append("))"); return; }
                 sb.Append(")*12+");
-                part("%m", bFrom, bTo); sb.Append('-'); part("%m", aFrom, aTo);
+                Part("%m", t, bFrom, bTo, sb); sb.Append('-'); Part("%m", t, aFrom, aTo, sb);
                 sb.Append(unit == "quarters" ? ")/3" : ")");
                 return;
             }
@@ -461,6 +445,20 @@ namespace SqlServerStandIn
                 else if (d == 0 && t[j].Is(",")) commas.Add(j);
             }
             return commas;
+        }
+
+        /// <summary>The pieces between the top-level commas inside the parentheses at open and close (one empty piece for "()").</summary>
+        internal static List<List<Tok>> Pieces(List<Tok> t, int open, int close)
+        {
+            List<List<Tok>> pieces = new List<List<Tok>>();
+            int from = open + 1;
+            foreach (int comma in Commas(t, open, close))
+            {
+                pieces.Add(t.GetRange(from, comma - from));
+                from = comma + 1;
+            }
+            if (from <= close) pieces.Add(t.GetRange(from, close - from));
+            return pieces;
         }
 
         void Cast(List<Tok> t, int exprFrom, int exprTo, int typeFrom, int typeTo, StringBuilder sb)
