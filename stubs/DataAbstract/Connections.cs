@@ -21,10 +21,6 @@ namespace BranoMex.DataAbstract.Server
 {
   public class ConnectionDefinition
   {
-    public ConnectionDefinition()
-    {
-    }
-
     public ConnectionDefinition(string aName, string aConnectionString)
     {
       Name = aName;
@@ -40,10 +36,6 @@ namespace BranoMex.DataAbstract.Server
   {
     private readonly List<ConnectionDefinition> fDefinitions = new List<ConnectionDefinition>();
     private readonly Dictionary<string, Stack<SqliteAbstractConnection>> fIdle = new Dictionary<string, Stack<SqliteAbstractConnection>>();
-
-    public ConnectionManager()
-    {
-    }
 
     public ConnectionManager(IContainer aContainer)
     {

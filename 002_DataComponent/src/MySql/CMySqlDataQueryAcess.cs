@@ -132,12 +132,11 @@ namespace DataComponent.MySql
 
         public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlConnection v_connection, ref int o_allcount)
         {
-            // open before paging: MySqlCommand takes its timeout only on an open connection
-            if (v_connection.State != ConnectionState.Open) { v_connection.Open(); }
-            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("(" + v_sql + ") as __paged", "", v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, DataBaseType.MySql, ref o_allcount);
+            return Run(v_showcolumns, v_ordercolumn, v_sql, v_pagesize, v_pageindex, (MySqlParameter[])null, v_connection, ref o_allcount);
         }
         public DataTable Run(string v_showcolumns, string v_ordercolumn, string v_sql, int v_pagesize, int v_pageindex, MySqlParameter[] v_parameters, MySqlConnection v_connection, ref int o_allcount)
         {
+            // open before paging: MySqlCommand takes its timeout only on an open connection
             if (v_connection.State != ConnectionState.Open) { v_connection.Open(); }
             return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("(" + v_sql + ") as __paged", "", v_showcolumns, v_ordercolumn, v_pagesize, v_pageindex, v_connection, v_parameters, DataBaseType.MySql, ref o_allcount);
         }

@@ -40,7 +40,6 @@ namespace EvlaRaServer
     internal readonly Dictionary<int, string> Uidls = new Dictionary<int, string>();
     internal readonly HashSet<int> Pop3s = new HashSet<int>();
     internal readonly Dictionary<long, string> MergedMails = new Dictionary<long, string>();
-    internal readonly Dictionary<string, int> CacheChanges = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
     internal readonly EventSinkManager Events = new EventSinkManager { Message = new BinMessage() };
 
     public EvlaRaServerHost(int aPort, string aFileFolder, string aDatabaseServer, string aDatabaseName)
@@ -129,12 +128,11 @@ namespace EvlaRaServer
     }
 
     /// <summary>
-    /// The message events sink for these clients (never back to aSender). The sender is made here: the event
+    /// The message events sink for these clients. The sender is made here: the event
     /// sink manager looks for it in the sink interface's assembly only.
     /// </summary>
-    internal IMsgEvents MsgEventsTo(Guid aSender, List<Guid> aClients)
+    internal IMsgEvents MsgEventsTo(List<Guid> aClients)
     {
-      aClients.Remove(aSender);
       return new MsgEvents_EventSinkProxy(new BinMessage(), Events, new RecipientListEventTargets(aClients.ToArray()));
     }
 
@@ -183,7 +181,7 @@ namespace EvlaRaServer
         return;
       try
       {
-        MsgEventsTo(aClientID, OnlineClients(aClientID)).UserLogOut(lUser.OpCode, lUser.Computer);
+        MsgEventsTo(OnlineClients(aClientID)).UserLogOut(lUser.OpCode, lUser.Computer);
       }
       catch (Exception)
       {

@@ -48,7 +48,7 @@ namespace EvlaRaServer
       }
       if (aClientID != Guid.Empty)
         EventSinkManager.SubscribeClient(aClientID, typeof(IMsgEvents));
-      Host.MsgEventsTo(aClientID, Host.OnlineClients(aClientID)).UserLogin(OpCode, Computer ?? "", aBS);
+      Host.MsgEventsTo(Host.OnlineClients(aClientID)).UserLogin(OpCode, Computer ?? "", aBS);
       return true;
     }
 
@@ -60,7 +60,7 @@ namespace EvlaRaServer
         Host.Online.Remove(aUser);
       if (aUser.ClientID != Guid.Empty)
         EvlaRaServerHost.UnsubscribeAll(aUser.ClientID);
-      Host.MsgEventsTo(aUser.ClientID, Host.OnlineClients(aUser.ClientID)).UserLogOut(aUser.OpCode, aUser.Computer);
+      Host.MsgEventsTo(Host.OnlineClients(aUser.ClientID)).UserLogOut(aUser.OpCode, aUser.Computer);
     }
 
     private void DoChangeStatus(OnlineUser aUser, EnumUserStatus UserStatus)
@@ -68,7 +68,7 @@ namespace EvlaRaServer
       if (aUser == null)
         return;
       aUser.Status = UserStatus;
-      Host.MsgEventsTo(aUser.ClientID, Host.OnlineClients(aUser.ClientID)).UserChgStatus(aUser.OpCode, UserStatus);
+      Host.MsgEventsTo(Host.OnlineClients(aUser.ClientID)).UserChgStatus(aUser.OpCode, UserStatus);
     }
 
     private OnlineUser Find(Guid aClientID)

@@ -1,6 +1,6 @@
 // Stand-in for the remote application server: MsgService. Relays messages as MsgEvents to the logged-in
 // clients: ReceiveMsg to those logged in as ToOpCode (to all others when ToOpCode is empty), SyncMsg to all
-// others. The cache notices are counted per dictionary.
+// others. The cache notices are accepted and change nothing.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -42,39 +42,27 @@ namespace EvlaRaServer
 
     public void SendMsg(int MsgID, string FromOpCode, string ToOpCode, object MsgInfo)
     {
-      Host.MsgEventsTo(Guid.Empty, Recipients(ToOpCode)).ReceiveMsg(MsgID, FromOpCode, FromIp(FromOpCode), MsgInfo);
+      Host.MsgEventsTo(Recipients(ToOpCode)).ReceiveMsg(MsgID, FromOpCode, FromIp(FromOpCode), MsgInfo);
     }
 
     public void SyncMsg(EnumEditMode EditMode, int MsgID, string FromOpCode, string MsgInfo)
     {
-      Host.MsgEventsTo(SessionID, Host.OnlineClients(SessionID)).SyncMsg(EditMode, MsgID, FromOpCode, MsgInfo);
-    }
-
-    private static void CountChange(string DictName)
-    {
-      lock (Host.Lock)
-      {
-        int lCount;
-        Host.CacheChanges.TryGetValue(DictName ?? "", out lCount);
-        Host.CacheChanges[DictName ?? ""] = lCount + 1;
-      }
+      Host.MsgEventsTo(Host.OnlineClients(SessionID)).SyncMsg(EditMode, MsgID, FromOpCode, MsgInfo);
     }
 
     public void NoticeChgSrvCache(string DictName)
     {
-      CountChange(DictName);
     }
 
     public void NoticeChgCache_BS(string DictName)
     {
-      CountChange(DictName);
     }
 
     public void SendMsg_BS(int MsgID, string FromOpCode, string ToOpCode, Binary MsgInfo)
     {
       // the web client's message text comes as UTF-8 bytes; the event carries it as text
       string lText = MsgInfo == null ? "" : Encoding.UTF8.GetString(MsgInfo.ToArray());
-      Host.MsgEventsTo(Guid.Empty, Recipients(ToOpCode)).ReceiveMsg(MsgID, FromOpCode, FromIp(FromOpCode), lText);
+      Host.MsgEventsTo(Recipients(ToOpCode)).ReceiveMsg(MsgID, FromOpCode, FromIp(FromOpCode), lText);
     }
   }
 
