@@ -345,9 +345,9 @@ namespace BranoMex.SDK
     }
 
     /// <summary>
-    /// One TCP connection with the frame reader and writer.
+    /// One TCP connection with the frame reader and writer; the server's connections derive from it.
     /// </summary>
-    private class Connection
+    internal class Connection
     {
       private readonly TcpClient fClient;
       private readonly NetworkStream fStream;
@@ -375,9 +375,23 @@ namespace BranoMex.SDK
       /// </summary>
       public bool ReadFrame(out byte aKind, out int aId, out byte[] aPayload)
       {
+        int lLength;
+        aPayload = null;
+        if (!ReadHeader(out aKind, out aId, out lLength))
+          return false;
+        aPayload = ReadPayload(lLength);
+        return true;
+      }
+
+      /// <summary>
+      /// False when the peer closed the connection between frames; throws on a short header or
+      /// a length over MaxPackageSize.
+      /// </summary>
+      public bool ReadHeader(out byte aKind, out int aId, out int aLength)
+      {
         aKind = 0;
         aId = 0;
-        aPayload = null;
+        aLength = 0;
         byte[] lHeader = new byte[FrameHeaderSize];
         int lRead = ReadFully(lHeader, FrameHeaderSize);
         if (lRead == 0)
@@ -389,13 +403,18 @@ namespace BranoMex.SDK
         BinHelpers.CopyBuffer(lHeader, lInt, 1, 0, 4);
         aId = BinHelpers.Int32FromBuffer(lInt);
         BinHelpers.CopyBuffer(lHeader, lInt, 5, 0, 4);
-        int lLength = BinHelpers.Int32FromBuffer(lInt);
-        if (lLength < 0 || lLength > MaxPackageSize)
+        aLength = BinHelpers.Int32FromBuffer(lInt);
+        if (aLength < 0 || aLength > MaxPackageSize)
           throw new SuperChannelTooLargeException("Package must be < " + MaxPackageSize.ToString() + " bytes");
-        aPayload = new byte[lLength];
-        if (ReadFully(aPayload, lLength) < lLength)
-          BinHelpers.UnexpectedEndOfStream();
         return true;
+      }
+
+      public byte[] ReadPayload(int aLength)
+      {
+        byte[] lPayload = new byte[aLength];
+        if (ReadFully(lPayload, aLength) < aLength)
+          BinHelpers.UnexpectedEndOfStream();
+        return lPayload;
       }
 
       private int ReadFully(byte[] aBuffer, int aCount)
@@ -411,7 +430,7 @@ namespace BranoMex.SDK
         return lTotal;
       }
 
-      public void Close()
+      public virtual void Close()
       {
         fClient.Close();
       }

@@ -177,19 +177,15 @@ namespace BranoMex.SDK.Server
     /// One client connection: the frame reader and writer, and the channel info its requests
     /// are answered against.
     /// </summary>
-    private class Connection : IServerChannelInfo
+    private class Connection : SuperTcpClientChannel.Connection, IServerChannelInfo
     {
       private readonly SuperTcpServerChannel fOwner;
-      private readonly TcpClient fClient;
-      private readonly NetworkStream fStream;
-      private readonly object fSendLock = new object();
       public readonly HashSet<Guid> ClientIDs = new HashSet<Guid>();
 
       public Connection(SuperTcpServerChannel aOwner, TcpClient aClient)
+        : base(aClient)
       {
         fOwner = aOwner;
-        fClient = aClient;
-        fStream = aClient.GetStream();
       }
 
       public IServerChannel ServerChannel
@@ -201,17 +197,16 @@ namespace BranoMex.SDK.Server
       {
         try
         {
-          byte[] lHeader = new byte[SuperTcpClientChannel.FrameHeaderSize];
-          while (ReadFully(lHeader))
+          byte lKind;
+          int lHeaderId;
+          int lLength;
+          // A short read or an oversized length throws, and ends the connection below.
+          while (ReadHeader(out lKind, out lHeaderId, out lLength))
           {
-            byte lKind = lHeader[0];
-            int lId = BitConverter.ToInt32(lHeader, 1);
-            int lLength = BitConverter.ToInt32(lHeader, 5);
-            if (lKind != SuperTcpClientChannel.FrameRequest || lLength < 0 || lLength > SuperTcpClientChannel.MaxPackageSize)
+            if (lKind != SuperTcpClientChannel.FrameRequest)
               break;
-            byte[] lPayload = new byte[lLength];
-            if (!ReadFully(lPayload))
-              break;
+            int lId = lHeaderId; // one per frame, for the work item below
+            byte[] lPayload = ReadPayload(lLength);
             System.Threading.ThreadPool.QueueUserWorkItem(delegate { fOwner.Process(this, lId, lPayload); });
           }
         }
@@ -222,33 +217,9 @@ namespace BranoMex.SDK.Server
         Close();
       }
 
-      private bool ReadFully(byte[] aBuffer)
+      public override void Close()
       {
-        int lTotal = 0;
-        while (lTotal < aBuffer.Length)
-        {
-          int lRead = fStream.Read(aBuffer, lTotal, aBuffer.Length - lTotal);
-          if (lRead == 0)
-            return false;
-          lTotal += lRead;
-        }
-        return true;
-      }
-
-      public void WriteFrame(byte aKind, int aId, byte[] aPayload)
-      {
-        byte[] lFrame = new byte[SuperTcpClientChannel.FrameHeaderSize + aPayload.Length];
-        lFrame[0] = aKind;
-        Buffer.BlockCopy(BitConverter.GetBytes(aId), 0, lFrame, 1, 4);
-        Buffer.BlockCopy(BitConverter.GetBytes(aPayload.Length), 0, lFrame, 5, 4);
-        Buffer.BlockCopy(aPayload, 0, lFrame, SuperTcpClientChannel.FrameHeaderSize, aPayload.Length);
-        lock (fSendLock)
-          fStream.Write(lFrame, 0, lFrame.Length);
-      }
-
-      public void Close()
-      {
-        fClient.Close();
+        base.Close();
         fOwner.Closed(this);
       }
     }
