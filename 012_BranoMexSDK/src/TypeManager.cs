@@ -65,12 +65,38 @@ namespace BranoMex.SDK
 
     private static void ScanAssemblies()
     {
+      foreach (Type lType in TypesOfNewAssemblies(fScanned))
+      {
+        if (lType.IsGenericTypeDefinition)
+          continue;
+        bool lRemotable;
+        try
+        {
+          lRemotable = lType.IsDefined(typeof(RemotableAttribute), true);
+          if (!lRemotable && !lType.IsSubclassOf(typeof(Types.ComplexType)) && !typeof(Exception).IsAssignableFrom(lType))
+            continue;
+        }
+        catch (Exception)
+        {
+          // A type whose attributes or base types cannot be loaded is not one a message names.
+          continue;
+        }
+        Type lKnown;
+        if (!fTypes.TryGetValue(lType.Name, out lKnown) || (lRemotable && !lKnown.IsDefined(typeof(RemotableAttribute), true)))
+          fTypes[lType.Name] = lType;
+      }
+    }
+
+    /// <summary>
+    /// The types of the loaded assemblies not in aScanned yet, each assembly added to aScanned as
+    /// it is reached (lazily, while the caller walks the result). Dynamic assemblies are skipped;
+    /// of an assembly that fails to load in part, the types that did load.
+    /// </summary>
+    internal static IEnumerable<Type> TypesOfNewAssemblies(HashSet<Assembly> aScanned)
+    {
       foreach (Assembly lAssembly in AppDomain.CurrentDomain.GetAssemblies())
       {
-        if (fScanned.Contains(lAssembly))
-          continue;
-        fScanned.Add(lAssembly);
-        if (lAssembly.IsDynamic)
+        if (!aScanned.Add(lAssembly) || lAssembly.IsDynamic)
           continue;
         Type[] lTypes;
         try
@@ -83,23 +109,8 @@ namespace BranoMex.SDK
         }
         foreach (Type lType in lTypes)
         {
-          if (lType == null || lType.IsGenericTypeDefinition)
-            continue;
-          bool lRemotable;
-          try
-          {
-            lRemotable = lType.IsDefined(typeof(RemotableAttribute), true);
-            if (!lRemotable && !lType.IsSubclassOf(typeof(Types.ComplexType)) && !typeof(Exception).IsAssignableFrom(lType))
-              continue;
-          }
-          catch (Exception)
-          {
-            // A type whose attributes or base types cannot be loaded is not one a message names.
-            continue;
-          }
-          Type lKnown;
-          if (!fTypes.TryGetValue(lType.Name, out lKnown) || (lRemotable && !lKnown.IsDefined(typeof(RemotableAttribute), true)))
-            fTypes[lType.Name] = lType;
+          if (lType != null)
+            yield return lType;
         }
       }
     }

@@ -209,42 +209,26 @@ namespace BranoMex.SDK.Server
 
     private static void ScanAssemblies()
     {
-      foreach (Assembly lAssembly in AppDomain.CurrentDomain.GetAssemblies())
+      foreach (Type lType in TypeManager.TypesOfNewAssemblies(fScanned))
       {
-        if (!fScanned.Add(lAssembly) || lAssembly.IsDynamic)
-          continue;
-        Type[] lTypes;
+        ServiceAttribute lService;
+        ClassFactoryAttribute lFactory;
         try
         {
-          lTypes = lAssembly.GetTypes();
-        }
-        catch (ReflectionTypeLoadException e)
-        {
-          lTypes = e.Types;
-        }
-        foreach (Type lType in lTypes)
-        {
-          if (lType == null)
+          lService = (ServiceAttribute)Attribute.GetCustomAttribute(lType, typeof(ServiceAttribute), false);
+          if (lService == null || lService.InvokerClass == null || lService.ActivatorClass == null)
             continue;
-          ServiceAttribute lService;
-          ClassFactoryAttribute lFactory;
-          try
-          {
-            lService = (ServiceAttribute)Attribute.GetCustomAttribute(lType, typeof(ServiceAttribute), false);
-            if (lService == null || lService.InvokerClass == null || lService.ActivatorClass == null)
-              continue;
-            lFactory = (ClassFactoryAttribute)Attribute.GetCustomAttribute(lType, typeof(ClassFactoryAttribute), false);
-          }
-          catch (Exception)
-          {
-            continue;
-          }
-          ServiceEntry lEntry = new ServiceEntry();
-          lEntry.InvokerClass = lService.InvokerClass;
-          lEntry.Activator = (ServiceActivator)System.Activator.CreateInstance(lService.ActivatorClass);
-          lEntry.ClassFactory = lFactory != null ? lFactory.CreateClassFactory() : new StandardClassFactory();
-          fServices[lService.Name ?? lType.Name] = lEntry;
+          lFactory = (ClassFactoryAttribute)Attribute.GetCustomAttribute(lType, typeof(ClassFactoryAttribute), false);
         }
+        catch (Exception)
+        {
+          continue;
+        }
+        ServiceEntry lEntry = new ServiceEntry();
+        lEntry.InvokerClass = lService.InvokerClass;
+        lEntry.Activator = (ServiceActivator)System.Activator.CreateInstance(lService.ActivatorClass);
+        lEntry.ClassFactory = lFactory != null ? lFactory.CreateClassFactory() : new StandardClassFactory();
+        fServices[lService.Name ?? lType.Name] = lEntry;
       }
     }
 
