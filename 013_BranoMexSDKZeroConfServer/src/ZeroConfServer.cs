@@ -831,8 +831,9 @@ namespace BranoMex.SDK.ZeroConf.Server {
                   }
 
                   foreach (var k in recs[x].Values) {
+                    var lAnswer = WithDomain(k, recs[x].Name);
                     //Check for duplicates...
-                    if (aData.Answers.Contains(WithDomain(k, recs[x].Name)))
+                    if (aData.Answers.Contains(lAnswer))
                       continue;
                     if (lResponse == null) {
                       lResponse = new DNSPacket();
@@ -840,14 +841,15 @@ namespace BranoMex.SDK.ZeroConf.Server {
                       lResponse.Response = true;
                       lResponse.SequenceID = aData.SequenceID;
                     }
-                    lResponse.Answers.Add(WithDomain(k, recs[x].Name));
+                    lResponse.Answers.Add(lAnswer);
                   }
                   var lPairedItems = recs[x].GetPairedItems();
                   if (lPairedItems != null) {
                     foreach (var lPairedItem in lPairedItems) {
                       foreach (var k in lPairedItem.Values) {
+                        var lAnswer = WithDomain(k, lPairedItem.Name);
                         //Check for duplicates...
-                        if (aData.Answers.Contains(WithDomain(k, lPairedItem.Name)))
+                        if (aData.Answers.Contains(lAnswer))
                           continue;
                         if (lResponse == null) {
                           lResponse = new DNSPacket();
@@ -855,7 +857,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
                           lResponse.Response = true;
                           lResponse.SequenceID = aData.SequenceID;
                         }
-                        lResponse.Answers.Add(WithDomain(k, lPairedItem.Name));
+                        lResponse.Answers.Add(lAnswer);
                       }
                     }
                   }
@@ -951,13 +953,13 @@ namespace BranoMex.SDK.ZeroConf.Server {
 #endregion
 
     internal void NotifyLocalListeners(DNSPTRRecord fServiceRec) {
+      LinkedList<IQueryListener> l;
       lock (fListening) {
-        foreach (var a in fListening.Keys) {
-          if (a != fServiceRec.Name.ToLowerInvariant())
-            continue;
-          foreach (var b in fListening[a]) {
-            b.HaveData(false, fServiceRec);
-          }
+        // Listener keys are stored lowercased (AddQueryListener).
+        if (!fListening.TryGetValue(fServiceRec.Name.ToLowerInvariant(), out l))
+          return;
+        foreach (var b in l) {
+          b.HaveData(false, fServiceRec);
         }
       }
     }
