@@ -114,8 +114,8 @@ namespace IISLibrary
                 }
                 int v_count;
                 DataTable v_table = create_indexer().GetQueryDt(query(v_context, "keywords"), query_int(v_context, "rows", 10), query_int(v_context, "page", 1), out v_count, query_int(v_context, "textlen", 200), v_purviewcode, true);
-                string v_rows = to_json(v_table.Select(), v_table.Columns, 1, 0);
-                v_answer = "{\"total\":" + v_count + v_rows.Substring(v_rows.IndexOf(",\"rows\":"));
+                DataRow[] v_rows = v_table.Select();
+                v_answer = "{\"total\":" + v_count + ",\"rows\":" + rows_json(v_rows, v_table.Columns, 0, v_rows.Length) + "}";
             }
             catch (Exception ex)
             {

@@ -98,8 +98,15 @@ namespace IISLibrary
             {
                 v_pagesize = v_rows.Length;
             }
-            StringBuilder v_sb = new StringBuilder("{\"total\":" + v_rows.Length + ",\"rows\":[");
-            int v_start = (v_page - 1) * v_pagesize;
+            return "{\"total\":" + v_rows.Length + ",\"rows\":" + rows_json(v_rows, v_columns, (v_page - 1) * v_pagesize, v_pagesize) + "}";
+        }
+
+        /// <summary>
+        /// 从第 v_start 行起至多 v_pagesize 行转 json 数组: [{"列":"值"}]
+        /// </summary>
+        protected static string rows_json(DataRow[] v_rows, DataColumnCollection v_columns, int v_start, int v_pagesize)
+        {
+            StringBuilder v_sb = new StringBuilder("[");
             for (int i = v_start; i < v_rows.Length && i < v_start + v_pagesize; i++)
             {
                 if (i > v_start)
@@ -117,7 +124,7 @@ namespace IISLibrary
                 }
                 v_sb.Append("}");
             }
-            v_sb.Append("]}");
+            v_sb.Append("]");
             return v_sb.ToString();
         }
 
