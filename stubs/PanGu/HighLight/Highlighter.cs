@@ -12,6 +12,7 @@ namespace PanGu.HighLight
         private const string Field = "text";
         private readonly Formatter formatter;
         private readonly Segment segment;
+        private readonly Lucene.Net.Analysis.Analyzer analyzer;
 
         /// <summary>Longest excerpt, in characters.</summary>
         public int FragmentSize = 50;
@@ -20,6 +21,7 @@ namespace PanGu.HighLight
         {
             this.formatter = formatter;
             this.segment = segment;
+            analyzer = new Lucene.Net.Analysis.PanGu.PanGuAnalyzer(segment);
         }
 
         /// <summary>The excerpt of content with the most keyword words, or "" where none occurs.</summary>
@@ -33,7 +35,6 @@ namespace PanGu.HighLight
             Lucene48::Lucene.Net.Search.Highlight.Highlighter highlighter =
                 new Lucene48::Lucene.Net.Search.Highlight.Highlighter(new FormatterAdapter(formatter), new QueryScorer(query, Field));
             highlighter.TextFragmenter = new SimpleFragmenter(FragmentSize);
-            Lucene.Net.Analysis.Analyzer analyzer = new Lucene.Net.Analysis.PanGu.PanGuAnalyzer(segment);
             return highlighter.GetBestFragment(analyzer.ToLucene48(), Field, content) ?? "";
         }
 
