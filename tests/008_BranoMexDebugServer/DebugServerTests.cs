@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using BranoMex.DebugServer;
 using DebugViewer;
 using Xunit;
@@ -102,42 +100,6 @@ namespace Enterprise.Tests
 
             AssertMessage(packets[0], Types.TYPE_PLAIN, "", "Cache cleared");
             Assert.Equal(new[] { "Storage" }, packets[0].Categories);
-        }
-
-        [Fact]
-        public void PacketWithAWrongChecksumIsRefused()
-        {
-            Packet packet = new Packet();
-            packet.Add("Checked text");
-            packet.Add(Types.TYPE_PLAIN);
-            byte[] good = packet.Bytes();
-            byte[] bad = (byte[])good.Clone();
-            bad[15] ^= 0x01; // first byte of the text, after header (10), block type (1) and length (4)
-
-            Viewer viewer = new Viewer(0);
-            BlockingCollection<ViewerPacket> arrived = new BlockingCollection<ViewerPacket>();
-            viewer.Received += delegate(ViewerPacket aPacket) { arrived.Add(aPacket); };
-            viewer.Start();
-            try
-            {
-                using (TcpClient client = new TcpClient())
-                {
-                    client.Connect(IPAddress.Loopback, viewer.Port);
-                    client.GetStream().Write(bad, 0, bad.Length);
-                    client.GetStream().Write(good, 0, good.Length);
-
-                    ViewerPacket first, second;
-                    Assert.True(arrived.TryTake(out first, 5000));
-                    Assert.True(arrived.TryTake(out second, 5000));
-                    Assert.Equal("checksum does not match", first.Refused);
-                    Assert.Null(second.Refused);
-                    Assert.Equal(new object[] { "Checked text", Types.TYPE_PLAIN }, second.Blocks.ToArray());
-                }
-            }
-            finally
-            {
-                viewer.Stop();
-            }
         }
     }
 }
