@@ -4,7 +4,7 @@ namespace BranoMex.Everwood
 {
 	/// <summary>
 	/// Where a new item goes relative to its reference item: before or after it, as its first
-	/// child or as its last child. The add-ins spell the same four places three ways.
+	/// child or as its last child. The add-ins spell the same four places two ways.
 	/// </summary>
 	public enum MenuPosition
 	{
@@ -12,11 +12,6 @@ namespace BranoMex.Everwood
 		After,
 		Child,
 		LastChild,
-
-		MenuPositionBefore = Before,
-		MenuPositionAfter = After,
-		MenuPositionSubmenu = Child,
-		MenuPositionSubmenuBottom = LastChild,
 
 		mpBefore = Before,
 		mpAfter = After,
