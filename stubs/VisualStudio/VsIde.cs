@@ -27,11 +27,8 @@ namespace StandIn.VisualStudio
 		public readonly Bar MenuBar;
 		public readonly List<Bar> CommandBars = new List<Bar>();
 		public readonly List<string> OpenedSolutions = new List<string>();
-		public readonly List<string> ExecutedCommands = new List<string>();
-		public readonly List<string> Messages = new List<string>();
 		public readonly List<ToolWindow> ToolWindows = new List<ToolWindow>();
 		public readonly List<ToolboxTab> Toolbox = new List<ToolboxTab>();
-		public string Output = "";
 
 		/// <summary>An IDE whose DTE reports aVersion, e.g. "8.0" for Visual Studio 2005.</summary>
 		public VsIde(string aVersion)
@@ -50,7 +47,7 @@ namespace StandIn.VisualStudio
 			fServices[typeof(_DTE)] = Automation.As<_DTE>(new Dte(this));
 			fServices[typeof(EnvDTE.IVsProfferCommands)] = Automation.As<EnvDTE.IVsProfferCommands>(new ProfferCommands(this));
 			fServices[typeof(SVsUIShell)] = Automation.As<IVsUIShell>(new UIShell(this));
-			fServices[typeof(IVsOutputWindowPane)] = Automation.As<IVsOutputWindowPane>(new OutputPane(this));
+			fServices[typeof(IVsOutputWindowPane)] = Automation.As<IVsOutputWindowPane>(new OutputPane());
 			fServices[typeof(SVsToolbox)] = Automation.As<IVsToolbox>(new object(), typeof(IVsToolbox3));
 			fServices[typeof(IToolboxService)] = Automation.As<IToolboxService>(new ToolboxItems(this));
 		}
@@ -346,10 +343,9 @@ namespace StandIn.VisualStudio
 				return 0;
 			}
 
-			/// <summary>Notes the message and answers as if OK were pressed.</summary>
+			/// <summary>Answers as if OK were pressed.</summary>
 			public int ShowMessageBox(uint dwCompRole, ref Guid rclsidComp, string pszTitle, string pszText, string pszHelpFile, uint dwHelpContextID, OLEMSGBUTTON msgbtn, OLEMSGDEFBUTTON msgdefbtn, OLEMSGICON msgicon, int fSysAlert, out int pnResult)
 			{
-				fIde.Messages.Add(pszTitle + ": " + pszText);
 				pnResult = 1; // IDOK
 				return 0;
 			}
@@ -385,16 +381,8 @@ namespace StandIn.VisualStudio
 
 		class OutputPane
 		{
-			readonly VsIde fIde;
-
-			public OutputPane(VsIde aIde)
-			{
-				fIde = aIde;
-			}
-
 			public int OutputString(string pszOutputString)
 			{
-				fIde.Output += pszOutputString;
 				return 0;
 			}
 		}
@@ -434,7 +422,6 @@ namespace StandIn.VisualStudio
 
 			public void ExecuteCommand(string CommandName, string CommandArgs)
 			{
-				fIde.ExecutedCommands.Add(CommandName);
 			}
 		}
 
@@ -511,7 +498,7 @@ namespace StandIn.VisualStudio
 			{
 				List<ToolBoxTab> lTabs = new List<ToolBoxTab>();
 				foreach (ToolboxTab lTab in fIde.Toolbox)
-					lTabs.Add(Automation.As<ToolBoxTab>(new TabOf(fIde, lTab)));
+					lTabs.Add(Automation.As<ToolBoxTab>(new TabOf(lTab)));
 				return lTabs.GetEnumerator();
 			}
 
@@ -519,18 +506,16 @@ namespace StandIn.VisualStudio
 			{
 				ToolboxTab lTab = new ToolboxTab(Name);
 				fIde.Toolbox.Add(lTab);
-				return Automation.As<ToolBoxTab>(new TabOf(fIde, lTab));
+				return Automation.As<ToolBoxTab>(new TabOf(lTab));
 			}
 		}
 
 		class TabOf
 		{
-			readonly VsIde fIde;
 			readonly ToolboxTab fTab;
 
-			public TabOf(VsIde aIde, ToolboxTab aTab)
+			public TabOf(ToolboxTab aTab)
 			{
-				fIde = aIde;
 				fTab = aTab;
 			}
 
@@ -541,7 +526,6 @@ namespace StandIn.VisualStudio
 
 			public void Activate()
 			{
-				fIde.ActiveTab = fTab;
 			}
 
 			public ToolBoxItems ToolBoxItems
@@ -625,8 +609,6 @@ namespace StandIn.VisualStudio
 		#endregion
 
 		#region Toolbox
-
-		public ToolboxTab ActiveTab;
 
 		public class ToolboxEntry
 		{
