@@ -443,15 +443,12 @@ namespace DataComponent
 
             int _start = (v_pageindex - 1) * v_pagesize;
             int _end = v_pageindex * v_pagesize;
+            _command.CommandText = "select TOP " + _end + "  " + _strshowcolumns + " from " + v_tablename + " " +
+                _strwhere + _strordercolumn;
             if (v_databasetype == DataBaseType.MySql)
             {
                 _command.CommandText = "select " + _strshowcolumns + " from " + v_tablename + " " +
                     _strwhere + _strordercolumn + " limit @__limit";
-            }
-            else
-            {
-                _command.CommandText = "select TOP " + _end + "  " + _strshowcolumns + " from " + v_tablename + " " +
-                    _strwhere + _strordercolumn;
             }
             DataLog.Instance().write_log(_command.CommandText);
             _command.Parameters.Clear();
