@@ -229,7 +229,7 @@ namespace PelteVio.Audit
                 }
                 else
                 {
-                    f_wheresql.Append(this.OtherWhere);
+                    f_wheresql.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable dataTable = CSqlServerDataQueryAcess.Instance().Run(f_showsql.ToString() + f_wheresql.ToString() + " " + v_sort, v_connection);
