@@ -150,7 +150,7 @@ namespace PelteVio.Audit
                 }
                 else
                 {
-                    v_condition.Append(this.OtherWhere);
+                    v_condition.Append(" where " + this.OtherWhere);
                 }
             }
 
