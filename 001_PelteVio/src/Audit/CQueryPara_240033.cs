@@ -176,7 +176,7 @@ namespace PelteVio.Audit
 				if (v_strWhere.Length>0)
 					v_strWhere.Append(" and "+OtherWhere);
 				else
-					v_strWhere.Append(OtherWhere);
+					v_strWhere.Append(" where "+OtherWhere);
 			}
 			DataTable v_table;
 			v_table=CSqlServerDataQueryAcess.Instance().Run(v_strSql.ToString()+v_strWhere.ToString()+" "+v_sort,v_connection);
