@@ -238,14 +238,14 @@ namespace PelteVio.Basic
 
 			if (whereKeys.Length > 0)
 			{
-				stringBuilder2.Append(" where ");
 				for (int index = 0; index < whereKeys.Length; ++index)
 				{
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[index]);
                     if (wherePara.ColumValue == null) continue;
 					stringBuilder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				if (stringBuilder2.Length > 0)
+					stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
 			}
 
 			if (this.OtherWhere.Trim() != "")
@@ -255,6 +255,8 @@ namespace PelteVio.Basic
 				else
 					stringBuilder2.Append(this.OtherWhere);
 			}
+			if (stringBuilder2.Length > 0)
+				stringBuilder2.Insert(0, " where ");
 			return CSqlServerDataQueryAcess.Instance().Run(stringBuilder1.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);
 		}
 
@@ -299,7 +301,8 @@ namespace PelteVio.Basic
                      if (wherePara.ColumValue == null) continue;
 					stringBuilder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
 				}
-				 stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				 if (stringBuilder2.Length > 0)
+					stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
 			}
 
 			if (this.OtherWhere.Trim() != "")
