@@ -399,7 +399,7 @@ namespace PelteVio.Bill
                     v_where.Append(" and " + OtherWhere);
                 }else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_data=
