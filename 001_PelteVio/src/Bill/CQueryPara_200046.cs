@@ -1058,7 +1058,7 @@ public static CTableColumn SaleContractNo
            }
            else
            {
-               wheresql.Append(this.OtherWhere);
+               wheresql.Append(" where " + this.OtherWhere);
            }
        }
        DataTable tablelist = CSqlServerDataQueryAcess.Instance().Run (sql.ToString() + wheresql.ToString() + " " + v_sort,v_connection);
