@@ -1111,7 +1111,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					where.Append(this.OtherWhere);
+					where.Append(" where " + this.OtherWhere);
 				}
 			}
 
