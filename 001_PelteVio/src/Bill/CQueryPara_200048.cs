@@ -417,7 +417,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    sbwhere.Append(OtherWhere);
+                    sbwhere.Append(" where " + OtherWhere);
                 }
             }
             return CSqlServerDataQueryAcess.Instance().Run(sbshow.ToString() + sbwhere.ToString() + " " + v_sort, v_connection);
