@@ -590,7 +590,7 @@ static public CQueryPara_200052 Instance()
                         }
                         else
                         {
-                            v_sql_where.Append(OtherWhere);
+                            v_sql_where.Append(" where " + OtherWhere);
                         }
                     }
                     #endregion
