@@ -402,7 +402,7 @@ namespace PelteVio.Bill
                 if (_b.Length > 0)
                     _b.Append(" and " + OtherWhere);
                 else
-                    _b.Append(OtherWhere);
+                    _b.Append(" where " + OtherWhere);
             }
             DataTable _result = CSqlServerDataQueryAcess.Instance().Run(_a.ToString() + _b.ToString() + " " + v_sort, v_connection);
            
