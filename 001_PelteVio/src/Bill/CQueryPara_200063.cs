@@ -555,7 +555,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    wherebuilder.Append(OtherWhere);
+                    wherebuilder.Append(" where " + OtherWhere);
                 }
             }
             DataTable My_dt = CSqlServerDataQueryAcess.Instance().Run(showbuilder.ToString() + wherebuilder.ToString() + " " + v_sort, v_connection);
