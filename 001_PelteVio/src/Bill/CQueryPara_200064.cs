@@ -669,7 +669,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    v_wherebuider.Append(this.OtherWhere);
+                    v_wherebuider.Append(" where " + this.OtherWhere);
                 }
             }
 
