@@ -926,7 +926,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    v_wherecolumn.Append(OtherWhere);
+                    v_wherecolumn.Append(" where " + OtherWhere);
                 }
             }
 
