@@ -762,7 +762,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    sqlafter.Append(OtherWhere);
+                    sqlafter.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable result = new System.Data.DataTable();
