@@ -706,7 +706,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    wherecolumns.Append(OtherWhere);
+                    wherecolumns.Append(" where " + OtherWhere);
                 }
             }
             DataTable rtntb = CSqlServerDataQueryAcess.Instance().Run(selectcolumns.ToString() + wherecolumns.ToString() + " " + v_sort, v_connection);
