@@ -982,7 +982,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    where.Append(this.OtherWhere);
+                    where.Append(" where " + this.OtherWhere);
                 }
             }
             
