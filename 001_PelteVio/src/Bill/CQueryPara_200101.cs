@@ -213,7 +213,7 @@ namespace PelteVio.Bill
 				if (v_wheresql.Length>0) {
 					v_wheresql.Append(" and "+OtherWhere);
 				}else{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_run=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+v_wheresql.ToString()+" " + v_sort,v_connection);
