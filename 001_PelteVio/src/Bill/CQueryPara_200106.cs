@@ -428,7 +428,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					l_where.Append(OtherWhere);
+					l_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable l_result = CSqlServerDataQueryAcess.Instance().Run(l_sql.ToString() + l_where.ToString() + " " + v_sort, v_connection);
