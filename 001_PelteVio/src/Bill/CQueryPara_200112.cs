@@ -1049,7 +1049,7 @@ using System.Collections.Generic;
                     sqlb_where.Append(" and " + OtherWhere);
                 }else
                 {
-                    sqlb_where.Append(OtherWhere);
+                    sqlb_where.Append(" where " + OtherWhere);
                 }
             }
             // 设置排序参数
