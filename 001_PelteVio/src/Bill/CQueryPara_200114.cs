@@ -553,7 +553,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    v_sb_where.Append(this.OtherWhere);
+                    v_sb_where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable v_rel_data=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sb_query.ToString() + v_sb_where.ToString() + " " + v_sort,v_connection);
