@@ -681,7 +681,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					where.Append(OtherWhere);
+					where.Append(" where "+OtherWhere);
 				}
 			}
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + where.ToString() + " " + v_sort, v_connection);
