@@ -239,7 +239,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    sb2.Append(OtherWhere);
+                    sb2.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb2.ToString() + " " + v_sort, v_connection);
