@@ -330,7 +330,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					v_builder_where.Append(this.OtherWhere);				
+					v_builder_where.Append(" where "+this.OtherWhere);				
 				}			
 			}
 			DataTable v_result=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_builder_show.ToString()+v_builder_where.ToString()+" "+v_sort,v_connection);
