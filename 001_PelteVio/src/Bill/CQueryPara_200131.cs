@@ -654,7 +654,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					v_twhere.Append(OtherWhere);
+					v_twhere.Append(" where " + OtherWhere);
 				}
 			}
 
