@@ -832,7 +832,7 @@ namespace PelteVio.Bill
 					v_sqlwhere.Append(" and "+OtherWhere);
 				}else
 				{
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where "+OtherWhere);
 				}
 			}
 			//进行查询
