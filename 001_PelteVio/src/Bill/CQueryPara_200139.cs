@@ -942,7 +942,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    t_Where.Append(this.OtherWhere);
+                    t_Where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable t_ReturnValue = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(t_Sql.ToString() + t_Where.ToString() + " " + v_sort, v_connection);
