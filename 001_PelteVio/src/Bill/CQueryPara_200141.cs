@@ -143,7 +143,7 @@ wheresql.Append(" and "+OtherWhere);
 }
 else
 {
-wheresql.Append(OtherWhere);
+wheresql.Append(" where "+OtherWhere);
 }
 }
 DataTable table= CSqlServerDataQueryAcess.Instance().Run(showsql.ToString()+wheresql.ToString()+" "+v_sort, v_connection);
