@@ -537,7 +537,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					v_sqltext_where.Append(OtherWhere);
+					v_sqltext_where.Append(" where "+OtherWhere);
 				}
 			}
 			
