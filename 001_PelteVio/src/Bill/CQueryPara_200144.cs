@@ -115,7 +115,7 @@ public class CQueryPara_200144:CQueryParaBase
 				}
 				else
 				{
-					wherebuilder.Append(OtherWhere);
+					wherebuilder.Append(" where " + OtherWhere);
 				}
 			}
 
