@@ -573,7 +573,7 @@ namespace PelteVio.Bill
                 }
                 else 
                 {
-                    sqlwhere.Append(this.OtherWhere);
+                    sqlwhere.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable Dt = CSqlServerDataQueryAcess.Instance().Run(sqlcolumn.ToString() + sqlwhere.ToString()+ " " +v_sort , v_connection);
