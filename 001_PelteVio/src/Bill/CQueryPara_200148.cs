@@ -631,7 +631,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					sbWhereList.Append(OtherWhere);
+					sbWhereList.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sbColumnList.ToString() + sbWhereList.ToString() + " " + v_sort, v_connection);
