@@ -465,7 +465,7 @@ namespace PelteVio.Bill
                     }
                 else
                     {
-                    wherecolumns.Append(OtherWhere);
+                    wherecolumns.Append(" where " + OtherWhere);
                     }
                 }
 
