@@ -195,7 +195,7 @@ namespace PelteVio.Bill
                     }
                 else
                     {
-                    wherecolumns.Append(OtherWhere);
+                    wherecolumns.Append(" where " + OtherWhere);
                     }
                 }
 
