@@ -184,7 +184,7 @@ namespace PelteVio.Bill
         }
         else
         {
-          v_stringbuilder_where.Append(OtherWhere);
+          v_stringbuilder_where.Append(" where "+OtherWhere);
         }
       }
       DataTable table= CSqlServerDataQueryAcess.Instance().Run(v_stringbuilder_show.ToString()+v_stringbuilder_where.ToString()+" "+v_sort,v_connection);
