@@ -1106,7 +1106,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					v_strwhere.Append(OtherWhere );
+					v_strwhere.Append(" where " + OtherWhere );
 				}
 			}
 			//excute query
