@@ -187,7 +187,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    _sqlwhere.Append(OtherWhere);
+                    _sqlwhere.Append(" where " + OtherWhere);
                 }
             }
 
