@@ -143,7 +143,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    _sqlwhere.Append(OtherWhere);
+                    _sqlwhere.Append(" where " + OtherWhere);
                 }
             }
 
