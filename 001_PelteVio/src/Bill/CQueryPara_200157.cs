@@ -1028,7 +1028,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    pSql_Where.Append(this.OtherWhere);
+                    pSql_Where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(pSql_Show.ToString() + pSql_Where.ToString() + " " + v_sort, v_connection);
