@@ -567,7 +567,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    WhereStr.Append(OtherWhere);
+                    WhereStr.Append(" where " + OtherWhere);
                 }
             }
 
