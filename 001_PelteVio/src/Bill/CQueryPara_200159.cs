@@ -217,7 +217,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    s_wheresb.Append(this.OtherWhere);
+                    s_wheresb.Append(" where " + this.OtherWhere);
                 }
             }
 
