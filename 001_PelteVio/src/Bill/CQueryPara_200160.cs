@@ -467,7 +467,7 @@ namespace PelteVio.Bill
 				if(v_sqlstr2.Length>0){
 					v_sqlstr2.Append(" and "+this.OtherWhere);
 				}else{
-					v_sqlstr2.Append(this.OtherWhere);
+					v_sqlstr2.Append(" where "+this.OtherWhere);
 				}
 			}
 
