@@ -366,7 +366,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					sb_where.Append( this.OtherWhere);
+					sb_where.Append( " where " + this.OtherWhere);
 				}
 			}
 			
