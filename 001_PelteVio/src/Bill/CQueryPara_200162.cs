@@ -403,7 +403,7 @@ public static CTableColumn SettleID{
 					sb_where.Append(" and "+OtherWhere);
 }else
 {
-sb_where.Append(OtherWhere);
+sb_where.Append(" where "+OtherWhere);
 }
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_where.ToString()+" "+v_sort ,v_connection);
