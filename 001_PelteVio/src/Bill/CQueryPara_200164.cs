@@ -842,7 +842,7 @@ namespace PelteVio.Bill
 				if(where.Length>0)
 					where.Append(" and " + OtherWhere);
 				else
-					where.Append(OtherWhere);
+					where.Append(" where " + OtherWhere);
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sql.ToString()+where.ToString()+" "+v_sort,v_connection);
 			return dt;	
