@@ -107,7 +107,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					clause_where.Append(OtherWhere);
+					clause_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable result = CSqlServerDataQueryAcess.Instance().Run(clause_select.ToString()+clause_where.ToString()+" "+v_sort,v_connection);
