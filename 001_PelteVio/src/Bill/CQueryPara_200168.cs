@@ -834,7 +834,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    v_wheresql.Append(OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_table=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString()+v_wheresql.ToString()+" "+v_sort,v_connection);
