@@ -604,7 +604,7 @@ namespace PelteVio.Bill
 				if (stringbuilder_where.Length > 0) {
 					stringbuilder_where.Append(" and " + OtherWhere);
 				} else {
-					stringbuilder_where.Append(OtherWhere);
+					stringbuilder_where.Append(" where " + OtherWhere);
 				}
 			}
 			
