@@ -678,7 +678,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    v_wheresql.Append(this.OtherWhere);
+                    v_wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 
