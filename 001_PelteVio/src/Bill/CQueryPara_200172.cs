@@ -433,7 +433,7 @@ namespace PelteVio.Bill
 					_sb_wh.Append( " and " + OtherWhere ) ;
 				}else
 				{
-					_sb_wh.Append(OtherWhere); 
+					_sb_wh.Append(" where " + OtherWhere); 
 				}
 			}
 
