@@ -688,7 +688,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    sbWhere.Append(this.OtherWhere);
+                    sbWhere.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable table = CSqlServerDataQueryAcess.Instance().Run(sbShow.ToString() + sbWhere.ToString() + " " + v_sort, v_connection);
