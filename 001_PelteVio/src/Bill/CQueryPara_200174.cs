@@ -451,7 +451,7 @@ _arraylist=new ArrayList();
 		  if(_sql_where.Length>0)
 		 	 _sql_where.Append(" and "+OtherWhere);
 		  else
-			  _sql_where.Append(OtherWhere);
+			  _sql_where.Append(" where "+OtherWhere);
 		  
 		 }
 	 	
