@@ -178,7 +178,7 @@ namespace PelteVio.Bill
 					wherestr.Append(" and " + OtherWhere);
 				}
 				else
-					wherestr.Append(OtherWhere);
+					wherestr.Append(" where " + OtherWhere);
 			}
 			DataTable _dt=CSqlServerDataQueryAcess.Instance().Run(showstr.ToString()+wherestr.ToString()+" "+v_sort,v_connection);
 			return _dt;
