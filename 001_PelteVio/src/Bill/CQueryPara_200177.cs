@@ -474,7 +474,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    sb_where.Append(OtherWhere);
+                    sb_where.Append(" where " + OtherWhere);
                 }
             }
 			DataTable dataTable = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb_where.ToString() + " " + v_sort,v_connection);
