@@ -1021,7 +1021,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    sbwhere.Append( OtherWhere );
+                    sbwhere.Append( " where " + OtherWhere );
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run( sbfield.ToString() + sbwhere.ToString() + " " + v_sort, v_connection );
