@@ -469,7 +469,7 @@ using System.Data.SqlClient;namespace PelteVio.Inquire
                 }
                 else
                 {
-                    strwhere.Append(this.OtherWhere);
+                    strwhere.Append(" where " + this.OtherWhere);
                 }
             }
 
