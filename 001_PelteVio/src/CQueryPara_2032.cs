@@ -150,7 +150,7 @@ public class CQueryPara_2032 : CQueryParaBase
 				  }
 			      else
 			      {
-			      	v_wheresql_sb.Append (OtherWhere);
+			      	v_wheresql_sb.Append (" where " + OtherWhere);
 			      }
 			    
 			   }
