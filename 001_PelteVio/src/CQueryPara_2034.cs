@@ -115,7 +115,7 @@ public class CQueryPara_2034 : CQueryParaBase
 				  }
 			      else
 			      {
-			      	v_wheresql_sb.Append (OtherWhere);
+			      	v_wheresql_sb.Append (" where " + OtherWhere);
 			      }
 			    
 			   }
