@@ -150,7 +150,7 @@ public class CQueryPara_2036 : CQueryParaBase
 				  }
 			      else
 			      {
-			      	v_wheresql_sb.Append (OtherWhere);
+			      	v_wheresql_sb.Append (" where " + OtherWhere);
 			      }
 			    
 			   }
