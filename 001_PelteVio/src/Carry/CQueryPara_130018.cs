@@ -292,7 +292,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    sb_where.Append(OtherWhere);
+                    sb_where.Append(" where " + OtherWhere);
                 }
             }
 
