@@ -384,7 +384,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    l_strwhere.Append(OtherWhere);
+                    l_strwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable l_dt = CSqlServerDataQueryAcess.Instance().Run(l_strsql.ToString() + l_strwhere.ToString() + " " + v_sort, v_connection);
