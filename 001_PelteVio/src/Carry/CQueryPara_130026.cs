@@ -664,7 +664,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					t_sb_colvalue.Append(OtherWhere);
+					t_sb_colvalue.Append(" where "+OtherWhere);
 				}
 			}
 
