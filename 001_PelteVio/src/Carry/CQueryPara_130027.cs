@@ -942,7 +942,7 @@ namespace PelteVio.Carry
 		if (t_wheresql.Length > 0)
 			t_wheresql.Append(" and " + this.OtherWhere);
 		else
-			t_wheresql.Append(this.OtherWhere);
+			t_wheresql.Append(" where " + this.OtherWhere);
 		}
 
 
