@@ -627,7 +627,7 @@ namespace PelteVio.Carry
 				wsql.Append(" and "+OtherWhere);
 			}
 			else{
-				wsql.Append(OtherWhere);
+				wsql.Append(" where "+OtherWhere);
 			}
 		}
 		DataTable v_return = CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+wsql.ToString()+" "+v_sort,v_connection);
