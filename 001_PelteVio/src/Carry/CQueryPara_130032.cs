@@ -701,7 +701,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 				}
 			}
 
