@@ -748,7 +748,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					l_wheresql.Append(this.OtherWhere);
+					l_wheresql.Append(" where " + this.OtherWhere);
 				}
 			}
 			
