@@ -457,7 +457,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where " + OtherWhere);
                 }
             }
 
