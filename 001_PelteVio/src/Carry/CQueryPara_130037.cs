@@ -203,7 +203,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    _Where.Append(this.OtherWhere);
+                    _Where.Append(" where " + this.OtherWhere);
                 }
 
             }
