@@ -861,7 +861,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    v_wherestrings.Append(this.OtherWhere);
+                    v_wherestrings.Append(" where "+this.OtherWhere);
                 }
             }
             DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run(v_showstrings.ToString() + v_wherestrings.ToString() + " " + v_sort, v_connection);
