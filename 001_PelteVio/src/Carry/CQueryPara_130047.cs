@@ -661,7 +661,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					s_wherestr.Append(this.OtherWhere);
+					s_wherestr.Append(" where "+ this.OtherWhere);
 				}
 			}
 
