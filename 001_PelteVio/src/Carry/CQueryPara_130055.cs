@@ -354,7 +354,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    whereStr.Append(OtherWhere);
+                    whereStr.Append(@" where " + OtherWhere);
                 }
             }
 
