@@ -101,7 +101,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    whereStr.Append(OtherWhere);
+                    whereStr.Append(@" where " + OtherWhere);
                 }
             }
 
