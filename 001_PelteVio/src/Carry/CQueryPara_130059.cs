@@ -483,7 +483,7 @@ namespace PelteVio.Carry
                   }
                   else
                   {
-                      sbWhere.Append(OtherWhere); 
+                      sbWhere.Append(" where " + OtherWhere); 
                   }
               }
              System.Data.DataTable returndv= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sbColumn.ToString()+sbWhere.ToString()+" "+v_sort,v_connection);
