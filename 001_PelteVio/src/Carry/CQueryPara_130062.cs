@@ -841,7 +841,7 @@ public class CQueryPara_130062:CQueryParaBase
                 }
                 else
                 {
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }  
             DataTable datatable = CSqlServerDataQueryAcess.Instance().Run(prefixsql.ToString()+wheresql.ToString() +" "+ v_sort,v_connection);
