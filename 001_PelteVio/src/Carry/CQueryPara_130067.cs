@@ -202,7 +202,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    v_sqlwhere.Append(OtherWhere);
+                    v_sqlwhere.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable temp_data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_selectsql.ToString() + v_sqlwhere.ToString() + " " + v_sort, v_connection);
