@@ -1067,7 +1067,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					wherestringbuilder.Append(OtherWhere);
+					wherestringbuilder.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable tobreturn=CSqlServerDataQueryAcess.Instance().Run(showstringbuilder.ToString()+wherestringbuilder.ToString()+" "+v_sort,v_connection);
