@@ -670,7 +670,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    sqlstr_where_1.Append(OtherWhere);
+                    sqlstr_where_1.Append(" where " + OtherWhere);
                 }
             }
             #endregion
