@@ -926,7 +926,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			
