@@ -358,11 +358,11 @@ public static CTableColumn SourceName { get { return new CTableColumn("SourceNam
 			//如果其他的条件不为空
 			if(this.OtherWhere.Trim()!="")
 			{
-				//如果前面有条件，那么and 否则 直接加上
+				//如果前面有条件，那么and 否则 加上where
 				if(v_WhereSQL.Length > 0)
 					v_WhereSQL.Append(" and "+this.OtherWhere);
 				else
-					v_WhereSQL.Append( this.OtherWhere);
+					v_WhereSQL.Append(" where " + this.OtherWhere);
             }
 
             DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(v_SelectSQL.ToString() + v_WhereSQL.ToString() + " " +v_sort, v_connection);
