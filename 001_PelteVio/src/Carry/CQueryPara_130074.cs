@@ -517,7 +517,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					whereColumn.Append(OtherWhere);
+					whereColumn.Append(" where " + OtherWhere);
 				}
 			}
 			return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showColumn.ToString() + whereColumn.ToString() + " " + v_sort,v_connection);
