@@ -517,7 +517,7 @@ if(OtherWhere.Trim()!="")
    }
    else
    {
-   _strwhere.Append(OtherWhere);
+   _strwhere.Append(" where "+OtherWhere);
    }
 }
 System.Data.DataTable _returntable=CSqlServerDataQueryAcess.Instance().Run(_strselect.ToString()+_strwhere.ToString()+" "+v_sort,v_connection);
