@@ -492,7 +492,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					where_sb.Append( OtherWhere );
+					where_sb.Append( " where " + OtherWhere );
 				}
 				
 			}
