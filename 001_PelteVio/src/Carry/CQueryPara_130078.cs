@@ -594,7 +594,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    _sb_where.Append(this.OtherWhere);
+                    _sb_where.Append(" where " + this.OtherWhere);
                 }
             }
 
