@@ -320,7 +320,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					strwheresql.Append(OtherWhere);
+					strwheresql.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable _table=CSqlServerDataQueryAcess.Instance().Run(strselesql.ToString()+strwheresql.ToString()+" "+v_sort,v_connection);
