@@ -402,7 +402,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					v_Builder_where.Append(this.OtherWhere);
+					v_Builder_where.Append(" where " + this.OtherWhere);
 				}
 			}
 
