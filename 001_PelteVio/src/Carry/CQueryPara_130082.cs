@@ -529,7 +529,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where "+OtherWhere);
 				}
 			}
 
