@@ -751,7 +751,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    l_wheresb.Append(OtherWhere);
+                    l_wheresb.Append(" where " + OtherWhere);
                 }
             }
 
