@@ -505,7 +505,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					strWhere.Append(this.OtherWhere);
+					strWhere.Append(" where "+this.OtherWhere);
 				}
 			}
 
