@@ -379,7 +379,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					v_sqlwhere.Append(this.OtherWhere);
+					v_sqlwhere.Append(" where "+this.OtherWhere);
 				}
 			}
 
