@@ -707,7 +707,7 @@ namespace  PelteVio.Carry
 				if(v_sql2.Length>0)
 					v_sql2.Append(" and " + OtherWhere);
 				else
-					v_sql2.Append(OtherWhere);
+					v_sql2.Append(" where " + OtherWhere);
 			}
 			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_sql1.ToString() +  v_sql2.ToString()+" " + v_sort,v_connection);
 			return v_result;
