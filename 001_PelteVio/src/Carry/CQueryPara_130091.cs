@@ -585,7 +585,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					_wherephrase.Append(OtherWhere);
+					_wherephrase.Append(" where "+OtherWhere);
 				}
 			}
 
