@@ -333,7 +333,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    whereSb.Append(OtherWhere);
+                    whereSb.Append(" where " + OtherWhere);
                 }
             }
             
