@@ -991,7 +991,7 @@ public class CQueryPara_130094 : CQueryParaBase
             }
             else
             {
-                wherestr.Append(OtherWhere.ToString());
+                wherestr.Append(" where " + OtherWhere.ToString());
             }
 
         }
