@@ -626,7 +626,7 @@ namespace PelteVio.Claim
 				}
 				else
 				{
-					sqlwhere.Append(this.OtherWhere);
+					sqlwhere.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sqlstr.ToString() + sqlwhere.ToString() + " " + v_sort,v_connection);
