@@ -349,7 +349,7 @@ namespace PelteVio.Claim
                 {
                    v_sql_where.Append(" and " + this.OtherWhere );
                 }else 
-                    v_sql_where.Append(this.OtherWhere);
+                    v_sql_where.Append(" where " + this.OtherWhere);
             }
             
             
