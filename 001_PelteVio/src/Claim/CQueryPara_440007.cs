@@ -515,7 +515,7 @@ namespace PelteVio.Claim
                 }
                 else
                 {
-                    _wherepara.Append(OtherWhere.ToString());
+                    _wherepara.Append(" where " + OtherWhere.ToString());
                 }
             }
             DataTable _dt = CSqlServerDataQueryAcess.Instance().Run(_showpara.ToString() + _wherepara.ToString() + " " + v_sort, v_connection);
