@@ -980,7 +980,7 @@ public class CQueryPara_440008 : CQueryParaBase
                 }
                 else
                 {
-                    whereSql.Append(OtherWhere);
+                    whereSql.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable odt = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
