@@ -874,7 +874,7 @@ namespace PelteVio.Claim
                 }
                 else
                 {
-                    wherebuilder.Append(OtherWhere );
+                    wherebuilder.Append(" where " + OtherWhere );
                 }
             }
             
