@@ -292,7 +292,7 @@ namespace PelteVio.Claim
 				}
 				else
 				{
-					_sqlWhere.Append(OtherWhere);
+					_sqlWhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable tb=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(
