@@ -213,7 +213,7 @@ namespace PelteVio.Claim
 					}
 					else
 					{
-						v_wherestr.Append(this.OtherWhere);					
+						v_wherestr.Append(" where "+this.OtherWhere);					
 					}
 				}
 
