@@ -531,7 +531,7 @@ namespace PelteVio.Claim
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			#endregion
