@@ -514,7 +514,7 @@ namespace PelteVio.Claim
 				}
 				else
 				{
-					v_sbwhere.Append(OtherWhere);
+					v_sbwhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dtResult = CSqlServerDataQueryAcess.Instance().Run(v_sbsql.ToString() + v_sbwhere.ToString()+ " " + v_sort, v_connection);
