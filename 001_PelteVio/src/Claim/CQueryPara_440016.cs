@@ -418,7 +418,7 @@ namespace PelteVio.Claim
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 				}
 			}
             return CSqlServerDataQueryAcess.Instance().Run(v_command.ToString()+v_where.ToString()+" "+v_sort,v_connection);
