@@ -536,7 +536,7 @@ namespace PelteVio.Claim
             }
              else
             {
-                s_where.Append(OtherWhere);
+                s_where.Append(" where "+OtherWhere);
             }
           }
     
