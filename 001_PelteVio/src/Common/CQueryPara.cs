@@ -168,7 +168,7 @@ namespace PelteVio.Common
 		        }
 		        else
 		        {
-		            WhereSql.Append(OtherWhere);
+		            WhereSql.Append(" where "+OtherWhere);
 		        }
 		    }
 			DataTable dt;
@@ -430,7 +430,7 @@ namespace PelteVio.Common
 		        }
 		        else
 		        {
-		            WhereSql.Append(OtherWhere);
+		            WhereSql.Append(" where "+OtherWhere);
 		        }
 		    }
 			DataTable dt;
