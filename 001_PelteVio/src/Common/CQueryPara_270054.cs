@@ -807,7 +807,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    sbWhere.Append(this.OtherWhere);
+                    sbWhere.Append(" where " + this.OtherWhere);
                 }
             }
 
