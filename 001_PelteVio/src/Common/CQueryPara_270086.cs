@@ -354,7 +354,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    lwhere.Append(OtherWhere);
+                    lwhere.Append(" where " + OtherWhere);
                 }
             }
 
