@@ -371,7 +371,7 @@ namespace PelteVio.Common
 					t_where.Append(" and "+this.OtherWhere);	
 				}else
 				{
-					t_where.Append(this.OtherWhere);
+					t_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable t_dt=CSqlServerDataQueryAcess.Instance().Run(t_sbr.ToString()+t_where.ToString()+" "+v_sort,v_connection);
