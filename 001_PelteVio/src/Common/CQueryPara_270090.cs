@@ -486,7 +486,7 @@ namespace PelteVio.Common
 		}
 		else
 		{
-		    cls_sb_where.Append(this.OtherWhere);
+		    cls_sb_where.Append(" where "+this.OtherWhere);
 		}
 	    }
 	    System.Data.DataTable myDataTable;	
