@@ -594,7 +594,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_wheresql.Append(OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
                 }
             }
 
