@@ -168,7 +168,7 @@ namespace PelteVio.Common
                     }
                     else
                     {
-                        wheres.Append(this.OtherWhere);
+                        wheres.Append(" where " + this.OtherWhere);
                     }
                 }
 
