@@ -288,7 +288,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					s1.Append(OtherWhere);
+					s1.Append(" where " + OtherWhere);
 				}
 			}
 
