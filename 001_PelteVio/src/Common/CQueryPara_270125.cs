@@ -231,7 +231,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                      _wherestr.Append(OtherWhere);
+                      _wherestr.Append(" where "+OtherWhere);
 
                 }
 
