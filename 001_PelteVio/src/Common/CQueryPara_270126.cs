@@ -353,7 +353,7 @@ _list.Add("SortID",new CTableColumn("SortID","","Int",30));
                 }
                 else
                 {
-                    wherestate.Append(this.OtherWhere);
+                    wherestate.Append(" where " + this.OtherWhere);
                 }
             }
 			DataTable returnvalue	=	CSqlServerDataQueryAcess.Instance().Run( selectcolumnstate.ToString() + wherestate.ToString() + " " + v_sort, v_connection  );
