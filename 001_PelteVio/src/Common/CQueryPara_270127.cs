@@ -450,7 +450,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where " + OtherWhere);
 				}
 			}
 
