@@ -372,7 +372,7 @@ namespace PelteVio.Common
 			    if(wherecomm.Length >0)
 			        wherecomm.Append(" and " + OtherWhere);
 			    else
-			        wherecomm.Append(OtherWhere);
+			        wherecomm.Append(" where " + OtherWhere);
 			}
 
 
