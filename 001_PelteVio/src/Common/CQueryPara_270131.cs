@@ -606,7 +606,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_Wherestr.Append(this.OtherWhere);
+					v_Wherestr.Append(" where " + this.OtherWhere);
 				}
 			}
 
