@@ -410,7 +410,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					l_wherestring.Append(this.OtherWhere);
+					l_wherestring.Append(" where " + this.OtherWhere);
 				}
 			}
             DataTable l_datatable = CSqlServerDataQueryAcess.Instance().Run(l_showstring.ToString() + l_wherestring.ToString() + " " + v_sort,v_connection);
