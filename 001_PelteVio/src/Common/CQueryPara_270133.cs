@@ -354,7 +354,7 @@ namespace PelteVio.Common
             }
             else
             {
-                v_sql_where.Append(OtherWhere);
+                v_sql_where.Append(" where " + OtherWhere);
             }
         }
 
