@@ -636,7 +636,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    mywhere.Append(OtherWhere);
+                    mywhere.Append(" where " + OtherWhere);
                 }
             }
 
