@@ -464,7 +464,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_strWhere.Append(OtherWhere);
+					v_strWhere.Append(" where "+OtherWhere);
 
 				}
 			}
