@@ -484,7 +484,7 @@ namespace PelteVio
 					}
 					else
 					{
-						querywhereconditionscript.Append(OtherWhere) ;
+						querywhereconditionscript.Append(" where " + OtherWhere) ;
 					}
 				}
 			

@@ -136,7 +136,7 @@ namespace PelteVio.Audit
 				}
 				else
 				{
-					WHEREstr.Append(this.OtherWhere);
+					WHEREstr.Append(" where " + this.OtherWhere);
 				}
 			}
         	System.Data.DataTable mf_dt=CSqlServerDataQueryAcess.Instance().Run(SQLstr.ToString() + WHEREstr.ToString() + " " + v_sort, v_connection);

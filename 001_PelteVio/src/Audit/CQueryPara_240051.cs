@@ -226,7 +226,7 @@ namespace PelteVio.Audit
                 if(sb_wherepara.Length>0)
                     sb_wherepara.Append(" and " + this.OtherWhere);
                 else
-                    sb_wherepara.Append(this.OtherWhere);
+                    sb_wherepara.Append(" where " + this.OtherWhere);
             }
 
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_showpara.ToString() + sb_wherepara.ToString() + " " + v_sort,v_connection);

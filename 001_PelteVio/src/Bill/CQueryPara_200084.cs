@@ -99,7 +99,7 @@ namespace PelteVio.Bill
 				} 
 				else 
 				{ 
-					sql_where.Append(OtherWhere); 
+					sql_where.Append(" where "+OtherWhere); 
 				} 
 			} 
  

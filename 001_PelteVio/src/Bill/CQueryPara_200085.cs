@@ -1259,7 +1259,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					wherelist.Append(this.OtherWhere);
+					wherelist.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(showlist.ToString() + wherelist.ToString() + " " + v_sort,v_connection);

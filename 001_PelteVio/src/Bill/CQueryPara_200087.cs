@@ -111,7 +111,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    whereText.Append(OtherWhere);
+                    whereText.Append(" where " + OtherWhere);
                 }
             }
             

@@ -526,7 +526,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					mywhere.Append(OtherWhere);
+					mywhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable data = CSqlServerDataQueryAcess.Instance().Run(mysql.ToString() + mywhere.ToString() + " " + v_sort, v_connection);

@@ -217,7 +217,7 @@ namespace PelteVio.Bill
 				}
                 else
 				{
-                    v_wheresql.Append(OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
 				}
             }
 

@@ -747,7 +747,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					myWhere.Append(OtherWhere);
+					myWhere.Append(" where "+OtherWhere);
 				}
 			}
 

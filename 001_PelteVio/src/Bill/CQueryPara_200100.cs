@@ -771,7 +771,7 @@ namespace PelteVio.Bill
 				if(v_sbwhere.Length>0){
 					v_sbwhere.Append(" and "+OtherWhere);
 				}else{
-					v_sbwhere.Append(OtherWhere);
+					v_sbwhere.Append(" where "+OtherWhere);
 				}
 			}
 			return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sbshow.ToString()+v_sbwhere.ToString()+" "+v_sort,v_connection);

@@ -479,7 +479,7 @@ namespace PelteVio.Bill {
             if(this.OtherWhere.Trim()!="") {
                 if(_where_sql.Length>0)
                     _where_sql.Append(" and "+this.OtherWhere);
-                else _where_sql.Append(this.OtherWhere);
+                else _where_sql.Append(" where "+this.OtherWhere);
              }
 
             System.Data.DataTable _dtrs=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_query_sql.ToString()+_where_sql.ToString()+" "+v_sort,v_connection);

@@ -599,7 +599,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					l_stringwhere.Append(OtherWhere);
+					l_stringwhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable l_dt = CSqlServerDataQueryAcess.Instance().Run(l_stringshow.ToString() + l_stringwhere.ToString() + " " + v_sort,v_connection);

@@ -375,7 +375,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    v_sqlwhere.Append(OtherWhere);
+                    v_sqlwhere.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable v_result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sqlshow.ToString() + v_sqlwhere.ToString() + " " + v_sort, v_connection);

@@ -169,7 +169,7 @@ public class CQueryPara_200145:CQueryParaBase
 				}
 				else
 				{
-					wherebuilder.Append(OtherWhere);
+					wherebuilder.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -1191,7 +1191,7 @@ namespace PelteVio.Bill
 				}
 				else 
 				{
-					ls_wherestring.Append(OtherWhere);
+					ls_wherestring.Append(" where " + OtherWhere);
 				}
 			}
 			

@@ -920,7 +920,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					sqlWhere.Append(OtherWhere);
+					sqlWhere.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sqlShow.ToString() + sqlWhere.ToString() + " " + v_sort, v_connection);

@@ -175,7 +175,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    strbwhere.Append(OtherWhere);
+                    strbwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run( strb.ToString() + strbwhere.ToString() + " " + v_sort, v_connection );

@@ -629,7 +629,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    l_wherebuilder.Append(OtherWhere);
+                    l_wherebuilder.Append(" where " + OtherWhere);
                 }
             }
             

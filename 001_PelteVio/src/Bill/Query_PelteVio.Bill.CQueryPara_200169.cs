@@ -782,7 +782,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					where_sb.Append(OtherWhere);
+					where_sb.Append(" where "+OtherWhere);
 				}
 			}
             DataTable dt=CSqlServerDataQueryAcess.Instance().Run(select_sb.ToString()+where_sb.ToString()+" "+v_sort,v_connection);

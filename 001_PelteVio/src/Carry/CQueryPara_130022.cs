@@ -776,7 +776,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    l_sblColumValue.Append(this.OtherWhere);
+                    l_sblColumValue.Append(" where " + this.OtherWhere);
                 }
             }
 

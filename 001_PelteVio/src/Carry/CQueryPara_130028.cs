@@ -189,7 +189,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    _Where.Append(this.OtherWhere);
+                    _Where.Append(" where " + this.OtherWhere);
                 }
 
             }

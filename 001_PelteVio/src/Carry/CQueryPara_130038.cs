@@ -490,7 +490,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    wherebuilder.Append(OtherWhere);
+                    wherebuilder.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showbuilder.ToString() + wherebuilder.ToString() + " " + v_sort, v_connection);

@@ -739,7 +739,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    v_WhereString.Append(OtherWhere);
+                    v_WhereString.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable v_query_result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_ColumString.ToString() +

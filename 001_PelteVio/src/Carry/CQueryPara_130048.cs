@@ -692,7 +692,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run( v_allsql.ToString() + v_wheresql.ToString() + " " + v_sort,v_connection);

@@ -496,7 +496,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					conditions.Append(this.OtherWhere);
+					conditions.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(fields.ToString() + conditions.ToString() + " "+ v_sort,v_connection);

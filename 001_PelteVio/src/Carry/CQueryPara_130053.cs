@@ -330,7 +330,7 @@ namespace PelteVio.Carry
                 }
                 else
                 {
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
 			System.Data.DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(selectsql.ToString() + wheresql.ToString() + " " + v_sort, v_connection);

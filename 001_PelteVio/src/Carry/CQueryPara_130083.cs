@@ -409,7 +409,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					pv_where.Append(this.OtherWhere);
+					pv_where.Append(" where "+this.OtherWhere);
 				}
 			}
 

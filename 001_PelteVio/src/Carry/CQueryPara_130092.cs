@@ -327,7 +327,7 @@ namespace PelteVio.Carry
 				}
 				else
 				{
-					wherepara.Append(this.OtherWhere);
+					wherepara.Append(" where "+this.OtherWhere);
 				}
 			}
 

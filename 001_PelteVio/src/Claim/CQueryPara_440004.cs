@@ -672,7 +672,7 @@ namespace PelteVio.Claim
 				}
 				else
 				{
-					_wherepara.Append(this.OtherWhere);
+					_wherepara.Append(" where "+this.OtherWhere);
 				}
 			}
 

@@ -137,7 +137,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					temp_where.Append(OtherWhere);
+					temp_where.Append(" where "+OtherWhere);
 				}
 		    }
 			System.Data.DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(temp_str.ToString()+temp_where.ToString()+" "+v_sort,v_connection);

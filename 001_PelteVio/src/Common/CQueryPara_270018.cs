@@ -182,7 +182,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_whereset.Append(this.OtherWhere);
+                    v_whereset.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable l_ret =  CSqlServerDataQueryAcess.Instance().Run(v_showset.ToString()+v_whereset.ToString()+" "+v_sort,v_connection);

@@ -148,7 +148,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					temp_where.Append(OtherWhere);
+					temp_where.Append(" where " + OtherWhere);
 				}
 			}
 			

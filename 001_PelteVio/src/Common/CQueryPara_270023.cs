@@ -133,7 +133,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					temp_where.Append(OtherWhere);
+					temp_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(temp_show.ToString()+temp_where.ToString()+" " + v_sort,v_connection);

@@ -174,7 +174,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-				    w.Append(OtherWhere);
+				    w.Append(" where " + OtherWhere);
 				}
 			}
 		    DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(s.ToString() + w.ToString() +" " + v_sort,v_connection);

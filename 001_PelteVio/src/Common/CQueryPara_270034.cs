@@ -204,7 +204,7 @@ namespace PelteVio.Common
 					whereCondition.Append(" and "+this.OtherWhere);
 				}else
 				{
-					whereCondition.Append(this.OtherWhere);
+					whereCondition.Append(" where "+this.OtherWhere);
 				}
 			}
 			

@@ -204,7 +204,7 @@ namespace PelteVio.Common
                if(wheresql.Length>0)
                   wheresql.Append(" and "+this.OtherWhere);
                else
-                  wheresql.Append(this.OtherWhere);
+                  wheresql.Append(" where "+this.OtherWhere);
             }
             dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showsql.ToString()+wheresql.ToString()+" "+v_sort,v_connection);
 			return dt;

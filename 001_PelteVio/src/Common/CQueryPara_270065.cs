@@ -324,7 +324,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+ OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_show.ToString() + v_where.ToString() +" "+ v_sort,v_connection);

@@ -162,7 +162,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    builder2.Append(OtherWhere);
+                    builder2.Append(" where " + OtherWhere);
                 }
             }
 			//获取信息

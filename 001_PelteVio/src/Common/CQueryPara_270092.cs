@@ -616,7 +616,7 @@ namespace PelteVio.Common
 				if (v_WhereSql.Length>0)
 					v_WhereSql.Append(" and "+OtherWhere);
 				else
-					v_WhereSql.Append(OtherWhere);
+					v_WhereSql.Append(" where "+OtherWhere);
 			}
 			DataTable o_result = CSqlServerDataQueryAcess.Instance().Run(v_SearchSql.ToString()+v_WhereSql.ToString()+" "+v_sort,v_connection);
 			return o_result;

@@ -214,7 +214,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where " + OtherWhere);
 				}
 			}
 

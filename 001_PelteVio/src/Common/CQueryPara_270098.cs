@@ -231,7 +231,7 @@ namespace PelteVio.Common
             	}
             	else
             	{
-            		v_where.Append(this.OtherWhere);
+            		v_where.Append(" where "+this.OtherWhere);
             	}
             }
             DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_show.ToString()+v_where.ToString()+" "+v_sort,v_connection);

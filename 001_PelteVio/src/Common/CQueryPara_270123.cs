@@ -348,7 +348,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_querywhere.Append( OtherWhere);
+                    v_querywhere.Append(" where " + OtherWhere);
                 }
             }
 

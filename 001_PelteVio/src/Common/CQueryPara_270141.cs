@@ -462,7 +462,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    whereStr.Append(OtherWhere);
+                    whereStr.Append(" where " + OtherWhere);
                 }
             }
 

@@ -400,7 +400,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					strb_where.Append(this.OtherWhere);
+					strb_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(strb.ToString() + strb_where.ToString() + " " + v_sort, v_connection);

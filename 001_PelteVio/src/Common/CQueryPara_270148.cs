@@ -211,7 +211,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    whereKeys.Append(OtherWhere);
+                    whereKeys.Append(" where " + OtherWhere);
                 }
             }
 

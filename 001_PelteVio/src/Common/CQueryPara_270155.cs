@@ -193,7 +193,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    _wheresql.Append(OtherWhere);
+                    _wheresql.Append(" where " + OtherWhere);
                 }
             }
 

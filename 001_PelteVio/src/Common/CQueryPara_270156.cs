@@ -182,7 +182,7 @@ _arraylist.Add("CustContractNo");_column_list.Add("CustContractNo","客户合同
 				}
 				else
 				{
-					sbWhere.Append(OtherWhere);
+					sbWhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sbWhere.ToString() + " " + v_sort ,v_connection);

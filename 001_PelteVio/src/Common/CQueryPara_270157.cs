@@ -478,7 +478,7 @@ _column_list.Add("SortID","排序号");
 			}
 			else
 			{
-				v_stringbuilder_temp.Append(OtherWhere);
+				v_stringbuilder_temp.Append(" where "+OtherWhere);
 			}
 		}
 		DataTable v_datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_stringbuilder.ToString()+v_stringbuilder_temp.ToString()+" "+v_sort,v_connection);

@@ -268,7 +268,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_whereSQL.Append(OtherWhere);
+                    v_whereSQL.Append(" where " + OtherWhere);
                 }
             }
 

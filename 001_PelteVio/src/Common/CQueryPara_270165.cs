@@ -502,7 +502,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    orgwhere.Append(OtherWhere);
+                    orgwhere.Append(" where " + OtherWhere);
                 }
             }
 

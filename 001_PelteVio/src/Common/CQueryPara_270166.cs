@@ -630,7 +630,7 @@ namespace PelteVio.Common
 					}
 					else
 					{					
-						where_sql.Append(this.OtherWhere);
+						where_sql.Append(" where "+this.OtherWhere);
 					}
 				}
 				DataTable dt=CSqlServerDataQueryAcess.Instance().Run (query_sql.ToString()+where_sql.ToString()+" "+v_sort,v_connection);

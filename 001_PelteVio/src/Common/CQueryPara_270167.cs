@@ -374,7 +374,7 @@ public static EvlaRa.DataLib.CTableColumn SortID
                 }
                 else
                 {
-                    _lowerbuf.Append(OtherWhere);
+                    _lowerbuf.Append(" where " + OtherWhere);
                 }
 			}
             DataTable _table = CSqlServerDataQueryAcess.Instance().Run(_upperbuf.ToString() + _lowerbuf.ToString() + " " + v_sort, v_connection);

@@ -110,7 +110,7 @@ namespace PelteVio.Common
                     }
                     else
                     {
-                        wheres.Append(this.OtherWhere);
+                        wheres.Append(" where " + this.OtherWhere);
                     }
                 }
 

@@ -231,7 +231,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_wheresb.Append(OtherWhere);
+                    v_wheresb.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run(v_showsb.ToString() + v_wheresb.ToString() + " " + v_sort, v_connection);

@@ -557,7 +557,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    wherestr.Append(OtherWhere);
+                    wherestr.Append(" where " + OtherWhere);
                 }
             }
 

@@ -248,7 +248,7 @@ namespace PelteVio.Common
          }
          else
          {
-            strsql_where.Append(OtherWhere);
+            strsql_where.Append(" where "+OtherWhere);
          }
       }
       System.Data.DataTable dt_return=CSqlServerDataQueryAcess.Instance().Run(strsql.ToString()+strsql_where.ToString()+" "+v_sort,v_connection);

@@ -589,7 +589,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_wheresql.Append(this.OtherWhere);
+                    v_wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -258,7 +258,7 @@ namespace PelteVio.Common
 				if(sbWhereKeys.Length>0)
 					sbWhereKeys.Append(" and " + this.OtherWhere);
 				else
-					sbWhereKeys.Append(this.OtherWhere);
+					sbWhereKeys.Append(" where " + this.OtherWhere);
 			}
 
 			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sbShowKeys.ToString() + sbWhereKeys.ToString()+" "+v_sort, v_connection);

@@ -482,7 +482,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    sqlwhere.Append(this.OtherWhere);
+                    sqlwhere.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + sqlwhere.ToString() + " " + v_sort, v_connection);

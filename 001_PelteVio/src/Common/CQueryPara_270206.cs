@@ -677,7 +677,7 @@ namespace PelteVio.Common
 				if(lt_sql_qw.Length >0 )
 					lt_sql_qw.Append(" and "+OtherWhere);
 				else
-					lt_sql_qw.Append(OtherWhere);
+					lt_sql_qw.Append(" where "+OtherWhere);
 			}
 			DataTable lt_msdt = CSqlServerDataQueryAcess.Instance().Run(lt_sql_qs.ToString() + lt_sql_qw.ToString() +" "+ v_sort,v_connection);
 			return lt_msdt;

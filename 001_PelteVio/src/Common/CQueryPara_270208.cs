@@ -449,7 +449,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_wherelist.Append(this.OtherWhere);
+					v_wherelist.Append(" where "+this.OtherWhere);
 				}
 			}
 

@@ -246,7 +246,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_TempWhere.Append(OtherWhere);
+					v_TempWhere.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -242,7 +242,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_where_sql.Append(this.OtherWhere);
+                    v_where_sql.Append(" where " + this.OtherWhere);
                 }
             }
 

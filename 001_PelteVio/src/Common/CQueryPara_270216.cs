@@ -513,7 +513,7 @@ namespace PelteVio.Common
 				if(l_wheresql.Length > 0)
 					l_wheresql.Append(" and " + OtherWhere);
 				else
-					l_wheresql.Append(OtherWhere);
+					l_wheresql.Append(" where " + OtherWhere);
 			} 
 			DataTable l_result = CSqlServerDataQueryAcess.Instance().Run(l_strSql.ToString() + l_wheresql.ToString() + " " + v_sort,v_connection);
 			return l_result;

@@ -489,7 +489,7 @@ namespace PelteVio.Common
 					
 				else{
 				
-					vsbwhere.Append(OtherWhere);
+					vsbwhere.Append(" where " + OtherWhere);
 				}
 
 			}

@@ -427,7 +427,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					whereString.Append(OtherWhere);
+					whereString.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -315,7 +315,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    tmp_where.Append(OtherWhere);
+                    tmp_where.Append(" where " + OtherWhere);
                 }
             }
             //执行查询

@@ -305,7 +305,7 @@ namespace PelteVio.Common
 					v_Where.Append(" and " + OtherWhere);
 				}else
 				{
-					v_Where.Append(OtherWhere);
+					v_Where.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_Sql.ToString() + v_Where.ToString() + " " + v_sort,v_connection);

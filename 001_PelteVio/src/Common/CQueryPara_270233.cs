@@ -374,7 +374,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_sqlshow.ToString() + v_sqlwhere.ToString() + " " + v_sort,v_connection);

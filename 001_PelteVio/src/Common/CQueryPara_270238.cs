@@ -232,7 +232,7 @@ namespace PelteVio.Common
 					v_wherequerybuilder.Append(" and " + OtherWhere);
 				}
 				else
-					v_wherequerybuilder.Append(OtherWhere);
+					v_wherequerybuilder.Append(" where " + OtherWhere);
 			}
 			DataTable v_returndatatable = CSqlServerDataQueryAcess.Instance().Run(v_showquerybuilder.ToString()+v_wherequerybuilder.ToString()+" "+v_sort,v_connection);
 			return v_returndatatable;

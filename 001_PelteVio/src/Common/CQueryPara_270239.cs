@@ -726,7 +726,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where "+OtherWhere);
                 }
             }
             DataTable theResultTable;

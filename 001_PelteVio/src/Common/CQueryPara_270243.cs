@@ -207,7 +207,7 @@ namespace PelteVio.Common
         if(v_wherestr.Length> 0)
             v_wherestr.Append(" and "+OtherWhere);
         else
-            v_wherestr.Append(OtherWhere);
+            v_wherestr.Append(" where "+OtherWhere);
       }   
       DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showstr.ToString()+v_wherestr.ToString()+" "+v_sort,v_connection);
 	    return v_dt ;

@@ -307,7 +307,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_wheresb.Append(this.OtherWhere);
+					v_wheresb.Append(" where " + this.OtherWhere);
 				}
 			}
 

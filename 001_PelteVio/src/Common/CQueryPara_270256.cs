@@ -547,7 +547,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -215,7 +215,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_sbwhere.Append(OtherWhere);
+					v_sbwhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_datatable=CSqlServerDataQueryAcess.Instance().Run(v_sbsql.ToString()+v_sbwhere.ToString()+" "+v_sort,v_connection);

@@ -287,7 +287,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where "+OtherWhere);
                 }
             }
 

@@ -375,7 +375,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_sbwheresql.Append(this.OtherWhere);
+                    v_sbwheresql.Append(" where " + this.OtherWhere);
                 }
 
             }

@@ -107,7 +107,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_sbwheresql.Append(this.OtherWhere);
+                    v_sbwheresql.Append(" where " + this.OtherWhere);
                 }
 
             }

@@ -167,7 +167,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where "+OtherWhere);
                 }
             }
 

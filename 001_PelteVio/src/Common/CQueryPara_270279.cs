@@ -154,7 +154,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					wherestr.Append(OtherWhere);
+					wherestr.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(showcolumnstr.ToString() + wherestr.ToString() + " " + v_sort,v_connection);

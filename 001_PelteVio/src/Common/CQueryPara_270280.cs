@@ -128,7 +128,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    v_condition.Append(OtherWhere);
+                    v_condition.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_dtable = CSqlServerDataQueryAcess.Instance().Run(v_showcolumn.ToString() + v_condition.ToString() + " " + v_sort, v_connection); 

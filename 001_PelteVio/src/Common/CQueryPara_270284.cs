@@ -492,7 +492,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    builder2.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

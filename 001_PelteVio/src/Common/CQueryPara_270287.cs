@@ -344,7 +344,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					one_WhereInfo.Append(OtherWhere);
+					one_WhereInfo.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -107,7 +107,7 @@ namespace PelteVio.Common
                 if(sbSqlWhere.Length>0)
                     sbSqlWhere.Append(" and "+OtherWhere);
                 else
-                    sbSqlWhere.Append(OtherWhere);
+                    sbSqlWhere.Append(" where "+OtherWhere);
             }
 			
             System.Data.DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sbSql.ToString()+sbSqlWhere.ToString()+" "+v_sort,v_connection);

@@ -251,7 +251,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run(v_sqlcolum.ToString()+v_sqlwhere.ToString()+" "+v_sort,v_connection);

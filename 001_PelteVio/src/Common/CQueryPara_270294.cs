@@ -624,7 +624,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_tablewhere.Append(OtherWhere);
+					v_tablewhere.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_tablecolumn.ToString() + v_tablewhere.ToString() + " " + v_sort, v_connection);

@@ -155,7 +155,7 @@ _list.Add(  "Amount" , new CTableColumn("Amount","", "Decimal",4));
                 }
                 else
                 {
-                    query_where.Append(this.OtherWhere);
+                    query_where.Append(" where " + this.OtherWhere);
                 }
             }
             

@@ -124,7 +124,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					l_wheresb.Append(this.OtherWhere);
+					l_wheresb.Append(" where " + this.OtherWhere);
 				}
 			}			
 			System.Data.DataTable l_result= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(l_showsb.ToString() + l_wheresb.ToString() +" " +v_sort,v_connection);
@@ -354,7 +354,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					l_wheresb.Append(this.OtherWhere);
+					l_wheresb.Append(" where " + this.OtherWhere);
 				}
 			}			
 			System.Data.DataTable l_result= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(l_showsb.ToString() + l_wheresb.ToString() +" " +v_sort,v_connection);

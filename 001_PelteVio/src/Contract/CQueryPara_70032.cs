@@ -998,7 +998,7 @@ namespace PelteVio.Contract
                 if(t_where.Length > 0)
                     t_where.Append(" and " + OtherWhere);
                 else
-                    t_where.Append(OtherWhere);
+                    t_where.Append(" where " + OtherWhere);
             }
             
             DataTable t_table = CSqlServerDataQueryAcess.Instance().Run(t_show.ToString() + t_where.ToString() + " " + v_sort,v_connection);

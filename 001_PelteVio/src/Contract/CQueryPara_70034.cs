@@ -638,7 +638,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sqlWhereString.Append(this.OtherWhere);
+					sqlWhereString.Append(" where "+ this.OtherWhere);
 				}
 			}
 

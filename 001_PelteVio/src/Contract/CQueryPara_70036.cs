@@ -717,7 +717,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    obj_where.Append(this.OtherWhere);
+                    obj_where.Append(" where " + this.OtherWhere);
                 }
             }
             //---------加入其它操作补充where------------

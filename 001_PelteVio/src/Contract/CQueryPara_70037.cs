@@ -654,7 +654,7 @@ namespace PelteVio.Contract
 				}
 				else 
 				{
-					whereSB.Append(OtherWhere);
+					whereSB.Append(" where " + OtherWhere);
 				}
 			}
 			

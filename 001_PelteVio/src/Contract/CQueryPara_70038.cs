@@ -263,7 +263,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					_sql_where.Append(OtherWhere);
+					_sql_where.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable _dt=CSqlServerDataQueryAcess.Instance().Run(_sql_select.ToString()+_sql_where.ToString()+" "+v_sort,v_connection);//执行语句

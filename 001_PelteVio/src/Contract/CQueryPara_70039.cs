@@ -286,7 +286,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sb_where.Append(this.OtherWhere);
+					sb_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			System.Data.DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb_column.ToString()+sb_where.ToString()+" "+v_sort,v_connection);

@@ -713,7 +713,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
             //sql查询模式

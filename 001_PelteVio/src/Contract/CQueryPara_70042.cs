@@ -759,7 +759,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					l_where.Append(OtherWhere);
+					l_where.Append(" where "+OtherWhere);
 				}
 			}
 			System.Data.DataTable l_dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(l_select.ToString()+l_where.ToString()+" "+v_sort,v_connection);

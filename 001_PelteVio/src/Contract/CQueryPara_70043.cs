@@ -719,7 +719,7 @@ namespace PelteVio.Contract
                }
                else
                {
-                   sbWheres.Append(this.OtherWhere);
+                   sbWheres.Append(" where " + this.OtherWhere);
                }
            }
 

@@ -105,7 +105,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    v_loStr_.Append(OtherWhere);
+                    v_loStr_.Append(" where "+ OtherWhere);
                 }                
             }
             DataTable v_loDataTable = CSqlServerDataQueryAcess.Instance().Run(v_loStr.ToString() + v_loStr_.ToString() + " " + v_sort,v_connection);

@@ -1183,7 +1183,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-                    t_where.Append(OtherWhere);
+                    t_where.Append(" where " + OtherWhere);
 				}									
 			}
 			

@@ -587,7 +587,7 @@ namespace PelteVio.Contract {
 				}
 				else
 				{
-					v_wherebuilder.Append(this.OtherWhere);
+					v_wherebuilder.Append(" where " + this.OtherWhere);
 				}
 			}
 			System.Data.DataTable v_ds = CSqlServerDataQueryAcess.Instance().Run(v_showbuilder.ToString() + v_wherebuilder.ToString() + " " + v_sort,v_connection);

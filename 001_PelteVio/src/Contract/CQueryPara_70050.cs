@@ -721,7 +721,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					_wherebuilder.Append(this.OtherWhere);  
+					_wherebuilder.Append(" where "+this.OtherWhere);  
 				}
 			}
 			#endregion

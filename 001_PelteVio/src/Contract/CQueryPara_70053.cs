@@ -504,7 +504,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    _strwhere.Append(OtherWhere);
+                    _strwhere.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable _result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_sql.ToString() + _strwhere.ToString() + " " + v_sort,v_connection);

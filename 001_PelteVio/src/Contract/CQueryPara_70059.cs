@@ -297,7 +297,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    l_wherestr.Append(OtherWhere);
+                    l_wherestr.Append(" where " + OtherWhere);
                 }
             }
 

@@ -384,7 +384,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    m_where.Append(OtherWhere);
+                    m_where.Append(" where " + OtherWhere);
                 }
             }
             DataTable m_result = CSqlServerDataQueryAcess.Instance().Run(m_sql.ToString() + m_where.ToString() + " " + v_sort, v_connection);

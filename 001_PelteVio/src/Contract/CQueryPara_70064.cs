@@ -374,7 +374,7 @@ if(OtherWhere.Trim()!="")
 	}
 	else
 	{
-		strwhere.Append(OtherWhere);
+		strwhere.Append(" where " + OtherWhere);
 	}
 }
 System.Data.DataTable tb = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(strbul.ToString() + strwhere.ToString() + " " + v_sort,v_connection);

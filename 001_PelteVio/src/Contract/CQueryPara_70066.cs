@@ -346,7 +346,7 @@ public static CTableColumn PackAlone { get { return new CTableColumn("PackAlone"
                 }
                 else
                 {
-                    l_wherestr.Append(OtherWhere);
+                    l_wherestr.Append(" where " + OtherWhere);
                 }
             }
 

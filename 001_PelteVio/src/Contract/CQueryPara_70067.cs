@@ -295,7 +295,7 @@ namespace PelteVio.Contract
 		         }
 		         else
 		         {
-		             v_wherestris.Append(this.OtherWhere);
+		             v_wherestris.Append(" where "+this.OtherWhere);
 		         }
 		     }
 			

@@ -293,7 +293,7 @@ public class CQueryPara_70075: CQueryParaBase
 				}
 				else
 				{
-					v_querywhere.Append(OtherWhere);
+					v_querywhere.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -526,7 +526,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sql_where.Append(this.OtherWhere);
+					sql_where.Append(" where "+this.OtherWhere);
 				}
 
 			}

@@ -298,7 +298,7 @@ get{return new CTableColumn("IsShare" ,"" , "Char" , 30);}
 				}
 				else
 				{
-					wb.Append(OtherWhere);
+					wb.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + wb.ToString() + " " + v_sort , v_connection);

@@ -825,7 +825,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					v_wheresql.Append(  this.OtherWhere);
+					v_wheresql.Append(" where " + this.OtherWhere);
 				}
 			}
 		

@@ -399,7 +399,7 @@ namespace PelteVio.Contract
                     }
                     else
                     {
-                        v_stringwhere.Append(OtherWhere);
+                        v_stringwhere.Append(" where " + OtherWhere);
                     }
                 }
 

@@ -286,7 +286,7 @@ namespace PelteVio.Contract
 			if(OtherWhere.Trim()!="")
 			{
 				if(sbWhere.Length>0) { sbWhere.Append(" and " + OtherWhere); }
-				else { sbWhere.Append(OtherWhere); }
+				else { sbWhere.Append(" where " + OtherWhere); }
 			}
 
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sbWhere.ToString() + " " + v_sort,v_connection);

@@ -192,7 +192,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where "+OtherWhere);
                 }
             }
             DataTable v_dt =  CSqlServerDataQueryAcess.Instance().Run(v_sbuilder.ToString() + v_where.ToString() + " " + v_sort,v_connection);

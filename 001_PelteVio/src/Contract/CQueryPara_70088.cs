@@ -442,7 +442,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					varWhere.Append( OtherWhere);
+					varWhere.Append(" where "+ OtherWhere);
 				}
 			}
 			DataTable v_resultdata = CSqlServerDataQueryAcess.Instance().Run(varField.ToString() + varWhere.ToString()+ " "+ v_sort,v_connection);

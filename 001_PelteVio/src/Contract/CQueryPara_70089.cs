@@ -545,7 +545,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					v_whereSql.Append(OtherWhere);
+					v_whereSql.Append(" where "+OtherWhere);
 				}				
 			}
 

@@ -199,7 +199,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    l_queryWhereDescription.Append(OtherWhere);
+                    l_queryWhereDescription.Append(" where " + OtherWhere);
                 }
             }
 

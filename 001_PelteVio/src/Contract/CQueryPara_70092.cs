@@ -567,7 +567,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					strWhereSql.Append(OtherWhere);
+					strWhereSql.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable result = CSqlServerDataQueryAcess.Instance().Run(strSql.ToString()+strWhereSql.ToString() + " " + v_sort,v_connection);

@@ -530,7 +530,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sql_where.Append(OtherWhere);
+					sql_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sql_show.ToString()+sql_where.ToString()+" "+v_sort,v_connection);

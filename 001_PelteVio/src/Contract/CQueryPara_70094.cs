@@ -796,7 +796,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    subcommandtext.Append(OtherWhere);
+                    subcommandtext.Append(" where " +OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(commandtext.ToString() + subcommandtext.ToString() + " " + v_sort, v_connection);

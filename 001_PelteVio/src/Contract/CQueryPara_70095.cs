@@ -950,7 +950,7 @@ namespace PelteVio.Contract
                         }
                         else
                         {
-                            _WhereSql.Append(OtherWhere);
+                            _WhereSql.Append(" where " + OtherWhere);
                         }
                     }
                     _dt=CSqlServerDataQueryAcess.Instance().Run(_SelectSql.ToString() + _WhereSql.ToString() + " " + v_sort,v_connection);

@@ -626,7 +626,7 @@ namespace PelteVio.Contract
                 }
                 else 
                 {
-                    l_builsql2.Append(this.OtherWhere);
+                    l_builsql2.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable l_table;

@@ -496,7 +496,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
 

@@ -303,7 +303,7 @@ namespace PelteVio.Contract {
 				}
 				else
 				{
-					into.Append(OtherWhere);
+					into.Append(" where "+OtherWhere);
 				}
 			}
 			#endregion

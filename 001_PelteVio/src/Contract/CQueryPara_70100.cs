@@ -508,7 +508,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sb_where.Append(this.OtherWhere);
+					sb_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_where.ToString()+" "+v_sort,v_connection);

@@ -717,7 +717,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    _stringbuilder_2.Append(this.OtherWhere);
+                    _stringbuilder_2.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -210,7 +210,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    v_wherelst.Append(OtherWhere);
+                    v_wherelst.Append(" where " + OtherWhere);
                 }
             }
 

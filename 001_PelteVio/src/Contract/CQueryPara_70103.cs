@@ -1050,7 +1050,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    t_wheresql.Append(OtherWhere);
+                    t_wheresql.Append(" where " + OtherWhere);
                 }
             }
 

@@ -709,7 +709,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					l_wheresql.Append(OtherWhere);
+					l_wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			/*

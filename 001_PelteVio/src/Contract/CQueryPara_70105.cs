@@ -700,7 +700,7 @@ namespace PelteVio.Contract
                  }
                  else
                  {
-                     sbwhere.Append(OtherWhere);
+                     sbwhere.Append(" where " + OtherWhere);
                  }
              }
 

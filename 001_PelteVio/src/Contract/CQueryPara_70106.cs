@@ -473,7 +473,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    v_sbwhere.Append(OtherWhere);
+                    v_sbwhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -555,7 +555,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					emystringbuilder_condition.Append(OtherWhere);
+					emystringbuilder_condition.Append(" where " + OtherWhere);
 				}
 			}
 

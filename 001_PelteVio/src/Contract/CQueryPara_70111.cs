@@ -362,7 +362,7 @@ public class  CQueryPara_70111   :    CQueryParaBase
 			}
 			else
 			{
-				sbWhere.Append(this.OtherWhere);
+				sbWhere.Append(" where "+this.OtherWhere);
 			}
 		}
         DataTable result = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sbWhere.ToString() + " " + v_sort, v_connection);

@@ -486,7 +486,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    sb_sql_where.Append(this.OtherWhere);
+                    sb_sql_where.Append(" where " + this.OtherWhere);
                 }
 
             }

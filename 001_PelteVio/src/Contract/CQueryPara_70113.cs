@@ -746,7 +746,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					sb2.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_rtntable=CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb2.ToString() + " " + v_sort, v_connection);

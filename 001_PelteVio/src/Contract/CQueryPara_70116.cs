@@ -659,7 +659,7 @@ namespace PelteVio.Contract
 				}
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
 			}
 			DataTable v_tb = CSqlServerDataQueryAcess.Instance().Run(v_ShowColumn.ToString()+v_where.ToString()+" "+v_sort,v_connection);

@@ -98,7 +98,7 @@ namespace PelteVio.Contract
 				if (whereSQL.Length > 0) {
 					whereSQL.Append(" and " + this.OtherWhere);
 				} else {
-					whereSQL.Append(this.OtherWhere);
+					whereSQL.Append(" where " + this.OtherWhere);
 				} 
 			}
 

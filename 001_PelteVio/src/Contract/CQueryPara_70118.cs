@@ -261,7 +261,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					strWhere.Append(OtherWhere);
+					strWhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable dt=

@@ -436,7 +436,7 @@ namespace PelteVio.Contract
         }
         else
         {
-          l_sqlstr_where.Append(this.OtherWhere);
+          l_sqlstr_where.Append(" where " + this.OtherWhere);
         }
 
             }

@@ -152,7 +152,7 @@ namespace PelteVio.Contract
                     }
                     else
                     {
-                        v_stringwhere.Append(OtherWhere);
+                        v_stringwhere.Append(" where " + OtherWhere);
                     }
                 }
 

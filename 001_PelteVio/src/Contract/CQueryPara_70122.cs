@@ -345,7 +345,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					v_sbwhere.Append(OtherWhere);
+					v_sbwhere.Append(" where "+OtherWhere);
 				}
 			}
             DataTable v_dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sbsql.ToString()+v_sbwhere.ToString()+" "+v_sort,v_connection);

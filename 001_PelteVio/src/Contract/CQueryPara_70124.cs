@@ -473,7 +473,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					l_wherestr.Append(OtherWhere);
+					l_wherestr.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable l_table=CSqlServerDataQueryAcess.Instance().Run(l_sqlstr.ToString()+l_wherestr.ToString()+" "+v_sort ,v_connection);

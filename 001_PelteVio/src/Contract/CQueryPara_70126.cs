@@ -357,7 +357,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					v_sq_where.Append(OtherWhere);
+					v_sq_where.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable v_return =  DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sq_show.ToString() + v_sq_where.ToString() + " " +v_sort,v_connection);

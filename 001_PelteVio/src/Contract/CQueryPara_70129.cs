@@ -310,7 +310,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sbwhere.Append(OtherWhere);
+					sbwhere.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -330,7 +330,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    _sbwhere.Append(OtherWhere);
+                    _sbwhere.Append(" where " + OtherWhere);
                 }
             }
             return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_sbshow.ToString()+_sbwhere.ToString()+" "+ v_sort,v_connection);

@@ -657,7 +657,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    wheresb.Append(OtherWhere);
+                    wheresb.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sqlsb.ToString() + wheresb.ToString() + " " + v_sort, v_connection);

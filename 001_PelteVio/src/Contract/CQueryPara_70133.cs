@@ -673,7 +673,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    sqlwhere.Append(OtherWhere);
+                    sqlwhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -708,7 +708,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    v_where_sb.Append(OtherWhere);
+                    v_where_sb.Append(" where " + OtherWhere);
                 }
             }
 

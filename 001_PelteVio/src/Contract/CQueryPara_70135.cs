@@ -686,7 +686,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					stringBuilder2.Append(this.OtherWhere);
+					stringBuilder2.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable result=CSqlServerDataQueryAcess.Instance().Run(stringBuilder.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);

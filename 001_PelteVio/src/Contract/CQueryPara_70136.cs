@@ -453,7 +453,7 @@ namespace PelteVio.Contract
                 if (v_where_sql.Length > 0)
                     v_where_sql.Append(" and " + this.OtherWhere);
                 else
-                    v_where_sql.Append(this.OtherWhere);
+                    v_where_sql.Append(" where " + this.OtherWhere);
             }
             DataTable v_data = CSqlServerDataQueryAcess.Instance().Run(v_select_sql.ToString() + v_where_sql.ToString() + " " + v_sort, v_connection);
             return v_data;

@@ -582,7 +582,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					p_wherebuilder.Append(OtherWhere);
+					p_wherebuilder.Append(" where " + OtherWhere);
 				}
 			}
 

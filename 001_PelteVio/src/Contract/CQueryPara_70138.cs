@@ -687,7 +687,7 @@ namespace PelteVio.Contract
 			    }
 			    else
 			    {
-			       sb_where.Append(OtherWhere);
+			       sb_where.Append(" where " + OtherWhere);
 			    }
 			}
 

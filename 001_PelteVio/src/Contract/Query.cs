@@ -358,7 +358,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					strb.Append(this.OtherWhere);
+					strb.Append(" where " + this.OtherWhere);
 				}
 			}
 
@@ -520,7 +520,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					strb.Append(this.OtherWhere);
+					strb.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -612,7 +612,7 @@ namespace PelteVio.Customer
           }
           else
           {
-            sbwhere.Append(OtherWhere);
+            sbwhere.Append(" where "+ OtherWhere);
           }             
         }
     

@@ -296,7 +296,7 @@ namespace PelteVio.Customer
                 if (v_wherestr.Length > 0)
                     v_wherestr.Append(" and " + OtherWhere);
                 else
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where " + OtherWhere);
             }
 
             #endregion

@@ -113,7 +113,7 @@ _list.Add("MainID",new CTableColumn("MainID","" ,"Int" , 1));
                 }
                 else
                 {
-                    t_wherebuilder.Append(this.OtherWhere);
+                    t_wherebuilder.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable returntable = CSqlServerDataQueryAcess.Instance().Run(t_querybuilder.ToString() + t_wherebuilder.ToString() + " " + v_sort, v_connection);

@@ -103,7 +103,7 @@ public override  DataTable Query(string v_sort, SqlConnection v_connection)
         }
         else
         {
-            Sb2.Append(OtherWhere);
+            Sb2.Append(" where " + OtherWhere);
         }
     }
     System.Data.DataTable t_table = CSqlServerDataQueryAcess.Instance().Run(Sb1.ToString() + Sb2.ToString() + " " + v_sort,v_connection);

@@ -186,7 +186,7 @@ namespace PelteVio.Customer
                 }
                 else
                 {
-                    t_wherecondition_list.Append(this.OtherWhere);
+                    t_wherecondition_list.Append(" where "+this.OtherWhere);
                 }
             }
 

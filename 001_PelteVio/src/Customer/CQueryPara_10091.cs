@@ -728,7 +728,7 @@ namespace PelteVio.Customer
 				}
 				else
 				{
-					v_WhereColumn.Append(OtherWhere);
+					v_WhereColumn.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable v_DataTable=CSqlServerDataQueryAcess.Instance().Run(v_ShowColumn.ToString() + v_WhereColumn.ToString() + (" " + v_sort),v_connection);

@@ -367,7 +367,7 @@ namespace PelteVio.Customer
 				if (sb2.Length > 0) {
 					sb2.Append(" and " + this.OtherWhere);
 				} else {
-					sb2.Append(this.OtherWhere);
+					sb2.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb1.ToString() + sb2.ToString() + " " + v_sort, v_connection);

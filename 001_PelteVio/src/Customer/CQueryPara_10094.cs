@@ -293,7 +293,7 @@ namespace PelteVio.Customer
                 }
                 else
                 {
-                    wheres.Append(OtherWhere);
+                    wheres.Append(" where " + OtherWhere);
                 }
             }
             DataTable o_dt = CSqlServerDataQueryAcess.Instance().Run(selects.ToString() + wheres.ToString() + " " + v_sort, v_connection);

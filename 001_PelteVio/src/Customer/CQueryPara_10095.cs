@@ -201,7 +201,7 @@ namespace PelteVio.Customer
 				}
 				else
 				{
-					v_sb_where.Append(this.OtherWhere) ;
+					v_sb_where.Append(" where " + this.OtherWhere) ;
 				}
 			}
 

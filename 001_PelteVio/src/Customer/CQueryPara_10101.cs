@@ -354,7 +354,7 @@ namespace PelteVio.Customer
                 }
                 else
                 {
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
 

@@ -264,7 +264,7 @@ namespace PelteVio.Customer
                 }
                 else
                 {
-                    String_Where.Append(OtherWhere);
+                    String_Where.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(String_Show.ToString() + String_Where.ToString() + " " + v_sort, v_connection);

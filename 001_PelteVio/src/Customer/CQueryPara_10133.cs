@@ -197,7 +197,7 @@ namespace PelteVio.Customer
 				if (v_wheresb.Length>0)
 					v_wheresb.Append(" and "+OtherWhere);
 				else
-					v_wheresb.Append(OtherWhere);
+					v_wheresb.Append(" where "+OtherWhere);
 			}
 			DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_showsb.ToString()+v_wheresb.ToString()+" "+v_sort,v_connection);
 			return v_dt;

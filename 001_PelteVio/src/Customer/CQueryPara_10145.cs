@@ -97,7 +97,7 @@ namespace PelteVio.Customer
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    builder2.Append(" where " + this.OtherWhere);
                 }
             }
             return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

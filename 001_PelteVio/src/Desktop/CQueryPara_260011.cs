@@ -218,7 +218,7 @@ namespace PelteVio.Desktop
 					right.Append(" and " + OtherWhere);
 				}
 				else
-					right.Append(OtherWhere);
+					right.Append(" where " + OtherWhere);
 			}
 			//执行查询
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(left.ToString() + right.ToString() + " " + v_sort,v_connection);

@@ -216,7 +216,7 @@ namespace PelteVio.Desktop
                 }
                 else
                 {
-                    sb_wherecmd.Append(this.OtherWhere);
+                    sb_wherecmd.Append(" where " + this.OtherWhere);
                 }
             }
 

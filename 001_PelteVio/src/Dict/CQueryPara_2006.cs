@@ -174,7 +174,7 @@ namespace PelteVio.Dict
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString() + v_where.ToString() + " " + v_sort,v_connection);

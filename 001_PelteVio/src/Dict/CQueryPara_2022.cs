@@ -231,7 +231,7 @@ namespace PelteVio.Dict
                 }
                 else
                 {
-                    sqlWhere.Append(OtherWhere);
+                    sqlWhere.Append(" where " + OtherWhere);
                 }
             }
             //运行

@@ -222,7 +222,7 @@ namespace PelteVio.Dict
                 }
                 else
                 {
-                    sqlWhere.Append(OtherWhere);
+                    sqlWhere.Append(" where " + OtherWhere);
                 }
             }
             //运行

@@ -120,7 +120,7 @@ namespace PelteVio.Dict
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_rtn_dt = CSqlServerDataQueryAcess.Instance().Run(v_select.ToString() + v_where.ToString() + " " + v_sort, v_connection);

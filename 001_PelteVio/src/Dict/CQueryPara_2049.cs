@@ -211,7 +211,7 @@ namespace PelteVio.Dict
 				}
 				else
 				{
-					ywhere.Append(this.OtherWhere);
+					ywhere.Append(" where "+this.OtherWhere);
 				}
 			}
       System.Data.DataTable ydatatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(yshow.ToString()+ywhere.ToString()+" "+v_sort, v_connection);

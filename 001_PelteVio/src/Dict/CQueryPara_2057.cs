@@ -146,7 +146,7 @@ namespace PelteVio.Dict
               }
               else
               {
-                l_wherestr.Append(this.OtherWhere);
+                l_wherestr.Append(" where " + this.OtherWhere);
               }
             }
             DataTable l_result = CSqlServerDataQueryAcess.Instance().Run(l_showstr.ToString() + l_wherestr.ToString() + " " + v_sort,v_connection);

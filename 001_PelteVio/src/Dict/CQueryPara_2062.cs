@@ -84,7 +84,7 @@ namespace PelteVio.Dict
                 if(wheresql.Length>0)
                     wheresql.Append(" and "+OtherWhere);
                 else 
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where "+OtherWhere);
             }
 
             DataTable datatable = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + wheresql.ToString() + " " + v_sort,v_connection);

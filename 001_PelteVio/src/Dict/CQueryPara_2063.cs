@@ -152,7 +152,7 @@ namespace PelteVio.Dict
 				}
 				else
 				{
-					l_where_sql.Append(this.OtherWhere);
+					l_where_sql.Append(" where "+this.OtherWhere);
 				}
 			}
             DataTable l_tb =CSqlServerDataQueryAcess.Instance().Run(l_showcolum_sql.ToString()+l_where_sql.ToString()+" "+v_sort,v_connection);

@@ -126,7 +126,7 @@ namespace PelteVio.Dict
 				}
 				else
 				{
-					wherecolum.Append(OtherWhere);
+					wherecolum.Append(" where "+OtherWhere);
 				}//end else
 			}//end if
 			System.Data.DataTable _Data=CSqlServerDataQueryAcess.Instance().Run(showcolum.ToString()+wherecolum.ToString()+" "+v_sort,v_connection );

@@ -136,7 +136,7 @@ namespace PelteVio.Dict
                     s_where.Append(" and " + this.OtherWhere);
                 }
                 else
-                    s_where.Append(this.OtherWhere);
+                    s_where.Append(" where " + this.OtherWhere);
             }
 
             DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(s_select.ToString() + s_where.ToString() + " " + v_sort, v_connection);

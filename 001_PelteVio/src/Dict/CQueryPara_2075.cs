@@ -174,7 +174,7 @@ namespace PelteVio.Dict
 				}
 				else
 				{
-					v_wherecol.Append(OtherWhere);
+					v_wherecol.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_showcol.ToString()+v_wherecol.ToString()+" "+v_sort,v_connection);

@@ -199,7 +199,7 @@ namespace PelteVio.Dict
 				if(sb_where.Length>0)
 					sb_where.Append(" and "+OtherWhere);
 				else
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where "+OtherWhere);
 			}
 
 			DataTable table=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb_columname.ToString() + sb_where.ToString()+" "+v_sort,v_connection);

@@ -129,7 +129,7 @@ namespace PelteVio.Fax
 				}
 				else
 				{
-					wherestr.Append(OtherWhere);
+					wherestr.Append(" where "+OtherWhere);
 				}
 			}
 
@@ -333,7 +333,7 @@ namespace PelteVio.Fax
                 }
                 else
                 {
-                    wherestr.Append(OtherWhere);
+                    wherestr.Append(" where " + OtherWhere);
                 }
             }
 
@@ -531,7 +531,7 @@ namespace PelteVio.Fax
 				}
 				else
 				{
-					wherestr.Append(OtherWhere);
+					wherestr.Append(" where "+OtherWhere);
 				}
 			}
 

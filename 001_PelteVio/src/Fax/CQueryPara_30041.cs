@@ -135,7 +135,7 @@ namespace PelteVio.Fax
 					}
 					else
 					{
-						strwhere.Append(this.OtherWhere);
+						strwhere.Append(" where "+this.OtherWhere);
 					}
 				}
 			

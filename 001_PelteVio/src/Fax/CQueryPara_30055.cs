@@ -197,7 +197,7 @@ namespace PelteVio.Fax
 			    if(strBuildWhere.Length >0)
 					strBuildWhere.Append(" and " + OtherWhere);
 				else
-				    strBuildWhere.Append(OtherWhere);
+				    strBuildWhere.Append(" where " + OtherWhere);
 			}
 			
 			DataTable tb = CSqlServerDataQueryAcess.Instance().Run((strBuild.ToString() + strBuildWhere.ToString() + " " + v_sort), v_connection);

@@ -195,7 +195,7 @@ namespace PelteVio.Fax
 				if(v_where.Length>0)
 					v_where.Append(" and "+OtherWhere);
 				else
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 			}
 
 			//4.返回DataTable

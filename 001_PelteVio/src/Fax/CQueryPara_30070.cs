@@ -335,7 +335,7 @@ namespace PelteVio.Fax
 				} 
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where " + OtherWhere);
 				}
 			}
 

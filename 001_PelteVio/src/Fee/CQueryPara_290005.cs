@@ -526,7 +526,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    v_wherelist.Append(this.OtherWhere);
+                    v_wherelist.Append(" where " + this.OtherWhere);
                 }
             }
 

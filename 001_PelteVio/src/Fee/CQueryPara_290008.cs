@@ -490,7 +490,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    m_wheresql.Append(OtherWhere);
+                    m_wheresql.Append(" where " + OtherWhere);
                 }
             }
             

@@ -155,7 +155,7 @@ namespace PelteVio.Fee
 		      }
 		      else
 		      {
-			  wherestr.Append(OtherWhere);
+			  wherestr.Append(" where "+OtherWhere);
 		      }
 		     }
 		     DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(selectstr.ToString()+wherestr.ToString() +" "+v_sort,v_connection);

@@ -342,7 +342,7 @@ namespace PelteVio.Fee
 				}
 				else
 				{
-					sqlstr_where.Append(OtherWhere);
+					sqlstr_where.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable result=CSqlServerDataQueryAcess.Instance().Run(sqlstr_show.ToString()+sqlstr_where.ToString()+" "+v_sort,v_connection);

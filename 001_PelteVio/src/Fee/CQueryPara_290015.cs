@@ -611,7 +611,7 @@ namespace PelteVio.Fee{
 				}
 				else
 				{
-					v_strsql_where.Append(this.OtherWhere);
+					v_strsql_where.Append(" where " + this.OtherWhere);
 				}
 			}
 

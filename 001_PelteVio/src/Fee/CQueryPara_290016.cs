@@ -744,7 +744,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    objs_where.Append(OtherWhere);
+                    objs_where.Append(" where " + OtherWhere);
                 }
             }
             table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(objs_field.ToString() + objs_where.ToString() + " " + v_sort, v_connection);

@@ -334,7 +334,7 @@ namespace PelteVio.Fee
 				if (v_sqlwhere.Length > 0)
 					v_sqlwhere.Append(" and " + OtherWhere);
 				else
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where " + OtherWhere);
 			}
 
 			DataTable v_ret = CSqlServerDataQueryAcess.Instance().Run(v_sqlshow.ToString()

@@ -420,7 +420,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    v_wheresql.Append(OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
                 }
             }
 

@@ -204,7 +204,7 @@ namespace PelteVio.Fee
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where " + OtherWhere);
 				}
 			}
             DataTable v_return_value = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_show.ToString() + v_where.ToString() + " " + v_sort, v_connection);

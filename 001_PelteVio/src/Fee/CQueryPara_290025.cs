@@ -614,7 +614,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    t_local_where.Append(OtherWhere);
+                    t_local_where.Append(" where " + OtherWhere);
                 }
             }
 

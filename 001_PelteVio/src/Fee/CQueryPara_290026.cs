@@ -442,7 +442,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    builder2.Append(" where " + this.OtherWhere);
                 }
             }
             return CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + builder2.ToString() + " " + v_sort, v_connection);

@@ -206,7 +206,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    o_string.Append(OtherWhere);
+                    o_string.Append(" where " + OtherWhere);
                 }
             }
             return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sql_string.ToString() + o_string.ToString() + " " + v_sort,v_connection);

@@ -898,7 +898,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    t_where_clause.Append(OtherWhere);
+                    t_where_clause.Append(" where " + OtherWhere);
                 }
             }
             DataTable t_tab = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(t_select_clause.ToString() + t_where_clause.ToString() + " " + v_sort, v_connection);

@@ -879,7 +879,7 @@ namespace PelteVio.Fee
 				}
 				else
 				{
-					l_where_sql.Append(OtherWhere);
+					l_where_sql.Append(" where " + OtherWhere);
 				}
 			}
 			l_datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(l_sql.ToString() + l_where_sql.ToString() + " " + v_sort, v_connection);

@@ -460,7 +460,7 @@ namespace PelteVio.File
 		        	}
 		        	else
 		        	{
-		        		v_where.Append(OtherWhere);
+		        		v_where.Append(" where " + OtherWhere);
 		        	}
 		       }
 		    DataTable v_return = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_select.ToString() + v_where.ToString() +" "+v_sort,v_connection);
@@ -635,7 +635,7 @@ namespace PelteVio.File
 		        	}
 		        	else
 		        	{
-		        		v_where.Append(OtherWhere);
+		        		v_where.Append(" where " + OtherWhere);
 		        	}
 		       }
 		    DataTable v_return = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_select.ToString() + v_where.ToString() +" "+v_sort,v_connection);

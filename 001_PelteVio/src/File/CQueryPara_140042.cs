@@ -169,7 +169,7 @@ namespace PelteVio.File
 				}
 				else
 				{
-					builder1.Append(this.OtherWhere);
+					builder1.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run(builder.ToString()+builder1.ToString()+" "+v_sort ,v_connection);

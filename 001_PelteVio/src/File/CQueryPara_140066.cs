@@ -174,7 +174,7 @@ namespace PelteVio.File
 				}
 				else
 				{
-					l_sb_where.Append(this.OtherWhere);
+					l_sb_where.Append(" where " + this.OtherWhere);
 				}
 			}
 

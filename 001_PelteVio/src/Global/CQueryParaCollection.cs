@@ -139,7 +139,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    sbWhere.Append(OtherWhere);
+                    sbWhere.Append(" where "+OtherWhere);
                 }
             }
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sbWhere.ToString()+" "+v_sort,v_connection);
@@ -318,7 +318,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    sbWhere.Append(OtherWhere);
+                    sbWhere.Append(" where "+OtherWhere);
                 }
             }
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sbWhere.ToString()+" "+v_sort,v_connection);

@@ -280,7 +280,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    wherestring.Append(this.OtherWhere);
+                    wherestring.Append(" where " + this.OtherWhere);
                 }
             }
 

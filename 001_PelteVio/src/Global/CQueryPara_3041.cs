@@ -322,7 +322,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    wherestring.Append(this.OtherWhere);
+                    wherestring.Append(" where " + this.OtherWhere);
                 }
             }
 

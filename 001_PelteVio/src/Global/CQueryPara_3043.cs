@@ -197,7 +197,7 @@ namespace PelteVio.Global
 				}
 				else
 				{
-					 v_wheresql.Append(OtherWhere);
+					 v_wheresql.Append(" where "+ OtherWhere);
 				}
 			}
 			System.Data.DataTable v_return= CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString()+ " " + v_sort,v_connection);

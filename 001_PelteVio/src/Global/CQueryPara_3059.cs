@@ -122,7 +122,7 @@ namespace PelteVio.Global
 				}
 				else
 				{
-					v_wherecolumn.Append(OtherWhere);
+					v_wherecolumn.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -204,7 +204,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where " + OtherWhere);
                 }
             }
 

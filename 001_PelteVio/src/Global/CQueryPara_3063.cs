@@ -169,7 +169,7 @@ namespace PelteVio.Global
                 } 
                 else
                 {
-                    _conditionBuilder.Append(OtherWhere);
+                    _conditionBuilder.Append(" where " + OtherWhere);
                 }
             }
 

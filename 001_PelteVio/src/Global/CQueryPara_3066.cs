@@ -162,7 +162,7 @@ namespace PelteVio.Global
                 } 
                 else
                 {
-                    _conditionBuilder.Append(OtherWhere);
+                    _conditionBuilder.Append(" where " + OtherWhere);
                 }
             }
 

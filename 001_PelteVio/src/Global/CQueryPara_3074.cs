@@ -305,7 +305,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where "+OtherWhere);
                 }
             }
 

@@ -138,7 +138,7 @@ namespace PelteVio.Global
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where " + OtherWhere);
                 }
             }
 

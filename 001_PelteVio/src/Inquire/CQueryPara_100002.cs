@@ -349,7 +349,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					whereClause.Append(this.OtherWhere);
+					whereClause.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable t_dt = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + whereClause.ToString() + " " + v_sort,v_connection);

@@ -467,7 +467,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    builder_2.Append(OtherWhere);
+                    builder_2.Append(" where " + OtherWhere);
                 }
             }
 

@@ -171,7 +171,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    v_sql_where.Append(this.OtherWhere);
+                    v_sql_where.Append(" where " + this.OtherWhere);
                 }
             }
 

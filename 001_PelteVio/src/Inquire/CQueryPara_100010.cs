@@ -599,7 +599,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    sbwhere.Append(OtherWhere);
+                    sbwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sbcolum.ToString() + sbwhere.ToString() + " " + v_sort, v_connection);

@@ -534,7 +534,7 @@ namespace PelteVio.Inquire
                     _mywherecommandText.Append(" and " + OtherWhere);
                 }
                 else
-                    _mywherecommandText.Append(OtherWhere);
+                    _mywherecommandText.Append(" where " + OtherWhere);
             }
 
             DataTable _temptable =

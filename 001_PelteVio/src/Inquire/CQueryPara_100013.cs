@@ -421,7 +421,7 @@ namespace PelteVio.Inquire
         }
         else
         {
-          _wheresb.Append(OtherWhere);
+          _wheresb.Append(" where "+OtherWhere);
         }
       }
       DataTable _datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_showsb.ToString()+_wheresb.ToString()+" "+v_sort, v_connection);

@@ -448,7 +448,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					sbr_wherestr.Append(OtherWhere);
+					sbr_wherestr.Append(" where "+OtherWhere);
 				}
 			}				
 			DataTable newTable=CSqlServerDataQueryAcess.Instance().Run(sbr_columname.ToString()+sbr_wherestr.ToString()+" "+v_sort,v_connection);

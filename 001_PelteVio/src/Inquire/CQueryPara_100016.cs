@@ -797,7 +797,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					l_where_records_sb.Append(this.OtherWhere);
+					l_where_records_sb.Append(" where "+this.OtherWhere);
 				}
 			}
 				

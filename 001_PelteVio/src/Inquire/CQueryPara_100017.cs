@@ -908,7 +908,7 @@ namespace PelteVio.Inquire
         if(m_strb_where.Length>0){
            m_strb_where.Append(" and "+OtherWhere);
         }else{
-           m_strb_where.Append(OtherWhere);
+           m_strb_where.Append(" where "+OtherWhere);
         }
       }
          //查询数据

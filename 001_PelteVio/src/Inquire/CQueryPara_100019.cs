@@ -294,7 +294,7 @@ namespace PelteVio.Inquire
      if (SqlWhere.Length > 0)
       SqlWhere.Append(" and " + OtherWhere);
      else
-      SqlWhere.Append(OtherWhere);
+      SqlWhere.Append(" where " + OtherWhere);
     }
 			
 			

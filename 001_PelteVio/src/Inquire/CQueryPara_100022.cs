@@ -620,7 +620,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    l_wheresql.Append(OtherWhere);
+                    l_wheresql.Append(" where " + OtherWhere);
                 }
             }
 

@@ -510,7 +510,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                   v_sqlBuilder_Where.Append(OtherWhere);
+                   v_sqlBuilder_Where.Append(" where " + OtherWhere);
                 }
             }
 

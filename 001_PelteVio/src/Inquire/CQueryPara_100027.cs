@@ -502,7 +502,7 @@ namespace PelteVio.Inquire
                     }
                     else
                     {
-                        sb_where.Append(OtherWhere);
+                        sb_where.Append(" where " + OtherWhere);
                     }
                 }
                 DataTable datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb_where.ToString() + " " + v_sort, v_connection);

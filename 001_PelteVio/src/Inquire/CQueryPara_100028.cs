@@ -537,7 +537,7 @@ _arraylist=new ArrayList();
 				}
 				else
 				{
-					sb1.Append(this.OtherWhere);
+					sb1.Append(" where "+this.OtherWhere);
 				}
 			}
 			

@@ -433,7 +433,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					v_where_str.Append(OtherWhere);
+					v_where_str.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_tableresult=CSqlServerDataQueryAcess.Instance().Run(v_query_str.ToString()+v_where_str.ToString()+" "+v_sort,v_connection);

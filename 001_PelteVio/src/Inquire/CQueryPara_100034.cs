@@ -342,7 +342,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    sbwhere.Append(OtherWhere);
+                    sbwhere.Append(" where " + OtherWhere);
                 }
             }
 

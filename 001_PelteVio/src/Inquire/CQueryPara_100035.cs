@@ -155,7 +155,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    sbwhere.Append(OtherWhere);
+                    sbwhere.Append(" where " + OtherWhere);
                 }
             }
 

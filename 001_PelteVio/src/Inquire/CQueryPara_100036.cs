@@ -94,7 +94,7 @@ namespace PelteVio.Inquire
 			}
 			else
 			{
-				where_str.Append(OtherWhere);
+				where_str.Append(" where "+OtherWhere);
 			}
 		}
 		

@@ -530,7 +530,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    v_sqlwhere.Append( this.OtherWhere);                    
+                    v_sqlwhere.Append(" where " + this.OtherWhere);                    
                 }
             }
 		    DataTable v_dt =CSqlServerDataQueryAcess.Instance().Run(v_sqlquery.ToString()+v_sqlwhere.ToString()+" "+v_sort,v_connection);

@@ -611,7 +611,7 @@ public class CQueryPara_100040 : EvlaRa.DataLib.CQueryParaBase
 					}
 					else
 					{
-						strwhere.Append(OtherWhere);
+						strwhere.Append(" where "+OtherWhere);
 					}
 				}
 				

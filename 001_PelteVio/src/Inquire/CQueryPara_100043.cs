@@ -194,7 +194,7 @@ namespace PelteVio.Inquire
 				 }
 				 else
 				 {
-					 v_wherestr.Append(OtherWhere);
+					 v_wherestr.Append(" where " + OtherWhere);
 				 }
 			 }
              DataTable v_resultdatatable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showstr.ToString()+v_wherestr.ToString()+" "+v_sort,v_connection); 

@@ -100,7 +100,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    strwherebuilder.Append(OtherWhere);
+                    strwherebuilder.Append(" where " + OtherWhere);
                 }
             }
 

@@ -492,7 +492,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					v_sb2.Append(OtherWhere);
+					v_sb2.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run(v_sb.ToString()+v_sb2.ToString()+" "+v_sort,v_connection);

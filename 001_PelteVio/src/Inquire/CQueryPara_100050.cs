@@ -348,7 +348,7 @@ namespace PelteVio.Inquire
                 }
                 else
                 {
-                    sbw.Append(OtherWhere);
+                    sbw.Append(" where " + OtherWhere);
                 }
             }
 

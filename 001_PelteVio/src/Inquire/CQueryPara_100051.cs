@@ -592,7 +592,7 @@ namespace PelteVio.Inquire
                 if(v_wherestr.Length>0)
                     v_wherestr.Append(" and " + this.OtherWhere);
                 else
-                    v_wherestr.Append(this.OtherWhere);
+                    v_wherestr.Append(" where " + this.OtherWhere);
             }
 
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_selectstr.ToString()+v_wherestr.ToString()+" "+v_sort,v_connection);

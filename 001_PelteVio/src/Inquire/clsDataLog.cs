@@ -269,7 +269,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					v_whereappend.Append(OtherWhere);
+					v_whereappend.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_temp_dt=CSqlServerDataQueryAcess.Instance().Run(v_strsql.ToString()+v_whereappend.ToString()+" "+v_sort,v_connection);
@@ -491,7 +491,7 @@ namespace PelteVio.Inquire
 				}
 				else
 				{
-					v_whereappend.Append(OtherWhere);
+					v_whereappend.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_temp_dt=CSqlServerDataQueryAcess.Instance().Run(v_strsql.ToString()+v_whereappend.ToString()+" "+v_sort,v_connection);

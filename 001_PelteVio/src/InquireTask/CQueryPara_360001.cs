@@ -368,7 +368,7 @@ using EvlaRa.WebAppPlat;
 				}
 				else
 				{
-					sql_where.Append(this.OtherWhere);
+					sql_where.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -303,7 +303,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where " + OtherWhere);
                 }
             }
             #endregion

@@ -377,7 +377,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    v_wheresb.Append(this.OtherWhere);
+                    v_wheresb.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_columnsb.ToString() + v_wheresb.ToString() + " " + v_sort, v_connection);

@@ -450,7 +450,7 @@ namespace PelteVio.InquireTask
 				}
 				else
 				{
-					m_swhere.Append(this.OtherWhere);
+					m_swhere.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -744,7 +744,7 @@ namespace PelteVio.InquireTask
 				}
 				else
 				{
-                    v_sbsql_where.Append(OtherWhere);
+                    v_sbsql_where.Append(" where " + OtherWhere);
 				}
 			}
             DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sbsql.ToString() + v_sbsql_where.ToString() + " " + v_sort, v_connection);

@@ -694,7 +694,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    _wherelist.Append(OtherWhere);
+                    _wherelist.Append(" where " + OtherWhere);
                 }
             }
             DataTable _dt = CSqlServerDataQueryAcess.Instance().Run(_viewlist.ToString()+_wherelist.ToString()+" "+v_sort, v_connection);

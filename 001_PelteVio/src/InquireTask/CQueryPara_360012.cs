@@ -609,7 +609,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    _sbwhere.Append(OtherWhere);
+                    _sbwhere.Append(" where " + OtherWhere);
                 }
 
 

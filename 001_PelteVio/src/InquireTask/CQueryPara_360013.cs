@@ -681,7 +681,7 @@ namespace PelteVio.InquireTask
 				if (sbufwhere.Length >0)
 					sbufwhere.Append(" and "+ OtherWhere);
 				else
-					sbufwhere.Append(OtherWhere);
+					sbufwhere.Append(" where "+ OtherWhere);
 			}
 
 			DataTable var_dt	=	CSqlServerDataQueryAcess.Instance().Run(sbufsql.ToString()+sbufwhere.ToString() + " "+ v_sort,v_connection);

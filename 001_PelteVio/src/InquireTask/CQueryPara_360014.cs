@@ -568,7 +568,7 @@ namespace PelteVio.InquireTask
 				}
 				else
 				{
-					v_where_txt.Append(this.OtherWhere);
+					v_where_txt.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -173,7 +173,7 @@ namespace PelteVio.InquireTask
 				}
 				else
 				{
-					_cmdsqlwhere.Append(OtherWhere);
+					_cmdsqlwhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable thedt=CSqlServerDataQueryAcess.Instance().Run(_cmdsql.ToString()+_cmdsqlwhere.ToString()+" "+v_sort,v_connection);

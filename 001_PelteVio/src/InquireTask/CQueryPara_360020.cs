@@ -285,7 +285,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_datase = CSqlServerDataQueryAcess.Instance().Run(v_slq.ToString() + v_where.ToString() + " " + v_sort, v_connection);

@@ -233,7 +233,7 @@ public class CQueryPara_360022:CQueryParaBase
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 				}
 			}
 			return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+v_where.ToString()+" "+v_sort,v_connection);

@@ -479,7 +479,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    v_sqlwhere.Append(OtherWhere);
+                    v_sqlwhere.Append(" where " + OtherWhere);
                 }
             }
 

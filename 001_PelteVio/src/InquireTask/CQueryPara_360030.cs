@@ -459,7 +459,7 @@ namespace PelteVio.InquireTask
 				}
 				else
 				{
-					wheresql.Append( OtherWhere );
+					wheresql.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -269,7 +269,7 @@ namespace PelteVio.InquireTask
                 }
                 else
                 {
-                    whereSQL.Append(this.OtherWhere);
+                    whereSQL.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -925,7 +925,7 @@ namespace PelteVio.InquireTask
 					stbWhere.Append( " and " + OtherWhere );
 				}
 				else
-					stbWhere.Append( OtherWhere );
+					stbWhere.Append(" where " + OtherWhere);
 			}
 			//执行后返回数据集
 			DataTable dtb = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(stbProperty.ToString() + stbWhere.ToString() +" " + v_sort, v_connection);

@@ -358,7 +358,7 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString() + " " + v_sort,v_connection);

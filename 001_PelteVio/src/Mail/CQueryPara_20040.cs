@@ -200,7 +200,7 @@ namespace PelteVio.Mail
 				}
 				else				
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_sql.ToString()+sb_where.ToString()+" "+v_sort,v_connection);

@@ -238,7 +238,7 @@ namespace PelteVio.Mail
 				{
 					where_sql.Append(" and " + OtherWhere);
 				}else{
-				    where_sql.Append(OtherWhere);
+				    where_sql.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable datatable=CSqlServerDataQueryAcess.Instance().Run(show_sql.ToString() + where_sql.ToString()+" " + v_sort,v_connection);

@@ -460,7 +460,7 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					wherekeysb.Append(OtherWhere);
+					wherekeysb.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable dt =  CSqlServerDataQueryAcess.Instance().Run(showkeysb.ToString()+wherekeysb.ToString() + " "+v_sort,v_connection);

@@ -358,7 +358,7 @@ namespace PelteVio.Mail
                 }
                 else
                 {
-                    v_wheres.Append(OtherWhere);
+                    v_wheres.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_ret=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_columns.ToString()+v_wheres.ToString()+" "+v_sort,v_connection);

@@ -205,7 +205,7 @@ namespace PelteVio.Mail
                 }
                 else
                 {
-                    v_wherecommand.Append(OtherWhere);
+                    v_wherecommand.Append(" where " + OtherWhere);
                 }
             }
             //本地查询

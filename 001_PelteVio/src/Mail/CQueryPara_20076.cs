@@ -240,7 +240,7 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					sb2.Append(" where " + OtherWhere);
 				}
 			}
 					

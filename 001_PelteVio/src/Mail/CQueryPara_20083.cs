@@ -401,7 +401,7 @@ namespace PelteVio.Mail{
 				}
 				else
 				{
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where "+OtherWhere);
 				}
 			}
 			// connect the two StringBuilder	

@@ -242,7 +242,7 @@ public override DataTable Query(string v_sort,SqlConnection v_connection)
 		}
 		else
 		{
-			tmpsb2.Append(this.OtherWhere);
+			tmpsb2.Append(" where "+this.OtherWhere);
 		}
 	}
 

@@ -286,7 +286,7 @@ namespace PelteVio.Mail
                 }
                 else
                 {
-                    v_sqlwhere.Append(this.OtherWhere);
+                    v_sqlwhere.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -518,7 +518,7 @@ public override DataTable Query(string v_sort,SqlConnection v_connection){
       if(v_wherecause.Length>0)
          v_wherecause.Append(" and " + this.OtherWhere);
       else
-         v_wherecause.Append(this.OtherWhere);
+         v_wherecause.Append(" where " + this.OtherWhere);
   }
   DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_select_sql.ToString() + v_wherecause.ToString() + " " + v_sort,v_connection);
   return v_dt;

@@ -881,7 +881,7 @@ namespace PelteVio.Mail
                 }
                 else
                 {
-                    sbwhereclause.Append(OtherWhere);
+                    sbwhereclause.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable queryresult = CSqlServerDataQueryAcess.Instance().Run(sbscript.ToString()+sbwhereclause.ToString() + @" "+v_sort, v_connection);

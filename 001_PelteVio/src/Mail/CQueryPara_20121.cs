@@ -177,7 +177,7 @@ namespace PelteVio.Mail {
                 }
                 else
                 {
-                    t_where.Append(OtherWhere);
+                    t_where.Append(" where " + OtherWhere);
                 }
             }
           DataTable t_rtn = CSqlServerDataQueryAcess.Instance().Run(t_show.ToString() + t_where.ToString() + " " + v_sort, v_connection);

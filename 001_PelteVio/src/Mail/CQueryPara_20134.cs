@@ -222,7 +222,7 @@ namespace PelteVio.Mail
                 }
                 else
                 {
-                    sb_wherecolumes.Append(OtherWhere);
+                    sb_wherecolumes.Append(" where " + OtherWhere);
                 }
             }
             

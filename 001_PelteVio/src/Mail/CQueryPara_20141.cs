@@ -178,7 +178,7 @@ namespace PelteVio.Mail
                 }
                 else
                 {
-                    sb_wherecolumes.Append(OtherWhere);
+                    sb_wherecolumes.Append(" where " + OtherWhere);
                 }
             }
             

@@ -436,7 +436,7 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					str_where.Append(OtherWhere);
+					str_where.Append(" where "+OtherWhere);
 				}
 			}
 

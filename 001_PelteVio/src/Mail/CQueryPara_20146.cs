@@ -522,7 +522,7 @@ _list.Add("Status", new CTableColumn("Status", "", "Char",71));
 				}
 				else
 				{
-					sb_sql_where.Append(OtherWhere);
+					sb_sql_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run(

@@ -545,7 +545,7 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					sb_where.Append( this.OtherWhere );
+					sb_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			System.Data.DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb_sql.ToString() + sb_where.ToString() + " " + v_sort,v_connection);

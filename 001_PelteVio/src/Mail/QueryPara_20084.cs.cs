@@ -192,7 +192,7 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					sb2.Append(" where " + OtherWhere);
 				}
 			}
 					

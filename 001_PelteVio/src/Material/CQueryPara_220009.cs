@@ -228,7 +228,7 @@ namespace PelteVio.Material
 				}
 				else
 				{
-					strWhereSql.Append( OtherWhere);
+					strWhereSql.Append(" where "+OtherWhere);
 				}
 			}
 

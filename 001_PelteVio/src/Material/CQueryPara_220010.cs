@@ -373,7 +373,7 @@ _arraylist.Add("BarCode");
                 }
                 else
                 {
-                    whereStr.Append(OtherWhere);
+                    whereStr.Append(" where " + OtherWhere);
                 }
             }
 

@@ -258,7 +258,7 @@ using EvlaRa.DataLib;
 				}
 				else
 				{
-					v_wheresqlstr.Append(OtherWhere);
+					v_wheresqlstr.Append(" where "+OtherWhere);
 				}
 
 			}

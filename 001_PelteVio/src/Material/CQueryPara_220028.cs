@@ -156,7 +156,7 @@ using EvlaRa.DataLib;
 				}
 				else
 				{
-					v_wheresqlstr.Append(OtherWhere);
+					v_wheresqlstr.Append(" where "+OtherWhere);
 				}
 
 			}

@@ -144,7 +144,7 @@ _arraylist.Add("BillID");
                 }
                 else
                 {
-                    v_wherepara.Append(OtherWhere);
+                    v_wherepara.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_showpara.ToString() + v_wherepara.ToString() + " " + v_sort,v_connection);

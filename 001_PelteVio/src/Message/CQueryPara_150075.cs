@@ -621,7 +621,7 @@ namespace PelteVio.Message
 				}
 				else
 				{
-					sbwhere.Append(OtherWhere);
+					sbwhere.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -317,7 +317,7 @@ namespace PelteVio.Message
                     }
                     else
                     {
-                        v_wherecondition.Append(OtherWhere);
+                        v_wherecondition.Append(" where " + OtherWhere);
                     }
                 }
 

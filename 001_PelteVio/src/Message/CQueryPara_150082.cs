@@ -219,7 +219,7 @@ namespace PelteVio.Message
             	if(v_wherestr.Length>0)
             	    v_wherestr.Append(" and "+this.OtherWhere);
             	else
-            	    v_wherestr.Append(this.OtherWhere);
+            	    v_wherestr.Append(" where "+this.OtherWhere);
             }
 
             DataTable v_result=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_columnstr.ToString()+v_wherestr.ToString()+" "+v_sort,v_connection);

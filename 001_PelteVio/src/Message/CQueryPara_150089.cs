@@ -103,7 +103,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where "+OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_sqlstr.ToString()+v_wherestr.ToString() +" "+ v_sort, v_connection);

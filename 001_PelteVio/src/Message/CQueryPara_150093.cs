@@ -309,7 +309,7 @@ namespace PelteVio.Message
 				}
 				else
 				{
-					where_sql.Append(this.OtherWhere);				
+					where_sql.Append(" where " + this.OtherWhere);				
 				}
 			}
 			DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + where_sql.ToString() + " " + v_sort,v_connection);

@@ -125,7 +125,7 @@ namespace PelteVio.Message
 				}
 				else
 				{
-					v_strwhere.Append(OtherWhere);
+					v_strwhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_datatable=CSqlServerDataQueryAcess.Instance().Run(v_strshow.ToString()+v_strwhere.ToString()+" "+v_sort,v_connection);

@@ -205,7 +205,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    wherestr.Append(OtherWhere);
+                    wherestr.Append(" where "+OtherWhere);
                 }
             }
             System.Data.DataTable d = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(selectstr.ToString()+wherestr.ToString()+" "+v_sort, v_connection);

@@ -141,7 +141,7 @@ public static EvlaRa.DataLib.CTableColumn QQ
 				}
 				else
 				{
-					v_strwhere.Append(OtherWhere);
+					v_strwhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_datatable=CSqlServerDataQueryAcess.Instance().Run(v_strshow.ToString()+v_strwhere.ToString()+" "+v_sort,v_connection);

@@ -171,7 +171,7 @@ public static EvlaRa.DataLib.CTableColumn CreateUser
 				}
 				else
 				{
-					v_strwhere.Append(OtherWhere);
+					v_strwhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_datatable=CSqlServerDataQueryAcess.Instance().Run(v_strshow.ToString()+v_strwhere.ToString()+" "+v_sort,v_connection);

@@ -153,7 +153,7 @@ namespace PelteVio.Message
 				if (str_where.Length>0) 
 					str_where.Append(" and " + OtherWhere);
 				else
-					str_where.Append(OtherWhere);
+					str_where.Append(" where " + OtherWhere);
 			}
 
 			DataTable _Datatable;

@@ -330,7 +330,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " +this.OtherWhere);
                 }
             }
 

@@ -132,7 +132,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " +this.OtherWhere);
                 }
             }
 

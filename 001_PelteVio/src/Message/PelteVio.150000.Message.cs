@@ -109,7 +109,7 @@ using PelteVio.Message;
 				}
 				else
 				{
-					_where.Append(this.OtherWhere);
+					_where.Append(" where " + this.OtherWhere);
 				}
 			}
 
@@ -319,7 +319,7 @@ using PelteVio.Message;
 				}
 				else
 				{
-					_where.Append(this.OtherWhere);
+					_where.Append(" where " + this.OtherWhere);
 				}
 			}
 

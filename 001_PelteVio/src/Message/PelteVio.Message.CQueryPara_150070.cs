@@ -300,7 +300,7 @@ namespace PelteVio.Message
 				}
 				else
 				{
-					strwherebuilder.Append(OtherWhere);
+					strwherebuilder.Append(" where "+ OtherWhere);
 				}
 			}
 

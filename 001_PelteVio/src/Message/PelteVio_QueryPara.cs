@@ -124,7 +124,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 
@@ -339,7 +339,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 
@@ -584,7 +584,7 @@ namespace PelteVio.Message
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -584,7 +584,7 @@ namespace PelteVio.Order
                 }
                 else
                 {
-                    _mywhere.Append(OtherWhere);
+                    _mywhere.Append(" where "+OtherWhere);
                 }
             }
             DataTable _mydata = (DataTable)CSqlServerDataQueryAcess.Instance().Run(_mysql.ToString() + _mywhere.ToString() + " " + v_sort, v_connection);

@@ -122,7 +122,7 @@ _arraylist.Add("ID");_column_list.Add("ID","自动ID");_list.Add("ID",new CTable
                     }
                     else
                     {
-                        var_wherestr.Append(OtherWhere);
+                        var_wherestr.Append(" where " + OtherWhere);
                     }
                 }
 

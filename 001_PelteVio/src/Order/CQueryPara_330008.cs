@@ -371,7 +371,7 @@ namespace PelteVio.Order
                 }
                 else
                 {
-                    myquerystr_where.Append(this.OtherWhere);
+                    myquerystr_where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable lv_dt = CSqlServerDataQueryAcess.Instance().Run(myquerystr.ToString() + myquerystr_where.ToString() + " " + v_sort,v_connection);

@@ -107,7 +107,7 @@ _arraylist.Add("ID");_column_list.Add("ID","ChatID");_list.Add("ID",new CTableCo
                     }
                     else
                     {
-                        var_wherestr.Append(OtherWhere);
+                        var_wherestr.Append(" where " + OtherWhere);
                     }
                 }
 

@@ -739,7 +739,7 @@ namespace PelteVio.Order
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable o_t = (DataTable)CSqlServerDataQueryAcess.Instance().Run ((v_sql.ToString()+v_where.ToString()+" "+v_sort),v_connection);

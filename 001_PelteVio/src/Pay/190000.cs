@@ -185,7 +185,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					wheresql.Append(OtherWhere);
+					wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable value=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sql.ToString()+wheresql.ToString()+" "+v_sort,v_connection);
@@ -411,7 +411,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					wheresql.Append(OtherWhere);
+					wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable value=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sql.ToString()+wheresql.ToString()+" "+v_sort,v_connection);

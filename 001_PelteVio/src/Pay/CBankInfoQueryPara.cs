@@ -247,7 +247,7 @@ namespace PelteVio.Pay
 				    v_sqlwhere.Append(" and "+ OtherWhere);			
 			    }
 			    else
-				    v_sqlwhere.Append(OtherWhere);
+				    v_sqlwhere.Append(" where "+ OtherWhere);
 		    }
 		
 		    DataTable v_dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString() + v_sqlwhere.ToString() + " " + v_sort,v_connection);

@@ -275,7 +275,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_wherecommandtext.Append(OtherWhere);
+                    v_wherecommandtext.Append(" where " + OtherWhere);
                 }
             }
 
@@ -540,7 +540,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_wherecommandtext.Append(OtherWhere);
+                    v_wherecommandtext.Append(" where " + OtherWhere);
                 }
             }
 

@@ -310,7 +310,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					_sbWhere.Append(OtherWhere);
+					_sbWhere.Append(" where "+OtherWhere);
 				}
 			}
 			//查询

@@ -456,7 +456,7 @@ public class CQueryPara_180022: CQueryParaBase {
 				if(v_where_sb.Length>0){
 					v_where_sb.Append(" and "+OtherWhere);
 				}else{
-					v_where_sb.Append(OtherWhere);
+					v_where_sb.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -638,7 +638,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    wheresb.Append(OtherWhere);
+                    wheresb.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showsb.ToString() + wheresb.ToString() + " " + v_sort, v_connection);

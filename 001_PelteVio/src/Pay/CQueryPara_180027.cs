@@ -692,7 +692,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					wheresb.Append(OtherWhere);
+					wheresb.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -559,7 +559,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_wherecolumSB.Append(OtherWhere);
+                    v_wherecolumSB.Append(" where "+OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showcolumSB.ToString() + v_wherecolumSB.ToString() + " " + v_sort, v_connection);

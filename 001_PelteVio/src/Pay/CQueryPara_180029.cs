@@ -375,7 +375,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					mywhere.Append(OtherWhere);
+					mywhere.Append(" where "+OtherWhere);
 				}
 			}
 			#endregion

@@ -663,7 +663,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_wherebuilder.Append(OtherWhere);
+                    v_wherebuilder.Append(" where " + OtherWhere);
                 }
 			}
 			#endregion

@@ -590,7 +590,7 @@ namespace PelteVio.Pay
         if(wherestr.Length>0)
           wherestr.Append(" and " + OtherWhere);
         else
-          wherestr.Append(OtherWhere);
+          wherestr.Append(" where " + OtherWhere);
     }
      
      DataTable   dt=CSqlServerDataQueryAcess.Instance().Run(showstr.ToString()+wherestr.ToString() +" "+v_sort,v_connection);

@@ -342,7 +342,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    sbwhere.Append(OtherWhere);
+                    sbwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable resultDataTable = CSqlServerDataQueryAcess.Instance().Run(sbselect.ToString() + sbwhere.ToString() + " " + v_sort, v_connection);

@@ -719,7 +719,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					l_sb_where.Append(this.OtherWhere);
+					l_sb_where.Append(" where "+this.OtherWhere);
 				}
 			}
 

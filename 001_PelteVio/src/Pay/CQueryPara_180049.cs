@@ -917,7 +917,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    condition.Append(this.OtherWhere);
+                    condition.Append(" where " + this.OtherWhere);
                 }
             }
             //通过查询访问服件构造数据集

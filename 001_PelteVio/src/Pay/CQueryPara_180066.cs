@@ -493,7 +493,7 @@ namespace PelteVio.Pay
 					            }
 					            else
 					            {
-					                where.Append(OtherWhere);
+					                where.Append(" where " + OtherWhere);
 					            }
 						}
 

@@ -134,7 +134,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_WhereStr.Append(this.OtherWhere);
+                    v_WhereStr.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -103,7 +103,7 @@ namespace PelteVio.Pay
 					}
 					else
 					{
-						v_whereString.Append(OtherWhere);
+						v_whereString.Append(" where "+OtherWhere);
 					}
 				}
 				DataTable v_table=CSqlServerDataQueryAcess.Instance().Run(v_sqlString.ToString()+v_whereString.ToString()+" "+v_sort,v_connection);

@@ -626,7 +626,7 @@ namespace PelteVio.Pay
                 } 
                 else
                 {
-                    sb_where.Append(OtherWhere);
+                    sb_where.Append(" where " + OtherWhere);
                 }
             }
 

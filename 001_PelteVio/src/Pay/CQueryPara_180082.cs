@@ -425,7 +425,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					sql_suffix.Append(OtherWhere);
+					sql_suffix.Append(" where " + OtherWhere);
 				}
 			}
             DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(sql_prefix.ToString() + sql_suffix.ToString() + " " + v_sort, v_connection);

@@ -473,7 +473,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					tmpWhere.Append(this.OtherWhere);
+					tmpWhere.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable tmpDataTable = CSqlServerDataQueryAcess.Instance().Run(tmpstrb.ToString()+tmpWhere.ToString()+" "+v_sort,v_connection);

@@ -136,7 +136,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_strb_where.Append(OtherWhere);
+					v_strb_where.Append(" where "+OtherWhere);
 				}
 			}
 

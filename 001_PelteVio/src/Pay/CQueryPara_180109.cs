@@ -212,7 +212,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_strb_where.Append(OtherWhere);
+					v_strb_where.Append(" where "+OtherWhere);
 				}
 			}
 

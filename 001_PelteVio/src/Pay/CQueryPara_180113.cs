@@ -122,7 +122,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    wherehql.Append(this.OtherWhere);
+                    wherehql.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable table = CSqlServerDataQueryAcess.Instance().Run(hql.ToString() + wherehql.ToString() + " " + v_sort, v_connection);

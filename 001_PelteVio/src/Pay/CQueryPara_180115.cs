@@ -204,7 +204,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    whereset.Append(OtherWhere);
+                    whereset.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(columnset.ToString() + whereset.ToString() + " " + v_sort, v_connection);

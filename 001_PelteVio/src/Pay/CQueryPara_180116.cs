@@ -91,7 +91,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    wherebuilder.Append(this.OtherWhere);
+                    wherebuilder.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sqlbuilder.ToString() + wherebuilder.ToString() + " " + v_sort, v_connection);

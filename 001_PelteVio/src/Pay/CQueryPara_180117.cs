@@ -249,7 +249,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    l_wherepara.Append(this.OtherWhere);
+                    l_wherepara.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable l_result = CSqlServerDataQueryAcess.Instance().Run(l_querypara.ToString()

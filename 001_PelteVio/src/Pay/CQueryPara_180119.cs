@@ -292,7 +292,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_wheresqlpart.Append(OtherWhere);
+					v_wheresqlpart.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -325,7 +325,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_wheresqlpart.Append(OtherWhere);
+					v_wheresqlpart.Append(" where "+OtherWhere);
 				}
 			}
 			

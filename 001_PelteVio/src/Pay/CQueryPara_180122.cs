@@ -146,7 +146,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_strmysql_where.Append(OtherWhere);
+					v_strmysql_where.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -294,7 +294,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					m_sb_where.Append(OtherWhere); 
+					m_sb_where.Append(" where "+OtherWhere); 
 				}
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(m_sb.ToString()+m_sb_where.ToString()+" "+v_sort,v_connection);

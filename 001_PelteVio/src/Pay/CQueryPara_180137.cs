@@ -545,7 +545,7 @@ namespace PelteVio.Pay
                     if (v_where.Length > 0)
                         v_where.Append(" and " + OtherWhere);
                     else
-                        v_where.Append(OtherWhere);
+                        v_where.Append(" where " + OtherWhere);
                 }	
 				
         return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_select.ToString() + v_where.ToString() + " " + v_sort,v_connection);

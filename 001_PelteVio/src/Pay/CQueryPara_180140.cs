@@ -276,7 +276,7 @@ namespace PelteVio.Pay
 	            }
                 else
                 {
-                    so_sb_where.Append(OtherWhere);
+                    so_sb_where.Append(" where " + OtherWhere);
                 }
             }
 

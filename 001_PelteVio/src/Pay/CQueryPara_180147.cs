@@ -470,7 +470,7 @@ namespace PelteVio.Pay
 			   }
 			   else
 			   {
-				   v_sb_where.Append(OtherWhere);
+				   v_sb_where.Append(" where "+OtherWhere);
 			   }
 		   }
 

@@ -170,7 +170,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_where_builder.Append(OtherWhere);
+                    v_where_builder.Append(" where " + OtherWhere);
                 }
             }
 			System.Data.DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run((v_show_builder.ToString()) + (v_where_builder.ToString()) + " " + v_sort,v_connection);

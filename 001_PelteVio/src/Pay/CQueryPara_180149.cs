@@ -428,7 +428,7 @@ namespace PelteVio.Pay
 				if (stringBuilder2.Length > 0)
 					stringBuilder2.Append(" and " + this.OtherWhere);
 				else
-					stringBuilder2.Append(this.OtherWhere);
+					stringBuilder2.Append(" where " + this.OtherWhere);
 			}
 			return CSqlServerDataQueryAcess.Instance().Run(stringBuilder1.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);
 		}

@@ -1018,7 +1018,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					sb_wherepara.Append(OtherWhere);
+					sb_wherepara.Append(" where "+OtherWhere);
 				}
 			}
 	

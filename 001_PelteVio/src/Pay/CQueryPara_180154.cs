@@ -330,7 +330,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                   v_stb_where.Append(OtherWhere);
+                   v_stb_where.Append(" where "+OtherWhere);
                 }
             }
             System.Data.DataTable v_dt_result =CSqlServerDataQueryAcess.Instance().Run(v_stb_sql.ToString()+v_stb_where.ToString()+" "+v_sort,v_connection);

@@ -346,7 +346,7 @@ namespace PelteVio.Pay
 				}
                 else
                 {
-                    t_wherestr.Append(OtherWhere);
+                    t_wherestr.Append(" where " + OtherWhere);
                 }
             }
             

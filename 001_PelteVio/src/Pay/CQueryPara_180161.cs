@@ -286,7 +286,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_wherestr.Append(OtherWhere);
+					v_wherestr.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_querystr.ToString()+v_wherestr.ToString()+" "+v_sort,v_connection);

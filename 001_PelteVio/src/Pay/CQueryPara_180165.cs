@@ -660,7 +660,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -491,7 +491,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					sb_where.Append(this.OtherWhere);
+					sb_where.Append(" where "+this.OtherWhere);
 				}
 			}
 

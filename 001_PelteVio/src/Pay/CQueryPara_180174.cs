@@ -478,7 +478,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    l_wheresql.Append(OtherWhere);
+                    l_wheresql.Append(" where " + OtherWhere);
                 }
             }
 

@@ -304,7 +304,7 @@ namespace PelteVio.Pay
 				if(v_whereclause.Length > 0)
 					v_whereclause.Append(" and " + OtherWhere);
 				else
-					v_whereclause.Append(OtherWhere);
+					v_whereclause.Append(" where " + OtherWhere);
 			}
 			DataTable v_result = CSqlServerDataQueryAcess.Instance().Run(v_strsql.ToString() + v_whereclause.ToString() + " " + v_sort ,v_connection);
 

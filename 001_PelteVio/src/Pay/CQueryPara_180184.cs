@@ -185,7 +185,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    _stringbuilder2.Append(this.OtherWhere);
+                    _stringbuilder2.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable _datatable = CSqlServerDataQueryAcess.Instance().Run(_stringbuilder1.ToString() + _stringbuilder2.ToString() + " " + v_sort, v_connection);

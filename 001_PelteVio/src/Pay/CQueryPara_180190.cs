@@ -226,7 +226,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_sqlwherebuilder.Append(this.OtherWhere);
+                    v_sqlwherebuilder.Append(" where " + this.OtherWhere);
                 }
             }
 

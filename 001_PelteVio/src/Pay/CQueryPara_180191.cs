@@ -427,7 +427,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    InsertionList.Append(this.OtherWhere);
+                    InsertionList.Append(" where " + this.OtherWhere);
                 }
             }
 

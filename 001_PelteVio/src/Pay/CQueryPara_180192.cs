@@ -278,7 +278,7 @@ namespace PelteVio.Pay
             {
                 if (sqlWhere.Length > 0)
                     sqlWhere.Append(" and " + OtherWhere);
-                else sqlWhere.Append(OtherWhere);
+                else sqlWhere.Append(" where " + OtherWhere);
             }
 
             

@@ -276,7 +276,7 @@ public class CQueryPara_180195 : CQueryParaBase
 			}
 			else
 			{
-				var_where.Append(OtherWhere);
+				var_where.Append(" where "+OtherWhere);
 			}
 		}
 

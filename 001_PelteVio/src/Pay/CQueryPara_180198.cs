@@ -375,7 +375,7 @@ public class CQueryPara_180198 : CQueryParaBase
 			}
 			else
 			{
-				var_where.Append(OtherWhere);
+				var_where.Append(" where "+OtherWhere);
 			}
 		}
 

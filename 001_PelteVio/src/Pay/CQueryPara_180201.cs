@@ -100,7 +100,7 @@ namespace PelteVio.Pay {
                     sqlw.Append(" and " + OtherWhere);
                 }
                 else {
-                    sqlw.Append(OtherWhere);
+                    sqlw.Append(" where " + OtherWhere);
                 }
     		}
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + sqlw.ToString() + " " + v_sort, v_connection);

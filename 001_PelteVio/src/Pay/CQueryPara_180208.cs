@@ -294,7 +294,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_v_query_where.Append(OtherWhere);
+					v_v_query_where.Append(" where "+OtherWhere);
 				}
 			}
 

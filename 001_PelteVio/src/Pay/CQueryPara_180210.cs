@@ -504,7 +504,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					t_wherestring.Append(OtherWhere);
+					t_wherestring.Append(" where " + OtherWhere);
 				}
 			}
             

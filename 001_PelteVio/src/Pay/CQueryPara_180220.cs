@@ -325,7 +325,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    _wherecmd.Append(this.OtherWhere);
+                    _wherecmd.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable _result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_sqlcmd.ToString() + _wherecmd.ToString() + " " + v_sort, v_connection);

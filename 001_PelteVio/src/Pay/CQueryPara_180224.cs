@@ -403,7 +403,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_sqlwhere.Append(this.OtherWhere);
+                    v_sqlwhere.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable v_reval = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sqlselect.ToString() + v_sqlwhere.ToString() + " " + v_sort, v_connection);

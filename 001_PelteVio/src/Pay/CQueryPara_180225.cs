@@ -288,7 +288,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-		      	    sb_where.Append(OtherWhere);
+		      	    sb_where.Append(" where "+OtherWhere);
 				}
 				 
 		    }	 

@@ -406,7 +406,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -431,7 +431,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    v_sb_where.Append(this.OtherWhere);
+                    v_sb_where.Append(" where " + this.OtherWhere);
                 }
             }
 

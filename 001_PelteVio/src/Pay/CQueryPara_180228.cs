@@ -349,7 +349,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -440,7 +440,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					m_wherepara.Append(OtherWhere);
+					m_wherepara.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -341,7 +341,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    _sqlwhere.Append(OtherWhere);
+                    _sqlwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable _result = CSqlServerDataQueryAcess.Instance().Run(_sql.ToString() + _sqlwhere.ToString() + " " + v_sort , v_connection);
@@ -635,7 +635,7 @@ namespace PelteVio.Pay
                 }
                 else
                 {
-                    _sqlwhere.Append(OtherWhere);
+                    _sqlwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable _result = CSqlServerDataQueryAcess.Instance().Run(_sql.ToString() + _sqlwhere.ToString() + " " + v_sort , v_connection);

@@ -337,7 +337,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    sbWhereStr.Append(OtherWhere);
+                    sbWhereStr.Append(" where " + OtherWhere);
                 }
             }
             DataTable dataTable = CSqlServerDataQueryAcess.Instance().Run(sbShowStr.ToString() + sbWhereStr.ToString() + " " + v_sort, v_connection);
@@ -656,7 +656,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    sbWhereStr.Append(OtherWhere);
+                    sbWhereStr.Append(" where " + OtherWhere);
                 }
             }
             DataTable dataTable = CSqlServerDataQueryAcess.Instance().Run(sbShowStr.ToString() + sbWhereStr.ToString() + " " + v_sort, v_connection);

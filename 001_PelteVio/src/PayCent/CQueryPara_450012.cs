@@ -560,7 +560,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    t_sbWhere.Append(OtherWhere);
+                    t_sbWhere.Append(" where "+OtherWhere);
                 }
             }
 			

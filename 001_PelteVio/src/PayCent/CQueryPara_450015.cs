@@ -874,7 +874,7 @@ namespace PelteVio.PayCent
 				}
 				else
 				{
-					stringBuilder2.Append(this.OtherWhere);
+					stringBuilder2.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(stringBuilder.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);

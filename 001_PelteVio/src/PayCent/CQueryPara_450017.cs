@@ -767,7 +767,7 @@ namespace PelteVio.PayCent
 				}
 				else
 				{
-					sbWhere.Append(this.OtherWhere);
+					sbWhere.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sbWhere.ToString()+" "+v_sort,v_connection);

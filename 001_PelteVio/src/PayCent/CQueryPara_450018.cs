@@ -301,7 +301,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where " + OtherWhere);
                 }
             }
 

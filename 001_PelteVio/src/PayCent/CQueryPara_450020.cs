@@ -641,7 +641,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    v_strwhere.Append(OtherWhere);
+                    v_strwhere.Append(" where " + OtherWhere);
                 }
             }
 

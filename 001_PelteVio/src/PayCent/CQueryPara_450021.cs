@@ -404,7 +404,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    sqlwhere.Append(this.OtherWhere);
+                    sqlwhere.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -437,7 +437,7 @@ namespace PelteVio.PayCent
 				}
 				else
 				{
-					v_wherecolumn.Append(OtherWhere);
+					v_wherecolumn.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -818,7 +818,7 @@ namespace PelteVio.PayCent{
 				}
 				else
 				{
-					builder_where.Append(this.OtherWhere);
+					builder_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			System.Data.DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder_show.ToString() + builder_where.ToString() + " " + v_sort, v_connection);

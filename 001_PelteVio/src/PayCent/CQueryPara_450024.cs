@@ -140,7 +140,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    appendsqlwhere.Append( OtherWhere );
+                    appendsqlwhere.Append(" where " + OtherWhere);
                 }
             }
 	        DataTable dt=CSqlServerDataQueryAcess.Instance().Run(appendsqlshow.ToString()+appendsqlwhere.ToString()+" "+v_sort,v_connection);

@@ -211,7 +211,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    whh.Append(this.OtherWhere);
+                    whh.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(wrh.ToString() + whh.ToString() + " " + v_sort, v_connection);

@@ -300,7 +300,7 @@ namespace PelteVio.PayCent
                 }
                 else
                 {
-                    v_sb_wherestr.Append(OtherWhere);
+                    v_sb_wherestr.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt_return = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sb_showstr.ToString() + v_sb_wherestr.ToString() + " " + v_sort, v_connection);

@@ -485,7 +485,7 @@ namespace PelteVio.PayCent
 				}
 				else
 				{
-					_wherevarstr.Append(OtherWhere);
+					_wherevarstr.Append(" where " + OtherWhere);
 				}
 			}
 

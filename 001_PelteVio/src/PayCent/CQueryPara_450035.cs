@@ -408,7 +408,7 @@ _arraylist.Add("ID");
                 }
                 else
                 {
-                    t_wherebuilder.Append(OtherWhere);
+                    t_wherebuilder.Append(" where " + OtherWhere);
                 }
             }
 

@@ -219,7 +219,7 @@ public class CQueryPara_450036 : CQueryParaBase
 			}
 			else
 			{
-				v_wheresql.Append(OtherWhere);
+				v_wheresql.Append(" where " + OtherWhere);
 			}
 		}
 		

@@ -644,7 +644,7 @@ namespace PelteVio.Produce{
 				}
 				else
 				{
-					v_sb_where.Append(OtherWhere);
+					v_sb_where.Append(" where "+OtherWhere);
 				}
 			}
 

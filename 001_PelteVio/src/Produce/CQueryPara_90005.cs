@@ -684,7 +684,7 @@ namespace PelteVio.Produce
                  }
                  else
                  {
-                     sb_Constraint.Append(OtherWhere);
+                     sb_Constraint.Append(" where " + OtherWhere);
                  }
              }
              DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb_Constraint.ToString() + " " + v_sort, v_connection);

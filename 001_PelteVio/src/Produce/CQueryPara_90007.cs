@@ -339,7 +339,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					builder2.Append(this.OtherWhere);
+					builder2.Append(" where " + this.OtherWhere);
 				}
 			}
 			dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

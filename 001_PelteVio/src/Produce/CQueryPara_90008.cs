@@ -730,7 +730,7 @@ namespace PelteVio.Produce
                 if (_wherestr.Length > 0)
                     _wherestr.Append(" and " + OtherWhere);
                 else
-                    _wherestr.Append(OtherWhere);
+                    _wherestr.Append(" where " + OtherWhere);
             }
 
             DataTable _wherehs_dt = CSqlServerDataQueryAcess.Instance().Run(_showstr.ToString() + _wherestr.ToString() + " " + v_sort,v_connection);

@@ -360,7 +360,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where " + OtherWhere);
 				}
 			}
 			

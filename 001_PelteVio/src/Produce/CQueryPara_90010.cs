@@ -793,7 +793,7 @@ namespace PelteVio.Produce
                 }
                 else
                 {
-                    v_wheresql.Append(OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
                 }
             }
             //执行SQL Server查询访问

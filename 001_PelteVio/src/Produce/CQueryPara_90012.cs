@@ -741,7 +741,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					v_strwhere.Append(OtherWhere);
+					v_strwhere.Append(" where " + OtherWhere);
 				}
 			}
 

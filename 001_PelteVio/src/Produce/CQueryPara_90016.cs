@@ -538,7 +538,7 @@ namespace PelteVio.Produce
                 }
                 else
                 {
-                    wherestr.Append(OtherWhere);
+                    wherestr.Append(" where " + OtherWhere);
                 }
             }
             DataTable retdt = CSqlServerDataQueryAcess.Instance().Run(sqlstr.ToString() + wherestr.ToString() + " " + v_sort, v_connection);

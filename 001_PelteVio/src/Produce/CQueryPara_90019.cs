@@ -359,7 +359,7 @@ namespace PelteVio.Produce
 				if(v_wheresql.Length > 0)
 					v_wheresql.Append(" and " + this.OtherWhere);
 				else
-					v_wheresql.Append(this.OtherWhere);
+					v_wheresql.Append(" where " + this.OtherWhere);
 
 			}
             

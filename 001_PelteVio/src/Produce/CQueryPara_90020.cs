@@ -592,7 +592,7 @@ namespace PelteVio.Produce
                 if (wherePara.Length > 0)
                     wherePara.Append(" and " + OtherWhere);
                 else
-                    wherePara.Append(OtherWhere);
+                    wherePara.Append(" where " + OtherWhere);
             }
             System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(showPara.ToString() + wherePara.ToString() + " " + v_sort, v_connection);
             return dt;

@@ -272,7 +272,7 @@ namespace PelteVio.Produce
                 }
                 else
                 {
-                    l_sbWhere.Append(OtherWhere);
+                    l_sbWhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable l_dt = CSqlServerDataQueryAcess.Instance().Run(l_sbShow.ToString() + l_sbWhere.ToString() + " " + v_sort, v_connection);

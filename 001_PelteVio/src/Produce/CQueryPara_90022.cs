@@ -276,7 +276,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					sql_where.Append( OtherWhere);
+					sql_where.Append(" where "+OtherWhere);
 				}
 
 			}

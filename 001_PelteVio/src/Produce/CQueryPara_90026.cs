@@ -903,7 +903,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					v_wheresql.Append(this.OtherWhere);
+					v_wheresql.Append(" where "+this.OtherWhere);
 				}
 			}
 			

@@ -557,7 +557,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable o_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString() + v_wheresql.ToString() + " " + v_sort,v_connection);

@@ -172,7 +172,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					stringBuilder2.Append(OtherWhere);
+					stringBuilder2.Append(" where " + OtherWhere);
 				}
 			}
 			return CSqlServerDataQueryAcess.Instance().Run(stringBuilder.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);

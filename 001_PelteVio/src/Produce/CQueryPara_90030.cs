@@ -277,7 +277,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					v_wherecolumnname.Append(this.OtherWhere);
+					v_wherecolumnname.Append(" where " + this.OtherWhere);
 				}
 			}			
 			System.Data.DataTable v_datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showcolumnname.ToString() + v_wherecolumnname.ToString() + " " + v_sort,v_connection);

@@ -189,7 +189,7 @@ namespace PelteVio.Produce
                 }
                 else
                 {
-                    conditionbuilder.Append(OtherWhere);
+                    conditionbuilder.Append(" where " + OtherWhere);
                 }
             }
             DataTable dataSource = CSqlServerDataQueryAcess.Instance().Run(sqlbuilder.ToString() + conditionbuilder.ToString() + " " + v_sort, v_connection);

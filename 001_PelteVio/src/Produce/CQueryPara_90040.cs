@@ -266,7 +266,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					v_sb2.Append(this.OtherWhere);
+					v_sb2.Append(" where "+this.OtherWhere);
 				}
 			}
 			

@@ -678,7 +678,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					m_whereString.Append(OtherWhere);
+					m_whereString.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -615,7 +615,7 @@ namespace PelteVio.Produce
 					}
 					else
 					{
-					rs_cmd.Append(OtherWhere);
+					rs_cmd.Append(" where "+OtherWhere);
 					}
 				}
 			DataTable rs_data=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_cmd.ToString() + rs_cmd.ToString()+" "+v_sort,v_connection); 

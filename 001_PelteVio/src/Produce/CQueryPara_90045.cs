@@ -137,7 +137,7 @@ namespace PelteVio.Produce
 				}
 				else
 				{
-					sql_where.Append( OtherWhere);
+					sql_where.Append(" where "+OtherWhere);
 				}
 
 			}

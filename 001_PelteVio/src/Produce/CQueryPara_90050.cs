@@ -450,7 +450,7 @@ namespace PelteVio.Produce
                 }
                 else
                 {
-                    sbwhere.Append(OtherWhere);
+                    sbwhere.Append(" where " + OtherWhere);
                 }
             }
 

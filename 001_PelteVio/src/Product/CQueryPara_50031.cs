@@ -894,7 +894,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    _wherestring.Append(OtherWhere);
+                    _wherestring.Append(" where " + OtherWhere);
                 }
             }
 

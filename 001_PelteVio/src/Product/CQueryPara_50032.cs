@@ -287,7 +287,7 @@ if (OtherWhere.Trim() != "")
     if (where_builder.Length >0)
           where_builder.Append(" and "+OtherWhere);
     else
-         where_builder.Append(OtherWhere);
+         where_builder.Append(" where "+OtherWhere);
 }
 DataTable dt = CSqlServerDataQueryAcess.Instance().Run(show_builder.ToString()+where_builder.ToString()+" "+v_sort,v_connection);
 return dt;

@@ -165,7 +165,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_temptable.Append(this.OtherWhere);
+					v_temptable.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable v_resultdt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_strsql.ToString() + v_temptable.ToString() + " " + v_sort,v_connection);

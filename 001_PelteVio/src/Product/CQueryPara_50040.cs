@@ -723,7 +723,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    tmp_where.Append(OtherWhere);
+                    tmp_where.Append(" where " + OtherWhere);
                 }
             }
 

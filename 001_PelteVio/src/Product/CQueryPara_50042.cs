@@ -756,7 +756,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					stbwhere.Append(this.OtherWhere);
+					stbwhere.Append(" where "+this.OtherWhere);
 				}
 			}			
 			DataTable o_table=CSqlServerDataQueryAcess.Instance().Run(stbsql.ToString()+stbwhere.ToString()+" "+v_sort, v_connection);

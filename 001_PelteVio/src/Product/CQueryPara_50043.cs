@@ -389,7 +389,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    o_sbwhere.Append(OtherWhere);
+                    o_sbwhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable o_dt = CSqlServerDataQueryAcess.Instance().Run(o_sb.ToString() + o_sbwhere.ToString() + " " + v_sort, v_connection);

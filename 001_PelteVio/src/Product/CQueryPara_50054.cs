@@ -305,7 +305,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    t_wherestr.Append(OtherWhere);
+                    t_wherestr.Append(" where " + OtherWhere);
                 }
             }
 

@@ -201,7 +201,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where "+ OtherWhere);
 				}
 			}
 			System.Data.DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString()+v_wheresql.ToString()+" "+v_sort,v_connection);

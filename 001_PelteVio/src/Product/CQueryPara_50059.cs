@@ -390,7 +390,7 @@ using EvlaRa.WebAppPlat;
                 }
                 else
                 {
-                    v_wherebuilder.Append(OtherWhere);
+                    v_wherebuilder.Append(" where " + OtherWhere);
                 }
             }
 

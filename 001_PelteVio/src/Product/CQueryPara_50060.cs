@@ -131,7 +131,7 @@ using EvlaRa.WebAppPlat;
                 }
                 else
                 {
-                    v_wherebuilder.Append(OtherWhere);
+                    v_wherebuilder.Append(" where " + OtherWhere);
                 }
             }
 			DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(v_builder.ToString()+v_wherebuilder.ToString()+" "+v_sort,v_connection);

@@ -581,7 +581,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    t_where.Append(this.OtherWhere);
+                    t_where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable t_dt = CSqlServerDataQueryAcess.Instance().Run(t_sub.ToString()+t_where.ToString()+" " + v_sort,v_connection);

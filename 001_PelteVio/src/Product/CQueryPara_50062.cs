@@ -176,7 +176,7 @@ namespace PelteVio.Product
                     }
                     else
                     {
-                        twherestr.Append(this.OtherWhere);
+                        twherestr.Append(" where "+this.OtherWhere);
                     }
                 }
                 DataTable dt=CSqlServerDataQueryAcess.Instance().Run(tsql.ToString()+twherestr.ToString()+" "+v_sort,v_connection);

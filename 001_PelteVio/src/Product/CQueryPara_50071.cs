@@ -241,7 +241,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -338,7 +338,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -349,7 +349,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					aftersql.Append(OtherWhere);
+					aftersql.Append(" where "+OtherWhere);
 				} 
 			}
     		 

@@ -393,7 +393,7 @@ namespace PelteVio.Product
                }
                else
                {
-                   Sql_where.Append(this.OtherWhere);
+                   Sql_where.Append(" where " + this.OtherWhere);
 
                }
            }

@@ -199,7 +199,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    wheresb.Append(OtherWhere);
+                    wheresb.Append(" where " + OtherWhere);
                 }
             }
             

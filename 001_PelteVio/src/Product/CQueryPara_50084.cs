@@ -422,7 +422,7 @@ namespace PelteVio.Product
 
                 {
 
-                    wheresb.Append(OtherWhere);
+                    wheresb.Append(" where " + OtherWhere);
 
                 }
 

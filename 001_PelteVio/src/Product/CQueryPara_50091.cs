@@ -92,7 +92,7 @@ using EvlaRa.DataLib;
 				}
 				else
 				{
-					v_where_sql.Append(OtherWhere);
+					v_where_sql.Append(" where "+OtherWhere);
 				}
    }
 

@@ -221,7 +221,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    v_wherebuffer.Append(this.OtherWhere);
+                    v_wherebuffer.Append(" where " + this.OtherWhere);
                 }
             }  
 

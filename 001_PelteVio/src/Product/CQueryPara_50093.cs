@@ -365,7 +365,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    lv_query_where_sb.Append(OtherWhere);
+                    lv_query_where_sb.Append(" where " + OtherWhere);
                 }
             }
             DataTable lv_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(lv_query_string_sb.ToString() + lv_query_where_sb.ToString() + " " + v_sort, v_connection);

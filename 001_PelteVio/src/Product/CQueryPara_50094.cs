@@ -275,7 +275,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_query_condition.Append(this.OtherWhere);
+					v_query_condition.Append(" where " + this.OtherWhere);
 				}
 			}
 

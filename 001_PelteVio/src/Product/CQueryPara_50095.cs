@@ -343,7 +343,7 @@ namespace PelteVio.Product
                     _where_sb.Append(" and "+this.OtherWhere);
                 }
                 else
-                    _where_sb.Append(this.OtherWhere);
+                    _where_sb.Append(" where "+this.OtherWhere);
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(_over_sb.ToString() + _where_sb.ToString() + " " + v_sort, v_connection);
             return dt;

@@ -274,7 +274,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    wheresb.Append(OtherWhere);
+                    wheresb.Append(" where " + OtherWhere);
                 }
             }
 

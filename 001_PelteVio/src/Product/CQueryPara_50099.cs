@@ -1070,7 +1070,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    l_wheretab.Append(OtherWhere);
+                    l_wheretab.Append(" where "+OtherWhere);
                 }
             }
                        

@@ -526,7 +526,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    mySBWhere.Append(OtherWhere);
+                    mySBWhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -403,7 +403,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    sb_where.Append(this.OtherWhere);
+                    sb_where.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -275,7 +275,7 @@ namespace PelteVio.Product
 			    }
 			    else
 			    {
-				    l_sb_where.Append(OtherWhere);
+				    l_sb_where.Append(" where " + OtherWhere);
 			    }
 		    }	
 		    DataTable l_datatable = CSqlServerDataQueryAcess.Instance().Run(l_sb_show.ToString() + l_sb_where.ToString() + " "+v_sort ,v_connection);

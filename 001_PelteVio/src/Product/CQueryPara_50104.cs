@@ -386,7 +386,7 @@ namespace PelteVio.Product
                 }
                 else 
                 {
-                    v_whereSB.Append(this.OtherWhere);                
+                    v_whereSB.Append(" where " + this.OtherWhere);                
                 }
             }
             

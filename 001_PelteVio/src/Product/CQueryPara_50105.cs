@@ -290,7 +290,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where " + this.OtherWhere);
 				}
 			}
 

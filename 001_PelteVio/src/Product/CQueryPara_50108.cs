@@ -358,7 +358,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					a_wherestr.Append(OtherWhere);
+					a_wherestr.Append(" where "+OtherWhere);
 				}
 			}
 

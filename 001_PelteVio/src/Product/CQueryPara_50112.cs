@@ -420,7 +420,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					whereStringBuilder.Append(this.OtherWhere);
+					whereStringBuilder.Append(" where "+this.OtherWhere);
 				}
 			}
 	

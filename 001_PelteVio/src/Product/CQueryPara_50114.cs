@@ -201,7 +201,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					wherecolumns.Append(this.OtherWhere);
+					wherecolumns.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(showcolumns.ToString()+wherecolumns.ToString()+" "+v_sort,v_connection);

@@ -219,7 +219,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					str_body.Append(OtherWhere);
+					str_body.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -399,7 +399,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					str_body.Append(OtherWhere);
+					str_body.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -141,7 +141,7 @@ namespace PelteVio.Product
                 if (v_builer_1.Length > 0)
                     v_builer_1.Append(" and " + OtherWhere);
                 else
-                    v_builer_1.Append(OtherWhere);
+                    v_builer_1.Append(" where " + OtherWhere);
             }
             DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run(v_builer.ToString() + v_builer_1.ToString() + " " + v_sort, v_connection);
             return v_datatable;

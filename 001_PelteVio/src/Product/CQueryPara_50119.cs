@@ -380,7 +380,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    wherestr.Append(this.OtherWhere);
+                    wherestr.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -713,7 +713,7 @@ v_wherebulider.Append(" and "+this.OtherWhere);
 }
 else
 {
-v_wherebulider.Append(this.OtherWhere);
+v_wherebulider.Append(" where "+this.OtherWhere);
 }
 }
 DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_showbulider.ToString()+v_wherebulider.ToString()+" "+v_sort,v_connection);

@@ -286,7 +286,7 @@ public override DataTable Query(string v_sort,SqlConnection v_connection)
         }
         else
         {
-            whereparasqlpara.Append(OtherWhere);
+            whereparasqlpara.Append(" where "+OtherWhere);
         }
     }
 

@@ -170,7 +170,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    v_where.Append(this.OtherWhere);
+                    v_where.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -270,7 +270,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
 

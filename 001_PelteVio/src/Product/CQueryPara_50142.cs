@@ -837,7 +837,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    _where_sql.Append(OtherWhere);
+                    _where_sql.Append(" where " + OtherWhere);
                 }
             }
             DataTable sqltable = CSqlServerDataQueryAcess.Instance().Run(_select_sql.ToString()+_where_sql.ToString()+" "+v_sort,v_connection);

@@ -182,7 +182,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_wherebuilder.Append(this.OtherWhere);
+					v_wherebuilder.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -470,7 +470,7 @@ namespace PelteVio.Product
 					v_querystr.Append(" and " + OtherWhere);
 				}
 				else
-					v_querystr.Append(OtherWhere);
+					v_querystr.Append(" where " + OtherWhere);
 			}
 			
 			DataTable t_datatable = CSqlServerDataQueryAcess.Instance().Run(v_selectstr.ToString() + v_querystr.ToString() + " " + v_sort, v_connection);

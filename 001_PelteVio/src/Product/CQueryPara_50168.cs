@@ -302,7 +302,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    v_sql_where.Append(OtherWhere);
+                    v_sql_where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -382,7 +382,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    v_sql_where.Append(OtherWhere);
+                    v_sql_where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -136,7 +136,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    where_sb.Append(this.OtherWhere);
+                    where_sb.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + where_sb.ToString() + " " + v_sort, v_connection);

@@ -802,7 +802,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_sqlwhere.Append(OtherWhere);
+					v_sqlwhere.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_returntable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sqlselect.ToString() + v_sqlwhere.ToString() + " " + v_sort,v_connection); 

@@ -690,7 +690,7 @@ namespace PelteVio.Product
     }
     else
     {
-     v_where.Append(this.OtherWhere);
+     v_where.Append(" where "+this.OtherWhere);
     }
    }
 

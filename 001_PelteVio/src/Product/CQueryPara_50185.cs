@@ -542,7 +542,7 @@ using EvlaRa.WebAppPlat;
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    builder2.Append(" where " + this.OtherWhere);
                 }
             }
             return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

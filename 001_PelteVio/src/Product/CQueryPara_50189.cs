@@ -205,7 +205,7 @@ namespace PelteVio.Product
 				if(l_wherebuilder.Length>0)
 					l_wherebuilder.Append(" and "+OtherWhere);
 				else
-					l_wherebuilder.Append(OtherWhere);
+					l_wherebuilder.Append(" where "+OtherWhere);
 			DataTable l_dt=CSqlServerDataQueryAcess.Instance().Run(l_showbuilder.ToString()+l_wherebuilder.ToString()+" "+v_sort,v_connection);	
 			return l_dt;
 		}

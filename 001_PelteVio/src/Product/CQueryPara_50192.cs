@@ -204,7 +204,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					whereinfo.Append(this.OtherWhere);
+					whereinfo.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -648,7 +648,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					wherecondition.Append(this.OtherWhere);
+					wherecondition.Append(" where " + this.OtherWhere);
 				}
 			}
 			System.Data.DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showcolumn.ToString()+wherecondition.ToString()+" "+v_sort,v_connection);

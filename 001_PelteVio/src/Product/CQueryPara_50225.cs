@@ -138,7 +138,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    sql_where.Append(OtherWhere);
+                    sql_where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -221,7 +221,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    sql_where.Append(OtherWhere);
+                    sql_where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -140,7 +140,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    wherestr.Append(this.OtherWhere);
+                    wherestr.Append(" where " + this.OtherWhere);
                 }
             }
 
@@ -477,7 +477,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    wherestr.Append(this.OtherWhere);
+                    wherestr.Append(" where " + this.OtherWhere);
                 }
             }
 

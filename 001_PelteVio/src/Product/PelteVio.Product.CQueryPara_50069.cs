@@ -542,7 +542,7 @@ namespace PelteVio.Product
                     v_wherebuildersql.Append(" and "+ OtherWhere);
                 }else
                 {
-                    v_wherebuildersql.Append(OtherWhere);
+                    v_wherebuildersql.Append(" where "+ OtherWhere);
                 }
             }
             

@@ -228,7 +228,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+v_where.ToString()+" "+v_sort ,v_connection);
@@ -480,7 +480,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+v_where.ToString()+" "+v_sort ,v_connection);
@@ -797,7 +797,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_sql.ToString()+v_where.ToString()+" "+v_sort ,v_connection);

@@ -210,7 +210,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_showcolum.ToString()+sb_where.ToString()+" "+v_sort,v_connection);
@@ -469,7 +469,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_showcolum.ToString()+sb_where.ToString()+" "+v_sort,v_connection);
@@ -733,7 +733,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_showcolum.ToString()+sb_where.ToString()+" "+v_sort,v_connection);

@@ -142,7 +142,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    v_wherestr.Append(this.OtherWhere);
+                    v_wherestr.Append(" where "+this.OtherWhere);
                 }                
             }            
 

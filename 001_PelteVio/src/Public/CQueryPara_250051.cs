@@ -198,7 +198,7 @@ namespace PelteVio.Public
 			if(OtherWhere.Trim() != "")
 			{
 				if(v_wheresql.Length > 0) v_wheresql.Append( " and " + OtherWhere);
-				else v_wheresql.Append( OtherWhere);
+				else v_wheresql.Append(" where " + OtherWhere);
 			}
 
 			// query

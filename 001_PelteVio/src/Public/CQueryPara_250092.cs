@@ -195,7 +195,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    v_strwhere.Append(OtherWhere);
+                    v_strwhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -238,7 +238,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
 			DataTable o_table=CSqlServerDataQueryAcess.Instance().Run(

@@ -218,7 +218,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
 			DataTable o_table=CSqlServerDataQueryAcess.Instance().Run(

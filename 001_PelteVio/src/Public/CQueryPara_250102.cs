@@ -307,7 +307,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    v_wherestrbulid.Append(this.OtherWhere);
+                    v_wherestrbulid.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable v_datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showstrbulid.ToString() + v_wherestrbulid.ToString() + ' ' + v_sort, v_connection);

@@ -195,7 +195,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-				   v_wheresql.Append(OtherWhere);
+				   v_wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString()+v_wheresql.ToString()+" " + v_sort,v_connection);

@@ -402,7 +402,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					wheresqlstr.Append(OtherWhere);
+					wheresqlstr.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -150,7 +150,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					wheresqlstr.Append(OtherWhere);
+					wheresqlstr.Append(" where " + OtherWhere);
 				}
 			}
 

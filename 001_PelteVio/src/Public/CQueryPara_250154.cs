@@ -312,7 +312,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    sb_where.Append(OtherWhere);
+                    sb_where.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt_temp = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb_sql.ToString() + sb_where.ToString() + " " + v_sort, v_connection);

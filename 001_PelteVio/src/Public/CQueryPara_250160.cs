@@ -102,7 +102,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					wherestring.Append(OtherWhere);
+					wherestring.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable  dt = CSqlServerDataQueryAcess.Instance().Run(sqlstring.ToString() + wherestring.ToString() + " " + v_sort, v_connection);

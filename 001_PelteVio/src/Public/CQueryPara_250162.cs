@@ -201,7 +201,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    WhereSB.Append(OtherWhere);
+                    WhereSB.Append(" where " + OtherWhere);
                 }
             }
             DataTable dTable = CSqlServerDataQueryAcess.Instance().Run(

@@ -245,7 +245,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    sbWhere.Append(OtherWhere);
+                    sbWhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -221,7 +221,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    sbWhere.Append(OtherWhere);
+                    sbWhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -281,7 +281,7 @@ namespace PelteVio.Public
                  }
                  else//如果主条件还不存在
                  {
-                     where.Append(OtherWhere);
+                     where.Append(" where " + OtherWhere);
                  }
              }
              //返回的DataTable

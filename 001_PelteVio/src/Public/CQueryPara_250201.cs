@@ -166,7 +166,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    strsql_where.Append(OtherWhere);
+                    strsql_where.Append(" where " + OtherWhere);
                 }
             }
             d = CSqlServerDataQueryAcess.Instance().Run(strsql.ToString() + strsql_where.ToString() + " " + v_sort, v_connection);

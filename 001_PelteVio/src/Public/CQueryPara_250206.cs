@@ -307,7 +307,7 @@ namespace PelteVio.Public
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " + this.OtherWhere);
                 }
                 
             }

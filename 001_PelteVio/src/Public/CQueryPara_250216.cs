@@ -166,7 +166,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					v_wherestr.Append(this.OtherWhere);
+					v_wherestr.Append(" where "+this.OtherWhere);
 				}
 			}
 			System.Data.DataTable v_tbl = CSqlServerDataQueryAcess.Instance().Run(v_sqlstr.ToString()+v_wherestr.ToString()+ " "+v_sort,v_connection);

@@ -171,7 +171,7 @@ namespace PelteVio.Public
                  }
                  else
                  {
-                    _wheretext.Append(OtherWhere);
+                    _wheretext.Append(" where " + OtherWhere);
                  }
             }
 

@@ -329,7 +329,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					l_where.Append(this.OtherWhere);
+					l_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable l_table = CSqlServerDataQueryAcess.Instance().Run(l_select.ToString() + l_where.ToString() + " " + v_sort, v_connection);
@@ -676,7 +676,7 @@ namespace PelteVio.Public
 				}
 				else
 				{
-					l_where.Append(this.OtherWhere);
+					l_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable l_table = CSqlServerDataQueryAcess.Instance().Run(l_select.ToString() + l_where.ToString() + " " + v_sort, v_connection);

@@ -226,7 +226,7 @@ namespace PelteVio.Public
                 }
 				else
 				{
-                    v_sqlwhere.Append(this.OtherWhere);
+                    v_sqlwhere.Append(" where " + this.OtherWhere);
 				}
 			}
 			//开始数据序列化
@@ -495,7 +495,7 @@ namespace PelteVio.Public
                 }
 				else
 				{
-                    v_sqlwhere.Append(this.OtherWhere);
+                    v_sqlwhere.Append(" where " + this.OtherWhere);
 				}
 			}
 			//开始数据序列化

@@ -554,7 +554,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    _wherebuilder.Append(OtherWhere);
+                    _wherebuilder.Append(" where " + OtherWhere);
                 }
             }
             DataTable _datatable = CSqlServerDataQueryAcess.Instance().Run(_selectbuilder.ToString() + _wherebuilder.ToString() + " " + v_sort, v_connection);

@@ -627,7 +627,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    m_wheresql.Append(this.OtherWhere);
+                    m_wheresql.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable m_result= CSqlServerDataQueryAcess.Instance().Run(m_showsql.ToString()+m_wheresql.ToString()+" "+v_sort, v_connection);

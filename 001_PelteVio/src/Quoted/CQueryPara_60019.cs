@@ -346,7 +346,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    whereString.Append(OtherWhere);
+                    whereString.Append(" where " + OtherWhere);
                 }
             }
 

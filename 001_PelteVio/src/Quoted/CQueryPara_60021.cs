@@ -589,7 +589,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    v_where.Append(this.OtherWhere);
+                    v_where.Append(" where " + this.OtherWhere);
                 }
             }
 

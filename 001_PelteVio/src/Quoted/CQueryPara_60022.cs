@@ -790,7 +790,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					where.Append(OtherWhere);
+					where.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+where.ToString()+" "+v_sort, v_connection);

@@ -580,7 +580,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    tj.Append(this.OtherWhere);
+                    tj.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + tj.ToString() + " " + v_sort, v_connection);

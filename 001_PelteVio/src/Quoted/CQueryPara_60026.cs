@@ -739,7 +739,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					v_sbWhere.Append(OtherWhere);
+					v_sbWhere.Append(" where "+OtherWhere);
 				}
 			}
 

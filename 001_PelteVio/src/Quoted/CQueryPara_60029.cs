@@ -926,7 +926,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					v_wherestr.Append(OtherWhere);
+					v_wherestr.Append(" where "+OtherWhere);
 				}
 			} 
 			

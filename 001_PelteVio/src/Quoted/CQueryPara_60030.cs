@@ -852,7 +852,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    _sabuilderwhere.Append(OtherWhere);
+                    _sabuilderwhere.Append(" where " + OtherWhere);
                 }
             }
 

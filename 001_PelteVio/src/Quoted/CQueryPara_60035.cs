@@ -386,7 +386,7 @@ namespace PelteVio.Quoted
                }
                else
                {
-                   l_where.Append(OtherWhere);
+                   l_where.Append(" where " + OtherWhere);
                }
            }
            

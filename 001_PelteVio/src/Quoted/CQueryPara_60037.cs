@@ -197,7 +197,7 @@ namespace PelteVio.Quoted
                 if (l_wheresb.Length > 0)
                     l_wheresb.Append(" and " + this.OtherWhere);
                 else
-                    l_wheresb.Append(this.OtherWhere);
+                    l_wheresb.Append(" where " + this.OtherWhere);
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(l_sb.ToString() + l_wheresb.ToString() + " " + v_sort, v_connection);
             return dt;

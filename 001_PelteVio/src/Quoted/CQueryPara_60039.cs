@@ -960,7 +960,7 @@ namespace PelteVio.Quoted  //  命名空间为数据表 [vs_Stock] 所属数据�
 				if(myWhereBuilder.Length >0)
 					myWhereBuilder.Append(" and "+this.OtherWhere);
 				else // 说明没有任何查询条件
-					myWhereBuilder.Append(this.OtherWhere);
+					myWhereBuilder.Append(" where "+this.OtherWhere);
 			}
 			
 			//返回结果

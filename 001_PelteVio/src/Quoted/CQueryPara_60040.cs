@@ -688,7 +688,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					BuildSql_Where.Append(OtherWhere);
+					BuildSql_Where.Append(" where " + OtherWhere);
 				}
 			}
 

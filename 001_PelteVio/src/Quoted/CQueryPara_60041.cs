@@ -485,7 +485,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    _sqlpart2.Append(OtherWhere);
+                    _sqlpart2.Append(" where " + OtherWhere);
                 }
             }
 

@@ -492,7 +492,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					sb_where.Append( this.OtherWhere);					
+					sb_where.Append(" where " + this.OtherWhere);					
 				}
 			}
 

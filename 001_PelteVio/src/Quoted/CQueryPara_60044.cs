@@ -473,7 +473,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    wheresql.Append(this.OtherWhere);
+                    wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 

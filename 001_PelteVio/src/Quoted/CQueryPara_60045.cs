@@ -246,7 +246,7 @@ namespace PelteVio.Quoted{
                 }
                 else
                 {
-                     wheresql.Append(OtherWhere);
+                     wheresql.Append(" where "+OtherWhere);
                 }
             }
 			

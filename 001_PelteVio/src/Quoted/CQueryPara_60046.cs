@@ -584,7 +584,7 @@ namespace PelteVio.Quoted
     }
     else
     {
-     v_sb_wherekey.Append(this.OtherWhere);
+     v_sb_wherekey.Append(" where "+this.OtherWhere);
     }
    }
    DataTable v_outquerytable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sb_showkey.ToString()+v_sb_wherekey.ToString()+" "+v_sort,v_connection);

@@ -360,7 +360,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{ 
-					m_conditionstr.Append(OtherWhere);
+					m_conditionstr.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable m_DataTable=CSqlServerDataQueryAcess.Instance().Run(m_fieldstr.ToString()+m_conditionstr.ToString()+" "+v_sort,v_connection);

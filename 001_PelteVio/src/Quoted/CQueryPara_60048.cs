@@ -1008,7 +1008,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					v_wherecommandtext.Append(this.OtherWhere);
+					v_wherecommandtext.Append(" where "+this.OtherWhere);
 				}
 			}
 

@@ -373,7 +373,7 @@ namespace PelteVio.Quoted
 				if(stb_where.Length > 0)
 					stb_where.Append( " and " + this.OtherWhere );
 				else
-					stb_where.Append( this.OtherWhere );
+					stb_where.Append(" where " + this.OtherWhere);
 			}
 
 			DataTable dt ;

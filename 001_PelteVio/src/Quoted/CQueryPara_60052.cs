@@ -391,7 +391,7 @@ namespace PelteVio.Quoted
 				{
 					t_wheresql.Append(" and " + this.OtherWhere);
 				}else{
-					t_wheresql.Append(this.OtherWhere);
+					t_wheresql.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -655,7 +655,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    v_wherestring.Append(OtherWhere);
+                    v_wherestring.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_return = CSqlServerDataQueryAcess.Instance().Run(v_showcolums.ToString() + v_wherestring.ToString() + " " + v_sort, v_connection);

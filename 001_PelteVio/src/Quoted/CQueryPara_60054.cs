@@ -844,7 +844,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable reg = CSqlServerDataQueryAcess.Instance().Run( sb_cmd.ToString() + sb_where.ToString() + " " + v_sort, v_connection );			

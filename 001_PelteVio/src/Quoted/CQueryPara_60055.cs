@@ -132,7 +132,7 @@ namespace PelteVio.Quoted{
 				if(sbWhere.Length>0){
 					sbWhere.Append(" and "+this.OtherWhere);
 				}else{
-					sbWhere.Append(this.OtherWhere);
+					sbWhere.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sbShow.ToString()+sbWhere.ToString()+" "+v_sort,(SqlConnection)v_connection);

@@ -332,7 +332,7 @@ namespace PelteVio.Report
 				if(sb_where.Length>0)
 				{sb_where.Append(" and "+this.OtherWhere);}
 				else
-				{sb_where.Append(OtherWhere);}
+				{sb_where.Append(" where "+OtherWhere);}
 			}
 
             DataTable reult = CSqlServerDataQueryAcess.Instance().Run(sb_show.ToString() + sb_where.ToString() + " " + v_sort, v_connection);
@@ -561,7 +561,7 @@ namespace PelteVio.Report
 				if(sb_where.Length>0)
 				{sb_where.Append(" and "+this.OtherWhere);}
 				else
-				{sb_where.Append(OtherWhere);}
+				{sb_where.Append(" where "+OtherWhere);}
 			}
 
             DataTable reult = CSqlServerDataQueryAcess.Instance().Run(sb_show.ToString() + sb_where.ToString() + " " + v_sort, v_connection);

@@ -558,7 +558,7 @@ namespace PelteVio.Sample
                 }
                 else
                 {
-                    wherelist.Append(this.OtherWhere);
+                    wherelist.Append(" where " + this.OtherWhere);
                 }
             }
 			DataTable tb=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+wherelist.ToString()+" "+v_sort,v_connection);

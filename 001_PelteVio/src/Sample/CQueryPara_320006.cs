@@ -264,7 +264,7 @@ namespace PelteVio.Sample
 						}
 						else
 						{
-							v_wherecolumn.Append(OtherWhere);
+							v_wherecolumn.Append(" where "+OtherWhere);
 						}
 					}
 					

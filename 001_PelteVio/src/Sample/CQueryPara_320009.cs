@@ -347,7 +347,7 @@ namespace PelteVio.Sample
                     }
                     else
                     {
-                         v_where.Append(OtherWhere);
+                         v_where.Append(" where " + OtherWhere);
                     }
                }               
                DataTable v_data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_select.ToString() + v_where.ToString() + " " + v_sort,v_connection);

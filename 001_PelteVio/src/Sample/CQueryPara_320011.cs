@@ -435,7 +435,7 @@ namespace PelteVio.Sample
                 }
                 else
                 {
-                    wherebuilder.Append(OtherWhere);
+                    wherebuilder.Append(" where " + OtherWhere);
                 }
             }
             System.Data.DataTable o_datatable = CSqlServerDataQueryAcess.Instance().Run(sqlbuilder.ToString()+wherebuilder.ToString()+" "+v_sort, v_connection);

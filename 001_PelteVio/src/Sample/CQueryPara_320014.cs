@@ -189,7 +189,7 @@ namespace PelteVio.Sample
 				}
 				else
 				{
-					v_sql_condition.Append(OtherWhere);
+					v_sql_condition.Append(" where " + OtherWhere);
 				}
 			}
 			

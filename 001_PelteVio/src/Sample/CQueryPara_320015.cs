@@ -299,7 +299,7 @@ namespace PelteVio.Sample
 				}
 				else
 				{
-					wherePart.Append(OtherWhere);
+					wherePart.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -880,7 +880,7 @@ namespace PelteVio.Sample
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where " + OtherWhere);
                 }
             }
 

@@ -909,7 +909,7 @@ namespace PelteVio.Sample
                 }
                 else
                 {
-                    fldWhereSQL.Append(this.OtherWhere);                   
+                    fldWhereSQL.Append(" where " + this.OtherWhere);                   
                 } 
             }
 

@@ -346,7 +346,7 @@ namespace PelteVio.Sample
 				}
 				else
 				{
-					v_sql_condition.Append(OtherWhere);
+					v_sql_condition.Append(" where " + OtherWhere);
 				}
 			}
 			

@@ -321,7 +321,7 @@ namespace PelteVio.Sample
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			

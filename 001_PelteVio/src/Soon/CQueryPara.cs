@@ -115,7 +115,7 @@ namespace PelteVio.Soon
 			}
 			if (OtherWhere.Trim() !="")
 			{if(sb_1.Length>0){sb_1.Append(" and "+OtherWhere);}
-				else{sb_1.Append(OtherWhere);}}
+				else{sb_1.Append(" where "+OtherWhere);}}
 			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_1.ToString()+" "+v_sort,v_connection);
 			return dt;}
 		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection ,out int o_allrecord_cnt)
@@ -222,7 +222,7 @@ namespace PelteVio.Soon
 			}
 			if (OtherWhere.Trim() !="")
 			{if(sb_1.Length>0){sb_1.Append(" and "+OtherWhere);}
-				else{sb_1.Append(OtherWhere);}}
+				else{sb_1.Append(" where "+OtherWhere);}}
 			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_1.ToString()+" "+v_sort,v_connection);
 			return dt;}
 		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection ,out int o_allrecord_cnt)

@@ -1050,7 +1050,7 @@ namespace PelteVio.Soon
 				}
 				else
 				{
-					ls_where.Append(this.OtherWhere);
+					ls_where.Append(" where "+this.OtherWhere);
 				}
 			}
 

@@ -350,7 +350,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    v_sqlwhere.Append(OtherWhere);
+                    v_sqlwhere.Append(" where " + OtherWhere);
                 }
 
             }

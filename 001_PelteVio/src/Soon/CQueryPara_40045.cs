@@ -318,7 +318,7 @@ this._propertycollection=CQueryParaCollection.Instance();
 		                    }
 		                    else
 		                    {
-		                        v_wherePhrase.Append(this.OtherWhere);
+		                        v_wherePhrase.Append(" where " + this.OtherWhere);
 		                    }
 		                 }
 		                 

@@ -512,7 +512,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    _where.Append(this.OtherWhere);
+                    _where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(_sql.ToString() + _where.ToString() + " " + v_sort, v_connection);

@@ -433,7 +433,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    tmp_stringbuilder_where.Append(this.OtherWhere);
+                    tmp_stringbuilder_where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable tmp_return_datatable = CSqlServerDataQueryAcess.Instance().Run(tmp_stringbuilder_column.ToString() + tmp_stringbuilder_where.ToString() + " " + v_sort, v_connection);

@@ -879,7 +879,7 @@ namespace PelteVio.Soon
 				}
 				else
 				{
-					wheresql.Append(OtherWhere);
+					wheresql.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + wheresql.ToString() + " " + v_sort,v_connection);

@@ -834,7 +834,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    strsql2.Append(OtherWhere);
+                    strsql2.Append(" where " + OtherWhere);
                 }
             }
 

@@ -314,7 +314,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    v_where.Append(OtherWhere);
+                    v_where.Append(" where "+OtherWhere);
                 }
             }
             System.Data.DataTable v_result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_select.ToString()+ v_where.ToString()+ " "+ v_sort, v_connection);

@@ -708,7 +708,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    sb_wherecolumn.Append(this.OtherWhere);
+                    sb_wherecolumn.Append(" where " + this.OtherWhere);
                 }
 			}
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_showcolumn.ToString() + sb_wherecolumn.ToString() + " " + v_sort, v_connection);

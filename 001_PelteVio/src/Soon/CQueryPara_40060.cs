@@ -410,7 +410,7 @@ namespace PelteVio.Soon
 				}
 				else
 				{
-					v_sb_wherecode.Append(OtherWhere);
+					v_sb_wherecode.Append(" where "+OtherWhere);
 				}
 			}
 			DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_sb_querycode.ToString()+v_sb_wherecode.ToString()+" "+v_sort,v_connection);

@@ -474,7 +474,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    v_wherestr.Append(OtherWhere);
+                    v_wherestr.Append(" where "+OtherWhere);
                 }
             }
             System.Data.DataTable v_table=CSqlServerDataQueryAcess.Instance().Run(v_columnstr.ToString()+v_wherestr.ToString()+" "+v_sort,v_connection);

@@ -686,7 +686,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    strwhere.Append(OtherWhere);
+                    strwhere.Append(" where " + OtherWhere);
                 }
             }
 

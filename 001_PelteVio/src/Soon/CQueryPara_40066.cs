@@ -537,7 +537,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    v_wherebuilder.Append(OtherWhere);
+                    v_wherebuilder.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_returntable = CSqlServerDataQueryAcess.Instance().Run(v_sqlbuilder.ToString() + v_wherebuilder.ToString() + " " + v_sort, v_connection);

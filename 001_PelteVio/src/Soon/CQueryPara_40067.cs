@@ -555,7 +555,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    v_wherestr.Append(this.OtherWhere);
+                    v_wherestr.Append(" where " + this.OtherWhere);
                 }
             }
             
@@ -608,7 +608,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    v_wherestr.Append(this.OtherWhere);
+                    v_wherestr.Append(" where " + this.OtherWhere);
                 }
             }
             

@@ -763,7 +763,7 @@ namespace PelteVio.Soon
              }
              else
              {
-                 WherePara.Append(OtherWhere);
+                 WherePara.Append(" where " + OtherWhere);
              }
          }
          DataTable dt = CSqlServerDataQueryAcess.Instance().Run(ShowParas.ToString() + WherePara.ToString() + " " + v_sort,v_connection);

@@ -698,7 +698,7 @@ namespace PelteVio.Soon
 				}
 				else
 				{
-					wheresql.Append(OtherWhere);
+					wheresql.Append(" where " + OtherWhere);
 				}
 			}				
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() + " " + v_sort,v_connection);

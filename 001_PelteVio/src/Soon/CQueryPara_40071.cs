@@ -168,7 +168,7 @@ _list.Add("SoonBillNo", new CTableColumn("SoonBillNo", (string)"", (string)"VarC
 				if(sqlCondition_Where.Length > 0){
 					sqlCondition_Where.Append(" and " + this.OtherWhere);
 				}else{
-					sqlCondition_Where.Append(this.OtherWhere);
+					sqlCondition_Where.Append(" where " + this.OtherWhere);
 				}
 			}
 

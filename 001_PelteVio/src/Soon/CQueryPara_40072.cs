@@ -992,7 +992,7 @@ namespace PelteVio.Soon
 				}
 				else
 				{
-					v_Wherestr.Append(this.OtherWhere);
+					v_Wherestr.Append(" where " + this.OtherWhere);
 				}
 			}
 			System.Data.DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_Sqlstr.ToString() +  v_Wherestr.ToString() + " " + v_sort,v_connection);

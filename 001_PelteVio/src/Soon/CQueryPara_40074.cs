@@ -1023,7 +1023,7 @@ namespace PelteVio.Soon
                  }
                 else
                 {
-                    m_where.Append(this.OtherWhere);
+                    m_where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable m_data= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(m_sql.ToString()+m_where.ToString()+" "+v_sort, v_connection);

@@ -210,7 +210,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    o_where.Append(OtherWhere);
+                    o_where.Append(" where " + OtherWhere);
                 }
             }
             //

@@ -356,7 +356,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_whereText.Append(this.OtherWhere);
+					v_whereText.Append(" where " + this.OtherWhere);
 				}
 			}						
 			System.Data.DataTable v_returnTable;

@@ -282,7 +282,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    _sbsecond.Append(OtherWhere);
+                    _sbsecond.Append(" where "+OtherWhere);
                 }
             }
             #region "调用基础方法进行处理并返回结果"

@@ -894,7 +894,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					lo_whereBuilder.Append(OtherWhere);
+					lo_whereBuilder.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -418,7 +418,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					wherestr.Append(OtherWhere);
+					wherestr.Append(" where " + OtherWhere);
 				}
 			}
 			

@@ -613,7 +613,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    CurrentSqlWhere.Append(OtherWhere);
+                    CurrentSqlWhere.Append(" where "+OtherWhere);
                 }
             }
             System.Data.DataTable currentDataTable = CSqlServerDataQueryAcess.Instance().Run(CurrentSql.ToString()+CurrentSqlWhere.ToString()+" "+v_sort,v_connection);

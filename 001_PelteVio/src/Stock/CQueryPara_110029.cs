@@ -858,7 +858,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					sw.Append(OtherWhere);
+					sw.Append(" where " +OtherWhere);
 				}
 			}
 			DataTable theData=CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sw.ToString()+" "+v_sort,v_connection);

@@ -584,7 +584,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_whereclause.Append(OtherWhere);
+					v_whereclause.Append(" where "+OtherWhere);
 				}
 			}
 

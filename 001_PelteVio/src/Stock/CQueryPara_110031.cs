@@ -531,7 +531,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    whereStr.Append(this.OtherWhere);
+                    whereStr.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -546,7 +546,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_sqlstr_where.Append(this.OtherWhere);
+					v_sqlstr_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			

@@ -721,7 +721,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    _sb_where.Append(this.OtherWhere);
+                    _sb_where.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable _dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_sb.ToString() + _sb_where.ToString()

@@ -154,7 +154,7 @@ namespace PelteVio.Stock
 					}
 					else
 					{
-						v_where.Append(this.OtherWhere);
+						v_where.Append(" where " + this.OtherWhere);
 					}
 				}
 				DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_view.ToString()  + v_where.ToString() + " " + v_sort,v_connection);

@@ -435,7 +435,7 @@ namespace PelteVio.Stock
 				if (l_where_str.Length>0)
 					l_where_str.Append(" and " + OtherWhere);
 				else
-					l_where_str.Append(OtherWhere);
+					l_where_str.Append(" where " + OtherWhere);
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(l_query_str.ToString()+l_where_str.ToString() + " " +v_sort,v_connection);
 			return dt;

@@ -293,7 +293,7 @@ public static CTableColumn IsOrderPlan{get{return new CTableColumn( "IsOrderPlan
 				}
 				else
 				{
-					wheretext.Append(this.OtherWhere);
+					wheretext.Append(" where "+this.OtherWhere);
 				}
 			}
 			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(showtext.ToString()+wheretext.ToString()+" "+v_sort,v_connection);

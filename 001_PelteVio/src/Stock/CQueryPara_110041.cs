@@ -432,7 +432,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    wheres.Append(OtherWhere);
+                    wheres.Append(" where " + OtherWhere);
                 }
             }
 

@@ -469,7 +469,7 @@ namespace PelteVio.Stock
                 if (sbwherestr.Length > 0)
                     sbwherestr.Append( " and " + OtherWhere);
                 else
-                    sbwherestr.Append(OtherWhere);
+                    sbwherestr.Append(" where " + OtherWhere);
             }
 
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sbviewfield.ToString() + sbwherestr.ToString() + " " + v_sort, v_connection);

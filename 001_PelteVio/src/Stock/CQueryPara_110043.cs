@@ -902,7 +902,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    wherestr.Append(this.OtherWhere);
+                    wherestr.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable dataTable = CSqlServerDataQueryAcess.Instance().Run(selectstr.ToString() + wherestr.ToString() + " " + v_sort, v_connection);

@@ -871,7 +871,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_whereString.Append(OtherWhere);
+					v_whereString.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -334,7 +334,7 @@ namespace  PelteVio.Stock
 				}
 				else
 				{
-					strWhere.Append(OtherWhere);
+					strWhere.Append(" where " + OtherWhere);
 				}
 			}
 			System.Data.DataTable o_dt = null;

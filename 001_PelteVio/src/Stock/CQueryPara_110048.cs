@@ -588,7 +588,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    v_wherebuilder.Append(this.OtherWhere);
+                    v_wherebuilder.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -644,7 +644,7 @@ namespace PelteVio.Stock
                 if (str_where.Length > 0)
                     str_where.Append(" and " + this.OtherWhere);
                 else
-                    str_where.Append(this.OtherWhere);
+                    str_where.Append(" where " + this.OtherWhere);
             }
             return CSqlServerDataQueryAcess.Instance().Run(str_select.ToString() + str_where.ToString() + " " + v_sort, v_connection);
 		}

@@ -332,7 +332,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    where.Append(this.OtherWhere);
+                    where.Append(" where " + this.OtherWhere);
                 }
             }
 

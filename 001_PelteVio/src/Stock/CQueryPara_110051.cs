@@ -278,7 +278,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_condition.Append(this.OtherWhere);
+					v_condition.Append(" where "+this.OtherWhere);
 				}
 			}
 			

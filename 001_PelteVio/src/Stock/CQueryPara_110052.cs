@@ -463,7 +463,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    sqlwhere.Append(this.OtherWhere);
+                    sqlwhere.Append(" where " + this.OtherWhere);
                 }
 
             }

@@ -402,7 +402,7 @@ namespace PelteVio.Stock
 				if (v_wherePara.Length > 0)
 				{v_wherePara.Append( " and " + OtherWhere);}
 				else 
-				{v_wherePara.Append(OtherWhere);} 
+				{v_wherePara.Append(" where " + OtherWhere);} 
 			}
 			DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_showPara.ToString()+v_wherePara.ToString()+" " + v_sort, v_connection);
 			return v_dt;

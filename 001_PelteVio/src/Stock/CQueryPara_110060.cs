@@ -598,7 +598,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					sb2.Append(" where "+OtherWhere);
 				}
 			}
 			//执行SQL

@@ -577,7 +577,7 @@ namespace  PelteVio.Stock
                 }
                 else
                 {
-                    v_where.Append(this.OtherWhere);
+                    v_where.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -833,7 +833,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    v_wheresql.Append(OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
                 }
             }
 

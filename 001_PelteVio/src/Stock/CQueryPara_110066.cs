@@ -290,7 +290,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_wherestr.Append(OtherWhere);
+					v_wherestr.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_data =  CSqlServerDataQueryAcess.Instance().Run(v_showstr.ToString() + v_wherestr.ToString() +" "+v_sort,v_connection);

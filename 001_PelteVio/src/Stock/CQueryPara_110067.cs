@@ -482,7 +482,7 @@ namespace PelteVio.Stock{
 				}
 				else
 				{
-					_wherecmdtext.Append(this.OtherWhere);
+					_wherecmdtext.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -267,7 +267,7 @@ namespace PelteVio.Stock
 			if(OtherWhere.Trim()!="")
 			{
 				if(v_wherestrbuild.Length>0){v_wherestrbuild.Append(" and " + OtherWhere);}
-				else{v_wherestrbuild.Append(OtherWhere);}
+				else{v_wherestrbuild.Append(" where " + OtherWhere);}
 			}
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(v_showstrbuild.ToString()+v_wherestrbuild.ToString()+" "+v_sort, v_connection);
 			return dt;

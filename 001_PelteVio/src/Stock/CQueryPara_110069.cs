@@ -550,7 +550,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    strwhere.Append(this.OtherWhere);
+                    strwhere.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(strsql.ToString() + strwhere.ToString() + " " + v_sort, v_connection);

@@ -425,7 +425,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    tmp_sql1.Append(OtherWhere);
+                    tmp_sql1.Append(" where " + OtherWhere);
                 }
             }
 

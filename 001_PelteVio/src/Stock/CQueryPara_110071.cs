@@ -395,7 +395,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    tmp_sql1.Append(OtherWhere);
+                    tmp_sql1.Append(" where " + OtherWhere);
                 }
             }
 

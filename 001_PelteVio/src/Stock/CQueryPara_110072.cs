@@ -485,7 +485,7 @@ namespace PelteVio.Stock {
 				}
 				else
 				{
-					whereString.Append(this.OtherWhere);
+					whereString.Append(" where "+this.OtherWhere);
 				}
 			}
 

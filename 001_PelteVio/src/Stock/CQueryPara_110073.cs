@@ -186,7 +186,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					temp_where.Append(this.OtherWhere);
+					temp_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			

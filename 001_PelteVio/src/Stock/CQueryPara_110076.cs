@@ -275,7 +275,7 @@ namespace PelteVio.Stock
 				if(l_wherepara.Length > 0)
 					l_wherepara.Append(" and " + OtherWhere);
 				else
-					l_wherepara.Append(OtherWhere);
+					l_wherepara.Append(" where " + OtherWhere);
 			}
 			DataTable l_dt = CSqlServerDataQueryAcess.Instance().Run(l_selectpara.ToString()+l_wherepara.ToString()+" " + v_sort,v_connection);			
 			return l_dt;

@@ -739,7 +739,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					WhereSqlBld.Append(OtherWhere);
+					WhereSqlBld.Append(" where " + OtherWhere);
 				}
 			}
 	

@@ -139,7 +139,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where " + OtherWhere);
                 }
             }
             DataTable d = CSqlServerDataQueryAcess.Instance().Run(strSQL.ToString() + where.ToString() + " " + v_sort, v_connection);

@@ -851,7 +851,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_sbwhere.Append(this.OtherWhere);
+					v_sbwhere.Append(" where " + this.OtherWhere);
 				}
 			}
               

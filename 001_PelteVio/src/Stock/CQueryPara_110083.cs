@@ -700,7 +700,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    showsql2.Append(OtherWhere);
+                    showsql2.Append(" where " + OtherWhere);
                 }
             }
 			var v_objectdata = CSqlServerDataQueryAcess.Instance().Run(showsql1.ToString() + showsql2.ToString() +" "+ v_sort, v_connection);

@@ -115,7 +115,7 @@ public class CQueryPara_110084 : CQueryParaBase
             }
             else
             {
-                sb_where.Append(OtherWhere);
+                sb_where.Append(" where " + OtherWhere);
             }
         }
         DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(sb_sql.ToString() + sb_where.ToString() + " " + v_sort, v_connection);

@@ -329,7 +329,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					v_wherestringb.Append(OtherWhere);
+					v_wherestringb.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable v_v = CSqlServerDataQueryAcess.Instance().Run(v_stringb.ToString()+v_wherestringb.ToString() + " " +v_sort,v_connection);

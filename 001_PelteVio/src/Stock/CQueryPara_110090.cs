@@ -399,7 +399,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    v_wherestr.Append(this.OtherWhere);
+                    v_wherestr.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable o_datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showstr.ToString() + v_wherestr.ToString() + " " + v_sort, v_connection);

@@ -284,7 +284,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					l_where.Append(OtherWhere);
+					l_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable m_dt = CSqlServerDataQueryAcess.Instance().Run(l_show.ToString() + l_where.ToString() + " " + v_sort, v_connection);

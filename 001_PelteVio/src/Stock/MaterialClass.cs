@@ -194,7 +194,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    where.Append(this.OtherWhere);
+                    where.Append(" where " + this.OtherWhere);
                 }
             }
 
@@ -598,7 +598,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    where.Append(this.OtherWhere);
+                    where.Append(" where " + this.OtherWhere);
                 }
             }
 
@@ -829,7 +829,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    where.Append(this.OtherWhere);
+                    where.Append(" where " + this.OtherWhere);
                 }
             }
 

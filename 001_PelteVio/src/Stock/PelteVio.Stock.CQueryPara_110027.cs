@@ -416,7 +416,7 @@ namespace PelteVio.Stock
 				}
 				else
 				{
-					sb_where.Append(OtherWhere);
+					sb_where.Append(" where " + OtherWhere);
 				}
 			}
 			DataTable dtn = CSqlServerDataQueryAcess.Instance().Run(sb_show.ToString() + sb_where.ToString() + " " + v_sort, v_connection);

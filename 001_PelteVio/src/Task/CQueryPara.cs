@@ -145,7 +145,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    v_strwhere.Append(OtherWhere);
+                    v_strwhere.Append(" where " + OtherWhere);
                 }
             }
 
@@ -427,7 +427,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    v_strwhere.Append(OtherWhere);
+                    v_strwhere.Append(" where " + OtherWhere);
                 }
             }
 

@@ -481,7 +481,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    strWhere.Append(OtherWhere);
+                    strWhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable dtb = CSqlServerDataQueryAcess.Instance().Run(strColumns.ToString()+ strWhere.ToString()+" "+v_sort, v_connection);

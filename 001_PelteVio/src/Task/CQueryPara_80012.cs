@@ -524,7 +524,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    where.Append(OtherWhere);
+                    where.Append(" where "+OtherWhere);
                 }
             }
 

@@ -561,7 +561,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    sbwherecolumname.Append(OtherWhere);
+                    sbwherecolumname.Append(" where " + OtherWhere);
                 }
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sbshowcolumname.ToString() +

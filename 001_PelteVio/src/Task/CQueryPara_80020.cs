@@ -724,7 +724,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					v_sqlStrWhere.Append(OtherWhere) ;
+					v_sqlStrWhere.Append(" where " + OtherWhere) ;
 				}
 			}
 

@@ -750,7 +750,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    WhereStr.Append(OtherWhere);
+                    WhereStr.Append(" where " + OtherWhere);
                 }
             }
 

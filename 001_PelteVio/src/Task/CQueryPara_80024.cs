@@ -600,7 +600,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    v_where.Append(this.OtherWhere);
+                    v_where.Append(" where " + this.OtherWhere);
                 }
             }
 

@@ -420,7 +420,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					wherestr.Append(this.OtherWhere);
+					wherestr.Append(" where "+this.OtherWhere);
 				}
 				
 			}

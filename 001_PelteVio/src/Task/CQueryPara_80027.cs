@@ -452,7 +452,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                  v_where_sql.Append( this.OtherWhere);
+                  v_where_sql.Append(" where " + this.OtherWhere);
                 }  
 
             }           

@@ -583,7 +583,7 @@ namespace PelteVio.Task
                 if(sb_where.Length>0){
 				    sb_where.Append(" and " + OtherWhere);
                 }else{
-                    sb_where.Append(OtherWhere);
+                    sb_where.Append(" where " + OtherWhere);
                 }
 			}
 			

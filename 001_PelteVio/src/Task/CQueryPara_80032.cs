@@ -396,7 +396,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    whe_wherestring.Append(OtherWhere);
+                    whe_wherestring.Append(" where " + OtherWhere);
                 }
             }
 

@@ -393,7 +393,7 @@ public static CQueryPara_80033 Instance()
                 }
                 else
                 {
-                    wheresbuilder.Append(OtherWhere);
+                    wheresbuilder.Append(" where " + OtherWhere);
                 }
             }
 

@@ -246,7 +246,7 @@ public class CQueryPara_80034:CQueryParaBase
             }
             else
             {
-                v_sb_where.Append(this.OtherWhere);
+                v_sb_where.Append(" where " + this.OtherWhere);
             }
         }
         DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_sb.ToString() + v_sb_where.ToString() + " " + v_sort, v_connection);

@@ -565,7 +565,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    v_whereSql.Append(this.OtherWhere);
+                    v_whereSql.Append(" where "+this.OtherWhere);
                 }
             }
             DataTable _table = CSqlServerDataQueryAcess.Instance().Run(v_showSql.ToString() + v_whereSql.ToString()+" " +v_sort,v_connection);

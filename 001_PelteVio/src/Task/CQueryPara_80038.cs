@@ -407,7 +407,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    v_sql2.Append(OtherWhere);
+                    v_sql2.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(v_sql1.ToString() + v_sql2.ToString() + " " + v_sort, v_connection);

@@ -316,7 +316,7 @@ namespace PelteVio.Task{
               }
               else
               {
-                  vv_sqlwhere.Append(this.OtherWhere);
+                  vv_sqlwhere.Append(" where " + this.OtherWhere);
               }
           }
 

@@ -448,7 +448,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					wheresql.Append(this.OtherWhere);
+					wheresql.Append(" where "+this.OtherWhere);
 				}
 			}
 

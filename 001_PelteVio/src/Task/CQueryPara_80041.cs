@@ -563,7 +563,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					objWhereBuilder.Append(OtherWhere);
+					objWhereBuilder.Append(" where " + OtherWhere);
 				}
 			}
 			

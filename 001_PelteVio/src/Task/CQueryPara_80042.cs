@@ -344,7 +344,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    _SBWhere.Append(this.OtherWhere);
+                    _SBWhere.Append(" where " + this.OtherWhere);
                 }
             }
             #endregion

@@ -321,7 +321,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					sb_wehre.Append(OtherWhere);
+					sb_wehre.Append(" where "+OtherWhere);
 				}
 			}
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb_select.ToString() + sb_wehre.ToString() + " " + v_sort, v_connection);

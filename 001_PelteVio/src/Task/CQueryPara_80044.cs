@@ -531,7 +531,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    v_where.Append(this.OtherWhere);
+                    v_where.Append(" where " + this.OtherWhere);
                 }
             }
             SqlConnection v_sqlconnection = v_connection;

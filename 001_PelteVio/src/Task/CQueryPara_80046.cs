@@ -540,7 +540,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    whereconditon.Append(OtherWhere);
+                    whereconditon.Append(" where " + OtherWhere);
                 }
             }
             DataTable t = CSqlServerDataQueryAcess.Instance().Run(fieldnames.ToString() + whereconditon.ToString() + " " + v_sort, v_connection);

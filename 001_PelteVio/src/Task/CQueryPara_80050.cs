@@ -179,7 +179,7 @@ namespace PelteVio.Task
                     sqlWhere.Append(" and " + OtherWhere);
                 else
                 {
-                    sqlWhere.Append(OtherWhere);
+                    sqlWhere.Append(" where " + OtherWhere);
                 }
             }
             DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run(sqlClause.ToString() + sqlWhere.ToString() + " " + v_sort, v_connection);

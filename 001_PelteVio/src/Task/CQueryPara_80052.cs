@@ -380,7 +380,7 @@ namespace PelteVio.Task
         	if(_wheresqlstring.Length>0)
         	_wheresqlstring.Append(" and "+OtherWhere);
         	else
-        	_wheresqlstring.Append(OtherWhere);
+        	_wheresqlstring.Append(" where "+OtherWhere);
         	}
         	
        	DataTable _datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(

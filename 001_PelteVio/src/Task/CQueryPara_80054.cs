@@ -791,7 +791,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where " + OtherWhere);
 				}
 			}
 			

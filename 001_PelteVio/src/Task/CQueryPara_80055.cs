@@ -105,7 +105,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					l_where.Append(this.OtherWhere);
+					l_where.Append(" where " + this.OtherWhere);
 				}
 			}
 

@@ -92,7 +92,7 @@ namespace  PelteVio.Task
                 }
                 else
                 {
-                    sbwhere.Append(this.OtherWhere);
+                    sbwhere.Append(" where " + this.OtherWhere);
                 }
             }
             DataTable returntable = CSqlServerDataQueryAcess.Instance().Run(sbselect.ToString() + sbwhere.ToString() + " " + v_sort, v_connection);

@@ -629,7 +629,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 				}
 			}
 			#endregion
