@@ -348,7 +348,7 @@ namespace Common
                 }
                 else
                 {
-                    sqlstr_where.Append(OtherWhere);
+                    sqlstr_where.Append(" where "+OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sqlstr.ToString() + sqlstr_where.ToString() + " " + v_sort, v_connection);
@@ -514,7 +514,7 @@ namespace Common
                 }
                 else
                 {
-                    sqlstr_where.Append(OtherWhere);
+                    sqlstr_where.Append(" where "+OtherWhere);
                 }
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sqlstr.ToString() + sqlstr_where.ToString() + " " + v_sort, v_connection);

@@ -802,7 +802,7 @@ namespace PelteVio.Bill
                 }
                 else
                 {
-                    _wherestr.Append(OtherWhere);
+                    _wherestr.Append(" where " + OtherWhere);
                 }
             }
             DataTable _result = CSqlServerDataQueryAcess.Instance().

@@ -605,7 +605,7 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					aftersqlstr.Append(this.OtherWhere);
+					aftersqlstr.Append(" where " + this.OtherWhere);
 				}
 			}
 			System.Data.DataTable _datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(((prevsqlstr.ToString() + (aftersqlstr.ToString() + " ")) 

@@ -497,7 +497,7 @@ namespace PelteVio.Bill
 				{ v_sb_where.Append(" and " + OtherWhere);
 				}
 			else 
-			{ v_sb_where.Append( OtherWhere);
+			{ v_sb_where.Append(" where " + OtherWhere);
 				}
 				}
 			DataTable v_returntable;v_returntable= DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance ().Run (v_sb.ToString() + v_sb_where.ToString() + " " + v_sort,v_connection);

@@ -251,7 +251,7 @@ namespace PelteVio.Carry
 					l_where.Append(" and "+OtherWhere);
 				}
 				else
-					l_where.Append(OtherWhere);
+					l_where.Append(" where "+OtherWhere);
 
 			}
 

@@ -722,7 +722,7 @@ namespace PelteVio.Carry {
                     wheredsql.Append((" and " + this.OtherWhere));
                 }
                 else {
-                    wheredsql.Append(this.OtherWhere);
+                    wheredsql.Append(" where " + this.OtherWhere);
                 }
             }
             global::System.Data.DataTable ret_table = global::DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(((showcolumsql.ToString() + wheredsql.ToString()) 

@@ -967,7 +967,7 @@ namespace PelteVio.Carry {
 		        }
 		        else
 		        {
-		            where_string.Append(OtherWhere);
+		            where_string.Append(" where "+OtherWhere);
 		        }
 		    }
 		    System.Data.DataTable ret = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(select_string.ToString() + where_string.ToString() +" "+ v_sort,v_connection);

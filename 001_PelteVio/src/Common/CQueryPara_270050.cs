@@ -412,7 +412,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_where.Append(this.OtherWhere);
+					v_where.Append(" where " + this.OtherWhere);
 				}
 			}
 			DataTable table = CSqlServerDataQueryAcess.Instance().Run(v_col.ToString() + v_where.ToString() + " " + v_sort,v_connection);

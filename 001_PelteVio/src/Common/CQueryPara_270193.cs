@@ -270,7 +270,7 @@ namespace PelteVio.Common
 				}
 				else
 				{
-					v_whereclause.Append( OtherWhere);
+					v_whereclause.Append(" where " + OtherWhere);
 				}
 			}
 

@@ -484,7 +484,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					v_where.Append(OtherWhere);
+					v_where.Append(" where "+OtherWhere);
 				}
 			}
 			System.Data.DataTable v_dt=CSqlServerDataQueryAcess.Instance().Run(v_query.ToString()+v_where+" "+v_sort,v_connection);

@@ -360,7 +360,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    wherepara.Append(this.OtherWhere);
+                    wherepara.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable odt = CSqlServerDataQueryAcess.Instance().Run(searchpara.ToString() + wherepara.ToString() + " " + v_sort, v_connection);

@@ -1020,7 +1020,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					_wherePara.Append(OtherWhere);
+					_wherePara.Append(" where "+OtherWhere);
 				}
 			}
 			

@@ -297,7 +297,7 @@ namespace PelteVio.Contract
 				if (v_sb_where.Length > 0) {
 					v_sb_where.Append(" and " + OtherWhere);
 				} else {
-					v_sb_where.Append(OtherWhere);
+					v_sb_where.Append(" where " + OtherWhere);
 				}
 			}
 			

@@ -729,7 +729,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					sqlwherebuilder.Append(this.OtherWhere);
+					sqlwherebuilder.Append(" where "+this.OtherWhere);
 				}
 			}
             return CSqlServerDataQueryAcess.Instance().Run(sqlValueBuilder.ToString() + sqlwherebuilder.ToString() + " " + v_sort, v_connection);

@@ -115,7 +115,7 @@ public class CQueryPara_10126 : CQueryParaBase
 			}
 			else
 			{
-				v_wheresql.Append(this.OtherWhere);
+				v_wheresql.Append(" where "+this.OtherWhere);
 			}
 		}
 		string  v_sql=v_showsql.ToString()+v_wheresql.ToString()+" "+v_sort;
@@ -825,7 +825,7 @@ public class CQueryPara_10093 : CQueryParaBase
 			}
 			else
 			{
-				v_wheresql.Append(this.OtherWhere);
+				v_wheresql.Append(" where "+this.OtherWhere);
 			}
 		}
 		string  v_sql=v_showsql.ToString()+v_wheresql.ToString()+" "+v_sort;

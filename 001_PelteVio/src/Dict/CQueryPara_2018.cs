@@ -187,7 +187,7 @@ namespace PelteVio.Dict
 					whre_str.Append(" and "+this.OtherWhere);	
 				}else
 				{
-					whre_str.Append(this.OtherWhere);	
+					whre_str.Append(" where "+this.OtherWhere);	
 				}
 			}
 			DataTable o_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(str_sql.ToString()+whre_str.ToString()+" "+v_sort,v_connection);

@@ -602,7 +602,7 @@ namespace PelteVio.Fee
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    builder2.Append(" where " + this.OtherWhere);
                 }
             }
             return CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

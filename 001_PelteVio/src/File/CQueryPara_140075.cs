@@ -149,7 +149,7 @@ namespace PelteVio.File
                 }
                 else
                 {
-                    str_criterion.Append(OtherWhere);
+                    str_criterion.Append(" where "+OtherWhere);
                 }
             }
             DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sb_sql.ToString()+str_criterion.ToString()+" "+v_sort,v_connection);

@@ -291,7 +291,7 @@ public class CQueryPara_100015 : CQueryParaBase
 			}
 			else
 			{
-				where.Append(this.OtherWhere);
+				where.Append(" where "+this.OtherWhere);
 			}
 		}
 

@@ -394,7 +394,7 @@ namespace PelteVio.Mail
              }
              else
              {
-                 wheresql.Append(OtherWhere);
+                 wheresql.Append(" where " + OtherWhere);
              }
          }
          DataTable o_datatable=CSqlServerDataQueryAcess.Instance().Run(selectsql.ToString()+" "+wheresql.ToString()+" "+v_sort,v_connection) ;

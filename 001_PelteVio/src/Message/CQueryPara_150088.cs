@@ -269,7 +269,7 @@ namespace PelteVio.Message
 				}
 				else
 				{
-					v_wherestr.Append(OtherWhere);
+					v_wherestr.Append(" where " + OtherWhere);
 				}
 			}
 

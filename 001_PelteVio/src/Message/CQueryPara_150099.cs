@@ -206,7 +206,7 @@ namespace PelteVio.Message
 				}
 				else
 				{
-					v_sql_B.Append(OtherWhere);
+					v_sql_B.Append(" where "+OtherWhere);
 				}              
 			}
 

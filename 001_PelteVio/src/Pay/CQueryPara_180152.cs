@@ -612,7 +612,7 @@ _propertycollection.Add( CQueryShowPara.Instance(v_columnname));
 				sbw.Append(" and " + OtherWhere);
 			}
 			else
-				sbw.Append(OtherWhere);
+				sbw.Append(" where " + OtherWhere);
 		  }
 
 			//生成执行语句

@@ -481,7 +481,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_sqlwherepara.Append(this.OtherWhere);
+					v_sqlwherepara.Append(" where "+this.OtherWhere);
 				}
 			}
             

@@ -206,7 +206,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					wheresb.Append(OtherWhere);
+					wheresb.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -196,7 +196,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					wheresb.Append(OtherWhere);
+					wheresb.Append(" where "+OtherWhere);
 				}
 			}
 

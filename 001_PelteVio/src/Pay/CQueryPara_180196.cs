@@ -684,7 +684,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					v_wheresql.Append(OtherWhere);
+					v_wheresql.Append(" where " + OtherWhere);
 				}
 			}
 			

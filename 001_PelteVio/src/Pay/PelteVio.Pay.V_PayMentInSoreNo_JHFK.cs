@@ -386,7 +386,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					WherePara.Append(this.OtherWhere );
+					WherePara.Append(" where "+ this.OtherWhere);
 				}
 			}
 			DataTable query_results = CSqlServerDataQueryAcess.Instance().Run(ShowPara.ToString() + WherePara.ToString() + " " + v_sort,v_connection);

@@ -372,7 +372,7 @@ namespace PelteVio.Product
                 }
                 else
                 {
-                    l_wherecomand.Append(OtherWhere);
+                    l_wherecomand.Append(" where " + OtherWhere);
                 }
             }
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(l_sqlcommand.ToString() + l_wherecomand.ToString() +" "+v_sort, v_connection);

@@ -122,7 +122,7 @@ namespace PelteVio.Product
 								if (wherekeys_len > 0) {
 										wherebuilder.Append(" and "+OtherWhere);
 								} else {
-										wherebuilder.Append(OtherWhere);
+										wherebuilder.Append(" where "+OtherWhere);
 								}
 						}
 

@@ -149,7 +149,7 @@ namespace PelteVio.Public
 					}
 					else
 					{
-						w_sql.Append(this.OtherWhere);
+						w_sql.Append(" where "+this.OtherWhere);
 					}
 				}
 				sql=s_sql.ToString()+w_sql.ToString()+" "+v_sort;

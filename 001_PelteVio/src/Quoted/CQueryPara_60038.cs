@@ -398,7 +398,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					builder2.Append(OtherWhere);
+					builder2.Append(" where "+OtherWhere);
 				}
 			}
 

@@ -386,7 +386,7 @@ namespace PelteVio.Report {
                 if (wheresql.Length > 0)
                     wheresql.Append(" and " + OtherWhere);
                 else
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
             }
             System.Data.DataTable _table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(((tmpsql.ToString() + wheresql.ToString()) + (" " + v_sort)), v_connection);
             return _table;
@@ -511,7 +511,7 @@ namespace PelteVio.Report {
                 if (wheresql.Length > 0)
                     wheresql.Append(" and " + OtherWhere);
                 else
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
             }
             System.Data.DataTable _table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(((tmpsql.ToString() + wheresql.ToString()) + (" " + v_sort)), v_connection);
             return _table;

@@ -244,7 +244,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    sb_where.Append(this.OtherWhere);
+                    sb_where.Append(" where " + this.OtherWhere);
                 }
             }
 

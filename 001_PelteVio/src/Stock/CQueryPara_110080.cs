@@ -393,7 +393,7 @@ using EvlaRa.DataLib;
                        if(sb2.Length>0)
                         sb2.Append(" and " + OtherWhere);
                        else
-                        sb2.Append(OtherWhere);
+                        sb2.Append(" where " + OtherWhere);
                    }
 				   //开始执行查询语句,返回记录
 				DataTable r_datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb2.ToString() + " " + v_sort,v_connection);  //执行查询//

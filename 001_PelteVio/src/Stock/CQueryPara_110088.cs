@@ -95,7 +95,7 @@ namespace PelteVio.Stock
                     wheresql.Append(" and " + OtherWhere);
                 }
                 else
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
             }
             DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sql.ToString() + wheresql.ToString() + " " + v_sort, v_connection);
             return dt;

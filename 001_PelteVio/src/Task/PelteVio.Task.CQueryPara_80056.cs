@@ -555,7 +555,7 @@ namespace PelteVio.Task
 				}
 				else
 				{
-					v_strbWhereKey.Append(OtherWhere);
+					v_strbWhereKey.Append(" where "+ OtherWhere);
 				}
 			}
 			string str = v_strbSelectKey.ToString()+v_strbWhereKey.ToString()+" " +v_sort;

@@ -392,7 +392,7 @@ namespace PelteVio.Task
                 }
                 else
                 {
-                    wheresql.Append(OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
 
