@@ -292,7 +292,7 @@ using EvlaRa.DataLib;
 				if(sql_2.Length>0){
 					sql_2.Append(" and "+ OtherWhere);
 				}else{ 
-					sql_2.Append(" "+OtherWhere);
+					sql_2.Append(" where "+OtherWhere);
 				}
 			}
 			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sql_1.ToString()+sql_2.ToString()+" "+v_sort,v_connection);

@@ -433,7 +433,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    builder2.Append(base.OtherWhere);
+                    builder2.Append(" where " + base.OtherWhere);
                 }
             }
             return CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

@@ -166,7 +166,7 @@ namespace PelteVio.Common
             if (base.OtherWhere.Trim() != "")
             {
                 if (wheresql.Length > 0) wheresql.Append(" and " + base.OtherWhere);
-                else wheresql.Append(base.OtherWhere);
+                else wheresql.Append(" where " + base.OtherWhere);
             }
             DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() + " " + v_sort, v_connection);
             return dt;

@@ -560,7 +560,7 @@ namespace PelteVio.Common
                 }
                 else
                 {
-                    str2 = str2 + OtherWhere;
+                    str2 = str2 + " where "+OtherWhere;
                 }
             }
             DataTable dt=CSqlServerDataQueryAcess.Instance().Run(str1 +

@@ -837,7 +837,7 @@ namespace PelteVio.Contract
 				}
 				else
 				{
-					l_sb_where.Append (OtherWhere);
+					l_sb_where.Append (" where " + OtherWhere);
 				}
 			}
 			string l_sql = l_sb_show.ToString() + l_sb_where.ToString() + " " + v_sort;

@@ -576,7 +576,7 @@ namespace PelteVio.Contract
                 }
                 else
                 {
-                    v_wheresql.Append(base.OtherWhere);
+                    v_wheresql.Append(" where " + base.OtherWhere);
                 }
             }
 			

@@ -364,7 +364,7 @@ namespace PelteVio.Customer
 				}
 				else
 				{
-					whereBuilder.Append (OtherWhere);
+					whereBuilder.Append (" where " + OtherWhere);
 				}
 			}
 			

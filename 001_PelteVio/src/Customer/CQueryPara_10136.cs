@@ -210,7 +210,7 @@ namespace PelteVio.Customer
 				}
 				else
 				{
-					whereBuilder.Append (OtherWhere);
+					whereBuilder.Append (" where " + OtherWhere);
 				}
 			}
 			

@@ -177,7 +177,7 @@ namespace PelteVio.Fax
 				}
 				else
 				{
-					wherebuffer.Append (OtherWhere);
+					wherebuffer.Append (" where " +OtherWhere);
 				}
 			}
 			strWhere = wherebuffer.ToString();

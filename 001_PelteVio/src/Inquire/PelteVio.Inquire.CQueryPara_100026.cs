@@ -666,7 +666,7 @@ namespace PelteVio.Inquire
                 if (wherecond.Length > 0)
                     wherecond.Append (" and " + OtherWhere);
                 else
-                    wherecond.Append (OtherWhere);
+                    wherecond.Append (" where " + OtherWhere);
             }
 
             var dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance ().Run (query.ToString () + wherecond.ToString () + " " + v_sort, v_connection);

@@ -143,7 +143,7 @@ namespace PelteVio.Pay
 				}
 				else
 				{
-					sbwhere.Append (OtherWhere );
+					sbwhere.Append (" where " + OtherWhere );
 				}
 			}
 			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sbwhere.ToString() + " " + v_sort,v_connection );

@@ -160,7 +160,7 @@ namespace PelteVio.PayCent
 				}
 				else
 				{
-					wheresb.Append (OtherWhere);
+					wheresb.Append (" where "+ OtherWhere);
 				}
 			}
 			

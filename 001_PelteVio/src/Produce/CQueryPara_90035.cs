@@ -204,7 +204,7 @@ namespace PelteVio.Produce
                 }
                 else
                 {
-                    _builderwhere.Append(OtherWhere.ToString());
+                    _builderwhere.Append(" where " + OtherWhere.ToString());
                 }
             }
 

@@ -97,7 +97,7 @@ namespace PelteVio.Product
 				}
 				else
 				{
-					v_wherestr.Append (OtherWhere);
+					v_wherestr.Append (" where " + OtherWhere);
 				}
 			}
 			DataTable v_return_tabel = CSqlServerDataQueryAcess.Instance().Run (v_selectstr.ToString () + v_wherestr.ToString ()  + " " + v_sort, v_connection);

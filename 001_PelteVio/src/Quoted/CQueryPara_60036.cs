@@ -412,7 +412,7 @@ namespace PelteVio.Quoted
                 }
                 else
                 {
-                    wherestring.Append(OtherWhere + " ");
+                    wherestring.Append(" where " + OtherWhere + " ");
                 }
             }
             DataTable dt;

@@ -945,7 +945,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					s_where.Append (this.OtherWhere );
+					s_where.Append (" where "+this.OtherWhere );
 				}
 			}
 

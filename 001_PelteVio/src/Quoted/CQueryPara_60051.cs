@@ -564,7 +564,7 @@ namespace PelteVio.Quoted
 				}
 				else
 				{
-					v_wherebuilder .Append ( this. OtherWhere );
+					v_wherebuilder .Append ( " where " + this. OtherWhere );
 				}
 			}
 

@@ -481,7 +481,7 @@ namespace PelteVio.Soon
                 }
                 else
                 {
-                    sbWhere.Append(" " + this.OtherWhere);
+                    sbWhere.Append(" where " + this.OtherWhere);
                 }
             }
 

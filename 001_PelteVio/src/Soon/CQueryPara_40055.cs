@@ -459,7 +459,7 @@ namespace PelteVio.Soon
 				}
 				else
 				{
-					v_where_sql.Append (OtherWhere);
+					v_where_sql.Append (" where "+OtherWhere);
 				}
 
 			}

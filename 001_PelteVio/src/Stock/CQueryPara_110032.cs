@@ -1283,7 +1283,7 @@ namespace PelteVio.Stock
 				}
 				else 
 				{
-					strwhere.Append (OtherWhere);
+					strwhere.Append (" where " + OtherWhere);
 				}
 			} 
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run (str.ToString ()  + strwhere.ToString () + " " + v_sort,v_connection) ;

@@ -414,7 +414,7 @@ public class CQueryPara_110079 : CQueryParaBase
 				}
 				else
 				{
-    				v_bufferwhere.Append((OtherWhere));
+    				v_bufferwhere.Append(" where "+(OtherWhere));
 				}
 			}
 			DataTable p_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_buffershow.ToString() + v_bufferwhere.ToString()+" " + v_sort,v_connection);

@@ -523,7 +523,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    builder2.Append(base.OtherWhere);
+                    builder2.Append(" where " + base.OtherWhere);
                 }
             }
             return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);

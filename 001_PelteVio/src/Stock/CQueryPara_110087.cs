@@ -727,7 +727,7 @@ namespace PelteVio.Stock
                 }
                 else
                 {
-                    builderB.Append (OtherWhere);
+                    builderB.Append (" where "+OtherWhere);
                 }
             }
             DataTable  vo_table =DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run (builderA .ToString ()+builderB .ToString ()+" "+v_sort,v_connection );
