@@ -30,6 +30,12 @@ namespace Enterprise.Tests.PelteVio.PartA
             DataTable page = CQueryPara_180012.Instance().Query(2, 1, "PackNum", OrderDirection.desc, out count);
             Assert.Equal(3, count);
             Assert.Equal(new[] { "K3", "K2" }, new[] { (string)page.Rows[0]["CustomerNo"], (string)page.Rows[1]["CustomerNo"] });
+
+            CQueryPara_180012 unset = CQueryPara_180012.Instance();
+            unset.Add(CQueryPara_180012.PackNum, null, OperationMark.大于);
+            Assert.Equal(3, unset.Query("").Rows.Count);
+            Assert.Equal(2, unset.Query(2, 1, "PackNum", OrderDirection.desc, out count).Rows.Count);
+            Assert.Equal(3, count);
         }
     }
 }

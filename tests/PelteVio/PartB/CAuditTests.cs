@@ -40,6 +40,10 @@ namespace Enterprise.Tests.PelteVio.PartB
             query.Add(CQueryPara_240048.Status, "'1'", OperationMark.等于);
             DataTable listed = audit.Query(query, "order by SortID");
             Assert.Equal(new object[] { "u3", "u1" }, new[] { listed.Rows[0]["OpCode"], listed.Rows[1]["OpCode"] });
+            CQueryPara_240048 others = CQueryPara_240048.Instance();
+            others.OtherWhere = "SortID > 3";
+            DataTable other = audit.Query(others, "order by SortID");
+            Assert.Equal("u1", ((DataRow)Assert.Single(other.Rows))["OpCode"]);
 
             int all;
             DataTable page = audit.Query(CQueryPara_240048.Instance(), 1, 3, "ID", OrderDirection.asc, out all);
