@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 namespace EvlaRa.DataLib
 {
+	[Serializable]
 	public class CTableColumn
 	{
 
@@ -136,6 +137,7 @@ namespace EvlaRa.DataLib
 		}
 	}
 
+	[Serializable]
 	public class CQueryShowPara
 	{
 		private CTableColumn _columname;
