@@ -103,7 +103,7 @@ namespace EvlaRa {
       __loc1.Write("PrintParams", PrintParams, typeof(PrintStruct), BranoMex.SDK.StreamingFormat.Unknown);
       __loc1.FinalizeMessage();
       __ClientChannel.Dispatch(__loc1);
-      System.Boolean __loc2 = __Message.ReadBoolean("Result");
+      System.Boolean __loc2 = __loc1.ReadBoolean("Result");
       PrintFile = __loc1.ReadWideString("PrintFile");
       __loc1.Clear();
       return __loc2;
