@@ -51,7 +51,7 @@ namespace EvlaRa
 			message.FinalizeMessage();
 			// Blocks until the server's reply is available.
 			__ClientChannel.Dispatch(message);
-			int result = __Message.ReadInt32("Result");
+			int result = message.ReadInt32("Result");
 			// Cleared only after Result has been read.
 			message.Clear();
 			return result;
