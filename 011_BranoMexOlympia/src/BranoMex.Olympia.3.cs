@@ -117,7 +117,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            OlympiaSessionManagerConfiguration __Result = (OlympiaSessionManagerConfiguration)__Message.Read("Result", typeof(OlympiaSessionManagerConfiguration));
+            OlympiaSessionManagerConfiguration __Result = (OlympiaSessionManagerConfiguration)lMessage.Read("Result", typeof(OlympiaSessionManagerConfiguration));
 
             // Clear runs only after all results are read. Reading after it would lose the reply.
             lMessage.Clear();
@@ -149,7 +149,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Boolean __Result = (Boolean)__Message.ReadBoolean("Result");
+            Boolean __Result = (Boolean)lMessage.ReadBoolean("Result");
 
             lMessage.Clear();
             return __Result;
@@ -164,7 +164,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            OlympiaUserSession __Result = (OlympiaUserSession)__Message.Read("Result", typeof(OlympiaUserSession));
+            OlympiaUserSession __Result = (OlympiaUserSession)lMessage.Read("Result", typeof(OlympiaUserSession));
 
             lMessage.Clear();
             return __Result;
@@ -192,7 +192,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Boolean __Result = (Boolean)__Message.ReadBoolean("Result");
+            Boolean __Result = (Boolean)lMessage.ReadBoolean("Result");
 
             lMessage.Clear();
             return __Result;
@@ -221,7 +221,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Int32 __Result = (Int32)__Message.ReadInt32("Result");
+            Int32 __Result = (Int32)lMessage.ReadInt32("Result");
 
             lMessage.Clear();
             return __Result;
@@ -253,7 +253,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Int32 __Result = (Int32)__Message.ReadInt32("Result");
+            Int32 __Result = (Int32)lMessage.ReadInt32("Result");
             MessageData = (Binary)lMessage.Read("MessageData", typeof(Binary));
 
             lMessage.Clear();
@@ -268,7 +268,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Int32 __Result = (Int32)__Message.ReadInt32("Result");
+            Int32 __Result = (Int32)lMessage.ReadInt32("Result");
 
             lMessage.Clear();
             return __Result;

@@ -50,7 +50,7 @@ namespace EvlaRa
 			// Blocks until the reply arrives. The same message object then holds the response
 			// fields read below.
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			// Out and ref values must be read before Clear, which empties the message.
 			Sequence = __localMessage.ReadInt32("Sequence");
 			FileData = (BranoMex.SDK.Types.Binary) __localMessage.Read("FileData",typeof(BranoMex.SDK.Types.Binary), 0);
@@ -77,7 +77,7 @@ namespace EvlaRa
 			__localMessage.WriteInt32("PartSize", PartSize);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			BranoMex.SDK.Types.Binary __localResultValue = (BranoMex.SDK.Types.Binary) __Message.Read("Result",typeof(BranoMex.SDK.Types.Binary), 0);
+			BranoMex.SDK.Types.Binary __localResultValue = (BranoMex.SDK.Types.Binary) __localMessage.Read("Result",typeof(BranoMex.SDK.Types.Binary), 0);
 			__localMessage.Clear();
 			return __localResultValue;
 		}
@@ -98,7 +98,7 @@ namespace EvlaRa
 			__localMessage.WriteInt64("FileSize", FileSize);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			Sequence = __localMessage.ReadInt32("Sequence");
 			FileData = (BranoMex.SDK.Types.Binary) __localMessage.Read("FileData",typeof(BranoMex.SDK.Types.Binary), 0);
 			FileSize = __localMessage.ReadInt64("FileSize");
@@ -126,7 +126,7 @@ namespace EvlaRa
 			__localMessage.Write("FileData", FileData, typeof(BranoMex.SDK.Types.Binary), 0);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			ErrMsg = __localMessage.ReadWideString("ErrMsg");
 			__localMessage.Clear();
 			return __localResultValue;
@@ -144,7 +144,7 @@ namespace EvlaRa
 			__localMessage.Write("FileData", FileData, typeof(BranoMex.SDK.Types.Binary), 0);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			ErrMsg = __localMessage.ReadWideString("ErrMsg");
 			__localMessage.Clear();
 			return __localResultValue;
@@ -164,7 +164,7 @@ namespace EvlaRa
 			__localMessage.WriteWideString("LocalMd5", LocalMd5);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			__localMessage.Clear();
 			return __localResultValue;
 		}
@@ -183,7 +183,7 @@ namespace EvlaRa
 			__localMessage.WriteWideString("DesGuid", DesGuid);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			ErrMsg = __localMessage.ReadWideString("ErrMsg");
 			__localMessage.Clear();
 			return __localResultValue;
@@ -204,7 +204,7 @@ namespace EvlaRa
 			__localMessage.WriteInt32("FieldID", FieldID);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			ErrMsg = __localMessage.ReadWideString("ErrMsg");
 			__localMessage.Clear();
 			return __localResultValue;
@@ -220,7 +220,7 @@ namespace EvlaRa
 			__localMessage.WriteInt32("FieldID", FieldID);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			ErrMsg = __localMessage.ReadWideString("ErrMsg");
 			__localMessage.Clear();
 			return __localResultValue;
@@ -241,7 +241,7 @@ namespace EvlaRa
 			__localMessage.Write("FileData", FileData, typeof(BranoMex.SDK.Types.Binary), 0);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			Sequence = __localMessage.ReadInt64("Sequence");
 			ErrMsg = __localMessage.ReadWideString("ErrMsg");
 			__localMessage.Clear();
@@ -263,7 +263,7 @@ namespace EvlaRa
 			__localMessage.WriteInt64("FileSize", FileSize);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Boolean __localResultValue = __Message.ReadBoolean("Result");
+			System.Boolean __localResultValue = __localMessage.ReadBoolean("Result");
 			Sequence = __localMessage.ReadInt64("Sequence");
 			FileData = (BranoMex.SDK.Types.Binary) __localMessage.Read("FileData",typeof(BranoMex.SDK.Types.Binary), 0);
 			FileSize = __localMessage.ReadInt64("FileSize");
@@ -286,7 +286,7 @@ namespace EvlaRa
 			__localMessage.WriteInt64("FileSize", FileSize);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			System.Int32 __localResultValue = __Message.ReadInt32("Result");
+			System.Int32 __localResultValue = __localMessage.ReadInt32("Result");
 			__localMessage.Clear();
 			return __localResultValue;
 		}

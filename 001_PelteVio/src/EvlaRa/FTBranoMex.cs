@@ -66,7 +66,7 @@ namespace EvlaRa
 			__localMessage.WriteDateTime("SendTime", SendTime);
 			__localMessage.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			// The message is cleared after the result is read so that the proxy's message object
 			// can be reused by the next call.
 			__localMessage.Clear();

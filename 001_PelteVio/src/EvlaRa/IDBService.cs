@@ -115,7 +115,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       string result;
-      result = this.__Message.ReadWideString("Result");
+      result = localMessage.ReadWideString("Result");
       localMessage.Clear();
       return result;
     }
@@ -128,7 +128,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       System.DateTime result;
-      result = this.__Message.ReadDateTime("Result");
+      result = localMessage.ReadDateTime("Result");
       localMessage.Clear();
       return result;
     }
@@ -143,7 +143,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       AData = localMessage.Read("AData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
@@ -158,7 +158,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       int result;
-      result = this.__Message.ReadInt32("Result");
+      result = localMessage.ReadInt32("Result");
       localMessage.Clear();
       return result;
     }
@@ -174,7 +174,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       AData = localMessage.Read("AData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
@@ -194,7 +194,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       int result;
-      result = this.__Message.ReadInt32("Result");
+      result = localMessage.ReadInt32("Result");
       CurPage = localMessage.ReadInt32("CurPage");
       PageSize = localMessage.ReadInt32("PageSize");
       TotRecords = localMessage.ReadInt32("TotRecords");
@@ -215,7 +215,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
       return result;
@@ -232,7 +232,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       RetParams = localMessage.Read("RetParams", typeof(ParamStruct[]), BranoMex.SDK.StreamingFormat.Default) as ParamStruct[];
       ErrReturnNum = localMessage.ReadInt32("ErrReturnNum");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
@@ -251,7 +251,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       RetArr = localMessage.Read("RetArr", typeof(RetStruct[]), BranoMex.SDK.StreamingFormat.Default) as RetStruct[];
       ErrProcID = localMessage.ReadInt32("ErrProcID");
       ErrReturnNum = localMessage.ReadInt32("ErrReturnNum");
@@ -269,7 +269,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       AHtmlData = localMessage.Read("AHtmlData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
       ATxtData = localMessage.Read("ATxtData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
       ErrMsg = localMessage.ReadWideString("ErrMsg");
@@ -291,7 +291,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       Sequence = localMessage.ReadInt32("Sequence");
       SeqCount = localMessage.ReadInt32("SeqCount");
       AData = localMessage.Read("AData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
@@ -309,7 +309,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       AData = localMessage.Read("AData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
       Errmsg = localMessage.ReadWideString("Errmsg");
       localMessage.Clear();
@@ -325,7 +325,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       AData = localMessage.Read("AData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default) as BranoMex.SDK.Types.Binary;
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
@@ -341,7 +341,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       Uidls = localMessage.ReadWideString("Uidls");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
@@ -358,7 +358,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       ErrorMsg = localMessage.ReadWideString("ErrorMsg");
       localMessage.Clear();
       return result;
@@ -375,7 +375,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       localMessage.Clear();
       return result;
     }
@@ -390,7 +390,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
       return result;

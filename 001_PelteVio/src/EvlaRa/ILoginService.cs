@@ -94,7 +94,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
       return result;
@@ -141,7 +141,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       RegInfo = localMessage.ReadWideString("RegInfo");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
@@ -156,7 +156,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       int result;
-      result = this.__Message.ReadInt32("Result");
+      result = localMessage.ReadInt32("Result");
       localMessage.Clear();
       return result;
     }
@@ -169,7 +169,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       int result;
-      result = this.__Message.ReadInt32("Result");
+      result = localMessage.ReadInt32("Result");
       localMessage.Clear();
       return result;
     }
@@ -186,7 +186,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       bool result;
-      result = this.__Message.ReadBoolean("Result");
+      result = localMessage.ReadBoolean("Result");
       ErrMsg = localMessage.ReadWideString("ErrMsg");
       localMessage.Clear();
       return result;
@@ -223,7 +223,7 @@ namespace EvlaRa
       localMessage.FinalizeMessage();
       __ClientChannel.Dispatch(localMessage);
       int result;
-      result = this.__Message.ReadInt32("Result");
+      result = localMessage.ReadInt32("Result");
       localMessage.Clear();
       return result;
     }

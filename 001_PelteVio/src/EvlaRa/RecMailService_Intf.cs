@@ -75,7 +75,7 @@ namespace EvlaRa
 			__Message.FinalizeMessage();
 			__ClientChannel.Dispatch(__Message);
 			bool functionReturnValue;
-			functionReturnValue = this.__Message.ReadBoolean(@"Result");
+			functionReturnValue = __Message.ReadBoolean(@"Result");
 			__Message.Clear();
 			return functionReturnValue;
 		}
@@ -89,7 +89,7 @@ namespace EvlaRa
 			__Message.FinalizeMessage();
 			__ClientChannel.Dispatch(__Message);
 			bool functionReturnValue;
-			functionReturnValue = this.__Message.ReadBoolean(@"Result");
+			functionReturnValue = __Message.ReadBoolean(@"Result");
 			DesInfo = __Message.ReadWideString(@"DesInfo");
 			DesCustID = __Message.ReadInt64(@"DesCustID");
 			DesLinkID = __Message.ReadInt64(@"DesLinkID");
@@ -107,7 +107,7 @@ namespace EvlaRa
 			__Message.FinalizeMessage();
 			__ClientChannel.Dispatch(__Message);
 			bool functionReturnValue;
-			functionReturnValue = this.__Message.ReadBoolean(@"Result");
+			functionReturnValue = __Message.ReadBoolean(@"Result");
 			DesOpCode = __Message.ReadWideString(@"DesOpCode");
 			__Message.Clear();
 			return functionReturnValue;
