@@ -38,6 +38,15 @@ namespace Enterprise.Tests.EvlaRaRemote
 
                 login.LogOut();
                 Assert.Equal(0, login.GetOAUserNum());
+
+                // with CloneMessage on, the results come from each call's own reply
+                using (SuperTcpClientChannel channel = Channel(server))
+                {
+                    LoginService_Proxy cloning = new LoginService_Proxy(new BinMessage(), channel);
+                    ((IROProxy)cloning).CloneMessage = true;
+                    Assert.True(cloning.LogIn("bob", "b", "", "pc-bob", out err), err);
+                    Assert.Equal(1, cloning.GetOAUserNum());
+                }
             }
         }
 
