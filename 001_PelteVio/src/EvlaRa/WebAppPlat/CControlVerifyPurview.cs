@@ -49,7 +49,7 @@ namespace EvlaRa.WebAppPlat
 					{
 						flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
 					}
-					bool flag3 = true;
+					bool flag3 = false;
 					if (v_params.CustOpCode != "")
 					{
 						flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
@@ -74,7 +74,7 @@ namespace EvlaRa.WebAppPlat
 					{
 						flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
 					}
-					bool flag3 = true;
+					bool flag3 = false;
 					if (v_params.CustOpCode != "")
 					{
 						flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
@@ -100,7 +100,7 @@ namespace EvlaRa.WebAppPlat
 					{
 						flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
 					}
-					bool flag3 = true;
+					bool flag3 = false;
 					if (v_params.CustOpCode != "")
 					{
 						flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
