@@ -73,7 +73,8 @@ namespace EvlaRa.WebAppPlat
         public void Remove(string v_id)
         {
             int v_index = get_index(v_id);
-            _array_list.RemoveAt(v_index);
+            if (v_index != -1)
+                _array_list.RemoveAt(v_index);
         }
 
         public bool Contains(string v_id)
