@@ -184,7 +184,7 @@ namespace PelteVio.Fax
 			_propertycollection.Add(	new EvlaRa.DataLib.ParaProperty("OpCode", ParameterDirection.Input , SqlDbType.VarChar));
 			if(!_arraylist.Contains("OpCode") ){_arraylist.Add("OpCode");}
 			if(!_column_list.ContainsKey("OpCode") ){_column_list.Add("OpCode", "操作员编号");}
-			if(!_list.ContainsKey("OpCode")){_list.Add("OpCode", new EvlaRa.DataLib.CTableColumn("OpCode" , "" , "VarChar" , 3 ));}	
+			if(!_list.ContainsKey("OpCode")){_list.Add("OpCode", new EvlaRa.DataLib.CTableColumn("OpCode" , "" , "VarChar" , 2 ));}	
 			//add parms
 			_propertycollection.Add(	new EvlaRa.DataLib.ParaProperty("readset", ParameterDirection.InputOutput , SqlDbType.Int));
 			if(!_arraylist.Contains("readset") ){_arraylist.Add("readset");}
