@@ -333,7 +333,7 @@ namespace PelteVio.Fax
 			}
 			if(!_list.ContainsKey("DesFaxID"))
 			{
-				_list.Add("DesFaxID",new CTableColumn("DesFaxID","" ,"Int",10));
+				_list.Add("DesFaxID",new CTableColumn("DesFaxID","" ,"Int",11));
 			}
 		}
 		
