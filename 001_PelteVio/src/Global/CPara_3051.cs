@@ -65,8 +65,8 @@ namespace PelteVio.Global
 			}
 			if(!_list.ContainsKey("FileGUID"))
 			{
-				// The column order skips 2, so FileGUID is numbered 3 after TableID's 1.
-				_list.Add("FileGUID",new EvlaRa.DataLib.CTableColumn("FileGUID","","Char",3));
+				// FileGUID is numbered 2, following TableID's 1.
+				_list.Add("FileGUID",new EvlaRa.DataLib.CTableColumn("FileGUID","","Char",2));
 			}
 		}
 		/// <summary>
