@@ -220,7 +220,7 @@ namespace PelteVio.Material
 			}
 			if (!_column_list.ContainsKey("CanDelete"))
 			{
-				_column_list.Add("CanDelete","修改");
+				_column_list.Add("CanDelete","删除");
 			}
 			if (!_list.ContainsKey("CanDelete")) 
 			{
