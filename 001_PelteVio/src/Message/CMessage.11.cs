@@ -468,12 +468,12 @@ namespace PelteVio.Message
 
 		/// <summary>
 		/// Pages through the messages between FromUser and TargetUser through FTSP_150103. There is
-		/// no EditMode here and QueryMode stays false, so the edit helper is the one that runs and
-		/// only the hashtable is filled. The table stays empty.
+		/// no EditMode here and QueryMode is fixed to true, so the query helper runs and the rows
+		/// are returned as the table, with output values in the hashtable.
 		/// </summary>
 		public CRunReturn Run(CPara_150103 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
 		{
-			Boolean QueryMode = false;
+			Boolean QueryMode = true;
 			DataTable dtReturn = new DataTable();
 			Hashtable hsReturn = new Hashtable();
 			Boolean Success = true;
