@@ -562,12 +562,12 @@ namespace PelteVio.Message
         }
 
         /// <summary>
-        /// There is no EditMode here, so FTSP_150174 always runs through the edit-access call, and
-        /// v_ret stays an empty table in the result.
+        /// There is no EditMode here, so FTSP_150174 always runs through the query-access call, and
+        /// the queried rows are returned in v_ret.
         /// </summary>
         public CRunReturn Run(CPara_150174 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
         {
-            bool v_isNew = false;
+            bool v_isNew = true;
             DataTable v_ret = new DataTable();
             Hashtable v_return = new Hashtable();
             bool v_isSuccess = true;
