@@ -390,7 +390,7 @@ namespace PelteVio.Message
 			}
 			if(!this._list.ContainsKey("MsgType"))
 			{
-				this._list.Add("MsgType",new CTableColumn("MsgType","","Int",10));
+				this._list.Add("MsgType",new CTableColumn("MsgType","","Int",9));
 			}
 			this._propertycollection.Add(new ParaProperty("LocateId",ParameterDirection.Input,System.Data.SqlDbType.Int));
 			if(!this._arraylist.Contains("LocateId"))
@@ -403,7 +403,7 @@ namespace PelteVio.Message
 			}
 			if(!this._list.ContainsKey("LocateId"))
 			{
-				this._list.Add("LocateId",new CTableColumn("LocateId","","Int",11));
+				this._list.Add("LocateId",new CTableColumn("LocateId","","Int",10));
 			}
 			this._propertycollection.Add(new ParaProperty("MsgTaskID",ParameterDirection.Input,System.Data.SqlDbType.Int));
 			if(!this._arraylist.Contains("MsgTaskID"))
