@@ -87,7 +87,7 @@ namespace PelteVio.Message
             if (!_column_list.ContainsKey("PurTempID"))
                 _column_list.Add("PurTempID", "权限模板ID");
             if (!_list.ContainsKey("PurTempID"))
-                _list.Add("PurTempID", new CTableColumn("PurTempID", "", "Int", 3));
+                _list.Add("PurTempID", new CTableColumn("PurTempID", "", "Int", 2));
             _propertycollection.Add(new ParaProperty("ChatOpList", System.Data.ParameterDirection.InputOutput, System.Data.SqlDbType.VarChar));
             //---
             if (!_arraylist.Contains("ChatOpList"))
