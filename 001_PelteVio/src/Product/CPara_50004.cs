@@ -150,7 +150,7 @@ _arraylist.Add("CanDelete");
 }
 if( !_column_list.ContainsKey("CanDelete")){
 // The caption here differs from the one given for CanEdit, although both are separate rights.
-_column_list.Add("CanDelete","修改");
+_column_list.Add("CanDelete","删除");
 }
 if(!_list.ContainsKey("CanDelete")){
   _list.Add("CanDelete",new CTableColumn("CanDelete","","Char",7));

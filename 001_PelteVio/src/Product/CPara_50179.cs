@@ -737,7 +737,7 @@ set{this._OrderByType = value;}
 		
 		if(!_column_list.ContainsKey("CanDelete"))
 		{
-			_column_list.Add("CanDelete","修改");
+			_column_list.Add("CanDelete","删除");
 		}
 		
 		if(!_list.ContainsKey("CanDelete"))

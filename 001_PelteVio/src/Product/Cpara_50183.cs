@@ -729,7 +729,7 @@ namespace PelteVio.Product
 			}
 			if(!_column_list.ContainsKey("CanDelete"))
 			{
-			    _column_list.Add("CanDelete","修改");
+			    _column_list.Add("CanDelete","删除");
 			}
 			if(!_list.ContainsKey("CanDelete"))
 			{
