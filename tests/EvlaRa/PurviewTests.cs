@@ -138,6 +138,10 @@ namespace Enterprise.Tests.EvlaRaTests
             Assert.False(audit.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.待批箱, "u9")).HasWrite);
             // closed boxes stay writable
             Assert.True(audit.VerifyRecordEditPurview(user, Module, 5, new VerifyParameter(EBoxType.垃圾箱, "u9")).HasWrite);
+            // the control check: another user's draft with no customer owner needs the right over its owner
+            VerifyPurview control = CVerifyPurviewFactory.Instance(VerifyPurviewType.控件);
+            Assert.True(control.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.工作箱, "u2")).HasWrite);
+            Assert.False(control.VerifyRecordEditPurview(user, Module, 1, new VerifyParameter(EBoxType.工作箱, "u9")).HasWrite);
         }
 
         [Fact]

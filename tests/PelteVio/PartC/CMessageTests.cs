@@ -44,5 +44,17 @@ namespace Enterprise.Tests.PelteVio.PartC
             Assert.Equal(2, count);
             Assert.Equal("Birthdays", page.Rows[0]["SchemeTypeName"]);
         }
+
+        [Fact]
+        public void MessagesBetweenTwoUsersComeBackAsRowsFromFTSP_150103()
+        {
+            _db.Batch("CREATE PROCEDURE FTSP_150103 @FromUser varchar(20), @TargetUser varchar(20), @PageRecords int, @CurrentPage int, @TotalPages int AS "
+                + "SELECT 1 AS ID, @FromUser AS CreateUser, @TargetUser AS ToUser, 'hello' AS Subject");
+            CPara_150103 p = CPara_150103.Instance();
+            p.FromUser = "u1"; p.TargetUser = "u2"; p.PageRecords = 10; p.CurrentPage = 1;
+            CRunReturn read = new CMessage().Run(p);
+            Assert.True(read.IsSuccess, read.ErrMessage);
+            Assert.Equal("u2", read.ReturnDataSet.Rows[0]["ToUser"]);
+        }
     }
 }
