@@ -642,7 +642,7 @@ namespace PelteVio.Pay
 			}		
 			if(!_list.ContainsKey("CustOpCodeName"))
 			{
-				_list.Add("CustOpCodeName",new EvlaRa.DataLib.CTableColumn("CustOpCodeName","","VarChar",42));
+				_list.Add("CustOpCodeName",new EvlaRa.DataLib.CTableColumn("CustOpCodeName","","VarChar",41));
 			}
 			_propertycollection.Add(new EvlaRa.DataLib.ParaProperty("ApplyOpCode",ParameterDirection.Input,SqlDbType.VarChar));
 		
