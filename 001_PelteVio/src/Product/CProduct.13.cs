@@ -40,7 +40,7 @@ namespace PelteVio.Product
         /// </summary>
         public CRunReturn Run(CPara_50122 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
         {
-            bool v_editMode = true;
+            bool v_editMode = false;
             DataTable dataTable = new DataTable();
             Hashtable v_hashtable = new Hashtable();
             bool isSuccess = true;
