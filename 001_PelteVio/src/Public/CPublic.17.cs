@@ -230,8 +230,9 @@ namespace PelteVio.Public
             m_sprmParam[1].Direction = v_para.ParaDescription["DestTables", ParameterDirection.Input].IoType;
             m_sprmParam[1].Value = v_para.DestTables;
 
-            // m_isAdd is never set in this method, so the edit accessor below is the path that
-            // runs. Any rows the procedure returns are not collected into m_retData.
+            // This lookup returns rows, so the query accessor below is the path that runs and
+            // collects them into m_retData.
+            m_isAdd = true;
             if (m_isAdd)
             {
                 try
