@@ -316,9 +316,9 @@ return m_Return;
 		/// </summary>
 		public EvlaRa.DataLib.CRunReturn Run(CPara_50090 v_para, System.Data.SqlClient.SqlConnection v_connection, System.Data.SqlClient.SqlTransaction v_transaction)
 		{
-			// This flag starts as true. The EditMode test below can only set it to true again, so
-			// this call runs through the query branch whatever EditMode holds.
-			bool v_IsQuery=true;
+			// This flag starts as false. The EditMode test below sets it for EditMode 0, so only
+			// that call runs through the query branch.
+			bool v_IsQuery=false;
 			System.Data.DataTable m_table = new System.Data.DataTable();
 			System.Collections.Hashtable m_hashtable = new System.Collections.Hashtable();
 			bool m_IsRight=true;

@@ -1679,7 +1679,7 @@ namespace PelteVio.Task
 							 SqlConnection v_connection,
 							 SqlTransaction v_transaction)
 		{			
-			bool isQueryData = true;
+			bool isQueryData = false;
 			DataTable returnDataTable = new DataTable();
 			Hashtable returnHash = new Hashtable();
 			bool result = true;
