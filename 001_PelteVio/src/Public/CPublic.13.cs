@@ -585,13 +585,13 @@ namespace PelteVio.Public
 			}
 		}
 		/// <summary>
-		/// v_isRead is fixed to false, so this call always goes through the edit access. Results
-		/// come back only through v_htParameters, and the table stays empty.
+		/// v_isRead is fixed to true: this lookup returns rows, so the query access runs and
+		/// collects them into the table.
 		/// </summary>
 		public CRunReturn Run(CPara_250175 v_para,
 			SqlConnection v_connection, SqlTransaction v_transaction)
 		{
-			bool v_isRead = false; //是否读数据
+			bool v_isRead = true; //是否读数据
 			DataTable v_table = new DataTable();
 			System.Collections.Hashtable v_htParameters = new System.Collections.Hashtable();
 			bool										v_success = true;
