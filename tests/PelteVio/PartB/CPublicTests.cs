@@ -50,5 +50,17 @@ namespace Enterprise.Tests.PelteVio.PartB
             Assert.Equal(3, all);
             Assert.Equal(3, page.Rows[0]["ID"]);
         }
+
+        [Fact]
+        public void SystemNamesComeBackAsRowsFromFTSP_250211()
+        {
+            _db.Batch("CREATE PROCEDURE FTSP_250211 @DestFields varchar(200), @DestTables varchar(200) AS "
+                + "SELECT @DestTables AS TableName, @DestFields AS FieldName");
+            CPara_250211 p = CPara_250211.Instance();
+            p.DestFields = "SysName"; p.DestTables = "T_System";
+            CRunReturn read = new CPublic().Run(p);
+            Assert.True(read.IsSuccess, read.ErrMessage);
+            Assert.Equal("T_System", read.ReturnDataSet.Rows[0]["TableName"]);
+        }
     }
 }
