@@ -210,7 +210,7 @@ namespace PelteVio.Public
         /// <returns>DataTable</returns>
         public CRunReturn Run(CPara_250211 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
         {
-            bool m_isAdd = false;          //是否是增加记录
+            bool m_isAdd = true;           //是否是增加记录
             DataTable m_retData = new DataTable();
             Hashtable m_retValue = new Hashtable();
 
@@ -232,7 +232,6 @@ namespace PelteVio.Public
 
             // This lookup returns rows, so the query accessor below is the path that runs and
             // collects them into m_retData.
-            m_isAdd = true;
             if (m_isAdd)
             {
                 try
