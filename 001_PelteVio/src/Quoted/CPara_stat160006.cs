@@ -142,11 +142,11 @@ namespace PelteVio.Quoted
 			 if( ! _column_list.ContainsKey("FTotalMoney" ) ) _column_list.Add("FTotalMoney", "金额" );
 			 if( ! _list.ContainsKey("FTotalMoney" ) ) _list.Add("FTotalMoney", new CTableColumn("FTotalMoney", "" ,"Decimal" ,16 ) );
 
-			// RMBTotalMoney carries index 16, the same as FTotalMoney.
+			// RMBTotalMoney carries index 17, following FTotalMoney.
 			_propertycollection.Add(new ParaProperty("RMBTotalMoney", System.Data.ParameterDirection.ReturnValue, System.Data.SqlDbType.Decimal ));
 			 if( ! _arraylist.Contains("RMBTotalMoney" ) ) _arraylist.Add("RMBTotalMoney" );
 			 if( ! _column_list.ContainsKey("RMBTotalMoney" ) ) _column_list.Add("RMBTotalMoney", "人民币金额" );
-			 if( ! _list.ContainsKey("RMBTotalMoney" ) ) _list.Add("RMBTotalMoney", new CTableColumn("RMBTotalMoney", "" ,"Decimal" ,16 ) );
+			 if( ! _list.ContainsKey("RMBTotalMoney" ) ) _list.Add("RMBTotalMoney", new CTableColumn("RMBTotalMoney", "" ,"Decimal" ,17 ) );
 
 			_propertycollection.Add(new ParaProperty("TotalNum", System.Data.ParameterDirection.ReturnValue, System.Data.SqlDbType.Int ));
 			 if( ! _arraylist.Contains("TotalNum" ) ) _arraylist.Add("TotalNum" );
