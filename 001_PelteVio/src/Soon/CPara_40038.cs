@@ -41,7 +41,7 @@ namespace PelteVio.Soon
 			_arraylist				=				new System.Collections.ArrayList();
 			
 
-			// ID is the first field registered, but its column ordinal is 2, the same ordinal as
+			// ID is the first field registered, and its column ordinal is 1, ahead of
 			// OpCode below.
 			_propertycollection.Add(new EvlaRa.DataLib.ParaProperty("ID",ParameterDirection.ReturnValue, System.Data.SqlDbType.Int));
 			if(!this._arraylist.Contains("ID")){this._arraylist.Add("ID");}
@@ -51,7 +51,7 @@ namespace PelteVio.Soon
 			}
 			if(!_list.ContainsKey("ID"))
 			{
-				_list.Add("ID",new EvlaRa.DataLib.CTableColumn("ID","","Int",2));
+				_list.Add("ID",new EvlaRa.DataLib.CTableColumn("ID","","Int",1));
 			}
 			
 
