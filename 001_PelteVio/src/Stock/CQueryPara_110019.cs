@@ -823,7 +823,7 @@ namespace PelteVio.Stock
             }
             if (this.OtherWhere.Trim() != "")
             {
-                wheresb.Append((wheresb.Length > 0) ? (" and " + this.OtherWhere) : this.OtherWhere);
+                wheresb.Append((wheresb.Length > 0) ? (" and " + this.OtherWhere) : (" where " + this.OtherWhere));
             }
             return CSqlServerDataQueryAcess.Instance().Run(showsb.ToString() + wheresb.ToString() + " " + v_sort, v_connection);
         }
