@@ -266,7 +266,14 @@ namespace PelteVio.Stock
 				for(int v_where=0;v_where<v_where_key.Length;v_where++)
 				{
 					EvlaRa.DataLib.CQueryWherePara matched = ParaDescription.GetWherePara(v_where_key[v_where]);
-					v_condition.Append(matched.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(matched.Operation)+" "+matched.ColumValue+" and ");
+					if(matched.ColumName.Name.ToUpper().EndsWith("TIME") || matched.ColumName.Name.ToUpper().EndsWith("DATE") )
+					{
+						v_condition.Append(matched.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(matched.Operation)+" '"+matched.ColumValue+"' and ");
+					}
+					else
+					{
+						v_condition.Append(matched.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(matched.Operation)+" "+matched.ColumValue+" and ");
+					}
 				}
 				v_condition.Remove(v_condition.Length-4,4);
 			}
