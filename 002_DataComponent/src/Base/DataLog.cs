@@ -87,9 +87,9 @@ namespace DataComponent.Base
                     String __timestring = System.DateTime.Now.Year.ToString() + "-" + System.DateTime.Now.Month.ToString() + "-" + System.DateTime.Now.Day.ToString() + " " + System.DateTime.Now.Hour.ToString() + ":" + System.DateTime.Now.Minute.ToString() + ":" + System.DateTime.Now.Second.ToString();
                     using (StreamWriter __writer = new StreamWriter(Logfile, true))
                     {
-                        // The message goes into the HTML unescaped, so any markup in it is
-                        // rendered, not shown as text.
-                        if (__currentuserlogin.Trim() != "") { __writer.Write("<p class=\"mag2\">"+__timestring + "<br>" + v_message + "</p>"); }
+                        // The message is HTML-encoded, so any markup in it is shown as text,
+                        // not rendered.
+                        if (__currentuserlogin.Trim() != "") { __writer.Write("<p class=\"mag2\">"+__timestring + "<br>" + System.Web.HttpUtility.HtmlEncode(v_message) + "</p>"); }
                         else { __writer.Write(__timestring + Environment.NewLine + v_message); }
                         __writer.Write(Environment.NewLine);
                         __writer.Flush();
