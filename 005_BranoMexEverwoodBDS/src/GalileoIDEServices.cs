@@ -258,7 +258,7 @@ namespace BranoMex.Everwood.BDS {
           ToolboxItemAttribute attr = (ToolboxItemAttribute)TypeDescriptor.GetAttributes(t)[typeof(ToolboxItemAttribute)];
           if (attr is not null)
           {
-              if (attr == ToolboxItemAttribute.None)
+              if (ToolboxItemAttribute.None.Equals(attr))
                   return null;
 
               ToolboxItem item = null;
