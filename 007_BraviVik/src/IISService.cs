@@ -158,6 +158,7 @@ namespace BraviVik
             catch (Exception ex)
             {
                 write_log("启动异常：" + ex.Message);
+                throw;
             }
 
         }
@@ -222,6 +223,8 @@ namespace BraviVik
                 tb_param.Add("patch", g_patch);
 
                 g_isrun_strategy_timer = true;
+                try
+                {
 
                 IZenridorIISHandle g_zenridor_iis_handle_message_index = g_iishanlefactory.CreateHandle("emailindex", new write_log_delegate(write_log));
                 if (g_isneed_reindex)
@@ -263,7 +266,11 @@ namespace BraviVik
                 }
 
                 g_zenridor_iis_handle_message_index.handler(null, HandleCategory.strategy_email, tb_param);
-                g_isrun_strategy_timer = false;
+                }
+                finally
+                {
+                    g_isrun_strategy_timer = false;
+                }
             }
             if (!g_isrun_message_timer)
             {
@@ -271,11 +278,16 @@ namespace BraviVik
                 tb_param.Add("patch", g_patch);  //此服务所在文件目录
 
                 g_isrun_message_timer = true;
+                try
+                {
 
                 IZenridorIISHandle g_zenridor_iis_excute_message_index = g_iishanlefactory.CreateHandle("message", new write_log_delegate(write_log));   //new 消息对象
                 g_zenridor_iis_excute_message_index.handler(null, HandleCategory.execute_message, tb_param);
-
-                g_isrun_message_timer = false;
+                }
+                finally
+                {
+                    g_isrun_message_timer = false;
+                }
             }
 
             //执行完任务计划后，清除临时缓存中超过30分钟的数据
@@ -293,8 +305,15 @@ namespace BraviVik
                     tb_param.Add("patch", g_patch);
 
                     HttpListener listern = (HttpListener)v_ar.AsyncState;
-                    HttpListenerContext context = listern.EndGetContext(v_ar);
-                    listern.BeginGetContext(listern_callback, listern);
+                    HttpListenerContext context;
+                    try
+                    {
+                        context = listern.EndGetContext(v_ar);
+                    }
+                    finally
+                    {
+                        listern.BeginGetContext(listern_callback, listern);
+                    }
 
                     //写入消息 
                     if (context.Request.Url.OriginalString.ToLower().IndexOf("/joinfbsmessage/") != -1)
