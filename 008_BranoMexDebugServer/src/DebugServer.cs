@@ -846,6 +846,7 @@ namespace BranoMex.DebugServer
         {
             // If fails, then try to reconnect
             DisconnectFromServer();
+            _ClientSocket = new TcpClient();
             try
             {
                 ConnectToServer();
@@ -984,7 +985,8 @@ namespace BranoMex.DebugServer
         {
             // Storing null makes the next GetThreadInstance on this thread build a new connection
             // using the current ExternalServer.
-            ThreadInstances[Thread.CurrentThread] = null;
+            lock(ThreadInstances.SyncRoot)
+                ThreadInstances[Thread.CurrentThread] = null;
         }
 
         public static DebugServerCommunication GetThreadInstance()
@@ -998,7 +1000,8 @@ namespace BranoMex.DebugServer
                     lInstance = new DebugServerCommunication(ExternalServer,SocketDebugServer);
                 else
                     lInstance = new DebugServerCommunication();
-                ThreadInstances[Thread.CurrentThread] = lInstance;
+                lock(ThreadInstances.SyncRoot)
+                    ThreadInstances[Thread.CurrentThread] = lInstance;
             }
 
             return lInstance;
