@@ -46,8 +46,8 @@ namespace BranoMex.DebugServer
       {
         if (lArgs != "")
           lArgs += ", ";
-        // A null argument would throw here before the call is forwarded.
-        lArgs += lCallMsg.Args[i].ToString();
+        // A null argument is recorded as "null".
+        lArgs += lCallMsg.Args[i] == null ? "null" : lCallMsg.Args[i].ToString();
       }
 
       //Call
