@@ -65,9 +65,9 @@ namespace BranoMex.DebugServer
             string lString = "";
             for (int i = 0 ; i< aData.Length; i++)
             {
-                // Each byte uses as few digits as it needs, so 0x0A becomes "A" rather than "0A"
-                // and the result cannot be split back into bytes.
-                lString += aData[i].ToString("X");
+                // Each byte uses exactly two digits, so 0x0A becomes "0A" rather than "A"
+                // and the result can be split back into bytes.
+                lString += aData[i].ToString("X2");
             }
             return lString ;
         }
