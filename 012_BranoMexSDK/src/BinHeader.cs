@@ -49,9 +49,12 @@ namespace BranoMex.SDK
 
         public void ReadFromStream(System.IO.Stream iStream)
         {
-            // A single Read call is expected to return all 28 bytes; a shorter read is treated as
-            // the end of the stream.
-            Int32 lBytes = iStream.Read(fHeader, 0, BIN_HEADER_SIZE);
+            // Reads repeat until all 28 bytes have arrived; a read returning no bytes before then is
+            // treated as the end of the stream.
+            Int32 lBytes = 0;
+            Int32 lRead;
+            while (lBytes < BIN_HEADER_SIZE && (lRead = iStream.Read(fHeader, lBytes, BIN_HEADER_SIZE - lBytes)) > 0)
+                lBytes += lRead;
             if (lBytes != BIN_HEADER_SIZE)
                 BinHelpers.UnexpectedEndOfStream();
 
