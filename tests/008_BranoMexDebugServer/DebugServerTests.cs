@@ -101,5 +101,42 @@ namespace Enterprise.Tests
             AssertMessage(packets[0], Types.TYPE_PLAIN, "", "Cache cleared");
             Assert.Equal(new[] { "Storage" }, packets[0].Categories);
         }
+
+        [Fact]
+        public void MessagesReachTheViewerAgainAfterItIsRestartedOnItsPort()
+        {
+            Viewer first = new Viewer(0);
+            first.Start();
+            Viewer second = new Viewer(first.Port);
+            BlockingCollection<ViewerPacket> arrived = new BlockingCollection<ViewerPacket>();
+            second.Received += delegate(ViewerPacket aPacket) { arrived.Add(aPacket); };
+            string oldHost = Environment.GetEnvironmentVariable(HostVariable);
+            Environment.SetEnvironmentVariable(HostVariable, "127.0.0.1:" + first.Port);
+            DebugServerCommunication.ResetThreadInstance();
+            Debug.Debugging = true;
+            try
+            {
+                Debug.Write("before");
+                first.Stop();
+                second.Start();
+                // The first write may still go into the closed connection; the next one fails,
+                // reconnects and is sent again.
+                Debug.Write("lost");
+                System.Threading.Thread.Sleep(200);
+                Debug.Write("after");
+                ViewerPacket packet;
+                do
+                    Assert.True(arrived.TryTake(out packet, 5000), "nothing arrived after the restart");
+                while (packet.Message != "after");
+            }
+            finally
+            {
+                Debug.Debugging = false;
+                DebugServerCommunication.GetThreadInstance().DisconnectFromServer();
+                DebugServerCommunication.ResetThreadInstance();
+                Environment.SetEnvironmentVariable(HostVariable, oldHost);
+                second.Stop();
+            }
+        }
     }
 }
