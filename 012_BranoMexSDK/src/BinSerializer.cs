@@ -44,6 +44,7 @@ namespace BranoMex.SDK
             s.Write("", o, o.GetType(), StreamingFormat.Default);
             System.IO.MemoryStream m = new System.IO.MemoryStream();
             s.WriteToStream(m);
+            m.Seek(0, System.IO.SeekOrigin.Begin);
             return m;
         }        
 
