@@ -94,7 +94,8 @@ namespace BranoMex.SDK
           }
         }
         
-        fCallback(this);
+        if (fCallback != null)
+          fCallback(this);
       }
 
       /// <summary>
@@ -257,6 +258,7 @@ namespace BranoMex.SDK
           TriggerOnException(e, out bRetry);
           if (!bRetry)
             throw;
+          lRequestStream.Seek(0, SeekOrigin.Begin);
         }
       }
     }
