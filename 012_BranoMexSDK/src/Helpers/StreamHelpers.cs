@@ -78,7 +78,7 @@ namespace BranoMex.SDK.Helpers {
 
       while (true) {
         int bytesRead;
-        bytesRead = source.Read(buffer, 0, bytesToRead);
+        bytesRead = source.Read(buffer, 0, isCountLimited ? (int)Math.Min(bytesToRead, count - totalBytesRead) : bytesToRead);
 
         if (bytesRead == 0)
           break;
