@@ -147,13 +147,13 @@ namespace BranoMex.SDK
 		}
 
 		public static DateTime StrToSOAPDateTime(String s) {
-			Int32 LHour = 1;
-			Int32 LMinute = 1;
-			Int32 LSec = 1;
+			Int32 LHour = 0;
+			Int32 LMinute = 0;
+			Int32 LSec = 0;
 			Int32 LMSec = 0;
-            Int32 LYear = 0;
-            Int32 LMonth = 0;
-            Int32 LDay =0;
+            Int32 LYear = 1;
+            Int32 LMonth = 1;
+            Int32 LDay =1;
             Int32 LTimeZone = 0;
             Int32 LPos;
 

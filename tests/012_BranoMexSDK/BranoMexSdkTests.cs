@@ -188,6 +188,7 @@ namespace Enterprise.Tests.BranoMexSdk
       lOut.WriteBoolean("Flag", true);
       lOut.WriteDouble("Double", 0.1);
       lOut.WriteDateTime("When", When);
+      lOut.WriteWideString("Day", "2026-12-14");
       lOut.WriteGuid("Guid", Id);
       lOut.Write("Data", Payload(50), typeof(Binary), StreamingFormat.Default);
       lOut.Write("Item", new SdkItem { Name = "n", Count = 9 }, typeof(SdkItem), StreamingFormat.Default);
@@ -209,6 +210,8 @@ namespace Enterprise.Tests.BranoMexSdk
       Assert.True(lIn.ReadBoolean("Flag"));
       Assert.Equal(0.1, lIn.ReadDouble("Double"));
       Assert.Equal(When, lIn.ReadDateTime("When"));
+      // a date without a time of day is read as midnight
+      Assert.Equal(new DateTime(2026, 12, 14), lIn.ReadDateTime("Day"));
       Assert.Equal(Id, lIn.ReadGuid("Guid"));
       Assert.Equal(Payload(50).ToArray(), ((Binary)lIn.Read("Data", typeof(Binary), StreamingFormat.Default)).ToArray());
       Assert.Equal(9, ((SdkItem)lIn.Read("Item", typeof(SdkItem), StreamingFormat.Default)).Count);
