@@ -101,11 +101,8 @@ namespace BranoMex.SDK {
     private List<string> fPrefixStack;
 
     private void PushPrefix(string iNewPrefix) {
-      // A prefix already on the stack is not pushed again, so pushes and pops stay matched only
-      // while each saved prefix is distinct.
-      if (fPrefixStack.IndexOf(fPrefix) == -1) {
-        fPrefixStack.Add(fPrefix);
-      }
+      // Every push saves the current prefix, so each pop restores the one before it.
+      fPrefixStack.Add(fPrefix);
       // The new prefix is built on the current one, so nesting accumulates.
       fPrefix = AssemblePrefix(iNewPrefix);
     }
@@ -427,8 +424,8 @@ namespace BranoMex.SDK {
     }
 
     public override void WriteDateTime(string iName, DateTime iValue) {
-      // Written with the current culture while ReadDateTime parses with the invariant one.
-      WriteWideString(iName, iValue.ToString(PostSerializer.DateFormat));
+      // Written with the invariant culture, matching ReadDateTime.
+      WriteWideString(iName, iValue.ToString(PostSerializer.DateFormat, System.Globalization.DateTimeFormatInfo.InvariantInfo));
     }
 
     public override void WriteCurrency(string iName, decimal iValue) {

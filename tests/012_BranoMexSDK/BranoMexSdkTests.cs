@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -157,6 +158,11 @@ namespace Enterprise.Tests.BranoMexSdk
       lOut.Write("Item", new SdkItem { Name = "x y", Count = 3 }, typeof(SdkItem), StreamingFormat.Default);
       lOut.Write("Names", new[] { "p", "q" }, typeof(string[]), StreamingFormat.WideString);
       lOut.WriteVariant("Variant", 2.5);
+      // a date is written alike whatever calendar the writing thread's culture uses
+      CultureInfo lCulture = Thread.CurrentThread.CurrentCulture;
+      Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+      try { lOut.WriteDateTime("ThaiWhen", When); }
+      finally { Thread.CurrentThread.CurrentCulture = lCulture; }
 
       PostMessage lIn = new PostMessage();
       lIn.ReadFromStream(lOut.GetStream());
@@ -174,6 +180,7 @@ namespace Enterprise.Tests.BranoMexSdk
       Assert.Equal(3, lItem.Count);
       Assert.Equal(new[] { "p", "q" }, (string[])lIn.Read("Names", typeof(string[]), StreamingFormat.WideString));
       Assert.Equal(2.5, lIn.ReadVariant("Variant"));
+      Assert.Equal(When, lIn.ReadDateTime("ThaiWhen"));
     }
 
     [Fact]
