@@ -112,7 +112,7 @@ namespace BranoMex.SDK
             if (iType == typeof(Guid))
                 WriteGuid(iName, (Guid)iValue);
             
-            else if ((iType == typeof(XNode)) || (iValue is XNode))
+            else if ((iType == typeof(XNode)) || ((iType != typeof(Object)) && (iValue is XNode)))
                 WriteXml(iName, (XNode)iValue);
             
             else if (iType == typeof(String))
