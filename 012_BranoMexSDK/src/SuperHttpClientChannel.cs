@@ -394,11 +394,14 @@ namespace BranoMex.SDK
 				OnDisconnected(this, lArgs);
 			}
 			fActive = false;
-			lock (this)
+			fConnected = false;
+			List<SuperHttpClientWaitingRequest> lPending;
+			lock (fWaitingRequests)
 			{
-				foreach (KeyValuePair<int, SuperHttpClientWaitingRequest> wr in fWaitingRequests)
-					wr.Value.HaveResponse(new SuperChannelException("Connection closed"));
+				lPending = new List<SuperHttpClientWaitingRequest>(fWaitingRequests.Values);
 			}
+			foreach (SuperHttpClientWaitingRequest wr in lPending)
+				wr.HaveResponse(new SuperChannelException("Connection closed"));
 		}
 
 		private void cbHello(IAsyncResult ar)
@@ -430,6 +433,7 @@ namespace BranoMex.SDK
 
 				for (int i = 0; i < 16; i++)
 					lGuid[i] = lResponse[12 + i];
+				fSessionId = new Guid(lGuid);
 
 				// fConnected is set under the same lock BeginDispatch checks, so a request either
 				// goes on the deferred list before this runs or is sent directly afterwards.
@@ -466,6 +470,19 @@ namespace BranoMex.SDK
 			HandleDisconnect(null);
 		}
 
+		private void SendGoodbye(byte[] aRequest)
+		{
+			aRequest[16] = ShGoodbye;
+			try
+			{
+				BeginDispatchHttpRequest(true, aRequest, cbStop, aRequest);
+			}
+			catch (Exception e)
+			{
+				HandleDisconnect(e);
+			}
+		}
+
 		private void cbAsyncWait(IAsyncResult ar)
 		{
 			byte[] lRequest = ar.AsyncState as byte[];
@@ -476,6 +493,11 @@ namespace BranoMex.SDK
 			}
 			catch (Exception e)
 			{
+				if (fStop)
+				{
+					SendGoodbye(lRequest);
+					return;
+				}
 				// Failures count only while they come within 30 seconds of the last poll; more
 				// than 10 such in a row disconnect. A slower failure resets the count and the poll
 				// is retried.
@@ -505,6 +527,11 @@ namespace BranoMex.SDK
 			// straight away.
 			if (lResponse == null || lResponse.Length == 0)
 			{
+				if (fStop)
+				{
+					SendGoodbye(lRequest);
+					return;
+				}
 				try
 				{
 					BeginDispatchHttpRequest(true, lRequest, cbAsyncWait, lRequest);
@@ -587,17 +614,7 @@ namespace BranoMex.SDK
 			// poll returns or is aborted; the goodbye reuses the wait frame with a new command
 			// byte.
 			if (fStop)
-			{
-				lRequest[16] = ShGoodbye;
-				try
-				{
-					BeginDispatchHttpRequest(true, lRequest, cbStop, lRequest);
-				}
-				catch (Exception e)
-				{
-					HandleDisconnect(e);
-				}
-			}
+				SendGoodbye(lRequest);
 			else
 			{
 				try 
