@@ -165,10 +165,24 @@ namespace BranoMex.SDK
             /// </summary>
             public void GotRequestStream(IAsyncResult ar)
             {
-                using (Stream s = fWebRequest.EndGetRequestStream(ar))
-                    StreamHelpers.CopyFromStreamToStream(fRequestStream, s, fRequestStream.Length);
+                try
+                {
+                    using (Stream s = fWebRequest.EndGetRequestStream(ar))
+                        StreamHelpers.CopyFromStreamToStream(fRequestStream, s, fRequestStream.Length);
 
-                fWebRequest.BeginGetResponse(new AsyncCallback(GotResponse), null);
+                    fWebRequest.BeginGetResponse(new AsyncCallback(GotResponse), null);
+                }
+                catch (Exception ex)
+                {
+                    fError = ex;
+                    lock(this)
+                    {
+                        fRequestStream = null;
+                        fRequest = null;
+                        if (fWaitHandle != null) fWaitHandle.Set();
+                    }
+                    if (fCallback != null) fCallback(this);
+                }
             }
 
             /// <summary>
@@ -197,14 +211,14 @@ namespace BranoMex.SDK
                             loHttpWebResponse = loWebException.Response;
                             if (loHttpWebResponse == null)
                             {
+                                fError = loWebException;
                                 lock(this)
                                 {
                                     fRequestStream = null;
                                     fRequest = null;
                                     if (fWaitHandle != null) fWaitHandle.Set();
                                 }
-                                fError = loWebException;
-                                fCallback(this);
+                                if (fCallback != null) fCallback(this);
                                 return;
                             }
                         }
@@ -262,12 +276,14 @@ namespace BranoMex.SDK
                     }
 
                     // The retry is asynchronous: GotRequestStream starts a new response callback,
-                    // so lRetryRequest being true ends this loop without looping again, though the
-                    // code below still completes this state.
+                    // so when lRetryRequest is true this callback returns and leaves completing
+                    // this state to the new one.
                     if (lRetryRequest)
                     {
                         fRequestStream.Position = 0;
+                        fWebRequest = fOwner.NewWebRequest(fMessage);
                         fWebRequest.BeginGetRequestStream(new AsyncCallback(GotRequestStream), null);
+                        return;
                     }
                 }
                 while (lRetryRequest);
@@ -277,7 +293,7 @@ namespace BranoMex.SDK
                   fRequest = null;
                   if (fWaitHandle != null) fWaitHandle.Set();
                 }
-                fCallback(this);
+                if (fCallback != null) fCallback(this);
             }
         }
 
@@ -424,6 +440,25 @@ namespace BranoMex.SDK
         }
 
         /// <summary>
+        /// A request that was sent cannot be sent again, so each dispatch and each retry gets its own.
+        /// </summary>
+        internal HttpWebRequest NewWebRequest(IMessage iMessage)
+        {
+            // A fresh HttpWebRequest is built for each dispatch from the current TargetUrl, so
+            // changing TargetUrl does not affect requests already in flight.
+            HttpWebRequest lWebRequest = (HttpWebRequest)HttpWebRequest.Create(new Uri(TargetUrl));
+            lWebRequest.Method = "POST";
+            lWebRequest.ContentType = iMessage.ContentType;
+
+
+            // Handlers can adjust the prepared request, such as headers or cookies, before its
+            // body is opened.
+            if (fHaveRequest != null)
+                fHaveRequest(this, new WebHaveRequestEventArgs(lWebRequest));
+            return lWebRequest;
+        }
+
+        /// <summary>
         /// The message's stream is taken once and may be replaced by BeforeSendStream handlers.
         /// That stream is then used for the first send and for every retry.
         /// </summary>
@@ -440,18 +475,7 @@ namespace BranoMex.SDK
 
             lState.fRequest = loRequest;
 
-            // A fresh HttpWebRequest is built for each dispatch from the current TargetUrl, so
-            // changing TargetUrl does not affect requests already in flight.
-            lState.fWebRequest = (HttpWebRequest)HttpWebRequest.Create(new Uri(TargetUrl));
-            lState.fWebRequest.Method = "POST";
-            lState.fWebRequest.ContentType = iMessage.ContentType;
-
-
-            // Handlers can adjust the prepared request, such as headers or cookies, before its
-            // body is opened.
-            if (fHaveRequest != null)
-                fHaveRequest(this, new WebHaveRequestEventArgs(lState.fWebRequest));
-
+            lState.fWebRequest = NewWebRequest(iMessage);
             lState.fWebRequest.BeginGetRequestStream(new AsyncCallback(lState.GotRequestStream), null);
             return lState;
         }

@@ -123,6 +123,11 @@ namespace Enterprise.Tests.BranoMexSdk
         lMessage.FinalizeMessage();
         // nothing answers there: the empty 404 body is no message
         Assert.Contains("end of stream", Assert.ThrowsAny<Exception>(() => HttpCall(lChannel, lMessage)).Message);
+        // a handler that asks for one retry sees the resend fail too, and the caller gets its error
+        int lTries = 0;
+        lChannel.OnException += (aSender, aArgs) => aArgs.Retry = ++lTries == 1;
+        Assert.Contains("end of stream", Assert.ThrowsAny<Exception>(() => HttpCall(lChannel, lMessage)).Message);
+        Assert.Equal(2, lTries);
       }
     }
 
