@@ -30,6 +30,9 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
             // becomes "pc4821". Random is locked because other threads use it too.
             Name = fOwner.Hostname + fOwner.Random.Next(0, UInt16.MaxValue).ToString();
           }
+          // The address records carry the new name too, as the probes send them.
+          foreach (DNSResource lValue in this.Values)
+            lValue.Name = Name + "." + fOwner.Domain;
           foreach (ZeroConfInternalRegistration lRec in this.PtrRecord) {
             foreach (DNSResource lRecordPair in lRec.Values) {
               var lPtrRec = lRecordPair as DNSPTRRecord;
