@@ -44,6 +44,11 @@ namespace BranoMex.SDK.ZeroConf.Server
             catch (ObjectDisposedException) { fCallbacks.Disconnected(this); return; }
             catch (IOException) { fCallbacks.Disconnected(this); return; }
 
+            if (r == 0)
+            {
+                fCallbacks.Disconnected(this);
+                return;
+            }
             // A stream read may return fewer bytes than asked, so the body read is resumed at
             // fStart until the whole frame has arrived.
             if (fStart + r < data.Length)
@@ -120,7 +125,7 @@ namespace BranoMex.SDK.ZeroConf.Server
                     fCallbacks.Disconnected(this);
                     return;
                 }
-                byte[] data = new byte[len];
+                byte[] data = new byte[len > 0 ? len : 0];
                 try
                 {
                     // A zero or negative length carries no body, so the worker goes straight back
