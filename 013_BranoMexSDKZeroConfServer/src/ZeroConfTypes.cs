@@ -21,7 +21,7 @@ namespace BranoMex.SDK.ZeroConf.Server
     }
 
     /// <summary>
-    /// Add is set while more results of the same batch follow, Remove when the service went away.
+    /// Add is set when a service is announced, Remove when it went away.
     /// </summary>
     [Flags]
     public enum ZeroConfBrowseFlags
