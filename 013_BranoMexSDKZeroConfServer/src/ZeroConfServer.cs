@@ -567,9 +567,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
     }
 
     internal void RemoveRegistration(ZeroConfInternalRegistration Pkg) {
-      // Only exclusive registrations are removed. For shared registrations this call does nothing.
-      if (!Pkg.Exclusive)
-        return;
+      // Both exclusive and shared registrations are removed.
       lock (this) {
         LinkedList<ZeroConfInternalRegistration> x;
         if (fCache.TryGetValue(Pkg.Name.ToLowerInvariant(), out x)) {
@@ -596,7 +594,9 @@ namespace BranoMex.SDK.ZeroConf.Server {
     /// <param name="aOrigin">The senders end point</param>
     /// <param name="aData">The package data.</param>
     internal void HavePackage(mDnsSocketServer aCaller, IPEndPoint aOrigin, DNSPacket aData) {
-      bool     lUnicastResponse = true;
+      // A query from a port other than the mDNS port comes from a simple resolver, which hears only a
+      // unicast reply.
+      bool     lUnicastResponse = aOrigin.Port != mDnsSocketServer.mDNS_Port;
       bool     lMulticastResponse = false;
       DNSPacket lResponse = null;
       if (aData.Response) {
@@ -700,10 +700,17 @@ namespace BranoMex.SDK.ZeroConf.Server {
                     l = new LinkedList<ZeroConfInternalRegistration>();
                     this.fCache.Add(lName, l);
                   }
-                  // A cache-flush answer replaces everything cached for the name, including our
-                  // own entries in the list.
-                  if (lRes.ClearCache)
-                    l.Clear();
+                  // A cache-flush answer replaces everything cached for the name from other hosts;
+                  // our own entries in the list are kept.
+                  if (lRes.ClearCache) {
+                    var lNode = l.First;
+                    while (lNode != null) {
+                      var next = lNode.Next;
+                      if (!lNode.Value.Authorative)
+                        l.Remove(lNode);
+                      lNode = next;
+                    }
+                  }
                   foreach (var o in l) {
                     foreach (var p in o.Values) {
                       // An answer that matches a cached record only refreshes its ReceiveTime and
@@ -788,8 +795,8 @@ namespace BranoMex.SDK.ZeroConf.Server {
             }
             
 
-            // lUnicastResponse starts as true, so this OR has no effect and every reply below goes
-            // back to the sender by unicast.
+            // A question with the unicast-response bit set asks for the reply to go back to the
+            // sender by unicast.
             lUnicastResponse = lUnicastResponse || lQuest.ClearCache;
 
             // An ANY question that carries authority records is treated as another host probing.
