@@ -38,11 +38,11 @@ namespace FileEncoding
                 {
                     t_reVal = System.Text.Encoding.UTF8;
                 }
-                else if (ss[0] == 0xFE && ss[1] == 0xFF && ss[2] == 0x00)
+                else if (ss[0] == 0xFE && ss[1] == 0xFF)
                 {
                     t_reVal = System.Text.Encoding.BigEndianUnicode;
                 }
-                else if (ss[0] == 0xFF && ss[1] == 0xFE && ss[2] == 0x41)
+                else if (ss[0] == 0xFF && ss[1] == 0xFE)
                 {
                     t_reVal = System.Text.Encoding.Unicode;
                 }
