@@ -175,14 +175,22 @@ namespace BranoMex.SDK
                 catch (Exception ex)
                 {
                     fError = ex;
-                    lock(this)
-                    {
-                        fRequestStream = null;
-                        fRequest = null;
-                        if (fWaitHandle != null) fWaitHandle.Set();
-                    }
-                    if (fCallback != null) fCallback(this);
+                    Complete();
                 }
+            }
+
+            /// <summary>
+            /// Marks the state completed, wakes a waiter and calls the callback.
+            /// </summary>
+            void Complete()
+            {
+                lock(this)
+                {
+                    fRequestStream = null;
+                    fRequest = null;
+                    if (fWaitHandle != null) fWaitHandle.Set();
+                }
+                if (fCallback != null) fCallback(this);
             }
 
             /// <summary>
@@ -212,13 +220,7 @@ namespace BranoMex.SDK
                             if (loHttpWebResponse == null)
                             {
                                 fError = loWebException;
-                                lock(this)
-                                {
-                                    fRequestStream = null;
-                                    fRequest = null;
-                                    if (fWaitHandle != null) fWaitHandle.Set();
-                                }
-                                if (fCallback != null) fCallback(this);
+                                Complete();
                                 return;
                             }
                         }
@@ -287,13 +289,7 @@ namespace BranoMex.SDK
                     }
                 }
                 while (lRetryRequest);
-                lock(this)
-                {
-                  fRequestStream = null;
-                  fRequest = null;
-                  if (fWaitHandle != null) fWaitHandle.Set();
-                }
-                if (fCallback != null) fCallback(this);
+                Complete();
             }
         }
 
