@@ -43,7 +43,7 @@ namespace BranoMex.SDK.ZeroConf.Server
                     fReg.Values.Add(aData);
             }
             if (Callback != null)
-                Callback(this, Name, Type, Domain, (aData.TTL != 0 ? ZeroConfBrowseFlags.Add : 0) | (aData.TTL == 0 ? ZeroConfBrowseFlags.Remove : 0));
+                Callback(this, Name, Type, Domain, aData.TTL != 0 ? ZeroConfBrowseFlags.Add : ZeroConfBrowseFlags.Remove);
         }
 
         public ZeroConfBrowse(ZeroConfServer aOwner, string aType, string aDomain, ZeroConfBrowseDelegate aCallback)

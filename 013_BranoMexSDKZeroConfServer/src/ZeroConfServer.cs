@@ -567,7 +567,6 @@ namespace BranoMex.SDK.ZeroConf.Server {
     }
 
     internal void RemoveRegistration(ZeroConfInternalRegistration Pkg) {
-      // Both exclusive and shared registrations are removed.
       lock (this) {
         LinkedList<ZeroConfInternalRegistration> x;
         if (fCache.TryGetValue(Pkg.Name.ToLowerInvariant(), out x)) {
