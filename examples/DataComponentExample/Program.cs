@@ -4,7 +4,7 @@ using System.Data;
 using DataComponent.MySql;
 using MySql.Data.MySqlClient;
 
-// Example: the MySQL side of 002 DataComponent, on a MariaDB database loaded from 002_DataComponent/schema/MySql.sql
+// Example: the MySQL side of 002 DataComponent, on a MariaDB database loaded from DataComponent/schema/MySql.sql
 // (its RunSql procedure carries CMySqlDataQueryAcess.Run(sql)). A statement list through CMySqlDataEditAcess makes
 // the example's table and procedure and adds rows; then a procedure with output values and a paged query through
 // CMySqlDataQueryAcess. Each prints what comes back.
