@@ -13,17 +13,17 @@ namespace BranoMex.Olympia
 
 	public class ServerSettings
 	{
-		private bool fValidateAuthentication;
+		private bool fRequireAuthentication;
 
 		public bool RequireAuthentication
 		{
 			get
 			{
-				return fValidateAuthentication;
+				return fRequireAuthentication;
 			}
 			set
 			{
-				fValidateAuthentication = value;
+				fRequireAuthentication = value;
 			}
 		}
 
@@ -227,9 +227,9 @@ namespace BranoMex.Olympia
 		public virtual int GetMessages(string SessionID, out global::BranoMex.SDK.Types.Binary MessageData)
 		{
  			CheckAuthentication();
-			Guid aGuid = ConvertToSessionGuid(SessionID);
+			Guid sessionGuid = ConvertToSessionGuid(SessionID);
 
-			return OlympiaServices.GetOldStyleEvents(aGuid, out MessageData);
+			return OlympiaServices.GetOldStyleEvents(sessionGuid, out MessageData);
 		}
 
 		public virtual int GetTimeout()
@@ -383,12 +383,12 @@ namespace BranoMex.Olympia
 
 	public class ServerRegistrationInfo
 	{
-		private List<Guid> fClients = new List<Guid>();
+		private List<Guid> fActiveClients = new List<Guid>();
 		public List<Guid> ActiveClients
 		{
 			get
 			{
-				return fClients;
+				return fActiveClients;
 			}
 		}
 	}

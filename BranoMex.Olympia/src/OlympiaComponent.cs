@@ -76,7 +76,7 @@ namespace BranoMex.Olympia
         public void ServerDisconnected(Guid sid)
         {
             // Clients are deactivated before the event subscription is dropped.
-            OlympiaServices.DeactiveClients(sid);
+            OlympiaServices.DeactivateClients(sid);
             EventSinkManager.UnsubscribeClient(sid, typeof(IOlympiaEvents));
         }
 

@@ -28,7 +28,7 @@ namespace BranoMex.Olympia
     private static object fLock = new object();
     /// <summary>
     /// Maps a session to the server it was registered against. Entries are added by RegisterEvents
-    /// and removed by UnregisterEvents and DeactiveClients.
+    /// and removed by UnregisterEvents and DeactivateClients.
     /// </summary>
     private static Dictionary<Guid, ClientInfo> fActiveClientGuids = new Dictionary<Guid, ClientInfo>();
     /// <summary>
@@ -179,7 +179,7 @@ namespace BranoMex.Olympia
     /// Drops this server's sessions from the active-client map only. The server's own ActiveClients
     /// list and its fServerGuids entry are kept.
     /// </summary>
-    public static void DeactiveClients(Guid aServerClientID)
+    public static void DeactivateClients(Guid aServerClientID)
     {
 
       lock (fLock)
@@ -486,23 +486,23 @@ namespace BranoMex.Olympia
           {
             while (reader.Read())
             {
-              Guid test = new System.Guid(reader.GetString(0));
+              Guid eventGuid = new System.Guid(reader.GetString(0));
               // Passing a null buffer returns the field's total length, so the buffer can be sized
               // exactly.
               int length = (int)reader.GetBytes(3, 0, null, 0, int.MaxValue);//Get the length of data.
               byte[] buffer = new byte[length];
               length = (int)reader.GetBytes(3, 0, buffer, 0, length);//Use that length to create the buffer
-              byte[] buffer2 = BinHelpers.Int32ToBuffer(length);
-              aStream.Write(buffer2, 4);
+              byte[] lengthBuffer = BinHelpers.Int32ToBuffer(length);
+              aStream.Write(lengthBuffer, 4);
               aStream.Write(buffer, length);
               result++;
-              eventGuids.Add(test);
+              eventGuids.Add(eventGuid);
             }
             // The stream is rewound so the real count overwrites the placeholder. After that the
             // position sits just past the count, not at the end of the stream.
-            byte[] buffer3 = BinHelpers.Int32ToBuffer(result);
+            byte[] countBuffer = BinHelpers.Int32ToBuffer(result);
             ((MemoryStream)aStream).Position = 0;
-            aStream.Write(buffer3, 4);
+            aStream.Write(countBuffer, 4);
           }
           command.Dispose();
         }
@@ -617,19 +617,19 @@ namespace BranoMex.Olympia
             for (int i = 0; i < aSessions?.Length; i++)
             {
               Guid sessionID = aSessions[i];
-              ServerRegistrationInfo sRegs;
+              ServerRegistrationInfo sRegInfo;
               //Get the server registry
-              if (!fServerGuids.TryGetValue(aServerID, out sRegs))
+              if (!fServerGuids.TryGetValue(aServerID, out sRegInfo))
               {
                 //if new register with the server
-                sRegs = new ServerRegistrationInfo();
+                sRegInfo = new ServerRegistrationInfo();
                 // A server enters fServerGuids the first time it registers an active session.
-                fServerGuids.Add(aServerID, sRegs);
+                fServerGuids.Add(aServerID, sRegInfo);
               }
               // The Contains check keeps a session from appearing twice under one server, which
               // would notify it twice.
-              if (!sRegs.ActiveClients.Contains(sessionID))
-                sRegs.ActiveClients.Add(sessionID);
+              if (!sRegInfo.ActiveClients.Contains(sessionID))
+                sRegInfo.ActiveClients.Add(sessionID);
 
               //Add client
               fActiveClientGuids[sessionID] = new ClientInfo()
