@@ -149,7 +149,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Boolean __Result = (Boolean)lMessage.ReadBoolean("Result");
+            Boolean __Result = lMessage.ReadBoolean("Result");
 
             lMessage.Clear();
             return __Result;
@@ -192,7 +192,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Boolean __Result = (Boolean)lMessage.ReadBoolean("Result");
+            Boolean __Result = lMessage.ReadBoolean("Result");
 
             lMessage.Clear();
             return __Result;
@@ -221,7 +221,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Int32 __Result = (Int32)lMessage.ReadInt32("Result");
+            Int32 __Result = lMessage.ReadInt32("Result");
 
             lMessage.Clear();
             return __Result;
@@ -253,7 +253,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Int32 __Result = (Int32)lMessage.ReadInt32("Result");
+            Int32 __Result = lMessage.ReadInt32("Result");
             MessageData = (Binary)lMessage.Read("MessageData", typeof(Binary));
 
             lMessage.Clear();
@@ -268,7 +268,7 @@ namespace BranoMex.Olympia
 
             __ClientChannel.Dispatch(lMessage);
 
-            Int32 __Result = (Int32)lMessage.ReadInt32("Result");
+            Int32 __Result = lMessage.ReadInt32("Result");
 
             lMessage.Clear();
             return __Result;

@@ -98,8 +98,8 @@ namespace BranoMex.Olympia
       try
       {
         IDbCommand command;
-        using (IDataReader reader = OlympiaComponent.Schema.GetDataReader(conn, "EVENTSFORUSER", (string[])(new string[] { "EVENTID", "ORIGIN", "SENT", "DATA" }), null,
-          (string[])(new string[] { "EVENTUSER" }), new object[] { aSessionID.ToString() }, out command))
+        using (IDataReader reader = OlympiaComponent.Schema.GetDataReader(conn, "EVENTSFORUSER", new string[] { "EVENTID", "ORIGIN", "SENT", "DATA" }, null,
+          new string[] { "EVENTUSER" }, new object[] { aSessionID.ToString() }, out command))
         {
           while (reader.Read())
           {
@@ -136,7 +136,7 @@ namespace BranoMex.Olympia
         try
         {
           OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEOLDEVENTS");
-          OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEOLDEVENTUSERS", (string[])(new string[] { "ALASTUSE" }), System.DateTime.UtcNow - OlympiaComponent.Instance.Settings.SessionTimeout);
+          OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEOLDEVENTUSERS", new string[] { "ALASTUSE" }, System.DateTime.UtcNow - OlympiaComponent.Instance.Settings.SessionTimeout);
         }
         finally
         {
@@ -162,7 +162,7 @@ namespace BranoMex.Olympia
         IAbstractConnection conn = GetConnection();
         try
         {
-          OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEOLDSESSIONS", (string[])(new string[] { "ALASTUSE" }), System.DateTime.UtcNow - OlympiaComponent.Instance.Settings.SessionTimeout);
+          OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEOLDSESSIONS", new string[] { "ALASTUSE" }, System.DateTime.UtcNow - OlympiaComponent.Instance.Settings.SessionTimeout);
         }
         finally
         {
@@ -210,17 +210,17 @@ namespace BranoMex.Olympia
         try
         {
           if (aIsNew)
-            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTSESSION", (string[])(new string[] { "DATA", "ID", "CREATED", "LASTACCESSED" }), ((MemoryStream)aData).ToArray(), aUserID.ToString(), System.DateTime.UtcNow, System.DateTime.UtcNow);
+            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTSESSION", new string[] { "DATA", "ID", "CREATED", "LASTACCESSED" }, ((MemoryStream)aData).ToArray(), aUserID.ToString(), System.DateTime.UtcNow, System.DateTime.UtcNow);
           else
-            OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATESESSION", (string[])(new string[] { "DATA", "ID", "LASTACCESSED" }), ((MemoryStream)aData).ToArray(), aUserID.ToString(), System.DateTime.UtcNow);
+            OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATESESSION", new string[] { "DATA", "ID", "LASTACCESSED" }, ((MemoryStream)aData).ToArray(), aUserID.ToString(), System.DateTime.UtcNow);
           // "Update, and insert only if no row changed" is repeated in several methods.
           // ExecuteCommand returns the affected row count, and 0 means the user has no row yet.
           // Any error from the insert is swallowed, so the surrounding operation still completes.
-          if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aUserID.ToString()))
+          if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aUserID.ToString()))
           {
             try
             {
-              OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aUserID.ToString());
+              OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aUserID.ToString());
             }
             catch { }
           }
@@ -245,7 +245,7 @@ namespace BranoMex.Olympia
         IAbstractConnection conn = GetConnection();
         try
         {
-          OlympiaComponent.Schema.ExecuteCommand(conn, "DELETESESSION", (string[])(new string[] { "OLD_ID" }), aUserID.ToString());
+          OlympiaComponent.Schema.ExecuteCommand(conn, "DELETESESSION", new string[] { "OLD_ID" }, aUserID.ToString());
         }
         finally
         {
@@ -275,8 +275,8 @@ namespace BranoMex.Olympia
         try
         {
           IDbCommand command;
-          using (IDataReader reader = OlympiaComponent.Schema.GetDataReader(conn, "SESSION", (string[])(new string[] { "ID", "LASTACCESSED", "DATA", "CREATED" }),
-            ((BinaryExpression)(new BinaryExpression(new FieldExpression("ID"), new ConstantExpression(aUserID.ToString()), BinaryOperator.Equal))).ToXmlNode(), null, null, out command))
+          using (IDataReader reader = OlympiaComponent.Schema.GetDataReader(conn, "SESSION", new string[] { "ID", "LASTACCESSED", "DATA", "CREATED" },
+            new BinaryExpression(new FieldExpression("ID"), new ConstantExpression(aUserID.ToString()), BinaryOperator.Equal).ToXmlNode(), null, null, out command))
           {
             if (reader.Read())
             {
@@ -344,20 +344,20 @@ namespace BranoMex.Olympia
         // One new event ID is shared by the data row, the per-user links and the notification, so
         // clients can later fetch or delete it by that ID.
         Guid eventGuid = System.Guid.NewGuid();
-        if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aFrom.ToString()))
+        if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aFrom.ToString()))
         {
           try
           {
-            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aFrom.ToString());
+            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aFrom.ToString());
           }
           catch { }
         }
         try
         {
-          OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTDATA", (string[])(new string[] { "DATA", "EVENTID", "ORIGIN", "SENT" }), ((MemoryStream)aData).ToArray(), eventGuid.ToString(), aFrom.ToString(), System.DateTime.UtcNow);
+          OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTDATA", new string[] { "DATA", "EVENTID", "ORIGIN", "SENT" }, ((MemoryStream)aData).ToArray(), eventGuid.ToString(), aFrom.ToString(), System.DateTime.UtcNow);
           // This runs after INSERTEVENTDATA because the per-user links refer to the event ID
           // written there.
-          OlympiaComponent.Schema.ExecuteCommand(conn, "INSERT_EVENTDATA_FOR_ALL_USERS", (string[])(new string[] { "EVENTID" }), eventGuid.ToString());
+          OlympiaComponent.Schema.ExecuteCommand(conn, "INSERT_EVENTDATA_FOR_ALL_USERS", new string[] { "EVENTID" }, eventGuid.ToString());
         }
         finally
         {
@@ -402,20 +402,20 @@ namespace BranoMex.Olympia
         poolInstance = fOlympiaPool.AcquireInstance();
         IAbstractConnection conn = GetConnection();
         Guid eventGuid = System.Guid.NewGuid();
-        if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aFrom.ToString()))
+        if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aFrom.ToString()))
         {
           try
           {
-            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aFrom.ToString());
+            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aFrom.ToString());
           }
           catch { }
         }
         try
         {
-          OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTDATA", (string[])(new string[] { "DATA", "EVENTID", "ORIGIN", "SENT" }), ((MemoryStream)aData).ToArray(), eventGuid.ToString(), aFrom.ToString(), System.DateTime.UtcNow);
+          OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTDATA", new string[] { "DATA", "EVENTID", "ORIGIN", "SENT" }, ((MemoryStream)aData).ToArray(), eventGuid.ToString(), aFrom.ToString(), System.DateTime.UtcNow);
           for (int i2 = 0; i2 < aTo?.Length; i2++)
           {
-            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSERDATA", (string[])(new string[] { "EVENTID", "EVENTUSER" }), eventGuid.ToString(), aTo[i2].ToString());
+            OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSERDATA", new string[] { "EVENTID", "EVENTUSER" }, eventGuid.ToString(), aTo[i2].ToString());
           }
         }
         finally
@@ -481,8 +481,8 @@ namespace BranoMex.Olympia
         try
         {
           IDbCommand command;
-          using (IDataReader reader = OlympiaComponent.Schema.GetDataReader(conn, "EVENTSFORUSER", (string[])(new string[] { "EVENTID", "ORIGIN", "SENT", "DATA" }), null,
-            (string[])(new string[] { "EVENTUSER" }), new object[] { aSessionID.ToString() }, out command))
+          using (IDataReader reader = OlympiaComponent.Schema.GetDataReader(conn, "EVENTSFORUSER", new string[] { "EVENTID", "ORIGIN", "SENT", "DATA" }, null,
+            new string[] { "EVENTUSER" }, new object[] { aSessionID.ToString() }, out command))
           {
             while (reader.Read())
             {
@@ -556,13 +556,13 @@ namespace BranoMex.Olympia
         {
           for (int i = 0; i < anEvents?.Length; i++)
           {
-            OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEEVENTUSERDATA", (string[])(new string[] { "OLD_EVENTID", "OLD_EVENTUSER" }), anEvents[i].ToString(), aSessionID.ToString());
+            OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEEVENTUSERDATA", new string[] { "OLD_EVENTID", "OLD_EVENTUSER" }, anEvents[i].ToString(), aSessionID.ToString());
           }
-          if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aSessionID.ToString()))
+          if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aSessionID.ToString()))
           {
             try
             {
-              OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aSessionID.ToString());
+              OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aSessionID.ToString());
             }
             catch { }
           }
@@ -594,11 +594,11 @@ namespace BranoMex.Olympia
           for (int i = 0; i < aSessions?.Length; i++)
           {
             //Try updating EventUser. If fails insert new
-            if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aSessions[i].ToString()))
+            if (0 == OlympiaComponent.Schema.ExecuteCommand(conn, "UPDATEEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aSessions[i].ToString()))
             {
               try
               {
-                OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", (string[])(new string[] { "LASTUSE", "USERID" }), System.DateTime.UtcNow, aSessions[i].ToString());
+                OlympiaComponent.Schema.ExecuteCommand(conn, "INSERTEVENTUSER", new string[] { "LASTUSE", "USERID" }, System.DateTime.UtcNow, aSessions[i].ToString());
               }
               catch { }
             }
@@ -682,8 +682,8 @@ namespace BranoMex.Olympia
           {
             for (int i = 0; i < aSessions?.Length; i++)
             {
-              OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEEVENTUSER", (string[])(new string[] { "OLD_USERID" }), aSessions[i].ToString());
-              OlympiaComponent.Schema.ExecuteCommand(conn, "DELETE_USER_EVENTUSERDATA", (string[])(new string[] { "USERID" }), aSessions[i].ToString());
+              OlympiaComponent.Schema.ExecuteCommand(conn, "DELETEEVENTUSER", new string[] { "OLD_USERID" }, aSessions[i].ToString());
+              OlympiaComponent.Schema.ExecuteCommand(conn, "DELETE_USER_EVENTUSERDATA", new string[] { "USERID" }, aSessions[i].ToString());
             }
           }
           finally
@@ -700,8 +700,7 @@ namespace BranoMex.Olympia
             if (fServerGuids != null)
               foreach(KeyValuePair<Guid, ServerRegistrationInfo> kvp in fServerGuids)
               {
-                KeyValuePair<Guid, ServerRegistrationInfo> kv1 = kvp;
-                kv1.Value.ActiveClients.Remove(sessionID);
+                kvp.Value.ActiveClients.Remove(sessionID);
               }
             fActiveClientGuids.Remove(sessionID);
           }

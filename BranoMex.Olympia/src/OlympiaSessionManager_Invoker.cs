@@ -79,7 +79,7 @@ namespace BranoMex.Olympia
             {
                 // SessionID is read as an ANSI string, so characters outside the ANSI code page
                 // are not carried as typed.
-                System.String lSessionID = ((System.String)(__Message.ReadAnsiString("SessionID")));
+                System.String lSessionID = __Message.ReadAnsiString("SessionID");
                 BranoMex.SDK.Types.Binary lSessionData = ((BranoMex.SDK.Types.Binary)(__Message.Read("SessionData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default)));
                 __objectDisposer.Add(lSessionData);
                 lBooleanResult = ((BranoMex.Olympia.IOlympiaSessionManager)(__Instance)).CreateSession(lSessionID, lSessionData);
@@ -105,7 +105,7 @@ namespace BranoMex.Olympia
             BranoMex.SDK.ObjectDisposer __objectDisposer = new BranoMex.SDK.ObjectDisposer(1);
             try
             {
-                System.String lSessionID = ((System.String)(__Message.ReadAnsiString("SessionID")));
+                System.String lSessionID = __Message.ReadAnsiString("SessionID");
                 lOlympiaUserSessionResult = ((BranoMex.Olympia.IOlympiaSessionManager)(__Instance)).ReadSession(lSessionID);
                 // Registering here, before any writing happens, means the session is still
                 // disposed if initializing or writing the response throws.
@@ -130,7 +130,7 @@ namespace BranoMex.Olympia
             BranoMex.SDK.ObjectDisposer __objectDisposer = new BranoMex.SDK.ObjectDisposer(1);
             try
             {
-                System.String lSessionID = ((System.String)(__Message.ReadAnsiString("SessionID")));
+                System.String lSessionID = __Message.ReadAnsiString("SessionID");
                 BranoMex.SDK.Types.Binary lSessionData = ((BranoMex.SDK.Types.Binary)(__Message.Read("SessionData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default)));
                 __objectDisposer.Add(lSessionData);
                 ((BranoMex.Olympia.IOlympiaSessionManager)(__Instance)).UpdateSession(lSessionID, lSessionData);
@@ -151,7 +151,7 @@ namespace BranoMex.Olympia
         public static void Invoke_DeleteSession(BranoMex.SDK.IROService __Instance, BranoMex.SDK.IMessage __Message, BranoMex.SDK.Server.IServerChannelInfo __ServerChannelInfo, out BranoMex.SDK.Server.ResponseOptions __oResponseOptions)
         {
             System.Boolean lBooleanResult;
-            System.String lSessionID = ((System.String)(__Message.ReadAnsiString("SessionID")));
+            System.String lSessionID = __Message.ReadAnsiString("SessionID");
             lBooleanResult = ((BranoMex.Olympia.IOlympiaSessionManager)(__Instance)).DeleteSession(lSessionID);
             __Message.InitializeResponseMessage(((BranoMex.SDK.IChannel)(__ServerChannelInfo)), "ROOlympia", "OlympiaSessionManager", "DeleteSessionResponse");
             __Message.WriteBoolean("Result", lBooleanResult);
@@ -193,7 +193,7 @@ namespace BranoMex.Olympia
             BranoMex.SDK.ObjectDisposer __objectDisposer = new BranoMex.SDK.ObjectDisposer(1);
             try
             {
-                System.String lSourceSessionID = ((System.String)(__Message.ReadAnsiString("SourceSessionID")));
+                System.String lSourceSessionID = __Message.ReadAnsiString("SourceSessionID");
                 BranoMex.SDK.Types.Binary lMessageData = ((BranoMex.SDK.Types.Binary)(__Message.Read("MessageData", typeof(BranoMex.SDK.Types.Binary), BranoMex.SDK.StreamingFormat.Default)));
                 __objectDisposer.Add(lMessageData);
                 ((BranoMex.Olympia.IOlympiaSessionManager)(__Instance)).StoreMessage(lSourceSessionID, lMessageData);
@@ -219,7 +219,7 @@ namespace BranoMex.Olympia
             BranoMex.SDK.ObjectDisposer __objectDisposer = new BranoMex.SDK.ObjectDisposer(1);
             try
             {
-                System.String lSessionID = ((System.String)(__Message.ReadAnsiString("SessionID")));
+                System.String lSessionID = __Message.ReadAnsiString("SessionID");
                 lInt32Result = ((BranoMex.Olympia.IOlympiaSessionManager)(__Instance)).GetMessages(lSessionID, out lMessageData);
                 // MessageData comes back as an out parameter and is disposed after it has been
                 // written. If the service returns null, that null is what gets added and written.
