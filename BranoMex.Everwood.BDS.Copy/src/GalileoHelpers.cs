@@ -6,7 +6,7 @@ using System.IO;
 namespace BranoMex.Everwood.BDS {
   public class GalileoHelpers {
 
-    private static string GetRecourceDllName() {
+    private static string GetResourceDllName() {
       string lDllName = typeof(GalileoHelpers).Module.FullyQualifiedName;
       // The resource DLL must sit in a "1033" subfolder next to this module.
       lDllName = Path.GetDirectoryName(lDllName) + @"\1033\" + "BranoMex.Everwood.Resources.dll";
@@ -17,7 +17,7 @@ namespace BranoMex.Everwood.BDS {
     {
       IOTABitmapService lBitmapService = (IOTABitmapService)BorlandIDE.GetService(typeof(IOTABitmapService));
       // Returns the IDE's bitmap handle for the given resource ID in that DLL.
-      return lBitmapService.LoadFromResourceID(GetRecourceDllName(), (int)iResourceID);
+      return lBitmapService.LoadFromResourceID(GetResourceDllName(), (int)iResourceID);
     }
 
 

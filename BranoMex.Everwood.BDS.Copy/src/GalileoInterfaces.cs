@@ -6,12 +6,12 @@ namespace BranoMex.Everwood.BDS
     /// Give access to the underlying IDE project and module behind the generic project and source
     /// file abstractions.
     /// </summary>
-    public interface IGallileoProject : IProject
+    public interface IGalileoProject : IProject
     {
         IOTAProject OTAProject { get; }
     }
 
-    public interface IGallileoSourceFile : ISourceFile
+    public interface IGalileoSourceFile : ISourceFile
     {
         IOTAModule OTAModule { get; }
     }

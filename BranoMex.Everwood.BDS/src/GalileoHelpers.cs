@@ -14,7 +14,7 @@ namespace BranoMex.Everwood.BDS
 		/// <summary>
 		/// The resource DLL is expected in a 1033 subfolder next to this assembly's module file.
 		/// </summary>
-		static string GetRecourceDllName()
+		static string GetResourceDllName()
 		{
 		   string lDir = Path.GetDirectoryName(typeof(GalileoHelpers).Module.FullyQualifiedName);
 		   return lDir + "\\1033\\BranoMex.Everwood.Resources.dll";
@@ -25,7 +25,7 @@ namespace BranoMex.Everwood.BDS
             // There is no null check on the bitmap service; the ID is looked up inside the
             // resource DLL.
             IOTABitmapService oBitmapService = (IOTABitmapService)BorlandIDE.GetService(typeof(IOTABitmapService));
-			IntPtr lResult = oBitmapService.LoadFromResourceID(GetRecourceDllName(), iResourceID);
+			IntPtr lResult = oBitmapService.LoadFromResourceID(GetResourceDllName(), iResourceID);
 			return lResult;
 		}
 	}

@@ -8,17 +8,17 @@ namespace BranoMex.Everwood.BDS
 	/// <summary>
 	/// Cast target in AddMenuItem and FindMenuItem for reaching the underlying IDE item.
 	/// </summary>
-	internal interface IGalelioMenuItem : IMenuItem
+	internal interface IGalileoMenuItem : IMenuItem
 	{
 		IOTAMenuItem OTAMenuItem { get; }
 	}
 
-	public interface IGallileoSourceFile : ISourceFile
+	public interface IGalileoSourceFile : ISourceFile
 	{
 		IOTAModule OTAModule { get; }
 	}
 
-	public interface IGallileoProject : IProject
+	public interface IGalileoProject : IProject
 	{
 		IOTAProject OTAProject { get; }
 	}
