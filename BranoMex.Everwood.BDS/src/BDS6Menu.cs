@@ -52,13 +52,13 @@ namespace BranoMex.Everwood.BDS
 			set { OTAMenuItem.Visible = value; }
 		}
 
-		event MenuEventHandler aClick;
+		event MenuEventHandler fClick;
 		
 		public event MenuEventHandler OnClick
 		{
 			// Explicit add and remove, so the delegate combine is locked on the wrapper by hand.
-			add { lock(this) { aClick += value; } }
-			remove { lock(this) { aClick -= value; } }
+			add { lock(this) { fClick += value; } }
+			remove { lock(this) { fClick -= value; } }
 		}
 
 		/// <summary>
@@ -67,8 +67,8 @@ namespace BranoMex.Everwood.BDS
 		/// </summary>
 		internal void OnMenuClicked(object aSender, EventArgs e)
 		{
-			if (aClick != null)
-				aClick(this, new MenuEventArgs(this));
+			if (fClick != null)
+				fClick(this, new MenuEventArgs(this));
 		}
 
 		#endregion
@@ -145,15 +145,15 @@ namespace BranoMex.Everwood.BDS
 				lReferenceItem.Enabled = true;
 				lReferenceItem.Visible = true;
 
-				GalileoMenuItem lNet = new GalileoMenuItem(lReferenceItem);
+				GalileoMenuItem lMenuItem = new GalileoMenuItem(lReferenceItem);
 				// Separators pass a null handler, so they get no Executed subscription.
 				if (aHandler != null)
 				{
-					lReferenceItem.Executed += new EventHandler(lNet.OnMenuClicked);
-					lNet.OnClick += aHandler;
+					lReferenceItem.Executed += new EventHandler(lMenuItem.OnMenuClicked);
+					lMenuItem.OnClick += aHandler;
 				}
 
-				return lNet;
+				return lMenuItem;
 			}
 			return null;
 		}

@@ -24,8 +24,8 @@ namespace BranoMex.Everwood.BDS
 		{
             // There is no null check on the bitmap service; the ID is looked up inside the
             // resource DLL.
-            IOTABitmapService oBitmapService = (IOTABitmapService)BorlandIDE.GetService(typeof(IOTABitmapService));
-			IntPtr lResult = oBitmapService.LoadFromResourceID(GetResourceDllName(), iResourceID);
+            IOTABitmapService lBitmapService = (IOTABitmapService)BorlandIDE.GetService(typeof(IOTABitmapService));
+			IntPtr lResult = lBitmapService.LoadFromResourceID(GetResourceDllName(), iResourceID);
 			return lResult;
 		}
 	}

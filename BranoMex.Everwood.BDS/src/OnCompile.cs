@@ -29,8 +29,8 @@ namespace BranoMex.Everwood.BDS
 			// already have set the menu item. Code-insight compiles never save.
 			if (!e.IsCodeInsight & fSaveOnCompileMenuItem.Checked)
 			{
-				IOTAModuleServices fModuleServices = (IOTAModuleServices)BorlandIDE.GetService(typeof(IOTAModuleServices));
-				fModuleServices.SaveAll();
+				IOTAModuleServices lModuleServices = (IOTAModuleServices)BorlandIDE.GetService(typeof(IOTAModuleServices));
+				lModuleServices.SaveAll();
 			}
 		}
 
@@ -76,9 +76,9 @@ namespace BranoMex.Everwood.BDS
 					fSaveOnCompileMenuItem.Checked = true;
 			}
 
-			IOTAService fService = (IOTAService)BorlandIDE.GetService(typeof(IOTAService));
+			IOTAService lService = (IOTAService)BorlandIDE.GetService(typeof(IOTAService));
 			// Hooked after the saved state is restored, so the first build already sees it.
-			fService.BeforeCompile += new BeforeCompileHandler(BeforeCompile);
+			lService.BeforeCompile += new BeforeCompileHandler(BeforeCompile);
 
 		}
 	}
