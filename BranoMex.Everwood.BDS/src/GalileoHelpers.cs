@@ -25,8 +25,7 @@ namespace BranoMex.Everwood.BDS
             // There is no null check on the bitmap service; the ID is looked up inside the
             // resource DLL.
             IOTABitmapService lBitmapService = (IOTABitmapService)BorlandIDE.GetService(typeof(IOTABitmapService));
-			IntPtr lResult = lBitmapService.LoadFromResourceID(GetResourceDllName(), iResourceID);
-			return lResult;
+			return lBitmapService.LoadFromResourceID(GetResourceDllName(), iResourceID);
 		}
 	}
 }
