@@ -23,7 +23,7 @@ namespace Enterprise.Tests.Everwood
 	}
 
 	/// <summary>
-	/// The BDS add-in (004) loaded into the ToolsAPI stand-in as the IDE loads it.
+	/// The BDS add-in loaded into the ToolsAPI stand-in as the IDE loads it.
 	/// </summary>
 	[Collection("Everwood IDEs")]
 	public class BdsAddinTests : IDisposable

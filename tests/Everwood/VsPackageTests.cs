@@ -14,7 +14,7 @@ using Xunit;
 namespace Enterprise.Tests.Everwood
 {
 	/// <summary>
-	/// The Visual Studio package (009, and 010 from VS 2005 on) loaded into the stand-in IDE as
+	/// The Visual Studio package (and from VS 2005 on its 2005 layer) loaded into the stand-in IDE as
 	/// the shell loads it. Its setup runs on a forms timer, so these need a display (Xvfb).
 	/// </summary>
 	[Collection("Everwood IDEs")]
@@ -143,7 +143,7 @@ namespace Enterprise.Tests.Everwood
 		}
 
 		/// <summary>
-		/// Through the DTE toolbox (009). The VS 2005 layer's way (010) makes its items with
+		/// Through the DTE toolbox. The VS 2005 layer's way makes its items with
 		/// System.Drawing.Design.ToolboxService.GetToolboxItem, which Mono leaves unimplemented.
 		/// </summary>
 		[Fact]
