@@ -6,12 +6,12 @@ namespace BranoMex.Everwood.BDS
     /// Give access to the underlying IDE project and module behind the generic project and source
     /// file abstractions.
     /// </summary>
-    public interface IGalileoProject : IProject
+    public interface IGallileoProject : IProject
     {
         IOTAProject OTAProject { get; }
     }
 
-    public interface IGalileoSourceFile : ISourceFile
+    public interface IGallileoSourceFile : ISourceFile
     {
         IOTAModule OTAModule { get; }
     }

@@ -4,7 +4,7 @@ using Borland.Studio.ToolsAPI;
 using System.Windows.Forms;
 
 namespace BranoMex.Everwood.BDS {
-  internal interface IGalileoMenuItem: IMenuItem {
+  internal interface IGalelioMenuItem: IMenuItem {
     IOTAMenuItem OTAMenuItem { get; }
   }
 
@@ -13,7 +13,7 @@ namespace BranoMex.Everwood.BDS {
   /// Holds no state of its own apart from the click event. Every property reads and writes straight
   /// through to the IDE menu item.
   /// </summary>
-  internal class GalileoMenuItem: MenuItem, IGalileoMenuItem {
+  internal class GalileoMenuItem: MenuItem, IGalelioMenuItem {
 
     private IOTAMenuItem fMenuItem;
 

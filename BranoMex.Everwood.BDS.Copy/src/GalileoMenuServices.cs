@@ -36,8 +36,8 @@ namespace BranoMex.Everwood.BDS {
             lPosition = OTAMenuItemLocation.AsChildOfReferenceItem;
             break;
           case MenuPosition.MenuPositionSubmenuBottom:
-            // Requires the reference item to implement IGalileoMenuItem.
-            lItem = (aReferenceItem as IGalileoMenuItem).OTAMenuItem;
+            // Requires the reference item to implement IGalelioMenuItem.
+            lItem = (aReferenceItem as IGalelioMenuItem).OTAMenuItem;
             // With children, the last child becomes the reference, using the same location as
             // MenuPositionAfter. With none, the item is added as a child.
             if (lItem.ChildCount > 0) {
@@ -85,7 +85,7 @@ namespace BranoMex.Everwood.BDS {
         if (lItem is not null)
           return new GalileoMenuItem(lItem);
       } else {
-        var lParent = (aParent as IGalileoMenuItem).OTAMenuItem;
+        var lParent = (aParent as IGalelioMenuItem).OTAMenuItem;
         for (int i = 0; i < lParent.ChildCount; i++)
           if (lParent.ChildMenuItem(i).Name == aName)
             return new GalileoMenuItem(lParent.ChildMenuItem(i));

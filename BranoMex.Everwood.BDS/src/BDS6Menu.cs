@@ -7,7 +7,7 @@ namespace BranoMex.Everwood.BDS
 	/// Wraps an IOTAMenuItem and passes every property read and write straight through to it, so
 	/// the only state kept here is the click subscribers.
 	/// </summary>
-	internal class GalileoMenuItem : MenuItem, IGalileoMenuItem
+	internal class GalileoMenuItem : MenuItem, IGalelioMenuItem
 	{
 		IOTAMenuItem fMenuItem;
 
@@ -127,9 +127,9 @@ namespace BranoMex.Everwood.BDS
 					// With 3 children, the new item goes after child index 2. With no children it
 					// becomes the first child.
 					case MenuPosition.LastChild:
-						// The cast requires the reference to be an IGalileoMenuItem, as produced
+						// The cast requires the reference to be an IGalelioMenuItem, as produced
 						// by this service.
-						lReferenceItem = ((IGalileoMenuItem)aReferenceItem).OTAMenuItem;
+						lReferenceItem = ((IGalelioMenuItem)aReferenceItem).OTAMenuItem;
 						if (lReferenceItem.ChildCount > 0)
 						{
 							lReferenceItem = lReferenceItem.ChildMenuItem(lReferenceItem.ChildCount - 1);
@@ -178,7 +178,7 @@ namespace BranoMex.Everwood.BDS
 			}
 			else
 			{
-				IOTAMenuItem lItem = ((IGalileoMenuItem)aParent).OTAMenuItem;
+				IOTAMenuItem lItem = ((IGalelioMenuItem)aParent).OTAMenuItem;
 				for (int i = 0; i < lItem.ChildCount; i++)
 				{
 					if (lItem.ChildMenuItem(i).Name == aName)

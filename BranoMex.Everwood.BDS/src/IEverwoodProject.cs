@@ -8,17 +8,17 @@ namespace BranoMex.Everwood.BDS
 	/// <summary>
 	/// Cast target in AddMenuItem and FindMenuItem for reaching the underlying IDE item.
 	/// </summary>
-	internal interface IGalileoMenuItem : IMenuItem
+	internal interface IGalelioMenuItem : IMenuItem
 	{
 		IOTAMenuItem OTAMenuItem { get; }
 	}
 
-	public interface IGalileoSourceFile : ISourceFile
+	public interface IGallileoSourceFile : ISourceFile
 	{
 		IOTAModule OTAModule { get; }
 	}
 
-	public interface IGalileoProject : IProject
+	public interface IGallileoProject : IProject
 	{
 		IOTAProject OTAProject { get; }
 	}
