@@ -465,14 +465,14 @@ namespace BranoMex.DebugServer
         [Conditional("DEBUGSERVER")]
         public static void Write(string[] aCategories,string aMessage,Exception aException)
         {
-            // lFlag records whether this call itself switched Debugging on, so the finally block
+            // lForcedOn records whether this call itself switched Debugging on, so the finally block
             // turns it off only in that case and leaves a caller-set true untouched.
-            bool lFlag = false;
+            bool lForcedOn = false;
             // With ForceDebugOnException set, exceptions are reported even while Debugging is off;
             // Debugging is switched on only for the length of this call.
             if ((fForceDebugOnException) && (!BranoMex.DebugServer.Debug.Debugging))
             {
-                lFlag = true;
+                lForcedOn = true;
                 BranoMex.DebugServer.Debug.Debugging = true;
             }
             try
@@ -525,7 +525,7 @@ namespace BranoMex.DebugServer
             }
             finally
             {
-                if (lFlag) BranoMex.DebugServer.Debug.Debugging = false;
+                if (lForcedOn) BranoMex.DebugServer.Debug.Debugging = false;
             }
         
         }
@@ -692,17 +692,17 @@ namespace BranoMex.DebugServer
         public static int DebugServerCommunicationCount = 0;
 
         private string _Server;
-        private int _Socket;
+        private int _Port;
 
         private TcpClient _ClientSocket;
 
-        public DebugServerCommunication(string aServer, int aSocket)
+        public DebugServerCommunication(string aServer, int aPort)
         {
             // Interlocked keeps the live-instance count exact when several threads create their
             // connections at the same time; the finalizer lowers it again.
             System.Threading.Interlocked.Increment(ref DebugServerCommunicationCount);
             _Server = aServer;
-            _Socket = aSocket;
+            _Port = aPort;
             CreateSockets();
         }
 
@@ -778,7 +778,7 @@ namespace BranoMex.DebugServer
         {
             // Setup Server and Socket...
             _Server = "localhost";
-            _Socket = SocketDebugServer;
+            _Port = SocketDebugServer;
   
             string lVar = Environment.GetEnvironmentVariable("BRANOMEX_DEBUGSERVER_HOST");
             if(lVar != null && lVar != "")
@@ -786,7 +786,7 @@ namespace BranoMex.DebugServer
                 if(lVar.IndexOf(":") >= 0)
                 {
                     _Server = lVar.Substring(0,lVar.IndexOf(":"));
-                    _Socket = int.Parse(lVar.Substring(lVar.IndexOf(":")+1));
+                    _Port = int.Parse(lVar.Substring(lVar.IndexOf(":")+1));
                 }
                 else
                     _Server = lVar;
@@ -814,7 +814,7 @@ namespace BranoMex.DebugServer
         {
             try
             {
-                _ClientSocket.Connect (_Server, _Socket);
+                _ClientSocket.Connect (_Server, _Port);
             }
             catch(Exception)
             {
@@ -873,17 +873,17 @@ namespace BranoMex.DebugServer
 
             if(fFiltered && aCategories.Length > 0)
             {
-                bool lTryFlag = false;
+                bool lCategoryMatched = false;
                 for (int i = 0 ; i < aCategories.Length ; i++)
                 {
                     string lCategory = aCategories[i].ToLower();
                     if( fClientFilter.Contains(lCategory))
                     {
-                        lTryFlag = true;
+                        lCategoryMatched = true;
                         break;
                     }
                 }
-                if(! lTryFlag)
+                if(! lCategoryMatched)
                     return;
             }
 
