@@ -141,8 +141,7 @@ namespace BranoMex.DebugServer
 
          public int CounterValue(string aName)
          {
-             Counter lCounter = Find(aName);
-             return lCounter.Value;
+             return Find(aName).Value;
          }
 
     }
@@ -876,8 +875,7 @@ namespace BranoMex.DebugServer
                 bool lCategoryMatched = false;
                 for (int i = 0 ; i < aCategories.Length ; i++)
                 {
-                    string lCategory = aCategories[i].ToLower();
-                    if( fClientFilter.Contains(lCategory))
+                    if( fClientFilter.Contains(aCategories[i].ToLower()))
                     {
                         lCategoryMatched = true;
                         break;

@@ -51,8 +51,7 @@ namespace BranoMex.DebugServer
       }
 
       //Call
-      IMessage lRes = _Next.SyncProcessMessage(msg);
-      return lRes;
+      return _Next.SyncProcessMessage(msg);
     }
 
     public IMessageSink NextSink

@@ -21,8 +21,7 @@ namespace BranoMex.DebugServer
             if (lAssembly == null)
                 return "";
 
-            AssemblyName lName = lAssembly.GetName();
-            return lName.Name;
+            return lAssembly.GetName().Name;
  
         }
 
@@ -56,8 +55,7 @@ namespace BranoMex.DebugServer
         /// </summary>
         public static string HexLongword(long aLong)
         {
-            string lString = aLong.ToString("X8");
-            return lString ;
+            return aLong.ToString("X8");
         }
 
         public static string HexString(byte[] aData)
@@ -113,8 +111,7 @@ namespace BranoMex.DebugServer
 
         public static Byte[] StringToByteArray(string aString)
         {
-            UnicodeEncoding lUnicodEncoding = new UnicodeEncoding() ;
-            return lUnicodEncoding.GetBytes(aString);
+            return new UnicodeEncoding().GetBytes(aString);
         }
 
         public static Byte[] StringToByteArray(object aObject)
@@ -124,20 +121,17 @@ namespace BranoMex.DebugServer
 
         public static String ByteArrayToString(Byte[] aBytes)
         {
-            UnicodeEncoding lUnicodEncoding = new UnicodeEncoding() ;
-            return lUnicodEncoding.GetString(aBytes,0, aBytes.Length);
+            return new UnicodeEncoding().GetString(aBytes,0, aBytes.Length);
         }
 
         public static String ByteArrayToString8(Byte[] aBytes)
         {
-            Encoding lEncoding = Encoding.GetEncoding(1252);
-            return lEncoding.GetString(aBytes, 0, aBytes.Length);
+            return Encoding.GetEncoding(1252).GetString(aBytes, 0, aBytes.Length);
         }
 
         public static Byte[] StringToByteArray8(string aString)
         {
-            Encoding lEncoding = Encoding.GetEncoding(1252);
-            return lEncoding.GetBytes(aString);
+            return Encoding.GetEncoding(1252).GetBytes(aString);
         }
 
 
