@@ -11,7 +11,7 @@ namespace DataComponent
     public class AccessPara<D>
         where D : DbParameter
     {
-        private Hashtable _parameters = null;
+        private Hashtable _items = null;
 
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace DataComponent
         /// </summary>
         public AccessPara()
         {
-            this._parameters = new Hashtable();
+            this._items = new Hashtable();
         }
 
         /// <summary>
@@ -28,8 +28,8 @@ namespace DataComponent
         /// <param name="v_paraitem">执行语句</param>
         public void Add(AccessParaItem<D> v_paraitem)
         {
-            int i = this._parameters.Count;
-            this._parameters.Add(i, v_paraitem);
+            int i = this._items.Count;
+            this._items.Add(i, v_paraitem);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace DataComponent
         {
             get
             {
-                return this._parameters.Count;
+                return this._items.Count;
             }
         }
 
@@ -54,9 +54,9 @@ namespace DataComponent
             get
             {
                 
-                if (this._parameters.ContainsKey(v_index))
+                if (this._items.ContainsKey(v_index))
                 {
-                    AccessParaItem<D> _item = this._parameters[v_index] as AccessParaItem<D>;
+                    AccessParaItem<D> _item = this._items[v_index] as AccessParaItem<D>;
                     return _item;
                 }
                 return null;

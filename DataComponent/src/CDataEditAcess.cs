@@ -28,7 +28,7 @@ namespace DataComponent
             where T:DbTransaction
             where M : DbCommand, new()
         {
-            bool _enumerror = false;
+            bool _success = false;
 
             using (C v_connection = new C())
             {
@@ -43,7 +43,7 @@ namespace DataComponent
                     {
                         v_transaction.Commit();
                         v_connection.Close();
-                        _enumerror = true;
+                        _success = true;
                     }
                 }
                 catch (Exception ex)
@@ -51,7 +51,7 @@ namespace DataComponent
                     throw ex;
                 }
             }
-            return _enumerror;
+            return _success;
         }
 
 
@@ -109,7 +109,7 @@ namespace DataComponent
             where D : DbParameter
             where M : DbCommand, new()
         {
-            bool _enumerror = false;
+            bool _success = false;
 
             using (C v_connection = new C())
             {
@@ -124,7 +124,7 @@ namespace DataComponent
                     {
                         v_transaction.Commit();
                         v_connection.Close();
-                        _enumerror = true;
+                        _success = true;
                     }
                 }
                 catch (Exception ex)
@@ -133,7 +133,7 @@ namespace DataComponent
                 }
 
             }
-            return _enumerror;
+            return _success;
         }
         /// <summary>
         /// 处理增删改操作
@@ -158,21 +158,21 @@ namespace DataComponent
             v_command.Transaction = v_transaction;
 
             v_command.CommandText = v_sql;
-            StringBuilder _sbluencode = new StringBuilder();
+            StringBuilder _sbparameters = new StringBuilder();
             for (int x = 0; x < v_parameters.Length; x++)
             {
                 if (v_parameters[x].Value == null)
                 {
                     v_parameters[x].Value = DBNull.Value;
-                    _sbluencode.Append(v_parameters[x].ParameterName + ":DBNull.Value;");
+                    _sbparameters.Append(v_parameters[x].ParameterName + ":DBNull.Value;");
                 }
                 else
                 {
-                    _sbluencode.Append(v_parameters[x].ParameterName + ":" + v_parameters[x].Value.ToString() + ";");
+                    _sbparameters.Append(v_parameters[x].ParameterName + ":" + v_parameters[x].Value.ToString() + ";");
                 }
                 v_command.Parameters.Add(v_parameters[x]);
             }
-            DataLog.Instance().write_log("执行sql:" + v_sql.Trim() + ",参数:" + _sbluencode.ToString());
+            DataLog.Instance().write_log("执行sql:" + v_sql.Trim() + ",参数:" + _sbparameters.ToString());
             try
             {
                 v_command.ExecuteNonQuery();
@@ -181,7 +181,7 @@ namespace DataComponent
             catch (Exception ex)
             {
                 v_transaction.Rollback();
-                DataLog.Instance().write_log("执行sql:" + v_sql.Trim() + "异常,参数:" + _sbluencode.ToString()+","+ex.Message);
+                DataLog.Instance().write_log("执行sql:" + v_sql.Trim() + "异常,参数:" + _sbparameters.ToString()+","+ex.Message);
                 throw ex;
             }
             
@@ -201,7 +201,7 @@ namespace DataComponent
             where T : DbTransaction
             where M : DbCommand, new()
         {
-            bool _enumerror = false;
+            bool _success = false;
 
             using (C v_connection = new C())
             {
@@ -216,7 +216,7 @@ namespace DataComponent
                     {
                         v_transaction.Commit();
                         v_connection.Close();
-                        _enumerror = true;
+                        _success = true;
                     }
                 }
                 catch (Exception ex)
@@ -225,7 +225,7 @@ namespace DataComponent
                 }
 
             }
-            return _enumerror;
+            return _success;
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace DataComponent
             where D : DbParameter
             where M : DbCommand, new()
         {
-            bool _enumerror = false;
+            bool _success = false;
 
             using (C v_connection = new C())
             {
@@ -292,7 +292,7 @@ namespace DataComponent
                     {
                         v_transaction.Commit();
                         v_connection.Close();
-                        _enumerror = true;
+                        _success = true;
                     }
 
                 }
@@ -302,7 +302,7 @@ namespace DataComponent
                 }
 
             }
-            return _enumerror;
+            return _success;
         }
         /// <summary>
         /// 处理增删改操作(传入更丰富的语句，节约开发人员编程时间)
@@ -329,21 +329,21 @@ namespace DataComponent
             {
                 v_command.Parameters.Clear();
                 v_command.CommandText = v_para[y].SQL;
-                StringBuilder _sbluencode = new StringBuilder();
+                StringBuilder _sbparameters = new StringBuilder();
                 for (int x = 0; x < v_para[y].Parameters.Length; x++)
                 {
                     if (v_para[y].Parameters[x].Value == null)
                     {
                         v_para[y].Parameters[x].Value = DBNull.Value;
-                        _sbluencode.Append(v_para[y].Parameters[x].ParameterName + ":DBNull.Value;");
+                        _sbparameters.Append(v_para[y].Parameters[x].ParameterName + ":DBNull.Value;");
                     }
                     else
                     {
-                        _sbluencode.Append(v_para[y].Parameters[x].ParameterName + ":" + v_para[y].Parameters[x].Value.ToString() + ";");
+                        _sbparameters.Append(v_para[y].Parameters[x].ParameterName + ":" + v_para[y].Parameters[x].Value.ToString() + ";");
                     }
                     v_command.Parameters.Add(v_para[y].Parameters[x]);
                 }
-                DataLog.Instance().write_log("执行sql:" + v_para[y].SQL.Trim() + ",参数:" + _sbluencode.ToString());
+                DataLog.Instance().write_log("执行sql:" + v_para[y].SQL.Trim() + ",参数:" + _sbparameters.ToString());
 
                 try
                 {
@@ -352,7 +352,7 @@ namespace DataComponent
                 catch (Exception ex)
                 {
                     v_transaction.Rollback();
-                    DataLog.Instance().write_log("执行sql:" + v_para[y].SQL.Trim() + "异常,参数:" + _sbluencode.ToString() + "," + ex.Message);
+                    DataLog.Instance().write_log("执行sql:" + v_para[y].SQL.Trim() + "异常,参数:" + _sbparameters.ToString() + "," + ex.Message);
                     throw ex;
                 }
             }
@@ -378,7 +378,7 @@ namespace DataComponent
             where M : DbCommand, new()
         {
             System.Collections.Hashtable _returnhashtable = new System.Collections.Hashtable();
-            StringBuilder _sbluencode = new StringBuilder();
+            StringBuilder _sbparameters = new StringBuilder();
             try
             {
                 M v_command = new M();
@@ -392,11 +392,11 @@ namespace DataComponent
                     if (v_procedure_parameter[x].Value == null)
                     {
                         v_procedure_parameter[x].Value = DBNull.Value;
-                        _sbluencode.Append(v_procedure_parameter[x].ParameterName + ":DBNull.Value;");
+                        _sbparameters.Append(v_procedure_parameter[x].ParameterName + ":DBNull.Value;");
                     }
                     else
                     {
-                        _sbluencode.Append(v_procedure_parameter[x].ParameterName + ":" + v_procedure_parameter[x].Value.ToString() + ";");
+                        _sbparameters.Append(v_procedure_parameter[x].ParameterName + ":" + v_procedure_parameter[x].Value.ToString() + ";");
                     }
                     v_command.Parameters.Add(v_procedure_parameter[x]);
                     if (v_procedure_parameter[x].Direction == ParameterDirection.Output ||
@@ -420,7 +420,7 @@ namespace DataComponent
                         }
                     }
                 }
-                DataLog.Instance().write_log("执行存储过程:" + v_procedurename.Trim() + ",参数:" + _sbluencode.ToString());
+                DataLog.Instance().write_log("执行存储过程:" + v_procedurename.Trim() + ",参数:" + _sbparameters.ToString());
 
                 v_command.UpdatedRowSource = UpdateRowSource.OutputParameters;
                 v_command.ExecuteNonQuery();
@@ -439,7 +439,7 @@ namespace DataComponent
                 {
                     v_transaction.Rollback();
                 }
-                DataLog.Instance().write_log("执行存储过程:" + v_procedurename.Trim() + "异常,参数:" + _sbluencode.ToString() + "," + ex.Message);
+                DataLog.Instance().write_log("执行存储过程:" + v_procedurename.Trim() + "异常,参数:" + _sbparameters.ToString() + "," + ex.Message);
                 throw ex;
             }
             return _returnhashtable;

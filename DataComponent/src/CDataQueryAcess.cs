@@ -467,21 +467,21 @@ namespace DataComponent
                 _command.Parameters.Add(_limit);
             }
             _adapter.Fill(_dataset, "allrecorders");
-            DataTable _dataset_temp = _dataset.Tables["allrecorders"].Clone();
-            _dataset_temp.TableName = "custom";
+            DataTable _pagetable = _dataset.Tables["allrecorders"].Clone();
+            _pagetable.TableName = "custom";
             for (int x = _start; x < _end; x++)
             {
                 if (x >= o_allcount)
                 {
                     break;
                 }
-                _dataset_temp.ImportRow(_dataset.Tables["allrecorders"].Rows[x]);
+                _pagetable.ImportRow(_dataset.Tables["allrecorders"].Rows[x]);
                 
             }
             DateTime _enddatetime = DateTime.Now;
             TimeSpan _ts = _enddatetime - _startdatetime;
             DataLog.Instance().write_log("查询分页存储过程，表名 :" + v_tablename + ";花费时间,"+_ts.TotalSeconds+"秒");
-            return _dataset_temp;
+            return _pagetable;
         }
 
         /// <summary>

@@ -69,12 +69,12 @@ namespace DataComponent.MySql
         {
             // The raw SQL is not run directly: it goes as the "?v_querysql" parameter to a
             // procedure named "RunSql", which must exist in the target database. Output values are
-            // gathered into __para and discarded.
-            Hashtable __para = new Hashtable();
+            // gathered into __returnvalues and discarded.
+            Hashtable __returnvalues = new Hashtable();
             MySqlParameter[] __pms = new MySqlParameter[1];
             __pms[0] = new MySqlParameter("?v_querysql", MySqlDbType.VarChar);
             __pms[0].Value = v_sql;
-            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("RunSql", __pms, v_connection, ref __para);
+            return _access.Run<MySqlConnection, MySqlDataAdapter, MySqlCommand, MySqlParameter>("RunSql", __pms, v_connection, ref __returnvalues);
         }
 
         public DataTable Run(string v_sql, MySqlConnection v_connection, MySqlParameter[] v_parameters)
