@@ -28,8 +28,7 @@ namespace DataComponent
         /// <param name="v_paraitem">执行语句</param>
         public void Add(AccessParaItem<D> v_paraitem)
         {
-            int i = this._items.Count;
-            this._items.Add(i, v_paraitem);
+            this._items.Add(this._items.Count, v_paraitem);
         }
 
         /// <summary>
@@ -56,8 +55,7 @@ namespace DataComponent
                 
                 if (this._items.ContainsKey(v_index))
                 {
-                    AccessParaItem<D> _item = this._items[v_index] as AccessParaItem<D>;
-                    return _item;
+                    return this._items[v_index] as AccessParaItem<D>;
                 }
                 return null;
             }
