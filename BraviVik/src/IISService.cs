@@ -22,14 +22,14 @@ namespace BraviVik
     public class IISService : ServiceBase
     {
         private System.ComponentModel.IContainer components;
-        private HttpListener g_httplistern = null;
+        private HttpListener g_httplistener = null;
         private System.Timers.Timer _strategy_timer = null;
         private Boolean g_isrun_strategy_timer;//计划任务是否正在工作
         private Boolean g_isrun_message_timer;//消息队列是否正在工作
         private Boolean g_isneed_reindex = false;
         private System.DateTime g_checktime;
 
-        private ZenridorIISHandleFactory g_iishanlefactory = null;
+        private ZenridorIISHandleFactory g_iishandlefactory = null;
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -53,7 +53,7 @@ namespace BraviVik
 
         #endregion
 
-        private string g_patch = "";  //获取此服务所在文件目录
+        private string g_path = "";  //获取此服务所在文件目录
         public IISService()
         {
             InitializeComponent();
@@ -64,12 +64,12 @@ namespace BraviVik
             try
             {
                 g_checktime = System.DateTime.Now;
-                g_iishanlefactory = new ZenridorIISHandleFactory();
+                g_iishandlefactory = new ZenridorIISHandleFactory();
 
                 g_isneed_reindex = false;
-                g_patch = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-                write_log(g_patch + "\\appenvironment.xml");
-                AppEnvironment.Instance().Load(g_patch); //先讲此服务所在文件目录记录到 AppEnvironment 中
+                g_path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                write_log(g_path + "\\appenvironment.xml");
+                AppEnvironment.Instance().Load(g_path); //先讲此服务所在文件目录记录到 AppEnvironment 中
 
                 string[] localips = getlocalipv4(); //获取所有IP
 
@@ -83,12 +83,12 @@ namespace BraviVik
                     if (System.Configuration.ConfigurationManager.AppSettings["OpenBSCache"] != null && System.Configuration.ConfigurationManager.AppSettings["OpenBSCache"].Trim() == "1")
                     {
                         isload_memcache = true;
-                        MemCachedConfig.LoadConfig(g_patch + "\\memcached.config");
+                        MemCachedConfig.LoadConfig(g_path + "\\memcached.config");
                     }
 
                     if (!isload_memcache && System.Configuration.ConfigurationManager.AppSettings["OpenIISCache"] != null && System.Configuration.ConfigurationManager.AppSettings["OpenIISCache"].Trim() == "1")
                     {
-                        MemCachedConfig.LoadConfig(g_patch + "\\memcached.config");
+                        MemCachedConfig.LoadConfig(g_path + "\\memcached.config");
                     }
                 }
 
@@ -100,7 +100,7 @@ namespace BraviVik
                 this._strategy_timer.Elapsed += new System.Timers.ElapsedEventHandler(this.strategy_timer_Tick);
 
                 //初始化HTTP接口
-                this.g_httplistern = new HttpListener();
+                this.g_httplistener = new HttpListener();
 
                 string v_port = "";
 
@@ -108,38 +108,38 @@ namespace BraviVik
                 {
                     v_port = ":" + AppEnvironment.Instance().Port.ToString();
                 }
-                add_listern_address(localips, v_port); //通过IP添加监听地址
+                add_listener_address(localips, v_port); //通过IP添加监听地址
 
-                this.g_httplistern.AuthenticationSchemes = AuthenticationSchemes.Anonymous;
+                this.g_httplistener.AuthenticationSchemes = AuthenticationSchemes.Anonymous;
                 try
                 {
-                    this.g_httplistern.Start();
+                    this.g_httplistener.Start();
                 }
                 catch (Exception ex)
                 {
                     write_log("Start:" + ex.Message);
                     try
                     {
-                        this.g_httplistern.Stop();
+                        this.g_httplistener.Stop();
                     }
                     catch
                     {
                     }
                     Thread.Sleep(2000);
-                    this.g_httplistern = new HttpListener();
+                    this.g_httplistener = new HttpListener();
                     AppEnvironment.Instance().URI = "http://" + AppEnvironment.Instance().Ip + ":10000/";
 
-                    this.g_httplistern.Prefixes.Clear();
+                    this.g_httplistener.Prefixes.Clear();
                     v_port = "";
                     if (AppEnvironment.Instance().Port != 80)
                     {
                         v_port = ":" + AppEnvironment.Instance().Port.ToString();
                     }
-                    add_listern_address(localips, v_port);
-                    this.g_httplistern.AuthenticationSchemes = AuthenticationSchemes.Anonymous;
-                    this.g_httplistern.Start();
+                    add_listener_address(localips, v_port);
+                    this.g_httplistener.AuthenticationSchemes = AuthenticationSchemes.Anonymous;
+                    this.g_httplistener.Start();
 
-                    AppEnvironment.Instance().Save(g_patch);
+                    AppEnvironment.Instance().Save(g_path);
                 }
 
                 write_log("Start");
@@ -148,7 +148,7 @@ namespace BraviVik
                 {
                     _strategy_timer.Start();//开启任务计划
                     write_log("支持HttpListener");
-                    this.g_httplistern.BeginGetContext(listern_callback, this.g_httplistern);// 开启HTTP接口监听
+                    this.g_httplistener.BeginGetContext(listener_callback, this.g_httplistener);// 开启HTTP接口监听
                 }
                 else
                 {
@@ -178,9 +178,9 @@ namespace BraviVik
             }
             try
             {
-                if (this.g_httplistern != null)
+                if (this.g_httplistener != null)
                 {
-                    this.g_httplistern.Stop();
+                    this.g_httplistener.Stop();
                 }
             }
             catch (Exception ex)
@@ -220,16 +220,16 @@ namespace BraviVik
             if (!g_isrun_strategy_timer)
             {
                 Hashtable tb_param = new Hashtable();
-                tb_param.Add("patch", g_patch);
+                tb_param.Add("patch", g_path);
 
                 g_isrun_strategy_timer = true;
                 try
                 {
 
-                IZenridorIISHandle g_zenridor_iis_handle_message_index = g_iishanlefactory.CreateHandle("emailindex", new write_log_delegate(write_log));
+                IZenridorIISHandle emailindex_handle = g_iishandlefactory.CreateHandle("emailindex", new write_log_delegate(write_log));
                 if (g_isneed_reindex)
                 {
-                    g_zenridor_iis_handle_message_index.handler(null, HandleCategory.reindex, tb_param);
+                    emailindex_handle.handler(null, HandleCategory.reindex, tb_param);
                     g_isneed_reindex = false;
                 }
 
@@ -237,25 +237,25 @@ namespace BraviVik
                 {
                     try
                     {
-                        IZenridorIISHandle g_zenridor_iis_handle_cache_index = g_iishanlefactory.CreateHandle("cache", new write_log_delegate(write_log));
+                        IZenridorIISHandle cache_handle = g_iishandlefactory.CreateHandle("cache", new write_log_delegate(write_log));
                         if (MemCachedManager.CacheClient.Get("loadcache") == null)
                         {
                             write_log("开始加载缓存....");
-                            g_zenridor_iis_handle_cache_index.handler(null, HandleCategory.all, tb_param);
+                            cache_handle.handler(null, HandleCategory.all, tb_param);
                             write_log("加载缓存结束....");
                         }
                         else
                         {
                             if (StaticMemcached.Instance().GetMemcahed("refreshcustinfofast") == null)
                             {
-                                g_zenridor_iis_handle_cache_index.handler(null, HandleCategory.reloadstatic, tb_param);
+                                cache_handle.handler(null, HandleCategory.reloadstatic, tb_param);
                                 write_log("单独加载静态缓存");
                             }
                         }
                         if ((DateTime.Now - g_checktime).Minutes >= 2)
                         {
                             g_checktime = System.DateTime.Now;
-                            g_zenridor_iis_handle_cache_index.handler(null, HandleCategory.updatecustomfields, tb_param);
+                            cache_handle.handler(null, HandleCategory.updatecustomfields, tb_param);
                             g_checktime = System.DateTime.Now;
                         }
                     }
@@ -265,7 +265,7 @@ namespace BraviVik
                     }
                 }
 
-                g_zenridor_iis_handle_message_index.handler(null, HandleCategory.strategy_email, tb_param);
+                emailindex_handle.handler(null, HandleCategory.strategy_email, tb_param);
                 }
                 finally
                 {
@@ -275,14 +275,14 @@ namespace BraviVik
             if (!g_isrun_message_timer)
             {
                 Hashtable tb_param = new Hashtable();  //哈希对象类
-                tb_param.Add("patch", g_patch);  //此服务所在文件目录
+                tb_param.Add("patch", g_path);  //此服务所在文件目录
 
                 g_isrun_message_timer = true;
                 try
                 {
 
-                IZenridorIISHandle g_zenridor_iis_excute_message_index = g_iishanlefactory.CreateHandle("message", new write_log_delegate(write_log));   //new 消息对象
-                g_zenridor_iis_excute_message_index.handler(null, HandleCategory.execute_message, tb_param);
+                IZenridorIISHandle message_handle = g_iishandlefactory.CreateHandle("message", new write_log_delegate(write_log));   //new 消息对象
+                message_handle.handler(null, HandleCategory.execute_message, tb_param);
                 }
                 finally
                 {
@@ -295,31 +295,31 @@ namespace BraviVik
             
         }
 
-        private void listern_callback(IAsyncResult v_ar)
+        private void listener_callback(IAsyncResult v_ar)
         {
             try
             {
                 if (v_ar.IsCompleted)
                 {
                     Hashtable tb_param = new Hashtable();
-                    tb_param.Add("patch", g_patch);
+                    tb_param.Add("patch", g_path);
 
-                    HttpListener listern = (HttpListener)v_ar.AsyncState;
+                    HttpListener listener = (HttpListener)v_ar.AsyncState;
                     HttpListenerContext context;
                     try
                     {
-                        context = listern.EndGetContext(v_ar);
+                        context = listener.EndGetContext(v_ar);
                     }
                     finally
                     {
-                        listern.BeginGetContext(listern_callback, listern);
+                        listener.BeginGetContext(listener_callback, listener);
                     }
 
                     //写入消息 
                     if (context.Request.Url.OriginalString.ToLower().IndexOf("/joinfbsmessage/") != -1)
                     {
                         write_log("消息请求:" + context.Request.Url.OriginalString);
-                        IZenridorIISHandle joinfbsmessage = g_iishanlefactory.CreateHandle("message", new write_log_delegate(write_log));
+                        IZenridorIISHandle joinfbsmessage = g_iishandlefactory.CreateHandle("message", new write_log_delegate(write_log));
                         joinfbsmessage.handler(context, HandleCategory.handle_message, tb_param);
 
                         write_log("消息请求已加入队列:" + context.Request.Url.OriginalString);
@@ -347,7 +347,7 @@ namespace BraviVik
                     //请求 MemCache 
                     if (context.Request.Url.OriginalString.ToLower().IndexOf("/memcache/") != -1)
                     {
-                        IZenridorIISHandle memcache = g_iishanlefactory.CreateHandle("cache", new write_log_delegate(write_log));
+                        IZenridorIISHandle memcache = g_iishandlefactory.CreateHandle("cache", new write_log_delegate(write_log));
 
                         if (memcache != null) //有效请求
                         {
@@ -449,7 +449,7 @@ namespace BraviVik
                     if (context.Request.Url.OriginalString.ToLower().IndexOf("/dashboard/") != -1)
                     {
                         write_log("工作台请求:" + context.Request.Url.OriginalString);
-                        IZenridorIISHandle dashboard = g_iishanlefactory.CreateHandle("dashboard", new write_log_delegate(write_log));
+                        IZenridorIISHandle dashboard = g_iishandlefactory.CreateHandle("dashboard", new write_log_delegate(write_log));
                         HandleCategory v_type = HandleCategory.query;
                         dashboard.handler(context, v_type, tb_param);
                         return;
@@ -466,7 +466,7 @@ namespace BraviVik
                         {
                             actiontype = context.Request.QueryString["amp;actiontype"].Trim().ToLower();
                         }
-                        IZenridorIISHandle commhandle = g_iishanlefactory.CreateHandle(actiontype, new write_log_delegate(write_log));
+                        IZenridorIISHandle commhandle = g_iishandlefactory.CreateHandle(actiontype, new write_log_delegate(write_log));
 
                         if (commhandle != null) //有效请求
                         {
@@ -509,28 +509,28 @@ namespace BraviVik
             }
         }
 
-        private void add_listern_address(string[] v_localips, string v_port)
+        private void add_listener_address(string[] v_localips, string v_port)
         {
 
             for (int index = 0; index < v_localips.Length; index++)
             {
-                this.g_httplistern.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/email/");
-                this.g_httplistern.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/memcache/");
-                this.g_httplistern.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/joinfbsmessage/");
-                this.g_httplistern.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/dashboard/");
+                this.g_httplistener.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/email/");
+                this.g_httplistener.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/memcache/");
+                this.g_httplistener.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/joinfbsmessage/");
+                this.g_httplistener.Prefixes.Add("http://" + v_localips[index].Trim() + v_port + "/dashboard/");
                 write_log("监听:" + "http://" + v_localips[index].Trim() + v_port + "/");
             }
 
-            this.g_httplistern.Prefixes.Add("http://localhost" + v_port + "/email/");
-            this.g_httplistern.Prefixes.Add("http://localhost" + v_port + "/memcache/");
-            this.g_httplistern.Prefixes.Add("http://localhost" + v_port + "/joinfbsmessage/");
-            this.g_httplistern.Prefixes.Add("http://localhost" + v_port + "/dashboard/");
+            this.g_httplistener.Prefixes.Add("http://localhost" + v_port + "/email/");
+            this.g_httplistener.Prefixes.Add("http://localhost" + v_port + "/memcache/");
+            this.g_httplistener.Prefixes.Add("http://localhost" + v_port + "/joinfbsmessage/");
+            this.g_httplistener.Prefixes.Add("http://localhost" + v_port + "/dashboard/");
             write_log("监听:" + "http://localhost" + v_port + "/");
 
-            this.g_httplistern.Prefixes.Add("http://127.0.0.1" + v_port + "/email/");
-            this.g_httplistern.Prefixes.Add("http://127.0.0.1" + v_port + "/memcache/");
-            this.g_httplistern.Prefixes.Add("http://127.0.0.1" + v_port + "/joinfbsmessage/");
-            this.g_httplistern.Prefixes.Add("http://127.0.0.1" + v_port + "/dashboard/");
+            this.g_httplistener.Prefixes.Add("http://127.0.0.1" + v_port + "/email/");
+            this.g_httplistener.Prefixes.Add("http://127.0.0.1" + v_port + "/memcache/");
+            this.g_httplistener.Prefixes.Add("http://127.0.0.1" + v_port + "/joinfbsmessage/");
+            this.g_httplistener.Prefixes.Add("http://127.0.0.1" + v_port + "/dashboard/");
             write_log("监听:" + "http://127.0.0.1" + v_port + "/");
         }
 
@@ -593,20 +593,20 @@ namespace BraviVik
                     ischange = true;
                 }
 
-                if (g_patch.Trim() != "")
+                if (g_path.Trim() != "")
                 {
                     //先获取BS目录
-                    StringBuilder temp_patch = new StringBuilder();
-                    string[] patch_paths = g_patch.Split('\\');
-                    for (int index = 0; index < patch_paths.Length - 1; index++)
+                    StringBuilder parent_path = new StringBuilder();
+                    string[] path_parts = g_path.Split('\\');
+                    for (int index = 0; index < path_parts.Length - 1; index++)
                     {
-                        temp_patch.Append(patch_paths[index] + "\\");
+                        parent_path.Append(path_parts[index] + "\\");
                     }
-                    if (File.Exists(temp_patch.ToString() + "ZenridorServer.ini"))
+                    if (File.Exists(parent_path.ToString() + "ZenridorServer.ini"))
                     {
-                        write_log(temp_patch.ToString() + "ZenridorServer.ini");
+                        write_log(parent_path.ToString() + "ZenridorServer.ini");
                         //有配置文件先获取配置文件信息
-                        using (StreamReader sr = new StreamReader(temp_patch.ToString() + "ZenridorServer.ini"))
+                        using (StreamReader sr = new StreamReader(parent_path.ToString() + "ZenridorServer.ini"))
                         {
 
                             string v_dbname = "";
@@ -670,29 +670,29 @@ namespace BraviVik
                     }
                     else
                     {
-                        write_log(temp_patch.ToString() + "ZenridorServer.ini不存在");
+                        write_log(parent_path.ToString() + "ZenridorServer.ini不存在");
                     }
                 }
-                string v_patch = "";
-                bool find_v_patch = false;
-                if (isexitesvirtualdir("SearchEngine", out v_patch))
+                string v_searchengine_path = "";
+                bool found_index_path = false;
+                if (isexistsvirtualdir("SearchEngine", out v_searchengine_path))
                 {
-                    write_log("找到老的服务" + v_patch);
-                    if (!v_patch.EndsWith("\\"))
+                    write_log("找到老的服务" + v_searchengine_path);
+                    if (!v_searchengine_path.EndsWith("\\"))
                     {
-                        v_patch += "\\";
+                        v_searchengine_path += "\\";
                     }
-                    if (File.Exists(v_patch + "SearchEngine.Service\\IndexTimeCfs.xml"))
+                    if (File.Exists(v_searchengine_path + "SearchEngine.Service\\IndexTimeCfs.xml"))
                     {
                         XmlDocument v_document = new XmlDocument();
-                        v_document.Load(v_patch + "SearchEngine.Service\\IndexTimeCfs.xml");
+                        v_document.Load(v_searchengine_path + "SearchEngine.Service\\IndexTimeCfs.xml");
                         XmlNode v_item = v_document.SelectSingleNode("/items/item[@key='IndexDirectory']");
                         if (v_item != null)
                         {
                             write_log(v_item.Attributes["value"].Value);
                             AppEnvironment.Instance().IndexPatch = v_item.Attributes["value"].Value;
                             AppEnvironment.Instance().ReIndex = "1";
-                            find_v_patch = true;
+                            found_index_path = true;
                             ischange = true;
                         }
                     }
@@ -705,9 +705,9 @@ namespace BraviVik
 
                 if (ischange)
                 {
-                    AppEnvironment.Instance().Save(g_patch);
+                    AppEnvironment.Instance().Save(g_path);
 
-                    if (!find_v_patch)
+                    if (!found_index_path)
                     {
                         g_isneed_reindex = true;
                     }
@@ -741,16 +741,16 @@ namespace BraviVik
             return vips;
         }
 
-        private bool isexitesvirtualdir(string virtualdirname, out string o_patch)
+        private bool isexistsvirtualdir(string virtualdirname, out string o_path)
         {
             bool v_result = false;
-            o_patch = "";
+            o_path = "";
 
             try
             {
-                System.DirectoryServices.DirectoryEntry tmpNTobj = new System.DirectoryServices.DirectoryEntry("IIS://localhost/W3SVC");
+                System.DirectoryServices.DirectoryEntry w3svc = new System.DirectoryServices.DirectoryEntry("IIS://localhost/W3SVC");
                 // each site	
-                foreach (System.DirectoryServices.DirectoryEntry child in tmpNTobj.Children)
+                foreach (System.DirectoryServices.DirectoryEntry child in w3svc.Children)
                 {
                     // iterate only web servers
                     if (child.SchemaClassName.ToLower().Trim() == "iiswebserver")
@@ -777,7 +777,7 @@ namespace BraviVik
                             {
                                 if (temp.Properties["Path"].Value != null)
                                 {
-                                    o_patch = temp.Properties["Path"].Value.ToString();
+                                    o_path = temp.Properties["Path"].Value.ToString();
                                 }
                                 else
                                 {
@@ -785,16 +785,16 @@ namespace BraviVik
                                     {
                                         v_path += "\\";
                                     }
-                                    o_patch = v_path + virtualdirname;
+                                    o_path = v_path + virtualdirname;
                                 }
-                                write_log("实际路径：" + o_patch);
+                                write_log("实际路径：" + o_path);
                                 break;
                             }
                         }
 
                     }
 
-                    if (o_patch.Trim() != "")
+                    if (o_path.Trim() != "")
                     {
                         break;
                     }
@@ -805,11 +805,11 @@ namespace BraviVik
             }
             catch
             {
-                o_patch = "";
+                o_path = "";
             }
 
 
-            if (o_patch.Trim() == "")
+            if (o_path.Trim() == "")
             {
                 try
                 {
@@ -821,7 +821,7 @@ namespace BraviVik
                         Application iisapp = iisManager.Sites[index].Applications["/" + virtualdirname];
                         if (iisapp != null && iisapp.VirtualDirectories.Count > 0)
                         {
-                            o_patch = iisapp.VirtualDirectories[0].PhysicalPath;
+                            o_path = iisapp.VirtualDirectories[0].PhysicalPath;
 
                             break;
                         }
@@ -830,12 +830,12 @@ namespace BraviVik
                 }
                 catch
                 {
-                    o_patch = "";
+                    o_path = "";
                 }
             }
 
 
-            if (o_patch.Trim() != "")
+            if (o_path.Trim() != "")
             {
                 v_result = true;
             }
@@ -849,8 +849,8 @@ namespace BraviVik
             {
                 try
                 {
-                    string v_path = g_patch.Trim();
-                    if (g_patch.Trim() == "")
+                    string v_path = g_path.Trim();
+                    if (g_path.Trim() == "")
                     {
                         v_path = "c:";
                     }
