@@ -450,8 +450,7 @@ namespace BraviVik
                     {
                         write_log("工作台请求:" + context.Request.Url.OriginalString);
                         IZenridorIISHandle dashboard = g_iishandlefactory.CreateHandle("dashboard", new write_log_delegate(write_log));
-                        HandleCategory v_type = HandleCategory.query;
-                        dashboard.handler(context, v_type, tb_param);
+                        dashboard.handler(context, HandleCategory.query, tb_param);
                         return;
                     }
 
@@ -768,9 +767,8 @@ namespace BraviVik
                             }
                         }
                         System.DirectoryServices.DirectoryEntry entry = new System.DirectoryServices.DirectoryEntry("IIS://localhost/w3svc/" + child.Name + "/root");
-                        System.DirectoryServices.DirectoryEntries entries = entry.Children;
 
-                        foreach (System.DirectoryServices.DirectoryEntry temp in entries)
+                        foreach (System.DirectoryServices.DirectoryEntry temp in entry.Children)
                         {
                             write_log("虚拟目录：" + temp.Name.ToLower());
                             if (temp.Name.ToLower().Trim() == virtualdirname.ToLower().Trim())
