@@ -67,7 +67,7 @@ namespace IISLibrary
                     {
                         return "0";
                     }
-                    StaticMemcached.Instance().AddTempMemcahed(v_dicttype);
+                    StaticMemcached.Instance().AddTempMemcached(v_dicttype);
                     return "1";
                 case HandleCategory.tempmemcachedquery:
                     {
@@ -84,7 +84,7 @@ namespace IISLibrary
                     {
                         return "0";
                     }
-                    return StaticMemcached.Instance().DelTempMemcahed(v_dicttype) ? "1" : "0";
+                    return StaticMemcached.Instance().DelTempMemcached(v_dicttype) ? "1" : "0";
                 case HandleCategory.query:
                     return query_dict(v_context);
                 case HandleCategory.reload:
@@ -294,7 +294,7 @@ namespace IISLibrary
 
         private bool stamp_static(string v_name)
         {
-            return StaticMemcached.Instance().SetMemcahed(v_name, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            return StaticMemcached.Instance().SetMemcached(v_name, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
         }
 
         private string connection_str()

@@ -28,7 +28,7 @@ namespace IISLibrary
             v_sb.Append(",\"indexpatch\":" + json_string(v_env.IndexPatch));
             v_sb.Append(",\"reindex\":" + json_string(v_env.ReIndex));
             v_sb.Append(",\"messagequeue\":" + v_env.MessageQueue.Count);
-            v_sb.Append(",\"tempmemcached\":" + StaticMemcached.Instance().TempMemcahedCount());
+            v_sb.Append(",\"tempmemcached\":" + StaticMemcached.Instance().TempMemcachedCount());
             v_sb.Append("}");
             response_text(v_context, v_sb.ToString(), "application/json");
         }

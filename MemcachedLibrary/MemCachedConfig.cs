@@ -15,10 +15,10 @@ namespace MemcachedLibrary
     /// </summary>
     public class MemCachedConfig
     {
-        public static void LoadConfig(string v_configpatch)
+        public static void LoadConfig(string v_configpath)
         {
             XmlDocument v_doc = new XmlDocument();
-            v_doc.Load(v_configpatch);
+            v_doc.Load(v_configpath);
             List<string> v_servers = new List<string>();
             foreach (XmlNode v_node in v_doc.DocumentElement.SelectNodes("server"))
             {
@@ -29,7 +29,7 @@ namespace MemcachedLibrary
             }
             if (v_servers.Count == 0)
             {
-                throw new Exception("memcached.config 未配置缓存服务器:" + v_configpatch);
+                throw new Exception("memcached.config 未配置缓存服务器:" + v_configpath);
             }
             SockIOPool v_pool = SockIOPool.GetInstance();
             v_pool.SetServers(v_servers.ToArray());

@@ -43,7 +43,7 @@ namespace MemcachedLibrary
         /// <summary>
         /// 读取缓存，没有时返回 null
         /// </summary>
-        public object GetMemcahed(string v_key)
+        public object GetMemcached(string v_key)
         {
             if (MemCachedManager.CacheClient == null)
             {
@@ -55,7 +55,7 @@ namespace MemcachedLibrary
         /// <summary>
         /// 写入静态缓存
         /// </summary>
-        public bool SetMemcahed(string v_key, object v_value)
+        public bool SetMemcached(string v_key, object v_value)
         {
             if (MemCachedManager.CacheClient == null)
             {
@@ -71,7 +71,7 @@ namespace MemcachedLibrary
         /// <summary>
         /// 清空服务写入的静态缓存
         /// </summary>
-        public void ClearMemcahed()
+        public void ClearMemcached()
         {
             if (MemCachedManager.CacheClient == null)
             {
@@ -90,7 +90,7 @@ namespace MemcachedLibrary
         /// <summary>
         /// 登记一条临时缓存（数据已由调用方写入缓存），记下加入时间
         /// </summary>
-        public void AddTempMemcahed(string v_key)
+        public void AddTempMemcached(string v_key)
         {
             if (MemCachedManager.CacheClient == null)
             {
@@ -107,7 +107,7 @@ namespace MemcachedLibrary
         /// <summary>
         /// 删除一条临时缓存及其登记
         /// </summary>
-        public bool DelTempMemcahed(string v_key)
+        public bool DelTempMemcached(string v_key)
         {
             if (MemCachedManager.CacheClient == null)
             {
@@ -126,7 +126,7 @@ namespace MemcachedLibrary
         /// <summary>
         /// 临时缓存的条数
         /// </summary>
-        public int TempMemcahedCount()
+        public int TempMemcachedCount()
         {
             if (MemCachedManager.CacheClient == null)
             {
@@ -141,15 +141,15 @@ namespace MemcachedLibrary
         /// <summary>
         /// 清空全部临时缓存
         /// </summary>
-        public void ClearTempMemcahed()
+        public void ClearTempMemcached()
         {
-            ClearTempMemcahed(-1);
+            ClearTempMemcached(-1);
         }
 
         /// <summary>
         /// 清除加入超过 v_minutes 分钟的临时缓存（v_minutes 小于 0 时全部清除）
         /// </summary>
-        public void ClearTempMemcahed(int v_minutes)
+        public void ClearTempMemcached(int v_minutes)
         {
             if (MemCachedManager.CacheClient == null)
             {

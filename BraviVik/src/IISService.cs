@@ -198,7 +198,7 @@ namespace BraviVik
             try
             {
                 //清空临时MEMCACHE
-                StaticMemcached.Instance().ClearTempMemcahed();
+                StaticMemcached.Instance().ClearTempMemcached();
             }
             catch (Exception ex)
             {
@@ -207,7 +207,7 @@ namespace BraviVik
             try
             {
                 //清空静态MEMCACHE
-                StaticMemcached.Instance().ClearMemcahed();
+                StaticMemcached.Instance().ClearMemcached();
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace BraviVik
                         }
                         else
                         {
-                            if (StaticMemcached.Instance().GetMemcahed("refreshcustinfofast") == null)
+                            if (StaticMemcached.Instance().GetMemcached("refreshcustinfofast") == null)
                             {
                                 cache_handle.handler(null, HandleCategory.reloadstatic, tb_param);
                                 write_log("单独加载静态缓存");
@@ -291,7 +291,7 @@ namespace BraviVik
             }
 
             //执行完任务计划后，清除临时缓存中超过30分钟的数据
-            StaticMemcached.Instance().ClearTempMemcahed(30);
+            StaticMemcached.Instance().ClearTempMemcached(30);
             
         }
 
