@@ -56,9 +56,9 @@ namespace IISLibrary
         /// <summary>
         /// 读取服务目录下的 appenvironment.xml；没有的项保留默认值，索引目录默认为服务目录下的 Index
         /// </summary>
-        public void Load(string v_patch)
+        public void Load(string v_path)
         {
-            string v_file = v_patch + "\\appenvironment.xml";
+            string v_file = v_path + "\\appenvironment.xml";
             if (File.Exists(v_file))
             {
                 XmlDocument v_document = new XmlDocument();
@@ -105,7 +105,7 @@ namespace IISLibrary
             }
             if (IndexPatch.Trim() == "")
             {
-                IndexPatch = v_patch + "\\Index";
+                IndexPatch = v_path + "\\Index";
             }
             if (!Directory.Exists(IndexPatch))
             {
@@ -116,7 +116,7 @@ namespace IISLibrary
         /// <summary>
         /// 写回服务目录下的 appenvironment.xml
         /// </summary>
-        public void Save(string v_patch)
+        public void Save(string v_path)
         {
             XmlDocument v_document = new XmlDocument();
             v_document.AppendChild(v_document.CreateXmlDeclaration("1.0", "utf-8", null));
@@ -130,7 +130,7 @@ namespace IISLibrary
             add_item(v_document, "DataBaseName", DataBaseName);
             add_item(v_document, "DataBaseServer", DataBaseServer);
             add_item(v_document, "ReIndex", ReIndex);
-            v_document.Save(v_patch + "\\appenvironment.xml");
+            v_document.Save(v_path + "\\appenvironment.xml");
         }
 
         private void add_item(XmlDocument v_document, string v_key, string v_value)

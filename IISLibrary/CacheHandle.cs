@@ -202,17 +202,17 @@ namespace IISLibrary
             {
                 return null;
             }
-            byte[] v_obj = MemCachedManager.CacheClient.Get(v_key) as byte[];
-            if (v_obj == null && v_reload && reload(v_key, "", ""))
+            byte[] v_bytes = MemCachedManager.CacheClient.Get(v_key) as byte[];
+            if (v_bytes == null && v_reload && reload(v_key, "", ""))
             {
-                v_obj = MemCachedManager.CacheClient.Get(v_key) as byte[];
+                v_bytes = MemCachedManager.CacheClient.Get(v_key) as byte[];
             }
-            if (v_obj == null)
+            if (v_bytes == null)
             {
                 return null;
             }
             DataTable v_table = new DataTable();
-            v_table.ReadXml(new MemoryStream(decompress(v_obj)));
+            v_table.ReadXml(new MemoryStream(decompress(v_bytes)));
             return v_table;
         }
 

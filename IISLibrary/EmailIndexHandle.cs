@@ -54,7 +54,7 @@ namespace IISLibrary
             return v_indexer;
         }
 
-        private void reindex(string v_patch)
+        private void reindex(string v_path)
         {
             if (AppEnvironment.Instance().FilePatch.Trim() == "" || !Directory.Exists(AppEnvironment.Instance().FilePatch))
             {
@@ -69,9 +69,9 @@ namespace IISLibrary
                     v_indexer.Run_CreateIndexer(AppEnvironment.Instance().FilePatch, MAIL_PATTERN);
                     v_indexer.Run_OptimizeIndexer();
                     AppEnvironment.Instance().ReIndex = "1";
-                    if (!string.IsNullOrEmpty(v_patch))
+                    if (!string.IsNullOrEmpty(v_path))
                     {
-                        AppEnvironment.Instance().Save(v_patch);
+                        AppEnvironment.Instance().Save(v_path);
                     }
                 }
                 catch (Exception ex)
