@@ -50,7 +50,7 @@ namespace IISLibrary
         private IndexerClass create_indexer()
         {
             IndexerClass v_indexer = new IndexerClass(AppEnvironment.Instance().IndexPatch, AppEnvironment.Instance().FilePatch);
-            v_indexer._AgentLog = new IndexerClass.lblAgent(write_log);
+            v_indexer._AgentLog = new IndexerClass.LogAgent(write_log);
             return v_indexer;
         }
 

@@ -28,21 +28,21 @@ namespace FileEncoding
             try
             {
                 System.IO.BinaryReader r = new System.IO.BinaryReader(v_fs, System.Text.Encoding.Default);
-                int v_i;
-                // A length beyond int range leaves v_i at 0, which reads no bytes.
-                int.TryParse(v_fs.Length.ToString(), out v_i);
-                byte[] ss = r.ReadBytes(v_i);
+                int v_length;
+                // A length beyond int range leaves v_length at 0, which reads no bytes.
+                int.TryParse(v_fs.Length.ToString(), out v_length);
+                byte[] v_bytes = r.ReadBytes(v_length);
                 // IsUTF8Bytes runs first. Pure ASCII and an empty file both count as UTF8, and an
-                // empty file never reaches the ss[0] checks.
-                if (IsUTF8Bytes(ss) || (ss[0] == 0xEF && ss[1] == 0xBB && ss[2] == 0xBF))
+                // empty file never reaches the v_bytes[0] checks.
+                if (IsUTF8Bytes(v_bytes) || (v_bytes[0] == 0xEF && v_bytes[1] == 0xBB && v_bytes[2] == 0xBF))
                 {
                     t_reVal = System.Text.Encoding.UTF8;
                 }
-                else if (ss[0] == 0xFE && ss[1] == 0xFF)
+                else if (v_bytes[0] == 0xFE && v_bytes[1] == 0xFF)
                 {
                     t_reVal = System.Text.Encoding.BigEndianUnicode;
                 }
-                else if (ss[0] == 0xFF && ss[1] == 0xFE)
+                else if (v_bytes[0] == 0xFF && v_bytes[1] == 0xFE)
                 {
                     t_reVal = System.Text.Encoding.Unicode;
                 }

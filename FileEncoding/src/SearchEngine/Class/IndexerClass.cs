@@ -96,8 +96,8 @@ namespace SearchEngine.Class
                 }
             }
         }
-        public delegate void lblAgent(string s);
-        public lblAgent _AgentLog;
+        public delegate void LogAgent(string s);
+        public LogAgent _AgentLog;
 
         private void AddLog(string s)
         {
@@ -198,11 +198,11 @@ namespace SearchEngine.Class
                     // The pattern is a comma list such as "*.htm,*.html". The writer is opened and
                     // committed once per pattern per folder, so each batch is on disk before the
                     // next starts.
-                    string[] allPattrrn = this.pattern.Split(new char[] { ',' });
-                    for (int i = 0; i < allPattrrn.Length; i++)
+                    string[] allPatterns = this.pattern.Split(new char[] { ',' });
+                    for (int i = 0; i < allPatterns.Length; i++)
                     {
                         OpenIndexer(false);
-                        foreach (FileInfo fileInfo in directory.GetFiles(allPattrrn[i]))
+                        foreach (FileInfo fileInfo in directory.GetFiles(allPatterns[i]))
                         {
                             AddDocument(fileInfo.FullName);
                         }
@@ -210,10 +210,10 @@ namespace SearchEngine.Class
                     }
                     foreach (DirectoryInfo subDirectory in directory.GetDirectories())
                     {
-                        for (int i = 0; i < allPattrrn.Length; i++)
+                        for (int i = 0; i < allPatterns.Length; i++)
                         {
                             OpenIndexer(false);
-                            foreach (FileInfo fileInfo in subDirectory.GetFiles(allPattrrn[i]))
+                            foreach (FileInfo fileInfo in subDirectory.GetFiles(allPatterns[i]))
                             {
                                 AddDocument(fileInfo.FullName);
                             }
@@ -240,11 +240,11 @@ namespace SearchEngine.Class
         {
             if (directory.Name.Trim() == "200")
             {
-                string[] allPattrrn = this.pattern.Split(new char[] { ',' });
-                for (int i = 0; i < allPattrrn.Length; i++)
+                string[] allPatterns = this.pattern.Split(new char[] { ',' });
+                for (int i = 0; i < allPatterns.Length; i++)
                 {
                     OpenIndexer(false);
-                    foreach (FileInfo fileInfo in directory.GetFiles(allPattrrn[i]))
+                    foreach (FileInfo fileInfo in directory.GetFiles(allPatterns[i]))
                     {
                         AddDocument(fileInfo.FullName);
                     }
@@ -252,10 +252,10 @@ namespace SearchEngine.Class
                 }
                 foreach (DirectoryInfo subDirectory in directory.GetDirectories())
                 {
-                    for (int i = 0; i < allPattrrn.Length; i++)
+                    for (int i = 0; i < allPatterns.Length; i++)
                     {
                         OpenIndexer(false);
-                        foreach (FileInfo fileInfo in subDirectory.GetFiles(allPattrrn[i]))
+                        foreach (FileInfo fileInfo in subDirectory.GetFiles(allPatterns[i]))
                         {
                             AddDocument(fileInfo.FullName);
                         }
@@ -292,11 +292,11 @@ namespace SearchEngine.Class
                     // The relative, lowercased path is the document's identity. Its MD5 goes into
                     // the untokenized "guid" field, so a later update or delete run for the same
                     // file hits the same term.
-                    string v_GUID = path.ToLower().Replace(FileRootDir.ToLower(), "").Replace("\\", "/");
-                    string v_GUID_MD5 = GetMd5Str32(v_GUID);
+                    string v_RelativePath = path.ToLower().Replace(FileRootDir.ToLower(), "").Replace("\\", "/");
+                    string v_GUID_MD5 = GetMd5Str32(v_RelativePath);
                     doc.Add(new Lucene.Net.Documents.Field("text", parseHtml(content), Lucene.Net.Documents.Field.Store.NO, Lucene.Net.Documents.Field.Index.TOKENIZED));
-                    doc.Add(new Lucene.Net.Documents.Field("path", v_GUID, Lucene.Net.Documents.Field.Store.YES, Lucene.Net.Documents.Field.Index.NO));
-                    doc.Add(new Lucene.Net.Documents.Field("title", getTitle(content, v_GUID), Lucene.Net.Documents.Field.Store.YES, Lucene.Net.Documents.Field.Index.TOKENIZED));
+                    doc.Add(new Lucene.Net.Documents.Field("path", v_RelativePath, Lucene.Net.Documents.Field.Store.YES, Lucene.Net.Documents.Field.Index.NO));
+                    doc.Add(new Lucene.Net.Documents.Field("title", getTitle(content, v_RelativePath), Lucene.Net.Documents.Field.Store.YES, Lucene.Net.Documents.Field.Index.TOKENIZED));
                     doc.Add(new Lucene.Net.Documents.Field("guid", v_GUID_MD5, Lucene.Net.Documents.Field.Store.YES, Lucene.Net.Documents.Field.Index.UN_TOKENIZED));
                     doc.Add(new Lucene.Net.Documents.Field("purviewcode", purviewcode, Lucene.Net.Documents.Field.Store.YES, Lucene.Net.Documents.Field.Index.UN_TOKENIZED));
                     //重新创建的时间
@@ -318,8 +318,8 @@ namespace SearchEngine.Class
                     {
                         writer.DeleteDocuments(new Lucene.Net.Index.Term("guid", v_GUID_MD5));
                     }
-                    this.HitOk++;
-                    if (this.HitOk % 50 == 0) this.AddLog("已执行到第:" + this.HitOk.ToString() + "条");
+                    this.DocumentCount++;
+                    if (this.DocumentCount % 50 == 0) this.AddLog("已执行到第:" + this.DocumentCount.ToString() + "条");
                     reader.Close();
                     reader.Dispose();
                 }
@@ -449,22 +449,22 @@ namespace SearchEngine.Class
 
             Lucene.Net.Search.BooleanQuery query = new Lucene.Net.Search.BooleanQuery();
 
-            string keyword1 = GetKeyWordsSplitBySpace(keyWords, new Lucene.Net.Analysis.PanGu.PanGuTokenizer());
+            string segmentedWords = GetKeyWordsSplitBySpace(keyWords, new Lucene.Net.Analysis.PanGu.PanGuTokenizer());
             // The segmented words come back joined by '^' with a trailing '^'. The empty last item
             // is skipped below.
-            string[] words = keyword1.Split(new char[] { '^' });
-            Lucene.Net.Search.PhraseQuery query1 = new Lucene.Net.Search.PhraseQuery();
+            string[] words = segmentedWords.Split(new char[] { '^' });
+            Lucene.Net.Search.PhraseQuery phraseQuery = new Lucene.Net.Search.PhraseQuery();
             // The terms must appear in query order, within 30 positions of each other in total.
-            query1.SetSlop(30);
+            phraseQuery.SetSlop(30);
             foreach (string word in words)
             {
                 if (word != "")
                 {
-                    query1.Add(new Lucene.Net.Index.Term("text", word));
+                    phraseQuery.Add(new Lucene.Net.Index.Term("text", word));
                 }
             }
 
-            query.Add(query1, Lucene.Net.Search.BooleanClause.Occur.MUST);
+            query.Add(phraseQuery, Lucene.Net.Search.BooleanClause.Occur.MUST);
             #region 添加目录的权限搜索
 
             //通过purviewCode判断当前用户只能检索的目录
@@ -484,13 +484,13 @@ namespace SearchEngine.Class
                     // "a/b/200/". A term query matches only that exact folder.
                     if (isShowChilds)
                     {
-                        Lucene.Net.Search.PrefixQuery titleq = new Lucene.Net.Search.PrefixQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
-                        querypurviewcode.Add(titleq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
+                        Lucene.Net.Search.PrefixQuery purviewq = new Lucene.Net.Search.PrefixQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
+                        querypurviewcode.Add(purviewq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
                     }
                     else
                     {
-                        Lucene.Net.Search.TermQuery titleq = new Lucene.Net.Search.TermQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
-                        querypurviewcode.Add(titleq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
+                        Lucene.Net.Search.TermQuery purviewq = new Lucene.Net.Search.TermQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
+                        querypurviewcode.Add(purviewq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
                     }
                 }
                 query.Add(querypurviewcode, Lucene.Net.Search.BooleanClause.Occur.MUST);
@@ -570,19 +570,19 @@ namespace SearchEngine.Class
 
             Lucene.Net.Search.BooleanQuery query = new Lucene.Net.Search.BooleanQuery();
 
-            string keyword1 = GetKeyWordsSplitBySpace(keyWords, new Lucene.Net.Analysis.PanGu.PanGuTokenizer());
-            string[] words = keyword1.Split(new char[] { '^' });
-            Lucene.Net.Search.PhraseQuery query1 = new Lucene.Net.Search.PhraseQuery();
-            query1.SetSlop(30);
+            string segmentedWords = GetKeyWordsSplitBySpace(keyWords, new Lucene.Net.Analysis.PanGu.PanGuTokenizer());
+            string[] words = segmentedWords.Split(new char[] { '^' });
+            Lucene.Net.Search.PhraseQuery phraseQuery = new Lucene.Net.Search.PhraseQuery();
+            phraseQuery.SetSlop(30);
             foreach (string word in words)
             {
                 if (word != "")
                 {
-                    query1.Add(new Lucene.Net.Index.Term("text", word));
+                    phraseQuery.Add(new Lucene.Net.Index.Term("text", word));
                 }
             }
 
-            query.Add(query1, Lucene.Net.Search.BooleanClause.Occur.MUST);
+            query.Add(phraseQuery, Lucene.Net.Search.BooleanClause.Occur.MUST);
             #region 添加目录的权限搜索
 
             //通过purviewCode判断当前用户只能检索的目录
@@ -597,13 +597,13 @@ namespace SearchEngine.Class
 
                     if (isShowChilds)
                     {
-                        Lucene.Net.Search.PrefixQuery titleq = new Lucene.Net.Search.PrefixQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
-                        querypurviewcode.Add(titleq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
+                        Lucene.Net.Search.PrefixQuery purviewq = new Lucene.Net.Search.PrefixQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
+                        querypurviewcode.Add(purviewq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
                     }
                     else
                     {
-                        Lucene.Net.Search.TermQuery titleq = new Lucene.Net.Search.TermQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
-                        querypurviewcode.Add(titleq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
+                        Lucene.Net.Search.TermQuery purviewq = new Lucene.Net.Search.TermQuery(new Lucene.Net.Index.Term("purviewcode", v_purviewcode));
+                        querypurviewcode.Add(purviewq, Lucene.Net.Search.BooleanClause.Occur.SHOULD);
                     }
                 }
                 query.Add(querypurviewcode, Lucene.Net.Search.BooleanClause.Occur.MUST);
@@ -679,6 +679,6 @@ namespace SearchEngine.Class
         }
 
 
-        private int HitOk = 0;
+        private int DocumentCount = 0;
     }
 }
