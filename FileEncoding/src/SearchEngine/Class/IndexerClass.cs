@@ -444,8 +444,7 @@ namespace SearchEngine.Class
             DataTable dt = new DataTable("queryDt");
             DateTime endDate = DateTime.Now;
 
-            string ridxPath = IndexDirectory;
-            Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(ridxPath, true);
+            Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(IndexDirectory, true);
 
             Lucene.Net.Search.BooleanQuery query = new Lucene.Net.Search.BooleanQuery();
 
@@ -565,8 +564,7 @@ namespace SearchEngine.Class
             string returnStr = "";
             DateTime endDate = DateTime.Now;
 
-            string ridxPath = IndexDirectory;
-            Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(ridxPath, true);
+            Lucene.Net.Search.IndexSearcher searcher = new Lucene.Net.Search.IndexSearcher(IndexDirectory, true);
 
             Lucene.Net.Search.BooleanQuery query = new Lucene.Net.Search.BooleanQuery();
 
