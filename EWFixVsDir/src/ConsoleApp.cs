@@ -21,11 +21,11 @@ namespace EWFixVsDir
 			string line;
 			// Builds the placeholder "%name%". For arguments "a.txt VER 2", every "%VER%" on each
 			// line becomes "2".
-			string text = new string('%', 1) + args[1] + new string('%', 1);
+			string placeholder = new string('%', 1) + args[1] + new string('%', 1);
 			while (sr.Peek() > 0)
 				{
 				line = sr.ReadLine();
-				line = line.Replace(text, args[2]);
+				line = line.Replace(placeholder, args[2]);
 				sw.WriteLine(line);
 				}
 			}
