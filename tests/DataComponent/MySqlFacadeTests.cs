@@ -28,7 +28,7 @@ namespace Enterprise.Tests.DataComponentTests
                  "CREATE USER '" + User + "'@'127.0.0.1' IDENTIFIED BY '" + password + "';\n" +
                  "GRANT ALL ON " + Database + ".* TO '" + User + "'@'127.0.0.1';\n" +
                  "USE " + Database + ";\n" +
-                 // the schema shipped with 002 (RunSql, through which CMySqlDataQueryAcess.Run(sql, …) reads), as the mariadb client loads it
+                 // the schema shipped with DataComponent (RunSql, through which CMySqlDataQueryAcess.Run(sql, …) reads), as the mariadb client loads it
                  File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema", "MySql.sql")) + "\n" +
                  "CREATE TABLE items (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(50) NOT NULL, qty INT NOT NULL);\n" +
                  "DELIMITER //\n" +
