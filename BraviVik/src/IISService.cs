@@ -556,9 +556,9 @@ namespace BraviVik
             int MidLine1 = 1;
             int MidLine2 = 1;
             int hPic = PicHeight - fsize - 4;
-            int rand = hPic / 4;
-            MidLine1 = rand;
-            MidLine2 = (rand * 2);
+            int quarter = hPic / 4;
+            MidLine1 = quarter;
+            MidLine2 = (quarter * 2);
 
             for (int i = 0; i < code.Length; i++)    //验证码字母字体随机颜色与随机字体、及位置进行生成
             {
