@@ -21,10 +21,10 @@ namespace SearchEngine.Class
             // Hashing uses Encoding.Default bytes, so the guid depends on the machine's code page.
             // Create, update and delete runs must share that setting, or UpdateDocument and
             // DeleteDocuments find nothing.
-            string t2 = BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.Default.GetBytes(ConvertString)));
-            t2 = t2.Replace("-", "");
-            t2 = t2.ToLower();
-            return t2;
+            string md5Hex = BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.Default.GetBytes(ConvertString)));
+            md5Hex = md5Hex.Replace("-", "");
+            md5Hex = md5Hex.ToLower();
+            return md5Hex;
         }
         //格式化html字符串
         private string parseHtml(string html)
