@@ -98,15 +98,15 @@ namespace EvlaRa {
     }
     
     public virtual bool DoPrint(PrintStruct PrintParams, out string PrintFile) {
-      BranoMex.SDK.IMessage __loc1 = __GetMessage();
-      __loc1.InitializeRequestMessage(__ClientChannel, "PrintLib", __GetActiveInterfaceName(), "DoPrint");
-      __loc1.Write("PrintParams", PrintParams, typeof(PrintStruct), BranoMex.SDK.StreamingFormat.Unknown);
-      __loc1.FinalizeMessage();
-      __ClientChannel.Dispatch(__loc1);
-      System.Boolean __loc2 = __loc1.ReadBoolean("Result");
-      PrintFile = __loc1.ReadWideString("PrintFile");
-      __loc1.Clear();
-      return __loc2;
+      BranoMex.SDK.IMessage __localMessage = __GetMessage();
+      __localMessage.InitializeRequestMessage(__ClientChannel, "PrintLib", __GetActiveInterfaceName(), "DoPrint");
+      __localMessage.Write("PrintParams", PrintParams, typeof(PrintStruct), BranoMex.SDK.StreamingFormat.Unknown);
+      __localMessage.FinalizeMessage();
+      __ClientChannel.Dispatch(__localMessage);
+      System.Boolean __localResult = __localMessage.ReadBoolean("Result");
+      PrintFile = __localMessage.ReadWideString("PrintFile");
+      __localMessage.Clear();
+      return __localResult;
     }
       
   }
@@ -138,19 +138,19 @@ namespace EvlaRa {
     
 
     public virtual System.IAsyncResult BeginDoPrint(PrintStruct PrintParams, System.AsyncCallback __Callback, object __UserData) {
-      BranoMex.SDK.IMessage __loc1 = this.__GetMessage();
-      __loc1.InitializeRequestMessage(__ClientChannel, "PrintLib", this.__GetActiveInterfaceName(), "DoPrint");
-      __loc1.Write("PrintParams", PrintParams, typeof(PrintStruct), BranoMex.SDK.StreamingFormat.Unknown);
-      __loc1.FinalizeMessage();
-      return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+      BranoMex.SDK.IMessage __localMessage = this.__GetMessage();
+      __localMessage.InitializeRequestMessage(__ClientChannel, "PrintLib", this.__GetActiveInterfaceName(), "DoPrint");
+      __localMessage.Write("PrintParams", PrintParams, typeof(PrintStruct), BranoMex.SDK.StreamingFormat.Unknown);
+      __localMessage.FinalizeMessage();
+      return __ClientChannel.AsyncDispatch(__localMessage, __Callback, __UserData);
     }
     
     public virtual bool EndDoPrint(System.IAsyncResult __AsyncResult, out string PrintFile) {
-      BranoMex.SDK.IMessage __loc1 = ((BranoMex.SDK.IClientAsyncResult)__AsyncResult).Message;
-      System.Boolean __loc2 = __loc1.ReadBoolean("Result");
-      PrintFile = __loc1.ReadWideString("PrintFile");
-      __loc1.Clear();
-      return __loc2;
+      BranoMex.SDK.IMessage __localMessage = ((BranoMex.SDK.IClientAsyncResult)__AsyncResult).Message;
+      System.Boolean __localResult = __localMessage.ReadBoolean("Result");
+      PrintFile = __localMessage.ReadWideString("PrintFile");
+      __localMessage.Clear();
+      return __localResult;
     }
     
   }
