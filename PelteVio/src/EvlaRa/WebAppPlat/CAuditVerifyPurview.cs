@@ -16,7 +16,7 @@ namespace EvlaRa.WebAppPlat
 		}
 		public override PurviewResult VerifyCodePurview(CUser v_currentUser
 			, string v_moduleid
-			, int v_ourviewCode
+			, int v_purviewCode
 			, VerifyParameter v_params)
 		{
 			bool v_write = false;
@@ -25,11 +25,11 @@ namespace EvlaRa.WebAppPlat
 				if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
 					|| v_currentUser.OpCode == v_params.RecordOpCode)
 				{
-					v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					v_write = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					v_write = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+					v_write = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
 				}
 			}
 			else if (v_params.NAuditType == AuditType.待批退回)
@@ -37,7 +37,7 @@ namespace EvlaRa.WebAppPlat
 				if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
 					|| v_currentUser.OpCode == v_params.RecordOpCode)
 				{
-					v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					v_write = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
@@ -63,13 +63,13 @@ namespace EvlaRa.WebAppPlat
 				|| v_params.NAuditType == AuditType.执行退回
 				|| v_params.NAuditType == AuditType.中止)
 			{
-				v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				v_write = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 			}
 			return new PurviewResult(true, v_write);
 		}
 		public override PurviewResult VerifyRecordEditPurview(CUser v_currentUser
 			, string v_moduleid
-			, int v_ourviewCode
+			, int v_purviewCode
 			, VerifyParameter v_params)
 		{
 			bool isWrite = false;
@@ -77,14 +77,14 @@ namespace EvlaRa.WebAppPlat
 			{
 				if (v_params.RecordOpCode == v_currentUser.OpCode)
 				{
-					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					isWrite = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
-					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
-					if (flag1 && (flag2 || flag3))
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
+					bool v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}
@@ -98,10 +98,10 @@ namespace EvlaRa.WebAppPlat
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
-					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
-					if (flag1 && (flag2 || flag3))
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
+					bool v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}
@@ -112,14 +112,14 @@ namespace EvlaRa.WebAppPlat
 			{
 				if (v_params.RecordOpCode == v_currentUser.OpCode)
 				{
-					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					isWrite = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
-					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_params.CustPurviewCode, v_moduleid);
-					if (flag1 && (flag2 || flag3))
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
+					bool v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_params.CustPurviewCode, v_moduleid);
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}

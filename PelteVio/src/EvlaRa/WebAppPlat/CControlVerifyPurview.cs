@@ -14,24 +14,24 @@ namespace EvlaRa.WebAppPlat
 
 		public override PurviewResult VerifyCodePurview(CUser v_currentUser
 			, string v_moduleid
-			, int v_ourviewCode
+			, int v_purviewCode
 			, VerifyParameter v_params)
 		{
 			bool v_write = false;
 			if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
 				|| v_currentUser.OpCode == v_params.RecordOpCode)
 			{
-				v_write = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				v_write = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 			}
 			else
 			{
-				v_write = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+				v_write = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
 			}
 			return new PurviewResult(true, v_write);
 		}
 		public override PurviewResult VerifyRecordEditPurview(CUser v_currentUser
 			, string v_moduleid
-			, int v_ourviewCode
+			, int v_purviewCode
 			, VerifyParameter v_params)
 		{
 			bool isWrite = false;
@@ -39,22 +39,22 @@ namespace EvlaRa.WebAppPlat
 			{
 				if (v_params.RecordOpCode == v_currentUser.OpCode)
 				{
-					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					isWrite = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = true;
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = true;
 					if (v_params.RecordOpCode != "")
 					{
-						flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+						v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
 					}
-					bool flag3 = false;
+					bool v_managecustop = false;
 					if (v_params.CustOpCode != "")
 					{
-						flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+						v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
 					}
-					if (flag1 && (flag2 || flag3))
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}
@@ -68,18 +68,18 @@ namespace EvlaRa.WebAppPlat
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = true;
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = true;
 					if (v_params.RecordOpCode != "")
 					{
-						flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+						v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
 					}
-					bool flag3 = false;
+					bool v_managecustop = false;
 					if (v_params.CustOpCode != "")
 					{
-						flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+						v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
 					}
-					if (flag1 && (flag2 || flag3))
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}
@@ -90,22 +90,22 @@ namespace EvlaRa.WebAppPlat
 			{
 				if (v_params.RecordOpCode == v_currentUser.OpCode)
 				{
-					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					isWrite = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = true;
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = true;
 					if (v_params.RecordOpCode != "")
 					{
-						flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+						v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
 					}
-					bool flag3 = false;
+					bool v_managecustop = false;
 					if (v_params.CustOpCode != "")
 					{
-						flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
+						v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
 					}
-					if (flag1 && (flag2 || flag3))
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}

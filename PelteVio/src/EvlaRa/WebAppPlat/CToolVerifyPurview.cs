@@ -13,24 +13,24 @@ namespace EvlaRa.WebAppPlat
 		}
 		public override PurviewResult VerifyCodePurview(CUser v_currentUser
 			, string v_moduleid
-			, int v_ourviewCode
+			, int v_purviewCode
 			, VerifyParameter v_params)
 		{
 			bool isCanEdit = false;
 			if (v_params.RecordOpCode == null || v_params.RecordOpCode == ""
 				|| v_currentUser.OpCode == v_params.RecordOpCode)
 			{
-				isCanEdit = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+				isCanEdit = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 			}
 			else
 			{
-				isCanEdit = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
+				isCanEdit = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
 			}
 			return new PurviewResult(true, isCanEdit);
 		}
 		public override PurviewResult VerifyRecordEditPurview(CUser v_currentUser
 			, string v_moduleid
-			, int v_ourviewCode
+			, int v_purviewCode
 			, VerifyParameter v_params)
 		{
 			bool isWrite = false;
@@ -38,14 +38,14 @@ namespace EvlaRa.WebAppPlat
 			{
 				if (v_params.RecordOpCode == v_currentUser.OpCode)
 				{
-					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					isWrite = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
-					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
-					if (flag1 && (flag2 || flag3))
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
+					bool v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}
@@ -59,10 +59,10 @@ namespace EvlaRa.WebAppPlat
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
-					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_ourviewCode, v_moduleid);
-					if (flag1 && (flag2 || flag3))
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
+					bool v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_purviewCode, v_moduleid);
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}
@@ -73,14 +73,14 @@ namespace EvlaRa.WebAppPlat
 			{
 				if (v_params.RecordOpCode == v_currentUser.OpCode)
 				{
-					isWrite = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
+					isWrite = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
 				}
 				else
 				{
-					bool flag1 = v_currentUser.ContainsSelfPurview(v_ourviewCode, v_moduleid);
-					bool flag2 = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_ourviewCode, v_moduleid);
-					bool flag3 = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_params.CustPurviewCode, v_moduleid);
-					if (flag1 && (flag2 || flag3))
+					bool v_selfpurview = v_currentUser.ContainsSelfPurview(v_purviewCode, v_moduleid);
+					bool v_managerecordop = v_currentUser.ContainsManagePurview(v_params.RecordOpCode, v_purviewCode, v_moduleid);
+					bool v_managecustop = v_currentUser.ContainsManagePurview(v_params.CustOpCode, v_params.CustPurviewCode, v_moduleid);
+					if (v_selfpurview && (v_managerecordop || v_managecustop))
 					{
 						isWrite = true;
 					}

@@ -10,20 +10,20 @@ namespace EvlaRa.WebAppPlat
        /// </summary>
        /// <param name="v_currentUser">当前用户</param>
        /// <param name="v_moduleid">模块ID</param>
-       /// <param name="v_ourviewCode">功能操作代码</param>
+       /// <param name="v_purviewCode">功能操作代码</param>
        /// <param name="v_params">相关参数</param>
        /// <returns></returns>
-       public abstract PurviewResult VerifyCodePurview(CUser v_currentUser, string v_moduleid, int v_ourviewCode, VerifyParameter v_params);
+       public abstract PurviewResult VerifyCodePurview(CUser v_currentUser, string v_moduleid, int v_purviewCode, VerifyParameter v_params);
 
        /// <summary>
        /// 检查当前记录是否有权限编辑
        /// </summary>
        /// <param name="v_currentUser">当前用户</param>
        /// <param name="v_moduleid">模块ID</param>
-       /// <param name="v_ourviewCode">功能操作代码</param>
+       /// <param name="v_purviewCode">功能操作代码</param>
        /// <param name="v_params">相关参数</param>
        /// <returns></returns>
-       public abstract PurviewResult VerifyRecordEditPurview(CUser v_currentUser, string v_moduleid, int v_ourviewCode, VerifyParameter v_params);
+       public abstract PurviewResult VerifyRecordEditPurview(CUser v_currentUser, string v_moduleid, int v_purviewCode, VerifyParameter v_params);
 
    }
    /// <summary>
