@@ -13,7 +13,7 @@ namespace EvlaRa.WebAppPlat
             return new CPurviewManagement();
         }
 
-        public CPurviewResult HanlePurview(CUser v_currentuser, string v_controlid)
+        public CPurviewResult HandlePurview(CUser v_currentuser, string v_controlid)
         {
             CPurviewResult v_result = new CPurviewResult(true, false);
             return v_result;
