@@ -260,12 +260,12 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-       atuloadchild(v_allmodules);
+       autoloadchild(v_allmodules);
       }
 
       #region 20090625 此处要包含本人的 
 
-      System.Text.StringBuilder _strbuiler = new StringBuilder("");
+      System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
         if (_item.ContainsSelfMoudlePurview(v_moduleid))
@@ -273,16 +273,16 @@ namespace EvlaRa.WebAppPlat
           
           // Codes are single-quoted and comma-joined, so they can be dropped into an SQL IN list.
           // For codes A and B the result is 'A','B'.
-          _strbuiler.Append(",'" + _item.OpCode + "'");
+          _strbuilder.Append(",'" + _item.OpCode + "'");
           
         }
 
       }
       // Drops the leading comma. When no subordinate has the module, the result is the empty
       // string, not an empty quoted list.
-      if (_strbuiler.ToString().Trim() != "" )
-      {return _strbuiler.ToString().Substring(1);}
-      return _strbuiler.ToString();
+      if (_strbuilder.ToString().Trim() != "" )
+      {return _strbuilder.ToString().Substring(1);}
+      return _strbuilder.ToString();
 
 
       #endregion
@@ -297,26 +297,26 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-        atuloadchild(v_allmodules);
+        autoloadchild(v_allmodules);
       }
 
       #region 20090625 此处要包含本人的 
 
-      System.Text.StringBuilder _strbuiler = new StringBuilder("");
+      System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
         if (_item.ContainsSelfMoudlePurview(v_moduleid))
         {
           
           // This produces the same list without quotes, for example A,B for codes A and B.
-          _strbuiler.Append("," +  _item.OpCode);
+          _strbuilder.Append("," +  _item.OpCode);
           
         }
 
       }
-      if (_strbuiler.ToString().Trim() != "" )
-      {return _strbuiler.ToString().Substring(1);}
-      return _strbuiler.ToString();
+      if (_strbuilder.ToString().Trim() != "" )
+      {return _strbuilder.ToString().Substring(1);}
+      return _strbuilder.ToString();
 
 
       #endregion
@@ -327,12 +327,12 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-        atuloadchild(v_allmodules);
+        autoloadchild(v_allmodules);
       }
 
       #region 20090625 此处要包含本人的 
 
-      System.Text.StringBuilder _strbuiler = new StringBuilder("");
+      System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
         if (_item.ContainsSelfMoudlePurview(v_moduleid))
@@ -340,13 +340,13 @@ namespace EvlaRa.WebAppPlat
 
           // Quotes are doubled so the list can sit inside an SQL string literal. For codes A and B
           // the result is ''A'',''B''.
-          _strbuiler.Append(",''" + _item.OpCode + "''");   
+          _strbuilder.Append(",''" + _item.OpCode + "''");   
         }
 
       }
-      if (_strbuiler.ToString().Trim() != "" )
-      {return _strbuiler.ToString().Substring(1);}
-      return _strbuiler.ToString();
+      if (_strbuilder.ToString().Trim() != "" )
+      {return _strbuilder.ToString().Substring(1);}
+      return _strbuilder.ToString();
 
 
       #endregion
@@ -363,7 +363,7 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-        atuloadchild(v_allmodules);
+        autoloadchild(v_allmodules);
       }
 
       #region 20090803 业务数据集
@@ -387,7 +387,7 @@ namespace EvlaRa.WebAppPlat
     /// <summary>
     /// 加载子人员数据
     /// </summary>
-    protected void atuloadchild(string v_allmodules)
+    protected void autoloadchild(string v_allmodules)
     {
       // One connection serves the login lookup, the subordinate lookup and, through loadchild, the
       // per-child module queries.
