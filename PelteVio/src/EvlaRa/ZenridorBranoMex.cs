@@ -283,29 +283,29 @@ namespace EvlaRa
         }
 
         public byte[] CreateReport(string v_mainids, string v_atemplatename, string v_reportname, string v_opcode,
-            string v_moudleid, out string o_message, out string o_filename, out string o_filepatch)
+            string v_moduleid, out string o_message, out string o_filename, out string o_filepath)
         {
             {
                 byte[] resultstream = new byte[0];
                 o_message = "";
                 o_filename = "";
-                o_filepatch = "";
+                o_filepath = "";
                 try
                 {
                     //一、清除文件夹中不是当期文件夹的文件
                     //当期日期目录
-                    string _ldirpath = ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\" + v_opcode + "\\" + v_moudleid + "\\" + DateTime.Now.Month + "\\";
+                    string _ldirpath = ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\" + v_opcode + "\\" + v_moduleid + "\\" + DateTime.Now.Month + "\\";
                     if (!IsPathUnder(ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\",
-                        ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\" + v_opcode + "\\" + v_moudleid))
+                        ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\" + v_opcode + "\\" + v_moduleid))
                     {
-                        throw new ArgumentException("报表路径无效:" + v_opcode + "\\" + v_moudleid);
+                        throw new ArgumentException("报表路径无效:" + v_opcode + "\\" + v_moduleid);
                     }
                     if (!System.IO.Directory.Exists(_ldirpath))
                     {
                         System.IO.Directory.CreateDirectory(_ldirpath);
                     }
 
-                    string[] v_alldir = System.IO.Directory.GetDirectories(ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\" + v_opcode + "\\" + v_moudleid);
+                    string[] v_alldir = System.IO.Directory.GetDirectories(ConfigurationManager.AppSettings["ReportPatch"].Trim() + "\\" + v_opcode + "\\" + v_moduleid);
                     for (int i = 0; i < v_alldir.Length; i++)
                     {
                         if (v_alldir[i].Trim() != _ldirpath.Trim())
@@ -364,7 +364,7 @@ namespace EvlaRa
                     //四、返回生成的文件路径
                     if (System.IO.File.Exists(v_filepath))
                     {
-                        o_filepatch = v_filepath;
+                        o_filepath = v_filepath;
                     }
                     else
                     {
@@ -377,7 +377,7 @@ namespace EvlaRa
                 {
                     o_message = exp.Message;
 
-                    CEnvironment.Instance().write_log("CreateReport参数:" + v_mainids + "|" + v_atemplatename + "|" + v_opcode + "|" + v_moudleid);
+                    CEnvironment.Instance().write_log("CreateReport参数:" + v_mainids + "|" + v_atemplatename + "|" + v_opcode + "|" + v_moduleid);
                     CEnvironment.Instance().write_log("CreateReport异常:" + exp.Message);
                 }
 
@@ -540,12 +540,12 @@ namespace EvlaRa
         /// <summary>
         /// 删除远程服务器文件
         /// </summary>
-        public bool deleteFiles(int v_tableid, string v_fileguid, int v_filedid, out string v_errmsg)
+        public bool deleteFiles(int v_tableid, string v_fileguid, int v_fieldid, out string v_errmsg)
         {
             bool v_flag = false;
             IFileService _proxy = GetROFileService();
 
-            v_flag = _proxy.DoDeleteFile(v_tableid, v_fileguid, v_filedid, out v_errmsg);
+            v_flag = _proxy.DoDeleteFile(v_tableid, v_fileguid, v_fieldid, out v_errmsg);
 
             return v_flag;
         }

@@ -57,16 +57,16 @@ namespace EvlaRa.WebAppPlat
             }
         }
 
-        public void Add(CModule v_moudle)
+        public void Add(CModule v_module)
         {
-            int v_index = get_index(v_moudle.Id);
+            int v_index = get_index(v_module.Id);
             if (v_index == -1)
             {
-                _array_list.Add(v_moudle);
+                _array_list.Add(v_module);
             }
             else
             {
-                _array_list[v_index] = v_moudle;
+                _array_list[v_index] = v_module;
             }
         }
 
@@ -91,8 +91,8 @@ namespace EvlaRa.WebAppPlat
             int v_index = -1;
             for (int ii = 0; ii < _array_list.Count; ii++)
             {
-                CModule v_moduel = _array_list[ii] as CModule;
-                if (v_moduel.Id.Trim() == v_id.Trim())
+                CModule v_module = _array_list[ii] as CModule;
+                if (v_module.Id.Trim() == v_id.Trim())
                 {
                     v_index = ii;
                     break;

@@ -39,7 +39,7 @@ namespace EvlaRa.WebAppPlat
     /// Builds an operator from already loaded fields. Subordinates are not loaded here; they are
     /// fetched on first use by the LoadMangerUser* methods.
     /// </summary>
-    public CPerson(string v_id,string v_logname,string v_cname,string v_ename,string v_modules,string v_positionid,string v_organizeid,string v_positionname,string v_organizename,string v_purviews,string v_path,CModuleCollection v_moudle_collection)
+    public CPerson(string v_id,string v_logname,string v_cname,string v_ename,string v_modules,string v_positionid,string v_organizeid,string v_positionname,string v_organizename,string v_purviews,string v_path,CModuleCollection v_module_collection)
     {
       _id = v_id;
       _logname = v_logname;
@@ -61,12 +61,12 @@ namespace EvlaRa.WebAppPlat
      
       // ModuleList keeps every module passed in. BSModuleList keeps only the modules whose Url is
       // not blank once trimmed.
-      _moudle_collection = v_moudle_collection;
-      for(int i=0;i<v_moudle_collection.Count;i++)
+      _moudle_collection = v_module_collection;
+      for(int i=0;i<v_module_collection.Count;i++)
       {
-        if (v_moudle_collection[i].Url.Trim() != "")
+        if (v_module_collection[i].Url.Trim() != "")
         {
-          _bsmoudle_collection.Add(v_moudle_collection[i]);
+          _bsmoudle_collection.Add(v_module_collection[i]);
         }
 
       }
@@ -239,13 +239,13 @@ namespace EvlaRa.WebAppPlat
     /// <summary>
     /// 判断模块是否分配给该角色
     /// </summary>
-    /// <param name="v_moudleid">模块编码</param>
+    /// <param name="v_moduleid">模块编码</param>
     /// <returns>是否</returns>
-    public bool ContainsSelfMoudlePurview(string v_moudleid)
+    public bool ContainsSelfMoudlePurview(string v_moduleid)
     {
       // This checks assigned modules only. It ignores the per-module purview bits that
       // ContainsSelfPurview reads.
-      return ModuleList.Contains(v_moudleid);
+      return ModuleList.Contains(v_moduleid);
       
     }
     /// <summary>

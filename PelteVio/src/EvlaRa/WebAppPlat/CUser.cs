@@ -127,10 +127,10 @@ namespace EvlaRa.WebAppPlat
                             v_parameter.Modules = v_parameter.Modules.Trim().Remove(v_parameter.Modules.Trim().Length - 1, 1);
                         }
 
-                        DataTable v_moudle_dataset = CSqlServerDataQueryAcess.Instance().Run(
+                        DataTable v_module_dataset = CSqlServerDataQueryAcess.Instance().Run(
                         "select ModuleID as powerid,ModuleName as powername,URL from csidbo.v_SysModule order by PowerType asc"
                             , v_connection);
-                        foreach (DataRow v_row in v_moudle_dataset.Rows)
+                        foreach (DataRow v_row in v_module_dataset.Rows)
                         {
                             string v_powerid = v_row["powerid"].ToString();
                             if (!in_id_list(v_powerid, v_parameter.Modules) || !in_id_list(v_powerid, v_allmodules))
@@ -280,15 +280,15 @@ namespace EvlaRa.WebAppPlat
         /// 是否拥有管理目录权限
         /// </summary>
         /// <param name="v_logname"></param>
-        /// <param name="v_moudleid"></param>
+        /// <param name="v_moduleid"></param>
         /// <returns></returns>
-        public bool ContainsManageMoudlePurview(string v_logname, string v_moudleid)
+        public bool ContainsManageMoudlePurview(string v_logname, string v_moduleid)
         {
             if (this.Childs.Contains(v_logname))
                 if (this.ManageType.Trim() == "1" || this.ManageType.Trim() == "2")
-                    return this.ContainsSelfMoudlePurview(v_moudleid);
+                    return this.ContainsSelfMoudlePurview(v_moduleid);
                 else
-                    return this.Childs[v_logname].ContainsSelfMoudlePurview(v_moudleid);
+                    return this.Childs[v_logname].ContainsSelfMoudlePurview(v_moduleid);
             else
                 return false;
         }
