@@ -241,7 +241,7 @@ namespace EvlaRa.WebAppPlat
     /// </summary>
     /// <param name="v_moduleid">模块编码</param>
     /// <returns>是否</returns>
-    public bool ContainsSelfMoudlePurview(string v_moduleid)
+    public bool ContainsSelfModulePurview(string v_moduleid)
     {
       // This checks assigned modules only. It ignores the per-module purview bits that
       // ContainsSelfPurview reads.
@@ -268,7 +268,7 @@ namespace EvlaRa.WebAppPlat
       System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
           
           // Codes are single-quoted and comma-joined, so they can be dropped into an SQL IN list.
@@ -305,7 +305,7 @@ namespace EvlaRa.WebAppPlat
       System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
           
           // This produces the same list without quotes, for example A,B for codes A and B.
@@ -335,7 +335,7 @@ namespace EvlaRa.WebAppPlat
       System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
 
           // Quotes are doubled so the list can sit inside an SQL string literal. For codes A and B
@@ -373,7 +373,7 @@ namespace EvlaRa.WebAppPlat
       CUserCollection _childs = new CUserCollection();
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
           _childs.Add(_item);
         }

@@ -27,7 +27,7 @@ namespace EvlaRa.WebAppPlat
         private string _pagestyle = "default";
         private Hashtable _schemes;
         private CUser(CUserParameter v_para)
-            : base(v_para.Id, v_para.LogName, v_para.CName, v_para.EName, v_para.Modules, v_para.PositionId, v_para.OrganizeId, v_para.PositionName, v_para.OrganizeName, v_para.Purviews, v_para.Path, v_para.MoudleList)
+            : base(v_para.Id, v_para.LogName, v_para.CName, v_para.EName, v_para.Modules, v_para.PositionId, v_para.OrganizeId, v_para.PositionName, v_para.OrganizeName, v_para.Purviews, v_para.Path, v_para.ModuleList)
         {
             _purviewfuncid = v_para.PurviewFuncId;
             _managetype = v_para.ManageType;
@@ -135,7 +135,7 @@ namespace EvlaRa.WebAppPlat
                             string v_powerid = v_row["powerid"].ToString();
                             if (!in_id_list(v_powerid, v_parameter.Modules) || !in_id_list(v_powerid, v_allmodules))
                                 continue;
-                            v_parameter.MoudleList.Add(new CModule(v_powerid, v_row["powername"].ToString(), v_row["URL"].ToString()));
+                            v_parameter.ModuleList.Add(new CModule(v_powerid, v_row["powername"].ToString(), v_row["URL"].ToString()));
                         }
                     }
 
@@ -282,13 +282,13 @@ namespace EvlaRa.WebAppPlat
         /// <param name="v_logname"></param>
         /// <param name="v_moduleid"></param>
         /// <returns></returns>
-        public bool ContainsManageMoudlePurview(string v_logname, string v_moduleid)
+        public bool ContainsManageModulePurview(string v_logname, string v_moduleid)
         {
             if (this.Childs.Contains(v_logname))
                 if (this.ManageType.Trim() == "1" || this.ManageType.Trim() == "2")
-                    return this.ContainsSelfMoudlePurview(v_moduleid);
+                    return this.ContainsSelfModulePurview(v_moduleid);
                 else
-                    return this.Childs[v_logname].ContainsSelfMoudlePurview(v_moduleid);
+                    return this.Childs[v_logname].ContainsSelfModulePurview(v_moduleid);
             else
                 return false;
         }

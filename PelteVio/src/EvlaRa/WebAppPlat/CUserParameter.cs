@@ -172,7 +172,7 @@ namespace EvlaRa.WebAppPlat
             set { _pagestyle = value; }
         }
 
-        public CModuleCollection MoudleList
+        public CModuleCollection ModuleList
         {
             get { return _moudle_collection; }
             set { _moudle_collection = value; }
