@@ -35,8 +35,8 @@ namespace Enterprise.Tests.EvlaRaRemote
 
         public static void DropSingletons()
         {
-            typeof(CEnvironment).GetField("_enviroment", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            typeof(ZenridorBranoMex).GetField("_commonclass", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            typeof(CEnvironment).GetField("_environment", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            typeof(ZenridorBranoMex).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         /// <summary>SQL run straight on the database the server hands its calls on to.</summary>

@@ -13,7 +13,7 @@ namespace EvlaRa
     /// </summary>
     public class ZenridorBranoMex : RemObjectDelegate
     {
-        private static ZenridorBranoMex _commonclass = null;
+        private static ZenridorBranoMex _instance = null;
 
         private ILoginService loginService = null;//登录
         private IReportService printService = null;//报表打印
@@ -32,11 +32,11 @@ namespace EvlaRa
         /// </summary>
         public static ZenridorBranoMex Instance()
         {
-            if (_commonclass == null)
+            if (_instance == null)
             {
-                _commonclass = new ZenridorBranoMex();
+                _instance = new ZenridorBranoMex();
             }
-            return _commonclass;
+            return _instance;
         }
 
         /// <summary>

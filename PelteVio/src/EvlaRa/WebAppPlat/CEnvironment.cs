@@ -20,7 +20,7 @@ namespace EvlaRa.WebAppPlat
         public const string CHNCulture = "zh-cn";
         public const string ENGCulture = "en-US";
 
-        private static CEnvironment _enviroment;
+        private static CEnvironment _environment;
         private bool _openlog = false;
 
         //系统相关属性
@@ -67,11 +67,11 @@ namespace EvlaRa.WebAppPlat
         //静态的构建函数
         public static CEnvironment Instance()
         {
-            if (_enviroment == null)
+            if (_environment == null)
             {
-                _enviroment = new CEnvironment();
+                _environment = new CEnvironment();
             }
-            return _enviroment;
+            return _environment;
         }
         #endregion
 

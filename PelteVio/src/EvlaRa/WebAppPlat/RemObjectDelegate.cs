@@ -31,8 +31,8 @@ namespace EvlaRa.WebAppPlat
         protected void CreateTcpClientChannel(out BranoMex.SDK.SuperTcpClientChannel o_rochannel,out BranoMex.SDK.BinMessage o_binmessage)
         {
          
-                   //从CEnviroment获取应用程序所在电脑的设置
-            CEnvironment roEnviroment = CEnvironment.Instance();
+                   //从CEnvironment获取应用程序所在电脑的设置
+            CEnvironment roEnvironment = CEnvironment.Instance();
             // The message is created before the try block, so o_binmessage is already assigned if
             // channel setup throws.
             o_binmessage = new BranoMex.SDK.BinMessage();
@@ -44,10 +44,10 @@ namespace EvlaRa.WebAppPlat
                 // stored channel.
                 g_rochannel = new BranoMex.SDK.SuperTcpClientChannel();
                 g_rochannel.AutoReconnect = true;
-                g_rochannel.Hostname = roEnviroment.RemObjectHostname;
+                g_rochannel.Hostname = roEnvironment.RemObjectHostname;
                 // int.Parse throws if the port setting is missing or not numeric. That exception
                 // is logged below.
-                g_rochannel.Port = int.Parse(roEnviroment.RemObjectPort);
+                g_rochannel.Port = int.Parse(roEnvironment.RemObjectPort);
                 o_rochannel = g_rochannel;
                 // Compression is set on the message. The server side has to read compressed binary
                 // messages.
