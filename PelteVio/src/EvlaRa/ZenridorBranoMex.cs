@@ -92,8 +92,7 @@ namespace EvlaRa
             byte[] _data = new byte[sr.Length];
             sr.Read(_data, 0, _data.Length);
             sr.Close();
-            System.IO.MemoryStream _stream = new System.IO.MemoryStream(_data);
-            return _stream;
+            return new System.IO.MemoryStream(_data);
         }
 
         /// <summary>
@@ -112,11 +111,7 @@ namespace EvlaRa
                     return false;
                 }
 
-                MemoryStream stream = filetostream(v_filepath);
-
-           
-
-                return SaveUploadFile(v_tableid, v_fileguid, v_fieldid, stream, out v_errmsg);
+                return SaveUploadFile(v_tableid, v_fileguid, v_fieldid, filetostream(v_filepath), out v_errmsg);
              }
              catch (Exception e)
              {
@@ -542,12 +537,9 @@ namespace EvlaRa
         /// </summary>
         public bool deleteFiles(int v_tableid, string v_fileguid, int v_fieldid, out string v_errmsg)
         {
-            bool v_flag = false;
             IFileService _proxy = GetROFileService();
 
-            v_flag = _proxy.DoDeleteFile(v_tableid, v_fileguid, v_fieldid, out v_errmsg);
-
-            return v_flag;
+            return _proxy.DoDeleteFile(v_tableid, v_fileguid, v_fieldid, out v_errmsg);
         }
 
         /// <summary>

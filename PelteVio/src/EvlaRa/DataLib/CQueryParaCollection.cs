@@ -102,9 +102,7 @@ namespace EvlaRa.DataLib
 		private string createkey()
 		{
 			// The "N" format gives 32 hex digits with no hyphens or braces.
-			string v_guid="";
-			v_guid=System.Guid.NewGuid().ToString("N");
-			return v_guid;
+			return System.Guid.NewGuid().ToString("N");
 		}
 
 
@@ -287,8 +285,7 @@ namespace EvlaRa.DataLib
 		{
 			if(_where_containers.ContainsKey(v_id))
 			{
-				CQueryWherePara v_cond=_where_containers[v_id] as CQueryWherePara;
-				return v_cond;
+				return _where_containers[v_id] as CQueryWherePara;
 			}
 			return null;
 			
@@ -297,16 +294,14 @@ namespace EvlaRa.DataLib
 		{
 			if(_show_containers.ContainsKey(v_name))
 			{
-				CQueryShowPara v_cond=_show_containers[v_name] as CQueryShowPara;
-				return v_cond;
+				return _show_containers[v_name] as CQueryShowPara;
 			}
 			// A display name is accepted only if the column it maps to is still in the show table;
 			// ShowRemove and Clear leave the display-name map untouched, so stale names fall
 			// through to null here.
 			if(_byshowname_containers.ContainsKey(v_name)&&_show_containers.ContainsKey(_byshowname_containers[v_name].ToString().Trim()))
 			{
-				CQueryShowPara v_cond=_show_containers[_byshowname_containers[v_name].ToString().Trim()] as CQueryShowPara;
-				return v_cond;
+				return _show_containers[_byshowname_containers[v_name].ToString().Trim()] as CQueryShowPara;
 			}
 			
 			return null;

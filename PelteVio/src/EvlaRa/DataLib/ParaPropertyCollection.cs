@@ -42,8 +42,7 @@ namespace EvlaRa.DataLib
                 if (_containers.ContainsKey(v_name + "," + (int)v_iotype))
                 {
                     string[] value = _containers[v_name + "," + (int)v_iotype].ToString().Split('|');
-                    ParaProperty property = new ParaProperty(v_name, (ParameterDirection)int.Parse(value[0]), (SqlDbType)int.Parse(value[1]));
-                    return property;
+                    return new ParaProperty(v_name, (ParameterDirection)int.Parse(value[0]), (SqlDbType)int.Parse(value[1]));
                 }
                 return null;
             }

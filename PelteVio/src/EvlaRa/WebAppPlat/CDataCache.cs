@@ -373,8 +373,7 @@ namespace EvlaRa.WebAppPlat
                 }
             }
 
-            DataTable v_data = GetTableData(v_dicttype);
-            return v_data;
+            return GetTableData(v_dicttype);
         }
 
         /// <summary>
@@ -581,8 +580,7 @@ namespace EvlaRa.WebAppPlat
 
         public bool Add(string v_key, object v_objvalue)
         {
-            DateTime expires = System.DateTime.Now.AddMonths(1);
-            return Add(v_key, v_objvalue, expires);
+            return Add(v_key, v_objvalue, System.DateTime.Now.AddMonths(1));
         }
         public void AddTempMemcached(string v_tempmemcachedkey, DataTable v_data)
         {

@@ -153,7 +153,7 @@ namespace EvlaRa.WebAppPlat
             get
             {
                 int v_year;
-                string v_mon, v_day, v_hour, v_minute, v_getime;
+                string v_mon, v_day, v_hour, v_minute;
 
                 v_year = DateTime.Now.Year;
 
@@ -181,9 +181,7 @@ namespace EvlaRa.WebAppPlat
                     v_minute = "0" + v_minute;
                 }
 
-                v_getime = v_year + "-" + v_mon + "-" + v_day + " " + v_hour + ":" + v_minute;
-
-                return v_getime;
+                return v_year + "-" + v_mon + "-" + v_day + " " + v_hour + ":" + v_minute;
             }
         }
 
@@ -193,7 +191,7 @@ namespace EvlaRa.WebAppPlat
             get
             {
                 int v_year;
-                string v_mon, v_day, v_getime;
+                string v_mon, v_day;
 
                 v_year = DateTime.Now.Year;
 
@@ -210,9 +208,7 @@ namespace EvlaRa.WebAppPlat
                 }
 
 
-                v_getime = v_year + "-" + v_mon + "-" + v_day;
-
-                return v_getime;
+                return v_year + "-" + v_mon + "-" + v_day;
             }
         }
 
@@ -471,8 +467,7 @@ namespace EvlaRa.WebAppPlat
         //加密密码
         public string EncryptionPsd(string v_str)
         {
-            string en = Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(v_str));
-            return en;
+            return Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(v_str));
         }
 
         //解密密码

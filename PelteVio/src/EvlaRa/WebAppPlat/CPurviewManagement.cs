@@ -15,8 +15,7 @@ namespace EvlaRa.WebAppPlat
 
         public CPurviewResult HandlePurview(CUser v_currentuser, string v_controlid)
         {
-            CPurviewResult v_result = new CPurviewResult(true, false);
-            return v_result;
+            return new CPurviewResult(true, false);
         }
     }
 }
