@@ -120,12 +120,12 @@ namespace EvlaRa
 		
 		public static IRecMailService Create(IMessage aMessage, IClientChannel aClientChannel)
 		{
-			return (IRecMailService)(new RecMailService_Proxy(aMessage, aClientChannel));
+			return new RecMailService_Proxy(aMessage, aClientChannel);
 		}
 
 		public static IRecMailService Create(IRemoteService aRemoteService)
 		{
-			return (IRecMailService)(new RecMailService_Proxy(aRemoteService));
+			return new RecMailService_Proxy(aRemoteService);
 		}
 		
 	}
