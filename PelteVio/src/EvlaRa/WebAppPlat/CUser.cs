@@ -37,19 +37,19 @@ namespace EvlaRa.WebAppPlat
             _path = v_para.Path;
             _purviewsex = v_para.PurviewsEx;
             if (v_para.CurrentLanguage.Trim() == "")
-                _language = "zh-cn";
+                _language = CEnvironment.CHNCulture;
             else
             {
                 switch ((CultureType)(int.Parse(v_para.CurrentLanguage.Trim())))
                 {
                     case CultureType.CHN:
-                        _language = "zh-cn";
+                        _language = CEnvironment.CHNCulture;
                         break;
                     case CultureType.ENG:
-                        _language = "en-US";
+                        _language = CEnvironment.ENGCulture;
                         break;
                     default:
-                        _language = "zh-cn";
+                        _language = CEnvironment.CHNCulture;
                         break;
                 }
             }
