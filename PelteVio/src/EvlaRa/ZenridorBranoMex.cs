@@ -317,9 +317,8 @@ namespace EvlaRa
                     }
 
                     //二、生成文件名，删除已存在的同名文件
-                    string _lfilename = v_reportname + "_" + v_mainids + "_" + (DateTime.Now.Year + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second) + ".xls";
                     string v_dirpath = _ldirpath;
-                    string v_filename = _lfilename;
+                    string v_filename = v_reportname + "_" + v_mainids + "_" + (DateTime.Now.Year + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second) + ".xls";
                     string v_filepath = v_dirpath + "\\" + v_filename;
                     if (!IsPathUnder(v_dirpath, v_filepath))
                     {
