@@ -55,11 +55,11 @@ namespace EvlaRa.WebAppPlat
             }
             return _cache;
         }
-        private CDataCache(string v_configpatch)
+        private CDataCache(string v_configpath)
         {
-            CEnvironment.Instance().write_log("CDataCache:" + v_configpatch);
+            CEnvironment.Instance().write_log("CDataCache:" + v_configpath);
             _dic_source = new Hashtable();
-            MemcachedLibrary.MemCachedConfig.LoadConfig(v_configpatch);
+            MemcachedLibrary.MemCachedConfig.LoadConfig(v_configpath);
             _mc = MemcachedLibrary.MemCachedManager.CacheClient;
 
             load_dictlist();

@@ -626,11 +626,11 @@ namespace EvlaRa.WebAppPlat
                     char[] temp = new char[v_ar.Count];
                     v_ar.CopyTo(temp);
                     string p = new string(temp);
-                    string v_aresauceid = p.Substring(0, 5);
+                    string v_aresourceid = p.Substring(0, 5);
 
-                    if (!v_ht.ContainsKey(v_aresauceid.Trim()))
+                    if (!v_ht.ContainsKey(v_aresourceid.Trim()))
                     {
-                        v_ht.Add(v_aresauceid.Trim(), this.transarraypurviews(p.Substring(5, p.Length - 5)));
+                        v_ht.Add(v_aresourceid.Trim(), this.transarraypurviews(p.Substring(5, p.Length - 5)));
                     }
 
                     j++;

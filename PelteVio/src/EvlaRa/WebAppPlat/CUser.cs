@@ -166,7 +166,7 @@ namespace EvlaRa.WebAppPlat
                     v_sqlparameters[5].Value = int.Parse(r["Manpurmodal"].ToString());
 
                     CEnvironment.Instance().write_log("login-4-childdataset");
-                    DataTable v_maindateset_child = CSqlServerDataQueryAcess.Instance().Run("FTSP_LoginChild", v_sqlparameters, v_connection, ref v_returnparam_user_child);
+                    DataTable v_maindataset_child = CSqlServerDataQueryAcess.Instance().Run("FTSP_LoginChild", v_sqlparameters, v_connection, ref v_returnparam_user_child);
 
                     return_val = new CUser(v_parameter);
 
@@ -186,7 +186,7 @@ namespace EvlaRa.WebAppPlat
                         return_val.Schemes = null;
 
                     CEnvironment.Instance().write_log("login-5");
-                    return_val.LoadChildUser(v_allmodules, v_maindateset_child, v_connection);
+                    return_val.LoadChildUser(v_allmodules, v_maindataset_child, v_connection);
                 }
                 #endregion
                 CEnvironment.Instance().write_log("login-6");
@@ -330,9 +330,9 @@ namespace EvlaRa.WebAppPlat
                     v_sqlparameters[5].Value = int.Parse(this.Manpurmodal);
 
                     v_return_parameter = new Hashtable();
-                    DataTable v_maindateset = CSqlServerDataQueryAcess.Instance().Run(v_sql_childusers, v_sqlparameters, v_connection, ref v_return_parameter);
+                    DataTable v_maindataset = CSqlServerDataQueryAcess.Instance().Run(v_sql_childusers, v_sqlparameters, v_connection, ref v_return_parameter);
 
-                    this.loadchild(this.ManageType, v_allmodules, v_maindateset, v_connection);
+                    this.loadchild(this.ManageType, v_allmodules, v_maindataset, v_connection);
 
                 }
             }
