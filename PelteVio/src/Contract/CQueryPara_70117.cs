@@ -12,7 +12,7 @@ using DataComponent.SqlServer;
 
 namespace PelteVio.Contract
 {
-    // Query package of transaction 70117, as PelteVio.SqlSearch_Contract.CS takes it. Nothing in the tree names its view or
+    // Query package of transaction 70117, as CContract.Query70079To70138.CS takes it. Nothing in the tree names its view or
     // its columns: it lists the view V_Contract_70117 whole (no caller names a column, so none is declared).
     public class CQueryPara_70117 : CQueryParaBase
     {

@@ -11,7 +11,7 @@ using System.Web.UI.WebControls;
 
 namespace PelteVio.Customer
 {
-    // Query package of transaction 10145, as CCustomer.14.cs takes it: "查询通讯录1" there, the name it gives CQueryPara_10137 too, so
+    // Query package of transaction 10145, as CCustomer.RunStat10001To10003Query10034To10145.cs takes it: "查询通讯录1" there, the name it gives CQueryPara_10137 too, so
     // it reads 10137's view VS_CustInfo_Tree. No caller names a column, so none is declared and the view is listed whole.
     public class CQueryPara_10145 : CQueryParaBase
     {

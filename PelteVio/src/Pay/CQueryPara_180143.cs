@@ -10,7 +10,7 @@ using EvlaRa.WebAppPlat;
 
 namespace PelteVio.Pay
 {
-    // Query package of transaction 180143, as CPay.26.cs takes it. Nothing in the tree names its view or its columns:
+    // Query package of transaction 180143, as CPay.RunStat320101To320202Query180143To180151.cs takes it. Nothing in the tree names its view or its columns:
     // it lists the view V_Pay_180143 whole (no caller names a column, so none is declared).
     public class CQueryPara_180143 :CQueryParaBase
     {
