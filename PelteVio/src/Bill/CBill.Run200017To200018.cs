@@ -335,22 +335,22 @@ namespace PelteVio.Bill
             }
             else
             {
-              SqlParameter[] sqlParamssqlParamsEdit = new SqlParameter[63];
+              SqlParameter[] sqlParamsEdit = new SqlParameter[63];
               if (sqlParams.Length > 0)
               {
                 // Same shift by one as the add path. Slot 0 is reserved for @tradesysreturn, so
                 // this array must also stay one longer than sqlParams.
-                sqlParams.CopyTo(sqlParamssqlParamsEdit, 1); 
+                sqlParams.CopyTo(sqlParamsEdit, 1); 
               }
-              sqlParamssqlParamsEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-              sqlParamssqlParamsEdit[0].Direction = ParameterDirection.ReturnValue;
+              sqlParamsEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+              sqlParamsEdit[0].Direction = ParameterDirection.ReturnValue;
               // Unlike the add path, the array here is built before the try. Only the procedure
               // call is guarded.
               try
               {
                 // The edit path gets only the output-value table. dtbResult stays the empty table
                 // created at the start, so callers must not expect rows after an update.
-                hstOutValue = CSqlServerDataEditAcess.Instance().Run("FTSP_200017", sqlParamssqlParamsEdit,v_connection,v_transaction);
+                hstOutValue = CSqlServerDataEditAcess.Instance().Run("FTSP_200017", sqlParamsEdit,v_connection,v_transaction);
               }
               catch(Exception ex)
               {
