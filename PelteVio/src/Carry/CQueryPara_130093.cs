@@ -285,10 +285,10 @@ namespace PelteVio.Carry
         }
         public override DataTable Query(string v_sort)
         {
-              using (SqlConnection l_sqlsqlconnection=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
+              using (SqlConnection l_sqlconnection=new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
               {
 
-                  return Query(v_sort, l_sqlsqlconnection);
+                  return Query(v_sort, l_sqlconnection);
 
               }
         }
