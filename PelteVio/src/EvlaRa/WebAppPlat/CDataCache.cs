@@ -55,11 +55,11 @@ namespace EvlaRa.WebAppPlat
             }
             return _cache;
         }
-        private CDataCache(string v_configpatch)
+        private CDataCache(string v_configpath)
         {
-            CEnvironment.Instance().write_log("CDataCache:" + v_configpatch);
+            CEnvironment.Instance().write_log("CDataCache:" + v_configpath);
             _dic_source = new Hashtable();
-            MemcachedLibrary.MemCachedConfig.LoadConfig(v_configpatch);
+            MemcachedLibrary.MemCachedConfig.LoadConfig(v_configpath);
             _mc = MemcachedLibrary.MemCachedManager.CacheClient;
 
             load_dictlist();
@@ -373,8 +373,7 @@ namespace EvlaRa.WebAppPlat
                 }
             }
 
-            DataTable v_data = GetTableData(v_dicttype);
-            return v_data;
+            return GetTableData(v_dicttype);
         }
 
         /// <summary>
@@ -581,8 +580,7 @@ namespace EvlaRa.WebAppPlat
 
         public bool Add(string v_key, object v_objvalue)
         {
-            DateTime expires = System.DateTime.Now.AddMonths(1);
-            return Add(v_key, v_objvalue, expires);
+            return Add(v_key, v_objvalue, System.DateTime.Now.AddMonths(1));
         }
         public void AddTempMemcached(string v_tempmemcachedkey, DataTable v_data)
         {

@@ -20,7 +20,7 @@ namespace EvlaRa.WebAppPlat
         public const string CHNCulture = "zh-cn";
         public const string ENGCulture = "en-US";
 
-        private static CEnvironment _enviroment;
+        private static CEnvironment _environment;
         private bool _openlog = false;
 
         //系统相关属性
@@ -67,11 +67,11 @@ namespace EvlaRa.WebAppPlat
         //静态的构建函数
         public static CEnvironment Instance()
         {
-            if (_enviroment == null)
+            if (_environment == null)
             {
-                _enviroment = new CEnvironment();
+                _environment = new CEnvironment();
             }
-            return _enviroment;
+            return _environment;
         }
         #endregion
 
@@ -153,7 +153,7 @@ namespace EvlaRa.WebAppPlat
             get
             {
                 int v_year;
-                string v_mon, v_day, v_hour, v_minute, v_getime;
+                string v_mon, v_day, v_hour, v_minute;
 
                 v_year = DateTime.Now.Year;
 
@@ -181,9 +181,7 @@ namespace EvlaRa.WebAppPlat
                     v_minute = "0" + v_minute;
                 }
 
-                v_getime = v_year + "-" + v_mon + "-" + v_day + " " + v_hour + ":" + v_minute;
-
-                return v_getime;
+                return v_year + "-" + v_mon + "-" + v_day + " " + v_hour + ":" + v_minute;
             }
         }
 
@@ -193,7 +191,7 @@ namespace EvlaRa.WebAppPlat
             get
             {
                 int v_year;
-                string v_mon, v_day, v_getime;
+                string v_mon, v_day;
 
                 v_year = DateTime.Now.Year;
 
@@ -210,9 +208,7 @@ namespace EvlaRa.WebAppPlat
                 }
 
 
-                v_getime = v_year + "-" + v_mon + "-" + v_day;
-
-                return v_getime;
+                return v_year + "-" + v_mon + "-" + v_day;
             }
         }
 
@@ -471,8 +467,7 @@ namespace EvlaRa.WebAppPlat
         //加密密码
         public string EncryptionPsd(string v_str)
         {
-            string en = Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(v_str));
-            return en;
+            return Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(v_str));
         }
 
         //解密密码
@@ -631,11 +626,11 @@ namespace EvlaRa.WebAppPlat
                     char[] temp = new char[v_ar.Count];
                     v_ar.CopyTo(temp);
                     string p = new string(temp);
-                    string v_aresauceid = p.Substring(0, 5);
+                    string v_aresourceid = p.Substring(0, 5);
 
-                    if (!v_ht.ContainsKey(v_aresauceid.Trim()))
+                    if (!v_ht.ContainsKey(v_aresourceid.Trim()))
                     {
-                        v_ht.Add(v_aresauceid.Trim(), this.transarraypurviews(p.Substring(5, p.Length - 5)));
+                        v_ht.Add(v_aresourceid.Trim(), this.transarraypurviews(p.Substring(5, p.Length - 5)));
                     }
 
                     j++;

@@ -39,7 +39,7 @@ namespace EvlaRa.WebAppPlat
     /// Builds an operator from already loaded fields. Subordinates are not loaded here; they are
     /// fetched on first use by the LoadMangerUser* methods.
     /// </summary>
-    public CPerson(string v_id,string v_logname,string v_cname,string v_ename,string v_modules,string v_positionid,string v_organizeid,string v_positionname,string v_organizename,string v_purviews,string v_path,CModuleCollection v_moudle_collection)
+    public CPerson(string v_id,string v_logname,string v_cname,string v_ename,string v_modules,string v_positionid,string v_organizeid,string v_positionname,string v_organizename,string v_purviews,string v_path,CModuleCollection v_module_collection)
     {
       _id = v_id;
       _logname = v_logname;
@@ -61,12 +61,12 @@ namespace EvlaRa.WebAppPlat
      
       // ModuleList keeps every module passed in. BSModuleList keeps only the modules whose Url is
       // not blank once trimmed.
-      _moudle_collection = v_moudle_collection;
-      for(int i=0;i<v_moudle_collection.Count;i++)
+      _moudle_collection = v_module_collection;
+      for(int i=0;i<v_module_collection.Count;i++)
       {
-        if (v_moudle_collection[i].Url.Trim() != "")
+        if (v_module_collection[i].Url.Trim() != "")
         {
-          _bsmoudle_collection.Add(v_moudle_collection[i]);
+          _bsmoudle_collection.Add(v_module_collection[i]);
         }
 
       }
@@ -239,13 +239,13 @@ namespace EvlaRa.WebAppPlat
     /// <summary>
     /// 判断模块是否分配给该角色
     /// </summary>
-    /// <param name="v_moudleid">模块编码</param>
+    /// <param name="v_moduleid">模块编码</param>
     /// <returns>是否</returns>
-    public bool ContainsSelfMoudlePurview(string v_moudleid)
+    public bool ContainsSelfModulePurview(string v_moduleid)
     {
       // This checks assigned modules only. It ignores the per-module purview bits that
       // ContainsSelfPurview reads.
-      return ModuleList.Contains(v_moudleid);
+      return ModuleList.Contains(v_moduleid);
       
     }
     /// <summary>
@@ -260,29 +260,29 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-       atuloadchild(v_allmodules);
+       autoloadchild(v_allmodules);
       }
 
       #region 20090625 此处要包含本人的 
 
-      System.Text.StringBuilder _strbuiler = new StringBuilder("");
+      System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
           
           // Codes are single-quoted and comma-joined, so they can be dropped into an SQL IN list.
           // For codes A and B the result is 'A','B'.
-          _strbuiler.Append(",'" + _item.OpCode + "'");
+          _strbuilder.Append(",'" + _item.OpCode + "'");
           
         }
 
       }
       // Drops the leading comma. When no subordinate has the module, the result is the empty
       // string, not an empty quoted list.
-      if (_strbuiler.ToString().Trim() != "" )
-      {return _strbuiler.ToString().Substring(1);}
-      return _strbuiler.ToString();
+      if (_strbuilder.ToString().Trim() != "" )
+      {return _strbuilder.ToString().Substring(1);}
+      return _strbuilder.ToString();
 
 
       #endregion
@@ -297,26 +297,26 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-        atuloadchild(v_allmodules);
+        autoloadchild(v_allmodules);
       }
 
       #region 20090625 此处要包含本人的 
 
-      System.Text.StringBuilder _strbuiler = new StringBuilder("");
+      System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
           
           // This produces the same list without quotes, for example A,B for codes A and B.
-          _strbuiler.Append("," +  _item.OpCode);
+          _strbuilder.Append("," +  _item.OpCode);
           
         }
 
       }
-      if (_strbuiler.ToString().Trim() != "" )
-      {return _strbuiler.ToString().Substring(1);}
-      return _strbuiler.ToString();
+      if (_strbuilder.ToString().Trim() != "" )
+      {return _strbuilder.ToString().Substring(1);}
+      return _strbuilder.ToString();
 
 
       #endregion
@@ -327,26 +327,26 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-        atuloadchild(v_allmodules);
+        autoloadchild(v_allmodules);
       }
 
       #region 20090625 此处要包含本人的 
 
-      System.Text.StringBuilder _strbuiler = new StringBuilder("");
+      System.Text.StringBuilder _strbuilder = new StringBuilder("");
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
 
           // Quotes are doubled so the list can sit inside an SQL string literal. For codes A and B
           // the result is ''A'',''B''.
-          _strbuiler.Append(",''" + _item.OpCode + "''");   
+          _strbuilder.Append(",''" + _item.OpCode + "''");   
         }
 
       }
-      if (_strbuiler.ToString().Trim() != "" )
-      {return _strbuiler.ToString().Substring(1);}
-      return _strbuiler.ToString();
+      if (_strbuilder.ToString().Trim() != "" )
+      {return _strbuilder.ToString().Substring(1);}
+      return _strbuilder.ToString();
 
 
       #endregion
@@ -363,7 +363,7 @@ namespace EvlaRa.WebAppPlat
       if (!HasChild)
       {
         //load child
-        atuloadchild(v_allmodules);
+        autoloadchild(v_allmodules);
       }
 
       #region 20090803 业务数据集
@@ -373,7 +373,7 @@ namespace EvlaRa.WebAppPlat
       CUserCollection _childs = new CUserCollection();
       foreach(CPerson _item in Childs.ToList())
       {
-        if (_item.ContainsSelfMoudlePurview(v_moduleid))
+        if (_item.ContainsSelfModulePurview(v_moduleid))
         {
           _childs.Add(_item);
         }
@@ -387,7 +387,7 @@ namespace EvlaRa.WebAppPlat
     /// <summary>
     /// 加载子人员数据
     /// </summary>
-    protected void atuloadchild(string v_allmodules)
+    protected void autoloadchild(string v_allmodules)
     {
       // One connection serves the login lookup, the subordinate lookup and, through loadchild, the
       // per-child module queries.

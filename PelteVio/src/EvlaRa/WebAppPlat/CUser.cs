@@ -27,7 +27,7 @@ namespace EvlaRa.WebAppPlat
         private string _pagestyle = "default";
         private Hashtable _schemes;
         private CUser(CUserParameter v_para)
-            : base(v_para.Id, v_para.LogName, v_para.CName, v_para.EName, v_para.Modules, v_para.PositionId, v_para.OrganizeId, v_para.PositionName, v_para.OrganizeName, v_para.Purviews, v_para.Path, v_para.MoudleList)
+            : base(v_para.Id, v_para.LogName, v_para.CName, v_para.EName, v_para.Modules, v_para.PositionId, v_para.OrganizeId, v_para.PositionName, v_para.OrganizeName, v_para.Purviews, v_para.Path, v_para.ModuleList)
         {
             _purviewfuncid = v_para.PurviewFuncId;
             _managetype = v_para.ManageType;
@@ -37,19 +37,19 @@ namespace EvlaRa.WebAppPlat
             _path = v_para.Path;
             _purviewsex = v_para.PurviewsEx;
             if (v_para.CurrentLanguage.Trim() == "")
-                _language = "zh-cn";
+                _language = CEnvironment.CHNCulture;
             else
             {
                 switch ((CultureType)(int.Parse(v_para.CurrentLanguage.Trim())))
                 {
                     case CultureType.CHN:
-                        _language = "zh-cn";
+                        _language = CEnvironment.CHNCulture;
                         break;
                     case CultureType.ENG:
-                        _language = "en-US";
+                        _language = CEnvironment.ENGCulture;
                         break;
                     default:
-                        _language = "zh-cn";
+                        _language = CEnvironment.CHNCulture;
                         break;
                 }
             }
@@ -127,15 +127,15 @@ namespace EvlaRa.WebAppPlat
                             v_parameter.Modules = v_parameter.Modules.Trim().Remove(v_parameter.Modules.Trim().Length - 1, 1);
                         }
 
-                        DataTable v_moudle_dataset = CSqlServerDataQueryAcess.Instance().Run(
+                        DataTable v_module_dataset = CSqlServerDataQueryAcess.Instance().Run(
                         "select ModuleID as powerid,ModuleName as powername,URL from csidbo.v_SysModule order by PowerType asc"
                             , v_connection);
-                        foreach (DataRow v_row in v_moudle_dataset.Rows)
+                        foreach (DataRow v_row in v_module_dataset.Rows)
                         {
                             string v_powerid = v_row["powerid"].ToString();
                             if (!in_id_list(v_powerid, v_parameter.Modules) || !in_id_list(v_powerid, v_allmodules))
                                 continue;
-                            v_parameter.MoudleList.Add(new CModule(v_powerid, v_row["powername"].ToString(), v_row["URL"].ToString()));
+                            v_parameter.ModuleList.Add(new CModule(v_powerid, v_row["powername"].ToString(), v_row["URL"].ToString()));
                         }
                     }
 
@@ -166,7 +166,7 @@ namespace EvlaRa.WebAppPlat
                     v_sqlparameters[5].Value = int.Parse(r["Manpurmodal"].ToString());
 
                     CEnvironment.Instance().write_log("login-4-childdataset");
-                    DataTable v_maindateset_child = CSqlServerDataQueryAcess.Instance().Run("FTSP_LoginChild", v_sqlparameters, v_connection, ref v_returnparam_user_child);
+                    DataTable v_maindataset_child = CSqlServerDataQueryAcess.Instance().Run("FTSP_LoginChild", v_sqlparameters, v_connection, ref v_returnparam_user_child);
 
                     return_val = new CUser(v_parameter);
 
@@ -186,7 +186,7 @@ namespace EvlaRa.WebAppPlat
                         return_val.Schemes = null;
 
                     CEnvironment.Instance().write_log("login-5");
-                    return_val.LoadChildUser(v_allmodules, v_maindateset_child, v_connection);
+                    return_val.LoadChildUser(v_allmodules, v_maindataset_child, v_connection);
                 }
                 #endregion
                 CEnvironment.Instance().write_log("login-6");
@@ -280,15 +280,15 @@ namespace EvlaRa.WebAppPlat
         /// 是否拥有管理目录权限
         /// </summary>
         /// <param name="v_logname"></param>
-        /// <param name="v_moudleid"></param>
+        /// <param name="v_moduleid"></param>
         /// <returns></returns>
-        public bool ContainsManageMoudlePurview(string v_logname, string v_moudleid)
+        public bool ContainsManageModulePurview(string v_logname, string v_moduleid)
         {
             if (this.Childs.Contains(v_logname))
                 if (this.ManageType.Trim() == "1" || this.ManageType.Trim() == "2")
-                    return this.ContainsSelfMoudlePurview(v_moudleid);
+                    return this.ContainsSelfModulePurview(v_moduleid);
                 else
-                    return this.Childs[v_logname].ContainsSelfMoudlePurview(v_moudleid);
+                    return this.Childs[v_logname].ContainsSelfModulePurview(v_moduleid);
             else
                 return false;
         }
@@ -330,9 +330,9 @@ namespace EvlaRa.WebAppPlat
                     v_sqlparameters[5].Value = int.Parse(this.Manpurmodal);
 
                     v_return_parameter = new Hashtable();
-                    DataTable v_maindateset = CSqlServerDataQueryAcess.Instance().Run(v_sql_childusers, v_sqlparameters, v_connection, ref v_return_parameter);
+                    DataTable v_maindataset = CSqlServerDataQueryAcess.Instance().Run(v_sql_childusers, v_sqlparameters, v_connection, ref v_return_parameter);
 
-                    this.loadchild(this.ManageType, v_allmodules, v_maindateset, v_connection);
+                    this.loadchild(this.ManageType, v_allmodules, v_maindataset, v_connection);
 
                 }
             }
