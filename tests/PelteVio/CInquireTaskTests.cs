@@ -3,7 +3,7 @@ using EvlaRa.DataLib;
 using PelteVio.InquireTask;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartB
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CInquireTaskTests : IClassFixture<PelteVioDatabase>

@@ -3,7 +3,7 @@ using EvlaRa.DataLib;
 using PelteVio.Report;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartB
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CReportTests : IClassFixture<PelteVioDatabase>

@@ -4,7 +4,7 @@ using EvlaRa.DataLib;
 using PelteVio.Message;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartC
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CMessageTests : IClassFixture<PelteVioDatabase>

@@ -3,7 +3,7 @@ using EvlaRa.DataLib;
 using PelteVio.File;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartC
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CFileTests : IClassFixture<PelteVioDatabase>

@@ -3,7 +3,7 @@ using EvlaRa.DataLib;
 using PelteVio.Audit;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartB
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CAuditTests : IClassFixture<PelteVioDatabase>

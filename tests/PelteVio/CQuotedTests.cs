@@ -3,7 +3,7 @@ using EvlaRa.DataLib;
 using PelteVio.Quoted;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartC
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CQuotedTests : IClassFixture<PelteVioDatabase>

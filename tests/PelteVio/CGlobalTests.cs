@@ -4,7 +4,7 @@ using EvlaRa.DataLib;
 using PelteVio.Global;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartB
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CGlobalTests : IClassFixture<PelteVioDatabase>

@@ -4,7 +4,7 @@ using EvlaRa.DataLib;
 using PelteVio.Claim;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartA
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CClaimTests : IClassFixture<PelteVioDatabase>

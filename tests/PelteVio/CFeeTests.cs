@@ -4,7 +4,7 @@ using EvlaRa.DataLib;
 using PelteVio.Fee;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartA
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CFeeTests : IClassFixture<PelteVioDatabase>

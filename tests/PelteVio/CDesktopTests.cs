@@ -4,7 +4,7 @@ using EvlaRa.DataLib;
 using PelteVio.Desktop;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartC
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CDesktopTests : IClassFixture<PelteVioDatabase>

@@ -3,7 +3,7 @@ using EvlaRa.DataLib;
 using PelteVio.Soon;
 using Xunit;
 
-namespace Enterprise.Tests.PelteVio.PartC
+namespace Enterprise.Tests.PelteVio
 {
     [Collection("EvlaRa environment")]
     public class CSoonTests : IClassFixture<PelteVioDatabase>
