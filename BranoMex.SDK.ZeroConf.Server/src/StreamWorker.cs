@@ -302,14 +302,14 @@ namespace BranoMex.SDK.ZeroConf.Server
         {
             BinaryWriter bw = new BinaryWriter(new MemoryStream(), Encoding.UTF8);
             if (aWriteTotalLength)
-                bw.Write((Int32)0);
+                bw.Write(0);
             byte[] sdata = Encoding.UTF8.GetBytes(aName);
             if (aPrefix != null)
                 bw.Write(aPrefix);
             bw.Write(sdata.Length);
             bw.Write(sdata);
             if (aArguments == null)
-                bw.Write((Int32)0);
+                bw.Write(0);
             else
             {
                 bw.Write(aArguments.Length);

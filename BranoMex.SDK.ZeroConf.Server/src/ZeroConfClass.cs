@@ -260,7 +260,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
        String lDomain, String lLocalAddress, UInt16 lPort, Byte[] lText) {
         lResLocal   = lLocalAddress;
         lResText    = lText;
-        lResPort    = (UInt16)lPort;
+        lResPort    = lPort;
         // Stop runs on the thread delivering data, so the resolver is removed before the event
         // wakes the waiter and before disposal.
         lResolver.Stop();

@@ -52,15 +52,15 @@ namespace BranoMex.SDK
         {
 			fStream.Seek(0, System.IO.SeekOrigin.Begin);
 			Byte[] arr = new byte [fStream.Length];
-			fStream.Read(arr, 0, (int) arr.Length);
-			iStream.Write(arr, 0, (int) arr.Length);            
+			fStream.Read(arr, 0, arr.Length);
+			iStream.Write(arr, 0, arr.Length);            
         }
 
         public void WriteToCompressedStream(Stream iStream)
         {
 			fStream.Seek(0, System.IO.SeekOrigin.Begin);
 			Byte[] arr = new byte [fStream.Length];
-			fStream.Read(arr, 0, (int) arr.Length);
+			fStream.Read(arr, 0, arr.Length);
 
             BranoMex.SDK.ZLib.Zip.Compression.Deflater deflater = new BranoMex.SDK.ZLib.Zip.Compression.Deflater();
             deflater.SetInput(arr);
@@ -73,7 +73,7 @@ namespace BranoMex.SDK
                 count = deflater.Deflate(arr);
                 if (count > 0)
                 {
-					iStream.Write(arr, 0, (int) count);
+					iStream.Write(arr, 0, count);
                 }
             } while (!(deflater.IsFinished) & (count > 0));
         }
@@ -82,13 +82,13 @@ namespace BranoMex.SDK
         public override void ReadFromStream(Stream iStream)
         {
             Byte[] LBytes = new byte [iStream.Length - iStream.Position];
-            Int32 LRead = iStream.Read(LBytes, 0, (int) LBytes.Length);
+            Int32 LRead = iStream.Read(LBytes, 0, LBytes.Length);
             if (LRead != LBytes.Length) {
                 BinHelpers.UnexpectedEndOfStream();
             }
             
             this.fStream = new System.IO.MemoryStream();
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
 			fStream.Seek(0, System.IO.SeekOrigin.Begin);
         }
 
@@ -96,7 +96,7 @@ namespace BranoMex.SDK
         {
             this.fStream = new System.IO.MemoryStream();
             Byte[] LBytes = new byte [iStream.Length - iStream.Position];
-            Int32 LRead = iStream.Read(LBytes, 0, (int) LBytes.Length);
+            Int32 LRead = iStream.Read(LBytes, 0, LBytes.Length);
             Int32 TotalByteCount = 0;
             BranoMex.SDK.ZLib.Zip.Compression.Inflater decompressor = new BranoMex.SDK.ZLib.Zip.Compression.Inflater();
             decompressor.SetInput(LBytes);
@@ -108,7 +108,7 @@ namespace BranoMex.SDK
                 count = decompressor.Inflate(LBytes);
                 if (count > 0)
                 {
-					fStream.Write(LBytes, 0, (int) count);
+					fStream.Write(LBytes, 0, count);
 					TotalByteCount += count;
                 }
 				
@@ -122,7 +122,7 @@ namespace BranoMex.SDK
         public override void WriteGuid(String iName, Guid iValue)
         {
             Byte[] LBytes = iValue.ToByteArray();
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
         }        
 
         public override void WriteDecimal(String iName, Decimal iValue)
@@ -175,7 +175,7 @@ namespace BranoMex.SDK
         public override void WriteDouble(String iName, Double iValue)
         {
             Byte[] LBytes = System.BitConverter.GetBytes(iValue);
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
         }
 
         public override void WriteEnum(String iName, Enum iValue)
@@ -303,7 +303,7 @@ namespace BranoMex.SDK
         public override Double  ReadDouble(String iName)
         {
             Byte[] LBytes = new byte [8];
-			fStream.Read(LBytes, 0, (int) LBytes.Length);
+			fStream.Read(LBytes, 0, LBytes.Length);
             return System.BitConverter.ToDouble(LBytes, 0);
         }
 
@@ -406,14 +406,14 @@ namespace BranoMex.SDK
         public void WriteInt16(Int32 iValue)
         {
             Byte[] LBytes = BinHelpers.Int16ToBuffer(iValue);
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
 
         }
 
         public void WriteInt32(Int32 iValue)
         {
             Byte[] LBytes = BinHelpers.Int32ToBuffer(iValue);
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
         }
 
         public void WriteAnsiString(String iValue)
@@ -421,7 +421,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 Byte[] LBytes = BinHelpers.StringToAnsiStringBuffer(iValue);
                 this.WriteInt32(LBytes.Length);
-                fStream.Write(LBytes, 0, (int) LBytes.Length);
+                fStream.Write(LBytes, 0, LBytes.Length);
             } else {
                 this.WriteInt32(0);
             }
@@ -432,7 +432,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 this.WriteInt32(iValue.Length);
                 Byte[] LBytes = BinHelpers.StringToWideStringBuffer(iValue);
-                fStream.Write(LBytes, 0, (int) LBytes.Length);
+                fStream.Write(LBytes, 0, LBytes.Length);
             } else {
                 this.WriteInt32(0);
             }
@@ -443,7 +443,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 Byte[] LBytes = BinHelpers.StringToUtf8StringBuffer(iValue);
                 this.WriteInt32(LBytes.Length);
-                fStream.Write(LBytes, 0, (int) LBytes.Length);
+                fStream.Write(LBytes, 0, LBytes.Length);
             } else {
                 this.WriteInt32(0);
             }

@@ -309,7 +309,7 @@ namespace BranoMex.SDK
 
                 for (int i = 0; i < sortedProps.Count; i++)
                 {
-                    PropertyInfo lProp = sortedProps[i] as PropertyInfo;
+                    PropertyInfo lProp = sortedProps[i];
                     if (lProp.DeclaringType != typeof(Exception))
                     { // Skip the exception type
                         if (!lProp.IsDefined(typeof(DontStreamAttribute), false))
@@ -387,7 +387,7 @@ namespace BranoMex.SDK
 
                 for (int i = 0; i < sortedProps.Count; i++)
                 {
-                    PropertyInfo lProp = sortedProps[i] as PropertyInfo;
+                    PropertyInfo lProp = sortedProps[i];
                     if (lProp.DeclaringType != typeof(Exception))
                     { // Skip the exception type
 

@@ -202,7 +202,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 								// a socket binds once; on Linux to any address (to the group when serving one address only, so
 								// nothing sent to this host's other addresses reaches it), sending through its interface by MulticastInterface
 								if (!aStore.Sock.Client.IsBound)
-									aStore.Sock.Client.Bind(new IPEndPoint(aBindAny ? (String.IsNullOrEmpty(aOnly) ? IPAddress.Any : mDNS_MulticastAddressv4) : aIP, (int)mDNS_Port));
+									aStore.Sock.Client.Bind(new IPEndPoint(aBindAny ? (String.IsNullOrEmpty(aOnly) ? IPAddress.Any : mDNS_MulticastAddressv4) : aIP, mDNS_Port));
 							}
 
 						try
@@ -239,7 +239,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 								if (fIPv6 == null)
 									fIPv6 = aIP;
 								if (!aStore6.Sock.Client.IsBound)
-									aStore6.Sock.Client.Bind(new IPEndPoint(aBindAny ? IPAddress.IPv6Any : aIP, (int)mDNS_Port));
+									aStore6.Sock.Client.Bind(new IPEndPoint(aBindAny ? IPAddress.IPv6Any : aIP, mDNS_Port));
 							}
 
 						try
