@@ -86,14 +86,14 @@ public class ZeroConfRegistration: IDisposable {
     fRegistration.Exclusive = (1 & ((Int32) Flags)) == 0;
     fRegistration.Change += fRegistration_Change;
     fRegistration.Name = this.Name + "." + ServiceType;
-    fRegistration.TTL = 120;
+    fRegistration.TTL = ZeroConfServer.DefaultTTL;
     var lData = fRegistration.Values;
     lData.Add(new DNSSRVRecord(fRegistration.Name + "." + Domain, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {TargetName = Host, Port = (ushort)Port, Weight = 0, Priority = 0});
     lData = fRegistration.Values;
     lData.Add(new DNSTXTRecord(fRegistration.Name + "." + Domain, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {Data = Txt});
     // The PTR maps the service type to the instance; for Name "printer", type "_http._tcp" and
     // domain "local" the target is "printer._http._tcp.local".
-    fServiceReg = new DNSPTRRecord(fService.Name + "." + fServer.Domain, DNSClass.Internet, false, 120) {TargetName = fRegistration.Name + "." + Domain};
+    fServiceReg = new DNSPTRRecord(fService.Name + "." + fServer.Domain, DNSClass.Internet, false, ZeroConfServer.DefaultTTL) {TargetName = fRegistration.Name + "." + Domain};
     fService.Values.Add(fServiceReg);
     fServer.NotifyLocalListeners(fServiceReg);
     fServer.AddRegistration(fRegistration);

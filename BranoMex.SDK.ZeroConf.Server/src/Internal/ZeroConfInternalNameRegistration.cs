@@ -70,8 +70,8 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
       AuthorativeStatus = ZeroConfInternalAuthorativeStatus.None;
       Exclusive = true;
       Name = aOwner.Hostname;
-      // Every record made here uses a 120-second TTL.
-      TTL = 120;
+      // Every record made here uses DefaultTTL (120 seconds).
+      TTL = ZeroConfServer.DefaultTTL;
       fOwner = aOwner;
       Change += ZeroConfNameRegistration_Change;
       var lFullName = Name + "." + aOwner.Domain;
@@ -84,7 +84,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
         lARecord.Name = lFullName;
         lARecord.Class = DNSClass.Internet;
         lARecord.ClearCache = true;
-        lARecord.TTL = 120;
+        lARecord.TTL = ZeroConfServer.DefaultTTL;
         this.Values.Add(lARecord);
 
         var lPtrRecord = new ZeroConfInternalRegistration();
@@ -93,13 +93,13 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
         lPtrRecord.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.Registered;
         lPtrRecord.Exclusive = true;
         lPtrRecord.Name = mDnsSocketServer.GetPTRAddress(fOwner.Socket.IPv4);
-        lPtrRecord.TTL = 120;
+        lPtrRecord.TTL = ZeroConfServer.DefaultTTL;
         var lDNSPtrRec = new DNSPTRRecord();
         lDNSPtrRec.TargetName = lFullName;
         lDNSPtrRec.Name = lPtrRecord.Name;
         lDNSPtrRec.Class = DNSClass.Internet;
         lDNSPtrRec.ClearCache = true;
-        lDNSPtrRec.TTL = 120;
+        lDNSPtrRec.TTL = ZeroConfServer.DefaultTTL;
         lPtrRecord.Values.Add(lDNSPtrRec);
         fPtrRecord.Add(lPtrRecord);
       }
@@ -109,7 +109,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
         lAAAARecord.Name = lFullName;
         lAAAARecord.Class = DNSClass.Internet;
         lAAAARecord.ClearCache = true;
-        lAAAARecord.TTL = 120;
+        lAAAARecord.TTL = ZeroConfServer.DefaultTTL;
         this.Values.Add(lAAAARecord);
 
         var lPtrRecord = new ZeroConfInternalRegistration();
@@ -117,13 +117,13 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
         lPtrRecord.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.Registered;
         lPtrRecord.Exclusive = true;
         lPtrRecord.Name = mDnsSocketServer.GetPTRAddress(fOwner.Socket.IPv6);
-        lPtrRecord.TTL = 120;
+        lPtrRecord.TTL = ZeroConfServer.DefaultTTL;
         DNSPTRRecord lDNSPtrRec = new DNSPTRRecord();
         lDNSPtrRec.TargetName = lFullName;
         lDNSPtrRec.Name = lPtrRecord.Name;
         lDNSPtrRec.Class = DNSClass.Internet;
         lDNSPtrRec.ClearCache = true;
-        lDNSPtrRec.TTL = 120;
+        lDNSPtrRec.TTL = ZeroConfServer.DefaultTTL;
         lPtrRecord.Values.Add(lDNSPtrRec);
         fPtrRecord.Add(lPtrRecord);
       }
