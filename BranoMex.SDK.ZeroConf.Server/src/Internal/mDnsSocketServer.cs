@@ -76,7 +76,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 		/// <summary>
 		/// Package event
 		/// </summary>
-		private mDnsPackageEvent fEv = null;
+		private mDnsPackageEvent fPackage = null;
 
 		#endregion
 		
@@ -89,8 +89,8 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 		private void HandlePackage(IPEndPoint aOrigin, DNSPacket aPackage)
 		{
 			// With no subscriber, the packet is dropped.
-			if (fEv != null)
-				this.fEv(this,aOrigin,aPackage);
+			if (fPackage != null)
+				this.fPackage(this,aOrigin,aPackage);
 		}
 		/// <summary>
 		/// Removes half packages received more than 10s ago (caller holds the lock)
@@ -220,9 +220,9 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 						{
 							aStore.Sock.Client.SetSocketOption(SocketOptionLevel.IP,SocketOptionName.MulticastTimeToLive,mdns_TTL);
 							aStore.Sock.Client.SetSocketOption(SocketOptionLevel.IP,SocketOptionName.MulticastInterface,aIPv4.GetAddressBytes());
-							// Receiving starts only after a successful join; CbCallback re-arms
+							// Receiving starts only after a successful join; cbReceived re-arms
 							// itself.
-							aStore.Sock.BeginReceive(new AsyncCallback(aStore.CbCallback),aStore);
+							aStore.Sock.BeginReceive(new AsyncCallback(aStore.cbReceived),aStore);
 							fSockets.Add(aStore);
 						}
 					}
@@ -256,7 +256,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastTimeToLive,mdns_TTL);
 							// the interface index is the scope of its link-local address
 							aStore6.Sock.Client.SetSocketOption(SocketOptionLevel.IPv6,SocketOptionName.MulticastInterface,(int)(aStore6.LocalAddresses.Find(a => a.IsIPv6LinkLocal) ?? aIPv6).ScopeId);
-							aStore6.Sock.BeginReceive(new AsyncCallback(aStore6.CbCallback),aStore6);
+							aStore6.Sock.BeginReceive(new AsyncCallback(aStore6.cbReceived),aStore6);
 							fSockets.Add(aStore6);
 						}
 					}							
@@ -460,14 +460,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 			/// Read Handler
 			/// </summary>
 			/// <param name="cb">Read status</param>
-			public void CbCallback(IAsyncResult cb)
+			public void cbReceived(IAsyncResult cb)
 			{
-				IPEndPoint arecv = null;
+				IPEndPoint aSender = null;
 				byte[] data;
 				bool shouldProceed;
 				try
 				{
-					data = fSock.EndReceive(cb,ref arecv);
+					data = fSock.EndReceive(cb,ref aSender);
 				}
 				catch (ObjectDisposedException)
 				{
@@ -487,11 +487,11 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 				shouldProceed = false;
 				// Datagrams from this socket's own addresses are dropped. Others pass if they come
 				// from a multicast group address or lie in the subnet of the first local address.
-				if (!fLocalAddresses.Contains(arecv.Address))
+				if (!fLocalAddresses.Contains(aSender.Address))
 				{
-					shouldProceed = arecv.Address.Equals(mDNS_MulticastAddressv4);
-					shouldProceed = shouldProceed ? true : arecv.Address.Equals(mDNS_MulticastAddressv6);
-					shouldProceed = shouldProceed ? true : (((arecv.Address.AddressFamily == AddressFamily.InterNetwork) && (mDnsSocketServer.SameIpv4Subnet(arecv.Address.GetAddressBytes(),fSubnetMask.GetAddressBytes(),fLocalAddresses[0].GetAddressBytes()))) || ((arecv.Address.AddressFamily == AddressFamily.InterNetworkV6) && (mDnsSocketServer.SameIpv6Subnet(arecv.Address.GetAddressBytes(),fLocalAddresses[0].GetAddressBytes()))));
+					shouldProceed = aSender.Address.Equals(mDNS_MulticastAddressv4);
+					shouldProceed = shouldProceed ? true : aSender.Address.Equals(mDNS_MulticastAddressv6);
+					shouldProceed = shouldProceed ? true : (((aSender.Address.AddressFamily == AddressFamily.InterNetwork) && (mDnsSocketServer.SameIpv4Subnet(aSender.Address.GetAddressBytes(),fSubnetMask.GetAddressBytes(),fLocalAddresses[0].GetAddressBytes()))) || ((aSender.Address.AddressFamily == AddressFamily.InterNetworkV6) && (mDnsSocketServer.SameIpv6Subnet(aSender.Address.GetAddressBytes(),fLocalAddresses[0].GetAddressBytes()))));
 				}
 
 				if (shouldProceed)
@@ -511,7 +511,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 							mDnsSocketServer.WaitingData aHalfData = null;
 							// Entries older than 10 seconds are dropped before use, so a stale
 							// half is never merged with a new packet.
-							if (!fOwner.fWaitingHalfRequests.TryGetValue(arecv,out aHalfData))
+							if (!fOwner.fWaitingHalfRequests.TryGetValue(aSender,out aHalfData))
 								aHalfData = null;
 							else
 								// received more than 10s ago?
@@ -519,7 +519,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 								{
 									// remove data
 									aHalfData = null;
-									fOwner .fWaitingHalfRequests.Remove(arecv);
+									fOwner .fWaitingHalfRequests.Remove(aSender);
 								}
 
 							// Truncated parts are stored or merged and never handed on. A part
@@ -539,7 +539,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 									aHalfData = new mDnsSocketServer.WaitingData();
 									aHalfData.ReceiveTime = aNow;
 									aHalfData.Data = aIn;
-									fOwner.fWaitingHalfRequests.Add(arecv,aHalfData);
+									fOwner.fWaitingHalfRequests.Add(aSender,aHalfData);
 									aIn = null;
 								}
 								else
@@ -556,7 +556,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 									// handle it here
 									aHalfData.Data.MergeCopyFrom(aIn);
 									aIn = aHalfData.Data;
-									fOwner .fWaitingHalfRequests.Remove(arecv);
+									fOwner .fWaitingHalfRequests.Remove(aSender);
 									aHalfData = null;
 								}
 						}
@@ -564,7 +564,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 						if (aIn != null)
 						{
 							// send it to the architecture
-							fOwner.HandlePackage(arecv, aIn);
+							fOwner.HandlePackage(aSender, aIn);
 						}
 					}
 					catch
@@ -574,7 +574,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 				{
 					// Re-armed for every datagram, including rejected ones. If EndReceive failed
 					// above, the method returned and this socket receives nothing further.
-					fSock.BeginReceive(new AsyncCallback(this.CbCallback),this);
+					fSock.BeginReceive(new AsyncCallback(this.cbReceived),this);
 				}
 				// ignore error, if the endpoint (object disposed) or socket, because client socket alreadly closed by Dispose
 				catch{}
@@ -923,12 +923,12 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 		{
 			add
 			{
-				fEv = Delegate.Combine(fEv, value) as mDnsPackageEvent;
+				fPackage = Delegate.Combine(fPackage, value) as mDnsPackageEvent;
 			}
 
 			remove
 			{
-				fEv = Delegate.Remove(fEv, value) as mDnsPackageEvent;
+				fPackage = Delegate.Remove(fPackage, value) as mDnsPackageEvent;
 			}
 		}
 		#endregion
