@@ -87,17 +87,17 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 				return false;
 
 			// compare the body arrays
-			byte[] thisbod = this.BodyWriteTo();
+			byte[] thisBody = this.BodyWriteTo();
 			// The cast cannot yield null here, because IntEquals has already confirmed obj is a
 			// DNSResource.
-			byte[] thatbod = (obj as DNSResource).BodyWriteTo();
+			byte[] thatBody = (obj as DNSResource).BodyWriteTo();
 
-			if (thisbod.Length != thatbod.Length)
+			if (thisBody.Length != thatBody.Length)
 				return false;
 
-			for (int i = 0; i < thisbod.Length; ++i)
+			for (int i = 0; i < thisBody.Length; ++i)
 			{
-				if (thisbod[i] != thatbod[i])
+				if (thisBody[i] != thatBody[i])
 					return false;
 			}
 
