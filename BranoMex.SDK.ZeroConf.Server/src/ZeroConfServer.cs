@@ -51,16 +51,16 @@ namespace BranoMex.SDK.ZeroConf.Server {
     /// <summary>
     /// Send an packet telling that a previously registered service does not exist any more.
     /// </summary>
-    /// <param name="pkg"></param>
-    void SendServiceRemoval(ZeroConfInternalRegistration pkg) {
+    /// <param name="aRegistration"></param>
+    void SendServiceRemoval(ZeroConfInternalRegistration aRegistration) {
       DNSPacket  lPkg = null;
 
-      //Add k resource records, n is pkg.Name, and the DNSRessources responding...
-      if (pkg.Values != null) {
-        foreach (DNSResource lRes in pkg.Values) {
+      //Add k resource records, n is aRegistration.Name, and the DNSRessources responding...
+      if (aRegistration.Values != null) {
+        foreach (DNSResource lRes in aRegistration.Values) {
           DNSResource  lAddRes = lRes.Clone();
           lAddRes.TTL = 0;
-          lAddRes.Name = pkg.Name;
+          lAddRes.Name = aRegistration.Name;
           //compensate for DNSRessource factory in networking.pas
           if (!lRes.Name.EndsWith(".arpa")) {
             lAddRes.Name = lAddRes.Name + "." + fDomain;
@@ -75,7 +75,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
       }
 
       //do for paired items as well...
-      var  lPaired = pkg.GetPairedItems();
+      var  lPaired = aRegistration.GetPairedItems();
       if (lPaired != null) {
         foreach (ZeroConfInternalRegistration  lInternal in lPaired) {
           if (lInternal.Values != null) {
@@ -118,8 +118,8 @@ namespace BranoMex.SDK.ZeroConf.Server {
         // the list.
         fDelayedResponses.Clear();
         if (fNextItems != null) {
-          foreach (ZeroConfInternalRegistration pkg in fNextItems)
-            AnnouncePackage(pkg);
+          foreach (ZeroConfInternalRegistration lRegistration in fNextItems)
+            AnnouncePackage(lRegistration);
         }
         RescheduleTimer();
       }
@@ -250,25 +250,25 @@ namespace BranoMex.SDK.ZeroConf.Server {
     /// <summary>
     /// Shortly announce that I will publish a new service.
     /// </summary>
-    /// <param name="pkg">Local object to announce.</param>
-    void AnnouncePackage(ZeroConfInternalRegistration pkg) {
-      switch (pkg.AuthorativeStatus) {
+    /// <param name="aRegistration">Local object to announce.</param>
+    void AnnouncePackage(ZeroConfInternalRegistration aRegistration) {
+      switch (aRegistration.AuthorativeStatus) {
         case ZeroConfInternalAuthorativeStatus.New:
           {
           //This is a probe for conflicts
           //Note: RFC Specifies that probe should take place within 250ms
           DNSPacket  lPkg = new DNSPacket();
           lPkg.Flags = 0;
-          lPkg.AuthorityRecords.AddRange(pkg.Values);
+          lPkg.AuthorityRecords.AddRange(aRegistration.Values);
 
           var lQues = new DNSQuestion();
           lQues.Class = DNSClass.Internet;
           lQues.Type = DNSType.ANY;
           lQues.ClearCache = true;
-          if (!pkg.Name.EndsWith(".arpa")) {
-            lQues.Name = pkg.Name + "." + this.Domain;
+          if (!aRegistration.Name.EndsWith(".arpa")) {
+            lQues.Name = aRegistration.Name + "." + this.Domain;
           } else {
-            lQues.Name = pkg.Name;
+            lQues.Name = aRegistration.Name;
           }
 
           //We know its authorative, anyway
@@ -278,11 +278,11 @@ namespace BranoMex.SDK.ZeroConf.Server {
             lPkg.Questions.Add(lQues);
             lock (this) {
               fSocket.Queue(null, lPkg);
-              pkg.ReceiveTime = DateTime.UtcNow;
-              pkg.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQU;
+              aRegistration.ReceiveTime = DateTime.UtcNow;
+              aRegistration.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQU;
             }
-            pkg.raise_Change(this, pkg, ZeroConfInternalRegistrationEventType.Registering);
-            Handle(pkg, ZeroConfInternalRegistrationEventType.Registering);
+            aRegistration.raise_Change(this, aRegistration, ZeroConfInternalRegistrationEventType.Registering);
+            Handle(aRegistration, ZeroConfInternalRegistrationEventType.Registering);
           }
           break;
         case ZeroConfInternalAuthorativeStatus.SentQU:
@@ -291,16 +291,16 @@ namespace BranoMex.SDK.ZeroConf.Server {
             //This is a probe for conflicts
             DNSPacket  lPkg = new DNSPacket();
             lPkg.Flags = 0;
-            lPkg.AuthorityRecords.AddRange(pkg.Values);
+            lPkg.AuthorityRecords.AddRange(aRegistration.Values);
 
             var lQues = new DNSQuestion();
             lQues.Class = DNSClass.Internet;
             lQues.Type = DNSType.ANY;
             lQues.ClearCache = false;
-            if (!pkg.Name.EndsWith(".arpa")) {
-              lQues.Name = pkg.Name + "." + this.Domain;
+            if (!aRegistration.Name.EndsWith(".arpa")) {
+              lQues.Name = aRegistration.Name + "." + this.Domain;
             } else {
-              lQues.Name = pkg.Name;
+              lQues.Name = aRegistration.Name;
             }
 
             //We know its authorative, anyway
@@ -310,32 +310,32 @@ namespace BranoMex.SDK.ZeroConf.Server {
               lPkg.Questions.Add(lQues);
             lock (this) {
               fSocket.Queue(null, lPkg);
-              pkg.ReceiveTime = DateTime.UtcNow;
+              aRegistration.ReceiveTime = DateTime.UtcNow;
               // Probe state advances SentQU -> SentQM1 -> SentQM2, one step per Tick;
               // RescheduleTimer keeps these states on a 250 ms cadence.
-              if (pkg.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.SentQM1)
-                pkg.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQM2;
+              if (aRegistration.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.SentQM1)
+                aRegistration.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQM2;
               else
-                pkg.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQM1;
+                aRegistration.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQM1;
             }
           }
           break;
 
         case ZeroConfInternalAuthorativeStatus.SentQM2:
           //We're done probing, all ready now.
-          pkg.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.Registered;
-          pkg.ReceiveTime = DateTime.UtcNow;
+          aRegistration.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.Registered;
+          aRegistration.ReceiveTime = DateTime.UtcNow;
 
           // TTL is reused here as the announce interval in seconds, not a record lifetime.
           // Starting at 2, it doubles after each announcement (2, 4, 8, 16, 32, 64) and then stays
           // at DefaultTTL.
-          pkg.TTL = 2;
-          pkg.raise_Change(this, pkg, ZeroConfInternalRegistrationEventType.Registered);
-          Handle(pkg, ZeroConfInternalRegistrationEventType.Registered);
+          aRegistration.TTL = 2;
+          aRegistration.raise_Change(this, aRegistration, ZeroConfInternalRegistrationEventType.Registered);
+          Handle(aRegistration, ZeroConfInternalRegistrationEventType.Registered);
 
           // This recurses into the Registered case so that the first announcement goes out in the
           // same tick that probing finishes.
-          AnnouncePackage(pkg);
+          AnnouncePackage(aRegistration);
           break;
 
 
@@ -345,37 +345,37 @@ namespace BranoMex.SDK.ZeroConf.Server {
           {
           //regular retransmission.
           DNSPacket  lPkg = null;
-          lock (pkg) {
-            pkg.ReceiveTime = DateTime.UtcNow;
+          lock (aRegistration) {
+            aRegistration.ReceiveTime = DateTime.UtcNow;
             // A registration with no values and an empty question set has nothing to send, so the
             // retransmission is skipped. ReceiveTime has already been updated, which still pushes
             // the next attempt back.
-            if ((pkg.Values.Count == 0) &&
-                (pkg.GetQuestions() != null) &&
-                (!pkg.GetQuestions().GetEnumerator().MoveNext()))
+            if ((aRegistration.Values.Count == 0) &&
+                (aRegistration.GetQuestions() != null) &&
+                (!aRegistration.GetQuestions().GetEnumerator().MoveNext()))
               return;
 
             lPkg = new DNSPacket();
             lPkg.Flags = 0;
-            if (pkg.GetQuestions() != null)
-              lPkg.Questions.AddRange(pkg.GetQuestions());
+            if (aRegistration.GetQuestions() != null)
+              lPkg.Questions.AddRange(aRegistration.GetQuestions());
 
-            //Add k resource records, n is pkg.Name, and the DNSRessources responding...
-            if (pkg.Values != null) {
-              foreach (DNSResource lRes in pkg.Values) {
+            //Add k resource records, n is aRegistration.Name, and the DNSRessources responding...
+            if (aRegistration.Values != null) {
+              foreach (DNSResource lRes in aRegistration.Values) {
                 DNSResource  lAddRes = lRes.Clone();
                 //compensate for DNSRessource factory in networking.pas
                 if (!lAddRes.Name.EndsWith(".arpa")) {
-                  lAddRes.Name = pkg.Name + "." + this.Domain;
+                  lAddRes.Name = aRegistration.Name + "." + this.Domain;
                 }
                 lAddRes.TTL = DefaultTTL;
-                lAddRes.ClearCache = pkg.Exclusive;
+                lAddRes.ClearCache = aRegistration.Exclusive;
                 lPkg.Answers.Add(lAddRes);
               }
             }
 
             //do for paired items as well...
-            var  lPaired = pkg.GetPairedItems();
+            var  lPaired = aRegistration.GetPairedItems();
             if (lPaired != null) {
               foreach (ZeroConfInternalRegistration  lInternal in lPaired) {
                 if (lInternal.Values != null) {
@@ -386,7 +386,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
                     if (!lAddRes.Name.EndsWith(".arpa")) {
                       lAddRes.Name = lInternal.Name + "." + this.Domain;
                     }
-                    lAddRes.ClearCache = pkg.Exclusive;
+                    lAddRes.ClearCache = aRegistration.Exclusive;
                     lPkg.Answers.Add(lAddRes);
                   }
                 }
@@ -398,10 +398,10 @@ namespace BranoMex.SDK.ZeroConf.Server {
           fSocket.Queue(null, lPkg);
           // Doubling the interval spaces out the announcements. With TTL 32, the next value is 64,
           // and after that it is pinned to DefaultTTL (120).
-          if (pkg.TTL < 60) {
-            pkg.TTL = pkg.TTL * 2;
+          if (aRegistration.TTL < 60) {
+            aRegistration.TTL = aRegistration.TTL * 2;
           } else {
-            pkg.TTL = DefaultTTL;
+            aRegistration.TTL = DefaultTTL;
           }
         }
         break;
@@ -411,32 +411,32 @@ namespace BranoMex.SDK.ZeroConf.Server {
           //This package is scheduled for removal.
           //Announce that so some other server can re-publish it.
           DNSPacket  lPkg = null;
-          lock (pkg) {
-            pkg.ReceiveTime = DateTime.UtcNow;
-            if (pkg.Values.Count == 0)
+          lock (aRegistration) {
+            aRegistration.ReceiveTime = DateTime.UtcNow;
+            if (aRegistration.Values.Count == 0)
               return;
 
             lPkg = new DNSPacket();
             lPkg.Flags = 0;
-            lPkg.Authorative = pkg.Authorative;
+            lPkg.Authorative = aRegistration.Authorative;
             lPkg.Response = true;
 
-            //Add k resource records, n is pkg.Name, and the DNSRessources responding...
-            if (pkg.Values != null) {
-              foreach (DNSResource lRes in pkg.Values) {
+            //Add k resource records, n is aRegistration.Name, and the DNSRessources responding...
+            if (aRegistration.Values != null) {
+              foreach (DNSResource lRes in aRegistration.Values) {
                 DNSResource  lAddRes = lRes.Clone();
                 //compensate for DNSRessource factory in networking.pas
                 if (!lAddRes.Name.EndsWith(".arpa")) {
-                  lAddRes.Name = pkg.Name + "." + this.Domain;
+                  lAddRes.Name = aRegistration.Name + "." + this.Domain;
                 }
                 lAddRes.TTL = DefaultTTL;
-                lAddRes.ClearCache = pkg.Exclusive;
+                lAddRes.ClearCache = aRegistration.Exclusive;
                 lPkg.Answers.Add(lAddRes);
               }
             }
 
             //do for paired items as well...
-            var  lPaired = pkg.GetPairedItems();
+            var  lPaired = aRegistration.GetPairedItems();
             if (lPaired != null) {
               foreach (ZeroConfInternalRegistration  lInternal in lPaired) {
                 if (lInternal.Values != null) {
@@ -447,7 +447,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
                     if (!lAddRes.Name.EndsWith(".arpa")) {
                       lAddRes.Name = lInternal.Name + "." + this.Domain;
                     }
-                    lAddRes.ClearCache = pkg.Exclusive;
+                    lAddRes.ClearCache = aRegistration.Exclusive;
                     lPkg.Answers.Add(lAddRes);
                   }
                 }
@@ -456,10 +456,10 @@ namespace BranoMex.SDK.ZeroConf.Server {
           }
 
           fSocket.Queue(null, lPkg);
-          if (pkg.TTL < 60) {
-            pkg.TTL = pkg.TTL * 2;
+          if (aRegistration.TTL < 60) {
+            aRegistration.TTL = aRegistration.TTL * 2;
           } else {
-            pkg.TTL = DefaultTTL;
+            aRegistration.TTL = DefaultTTL;
           }
           }
           break;
@@ -530,55 +530,55 @@ namespace BranoMex.SDK.ZeroConf.Server {
 #endregion
 
 #region Storage access
-    internal void AddRegistration(ZeroConfInternalRegistration Pkg) {
-      if (Pkg == null)
+    internal void AddRegistration(ZeroConfInternalRegistration aRegistration) {
+      if (aRegistration == null)
         return;
       lock (this) {
         LinkedList<ZeroConfInternalRegistration> x;
-        if (!fCache.TryGetValue(Pkg.Name.ToLowerInvariant(), out x)) {
+        if (!fCache.TryGetValue(aRegistration.Name.ToLowerInvariant(), out x)) {
           x = new LinkedList<ZeroConfInternalRegistration>();
-          fCache.Add(Pkg.Name.ToLowerInvariant(), x);
+          fCache.Add(aRegistration.Name.ToLowerInvariant(), x);
           // Listeners get the New event only when the first registration for a name is cached.
           // Later registrations under the same name do not fire it.
-          Handle(Pkg, ZeroConfInternalRegistrationEventType.New);
+          Handle(aRegistration, ZeroConfInternalRegistrationEventType.New);
         }
 
-        if (!x.Contains(Pkg)) {
-          x.AddLast(Pkg);
+        if (!x.Contains(aRegistration)) {
+          x.AddLast(aRegistration);
 
           //announce that we want to publish that thing
-          if (Pkg.Authorative) {
+          if (aRegistration.Authorative) {
             //Move to next step
-            if ((!Pkg.Exclusive) && (Pkg.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.None))
-              Pkg.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQM2;
-            AnnouncePackage(Pkg);
+            if ((!aRegistration.Exclusive) && (aRegistration.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.None))
+              aRegistration.AuthorativeStatus = ZeroConfInternalAuthorativeStatus.SentQM2;
+            AnnouncePackage(aRegistration);
 
           } else {
-            if (Pkg.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.Browsing)
-              AnnouncePackage(Pkg);
+            if (aRegistration.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.Browsing)
+              AnnouncePackage(aRegistration);
           }
         }
       }
 
       // This runs outside the lock so that the new record's schedule is included in the next Tick
       // interval.
-      if ((Pkg.Authorative) || (Pkg.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.Browsing))
+      if ((aRegistration.Authorative) || (aRegistration.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.Browsing))
         RescheduleTimer();
     }
 
-    internal void RemoveRegistration(ZeroConfInternalRegistration Pkg) {
+    internal void RemoveRegistration(ZeroConfInternalRegistration aRegistration) {
       lock (this) {
         LinkedList<ZeroConfInternalRegistration> x;
-        if (fCache.TryGetValue(Pkg.Name.ToLowerInvariant(), out x)) {
-          if (x.Contains(Pkg)) {
-            x.Remove(Pkg);
+        if (fCache.TryGetValue(aRegistration.Name.ToLowerInvariant(), out x)) {
+          if (x.Contains(aRegistration)) {
+            x.Remove(aRegistration);
 
-            Handle(Pkg, ZeroConfInternalRegistrationEventType.Removed);
+            Handle(aRegistration, ZeroConfInternalRegistrationEventType.Removed);
 
             // A goodbye (TTL 0) is sent only for our own records that finished probing. Records
             // that were still probing were never announced, so there is nothing to retract.
-            if ((Pkg.Authorative) && (Pkg.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.Registered))
-              SendServiceRemoval(Pkg);
+            if ((aRegistration.Authorative) && (aRegistration.AuthorativeStatus == ZeroConfInternalAuthorativeStatus.Registered))
+              SendServiceRemoval(aRegistration);
           }
         }
       }
