@@ -958,14 +958,14 @@ namespace BranoMex.SDK.ZeroConf.Server {
     }
 #endregion
 
-    internal void NotifyLocalListeners(DNSPTRRecord fServiceRec) {
+    internal void NotifyLocalListeners(DNSPTRRecord aServiceRecord) {
       LinkedList<IQueryListener> l;
       lock (fListening) {
         // Listener keys are stored lowercased (AddQueryListener).
-        if (!fListening.TryGetValue(fServiceRec.Name.ToLowerInvariant(), out l))
+        if (!fListening.TryGetValue(aServiceRecord.Name.ToLowerInvariant(), out l))
           return;
         foreach (var b in l) {
-          b.HaveData(false, fServiceRec);
+          b.HaveData(false, aServiceRecord);
         }
       }
     }
