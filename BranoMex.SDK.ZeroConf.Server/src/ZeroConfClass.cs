@@ -195,7 +195,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
   ZeroConfResolveRegistration fReg;
   ZeroConfServer fOwner;
   Byte[] fTxt;
-  String fPtr;
+  String fTargetHost;
   UInt16 fPort;
 
   public ZeroConfServiceResolve (ZeroConfServer aOwner, String aName, String aType, String aDomain,
@@ -214,12 +214,12 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
     if (aData.Type == DNSType.TXT)
       fTxt = ((aData as DNSTXTRecord).Data);
     else if (aData.Type == DNSType.SRV) {
-      fPtr = ((aData as DNSSRVRecord).TargetName);
+      fTargetHost = ((aData as DNSSRVRecord).TargetName);
       fPort = ((aData as DNSSRVRecord).Port);
     }
     // Both SRV and TXT must arrive before the callback fires; either may come first and they may
     // come in separate calls.
-    if ((fPtr != null) && (fTxt != null)) {
+    if ((fTargetHost != null) && (fTxt != null)) {
 
       // With "a.b._http._tcp.local" split on dots, Domain is "local", Type is "_tcp" and Name is
       // "a.b._http"; the type is only the second-to-last label.
@@ -235,7 +235,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
         : String.Join(".", lFullname, 0, lFullname.Length-2);
       // Stopping first means a later record cannot fire the callback a second time.
       this.Stop();
-      Callback?.Invoke(this, lName, lType, lDomain, fPtr, fPort, fTxt);
+      Callback?.Invoke(this, lName, lType, lDomain, fTargetHost, fPort, fTxt);
     }
   }
 
