@@ -176,7 +176,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
       // handle the client was given.
       lItem.Notification += delegate (ZeroConfRegistration Sender, ZeroConfRegistrationError Error) {
         if (Error == ZeroConfRegistrationError.NoError) {
-          SendEvent_RegistrationSuceeded(lGuid.ToByteArray(), aName, aService, aDomain);
+          SendEvent_RegistrationSucceeded(lGuid.ToByteArray(), aName, aService, aDomain);
         }
         else {
           SendEvent_RegistrationFailed(lGuid.ToByteArray(), aName, aService, aDomain, (int)Error);
@@ -312,7 +312,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
       ));
     }
 
-    public void SendEvent_RegistrationSuceeded(byte[] aHandle, string aName, string aService, string aDomain) {
+    public void SendEvent_RegistrationSucceeded(byte[] aHandle, string aName, string aService, string aDomain) {
       fWorker.SendData(StreamWorker.EncodeData("RegistrationSucceeded", true,
         StreamWorker.Int32ToBuffer(fWorker.GenerateID(false)),
         new KeyValuePair<string, byte[]>("aHandle", aHandle),
