@@ -370,7 +370,7 @@ namespace BranoMex.SDK
         {
             if (ReadByte() != 0) {
                 String LClassName = ReadAnsiString();
-				return TypeManager.CreateInstaneOfType(LClassName);
+				return TypeManager.CreateInstanceOfType(LClassName);
             } else {
                 return null;
             }
@@ -382,7 +382,7 @@ namespace BranoMex.SDK
             BranoMex.SDK.Types.ComplexType LResult = null;
             if (ReadByte() != 0) {
 				String LClassName = ReadAnsiString();
-				LResult = (BranoMex.SDK.Types.ComplexType)  TypeManager.CreateInstaneOfType(LClassName);
+				LResult = (BranoMex.SDK.Types.ComplexType)  TypeManager.CreateInstanceOfType(LClassName);
 				LResult.ReadComplex(this);
             }
             return LResult;

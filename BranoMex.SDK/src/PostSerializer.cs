@@ -187,7 +187,7 @@ namespace BranoMex.SDK {
       PushPrefix(aName);
       // An empty name reads the type name written at the object's own prefix by WriteComplex.
       string lTypeName = ReadWideString("");
-      lResult = (ComplexType)TypeManager.CreateInstaneOfType(lTypeName);
+      lResult = (ComplexType)TypeManager.CreateInstanceOfType(lTypeName);
       lResult.ReadComplex(this);
       PopPrefix();
       return lResult;

@@ -48,7 +48,7 @@ namespace BranoMex.SDK
     /// Creates an instance through the activator the type names, else through its default
     /// constructor. An unknown name throws.
     /// </summary>
-    public static object CreateInstaneOfType(string aName)
+    public static object CreateInstanceOfType(string aName)
     {
       Type lType = FindType(aName);
       if (lType == null)
