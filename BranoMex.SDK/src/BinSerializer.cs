@@ -231,7 +231,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 this.WriteByte(1);
                 this.WriteInt32(iValue.Length);
-				Type aType = ((Array) iValue).GetType().GetElementType();
+				Type aType = iValue.GetType().GetElementType();
                 foreach (Object LElem in iValue) {
                     this.Write(null, LElem, aType, aFormat);
                 }
