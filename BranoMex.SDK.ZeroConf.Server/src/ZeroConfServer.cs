@@ -496,8 +496,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
             }
             if (lArray != null) {
               for (int lNo = 0; lNo < lArray.Length; lNo++) {
-                IQueryListener  x = lArray[lNo];
-                x.HaveData(n != 0, lRes);
+                lArray[lNo].HaveData(n != 0, lRes);
               }
             }
           }
@@ -519,8 +518,7 @@ namespace BranoMex.SDK.ZeroConf.Server {
             }
             if (lArray != null) {
               for (int lNo = 0; lNo < lArray.Length; lNo++) {
-                IQueryListener  x = lArray[lNo];
-                x.HaveData(n != 0, lRes);
+                lArray[lNo].HaveData(n != 0, lRes);
               }
             }
           }

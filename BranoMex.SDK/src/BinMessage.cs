@@ -214,8 +214,7 @@ namespace BranoMex.SDK
             String t = SerializerInstance.ReadAnsiString(null);
             String lMessage = SerializerInstance.ReadUtf8String(null);
 
-            Exception lResult = CreateException(t, lMessage);
-            return lResult;
+            return CreateException(t, lMessage);
         }
 
         public override string DefaultDispatcherName

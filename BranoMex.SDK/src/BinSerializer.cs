@@ -180,8 +180,7 @@ namespace BranoMex.SDK
 
         public override void WriteEnum(String iName, Enum iValue)
         {
-            Int32 LValue = ((IConvertible) iValue).ToInt32(null);
-            this.WriteInt32(LValue);
+            this.WriteInt32(((IConvertible) iValue).ToInt32(null));
         }
 
         public override void WriteDateTime(String iName, DateTime iValue)
@@ -309,14 +308,12 @@ namespace BranoMex.SDK
 
         public override Enum ReadEnum(String iName, Type iType)
         {
-            Int32  LValue = ReadInt32();
-            return ((Enum) Enum.ToObject(iType, LValue));
+            return ((Enum) Enum.ToObject(iType, ReadInt32()));
         }
 
         public override DateTime ReadDateTime(String iName)
         {
-            Double LValue = this.ReadDouble(null);
-            return BinHelpers.DelphiDateToDateTime(LValue);
+            return BinHelpers.DelphiDateToDateTime(this.ReadDouble(null));
         }
 
         public override Boolean  ReadBoolean(String iName)

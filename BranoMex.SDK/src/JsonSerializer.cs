@@ -335,8 +335,7 @@ namespace BranoMex.SDK
 
 		public override void WriteBinary(String iName, Stream iValue)
 		{
-			Byte[] Buf = StreamHelpers.StreamToBuffer(iValue);
-			WriteWideString(iName, Convert.ToBase64String(Buf));
+			WriteWideString(iName, Convert.ToBase64String(StreamHelpers.StreamToBuffer(iValue)));
 		}
 
 		public override void WriteBoolean(String iName, Boolean iValue)

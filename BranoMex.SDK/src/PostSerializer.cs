@@ -333,13 +333,11 @@ namespace BranoMex.SDK {
     public override Int32 ReadInt32(string iName) {
       // These read the raw stored text without URL decoding; plain integer digits never need
       // encoding.
-      string lValue = ReadItem(iName);
-      return Convert.ToInt32(lValue);
+      return Convert.ToInt32(ReadItem(iName));
     }
 
     public override Int64 ReadInt64(string iName) {
-      string lValue = ReadItem(iName);
-      return Convert.ToInt64(lValue);
+      return Convert.ToInt64(ReadItem(iName));
     }
 
     public override string ReadUtf8String(string iName) {
@@ -347,8 +345,7 @@ namespace BranoMex.SDK {
     }
 
     public override Object ReadVariant(string iName) {
-      Binary lStream = ReadBinary(iName);
-      return VariantHelpers.ReadVariantFromStream(lStream);
+      return VariantHelpers.ReadVariantFromStream(ReadBinary(iName));
     }
 
     public override string ReadWideString(string iName) {
@@ -375,8 +372,7 @@ namespace BranoMex.SDK {
       // The array's type name sits at the array's own prefix, and ReadArray reads it before
       // pushing that prefix.
       WriteWideString("", iValue.GetType().Name);
-      int lLength = iValue.Length;
-      WriteInt32("Count", lLength);
+      WriteInt32("Count", iValue.Length);
       System.Collections.IEnumerator lCollection = iValue.GetEnumerator();
       int i = 0;
       while (lCollection.MoveNext()) {
@@ -419,8 +415,7 @@ namespace BranoMex.SDK {
     }
 
     public override void WriteBoolean(string iName, bool iValue) {
-      string lValue = iValue ? bool.TrueString : bool.FalseString;
-      WriteWideString(iName, lValue);
+      WriteWideString(iName, iValue ? bool.TrueString : bool.FalseString);
     }
 
     public override void WriteDateTime(string iName, DateTime iValue) {

@@ -274,8 +274,7 @@ namespace BranoMex.SDK
             object[] attrs = aPropertyInfo.GetCustomAttributes(typeof(StreamAsAttribute), false);
             if (attrs.Length > 0)
             {
-                var attr = ((StreamAsAttribute)attrs[0]);
-                return attr.StreamingFormat;
+                return ((StreamAsAttribute)attrs[0]).StreamingFormat;
             }
             else
                 return StreamingFormat.Default;

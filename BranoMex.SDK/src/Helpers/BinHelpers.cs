@@ -217,8 +217,7 @@ namespace BranoMex.SDK.Helpers
     public static DateTime DelphiDateToDateTime(double aDate)
     {
       // 0.0 maps to 1899-12-30 and 1.5 to 1899-12-31 at 12:00. The fraction is the time of day.
-      long lDate = Convert.ToInt64((DateDelta + aDate) * TicksPerDay);
-      return new DateTime(lDate);
+      return new DateTime(Convert.ToInt64((DateDelta + aDate) * TicksPerDay));
     }
 
     /// <summary>

@@ -28,8 +28,7 @@ namespace BranoMex.SDK.Helpers {
     }
 
     public static string StreamToString(Stream iStream) {
-      byte[] lBuffer = StreamToBuffer(iStream);
-      return BinHelpers.AnsiStringFromBuffer(lBuffer);
+      return BinHelpers.AnsiStringFromBuffer(StreamToBuffer(iStream));
     }
 
     /// <summary>
