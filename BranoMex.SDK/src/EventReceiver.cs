@@ -196,7 +196,7 @@ namespace BranoMex.SDK
 
     private Timer fTimer;                          // The timer itself
     private bool fPolling;                         // True if we are currently polling
-    private int lNoResultsCounter;
+    private int fNoResultsCounter;
 
     private Dictionary<Type, HandlerArrayList> fHandlers = new Dictionary<Type, HandlerArrayList>();
     // Maps a sink interface type to all instances that have subscribed to it
@@ -433,7 +433,7 @@ namespace BranoMex.SDK
       {
         if (fTimer == null)
         {
-          lNoResultsCounter = 0;
+          fNoResultsCounter = 0;
           fPollInterval = aPollInterval;
           // A periodic timer whose period is the poll interval. A change of speed restarts the
           // timer, because the interval is fixed at creation.
@@ -458,7 +458,7 @@ namespace BranoMex.SDK
 
     private void FullPollingSpeed()
     {
-      lNoResultsCounter = 0;
+      fNoResultsCounter = 0;
       if (fPollInterval != fMinimumPollInterval)
       {
         StopPolling();
@@ -474,9 +474,9 @@ namespace BranoMex.SDK
     /// </summary>
     private void DecreasePollingSpeed()
     {
-      if (lNoResultsCounter < 10)
+      if (fNoResultsCounter < 10)
       {
-        lNoResultsCounter++;
+        fNoResultsCounter++;
       }
       else
       {
