@@ -83,9 +83,9 @@ namespace BranoMex.SDK
         /// True when the type implements IArrayType; arrays that the CLR does not mark as arrays
         /// are recognised this way.
         /// </summary>
-        private static bool IsGenericArray(Type at)
+        private static bool IsGenericArray(Type aType)
         {
-            Type[] interfaces = at.GetInterfaces();
+            Type[] interfaces = aType.GetInterfaces();
             if (interfaces == null) return false;
 
             for (int i = 0; i < interfaces.Length; i++)
