@@ -32,8 +32,8 @@ namespace BranoMex.SDK {
       string lString = "";
       string lTempKey = "";
       int lPos = 0;
-      foreach (string var in fMessage) {
-        lString = var;
+      foreach (string lLine in fMessage) {
+        lString = lLine;
         lPos = lString.IndexOf("=");
         lTempKey = lString.Substring(0, lPos);
         if (aKey == lTempKey) {
@@ -485,15 +485,15 @@ namespace BranoMex.SDK {
     #endregion
 
     public override void WriteXml(string iName, XNode iValue) {
-      var xtxt = iValue == null ? null : iValue.ToString(SaveOptions.DisableFormatting);
-      this.WriteWideString(iName, xtxt);
+      var lXmlText = iValue == null ? null : iValue.ToString(SaveOptions.DisableFormatting);
+      this.WriteWideString(iName, lXmlText);
     }
 
     public override XNode ReadXml(string iName) {
-      var xtxt = this.ReadWideString(iName);
+      var lXmlText = this.ReadWideString(iName);
       // An empty value means the node was null when written.
-      if (xtxt == null || xtxt.Length == 0) return null;
-      return XElement.Parse(xtxt);
+      if (lXmlText == null || lXmlText.Length == 0) return null;
+      return XElement.Parse(lXmlText);
     }
 
   } // Class PostSerializer
