@@ -24,13 +24,13 @@ namespace BranoMex.SDK.ZeroConf.Server
             string[] parts = ((DNSPTRRecord)aData).TargetName.Split(new String[] { "." }, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length < 2)
                 return;
-            string Domain = parts[parts.Length - 1];
-            string Type = parts[parts.Length - 2];
-            string Name;
+            string lDomain = parts[parts.Length - 1];
+            string lType = parts[parts.Length - 2];
+            string lName;
             if (parts.Length == 3)
-                Name = parts[0];
+                lName = parts[0];
             else
-                Name = string.Join(".", parts, 0, parts.Length - 2);
+                lName = string.Join(".", parts, 0, parts.Length - 2);
             // remove?
             if (aData.TTL == 0)
             {
@@ -43,7 +43,7 @@ namespace BranoMex.SDK.ZeroConf.Server
                     fReg.Values.Add(aData);
             }
             if (Callback != null)
-                Callback(this, Name, Type, Domain, aData.TTL != 0 ? ZeroConfBrowseFlags.Add : ZeroConfBrowseFlags.Remove);
+                Callback(this, lName, lType, lDomain, aData.TTL != 0 ? ZeroConfBrowseFlags.Add : ZeroConfBrowseFlags.Remove);
         }
 
         public ZeroConfBrowse(ZeroConfServer aOwner, string aType, string aDomain, ZeroConfBrowseDelegate aCallback)
