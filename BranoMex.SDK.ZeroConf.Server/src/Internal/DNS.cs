@@ -290,10 +290,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSARecord res = new DNSARecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
@@ -301,7 +298,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 			// The clone shares the same IPAddress instance.
 			res.fAddress = this.fAddress;
 
-			return result;
+			return res;
 		}
 
 		public DNSARecord() { }
@@ -367,17 +364,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSAAAARecord res = new DNSAAAARecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
 			res.TTL = this.TTL;
 			res.fAddress = this.fAddress;
 
-			return result;
+			return res;
 		}
 
 		public DNSAAAARecord() { }
@@ -455,17 +449,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSPTRRecord res = new DNSPTRRecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
 			res.TTL = this.TTL;
 			res.fTargetName = this.fTargetName;
 
-			return result;
+			return res;
 		}
 
 		public DNSPTRRecord() { }
@@ -521,10 +512,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSTXTRecord res = new DNSTXTRecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
@@ -532,7 +520,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 			// The clone shares the same byte array as the original.
 			res.fData = this.fData;
 
-			return result;
+			return res;
 		}
 
 		public DNSTXTRecord() { }
@@ -619,17 +607,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSCNameRecord res = new DNSCNameRecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
 			res.TTL = this.TTL;
 			res.fTargetName = this.fTargetName;
 
-			return result;
+			return res;
 		}
 
 		public DNSCNameRecord() { }
