@@ -34,8 +34,8 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal {
           foreach (DNSResource lValue in this.Values)
             lValue.Name = Name + "." + fOwner.Domain;
           foreach (ZeroConfInternalRegistration lRec in this.PtrRecord) {
-            foreach (DNSResource lRecordPair in lRec.Values) {
-              var lPtrRec = lRecordPair as DNSPTRRecord;
+            foreach (DNSResource lResource in lRec.Values) {
+              var lPtrRec = lResource as DNSPTRRecord;
               if (lPtrRec != null) {
                 // The PTR records now point to the new name, but they are only published again
                 // once the renamed record reaches Registered.
