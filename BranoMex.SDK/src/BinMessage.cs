@@ -211,10 +211,10 @@ namespace BranoMex.SDK
         /// </summary>
         public override Exception ReadException()
         {
-            String t = SerializerInstance.ReadAnsiString(null);
+            String lExceptionClass = SerializerInstance.ReadAnsiString(null);
             String lMessage = SerializerInstance.ReadUtf8String(null);
 
-            return CreateException(t, lMessage);
+            return CreateException(lExceptionClass, lMessage);
         }
 
         public override string DefaultDispatcherName
