@@ -156,13 +156,13 @@ namespace BranoMex.SDK
         {
             get
             {
-                Byte[] lTemp = new Byte[16];
-                BinHelpers.CopyBuffer(fHeader, lTemp, OFFSET_CLIENTID, 0, 16);
+                Byte[] lTemp = new Byte[BinHelpers.SIZE_GUID];
+                BinHelpers.CopyBuffer(fHeader, lTemp, OFFSET_CLIENTID, 0, BinHelpers.SIZE_GUID);
                 return new System.Guid(lTemp);
             }
             set
             {
-                BinHelpers.CopyBuffer (value.ToByteArray(), fHeader, 0, OFFSET_CLIENTID, 16);
+                BinHelpers.CopyBuffer (value.ToByteArray(), fHeader, 0, OFFSET_CLIENTID, BinHelpers.SIZE_GUID);
             }
         }
         #endregion

@@ -150,9 +150,9 @@ namespace BranoMex.SDK
         }
 
         public void WriteByte(byte iValue) {
-            Byte[] LBytes = new byte [1];
+            Byte[] LBytes = new byte [BinHelpers.SIZE_BYTE];
             LBytes[0] = iValue;
-			fStream.Write(LBytes, 0, 1);			
+			fStream.Write(LBytes, 0, BinHelpers.SIZE_BYTE);			
         }
 
         public override void WriteInt32(String iName, Int32 iValue)
@@ -163,13 +163,13 @@ namespace BranoMex.SDK
         public override void WriteInt64(String iName, Int64 iValue)
         {
             Byte[] LBytes = BinHelpers.Int64ToBuffer(iValue);
-			fStream.Write(LBytes, 0, 8);
+			fStream.Write(LBytes, 0, BinHelpers.SIZE_INT64);
         }
 
         public override void WriteCurrency(String iName, Decimal iValue)
         {
             Byte[] LBytes = BinHelpers.CurrencyToBuffer(iValue);
-			fStream.Write(LBytes, 0, 8);
+			fStream.Write(LBytes, 0, BinHelpers.SIZE_CURRENCY);
         }
 
         public override void WriteDouble(String iName, Double iValue)
@@ -241,8 +241,8 @@ namespace BranoMex.SDK
 
         public override Guid ReadGuid(String iName)
         {
-            Byte[] buffer = new byte [16];
-            fStream.Read(buffer, 0, 16);
+            Byte[] buffer = new byte [BinHelpers.SIZE_GUID];
+            fStream.Read(buffer, 0, BinHelpers.SIZE_GUID);
             return new Guid(buffer);
         }        
 
@@ -267,9 +267,9 @@ namespace BranoMex.SDK
         }
 
         public byte ReadByte() {
-            Byte[] LBytes = new byte [1];
+            Byte[] LBytes = new byte [BinHelpers.SIZE_BYTE];
 						
-			fStream.Read(LBytes, 0, 1);
+			fStream.Read(LBytes, 0, BinHelpers.SIZE_BYTE);
             return LBytes[0];
             
         }
@@ -281,9 +281,9 @@ namespace BranoMex.SDK
 
         public override Int64 ReadInt64(String iName)
         {
-            Byte[] LBytes = new byte [8];
-			int read = fStream.Read(LBytes, 0, 8);
-			if (read != 8) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT64];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT64);
+			if (read != BinHelpers.SIZE_INT64) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.Int64FromBuffer(LBytes);
@@ -291,9 +291,9 @@ namespace BranoMex.SDK
 
         public override Decimal ReadCurrency(String iName)
         {
-            Byte[] LBytes = new byte [8];
-			int read = fStream.Read(LBytes, 0, 8);
-			if (read != 8) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_CURRENCY];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_CURRENCY);
+			if (read != BinHelpers.SIZE_CURRENCY) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.CurrencyFromBuffer(LBytes);
@@ -301,7 +301,7 @@ namespace BranoMex.SDK
 
         public override Double  ReadDouble(String iName)
         {
-            Byte[] LBytes = new byte [8];
+            Byte[] LBytes = new byte [BinHelpers.SIZE_DOUBLE];
 			fStream.Read(LBytes, 0, LBytes.Length);
             return System.BitConverter.ToDouble(LBytes, 0);
         }
@@ -458,9 +458,9 @@ namespace BranoMex.SDK
 
         public Int32 ReadInt16()
         {
-            Byte[] LBytes = new byte [2];
-			int read = fStream.Read(LBytes, 0, 2);
-			if (read != 2) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT16];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT16);
+			if (read != BinHelpers.SIZE_INT16) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.Int16FromBuffer(LBytes);
@@ -468,9 +468,9 @@ namespace BranoMex.SDK
 
         public Int32 ReadInt32()
         {
-            Byte[] LBytes = new byte [4];
-			int read = fStream.Read(LBytes, 0, 4);
-			if (read != 4) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT32];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT32);
+			if (read != BinHelpers.SIZE_INT32) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.Int32FromBuffer(LBytes);
@@ -521,9 +521,9 @@ namespace BranoMex.SDK
 
         public String TryReadUtf8String()
         {
-            Byte[] LBytes = new byte [4];
-			int read = fStream.Read(LBytes, 0, 4);
-			if (read != 4) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT32];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT32);
+			if (read != BinHelpers.SIZE_INT32) {
 				return null;
 			}
             Int32 LLen = BinHelpers.Int32FromBuffer(LBytes);
