@@ -200,23 +200,23 @@ namespace BranoMex.SDK
         public override void WriteBinary(String iName, Stream iValue)
         {
             if (iValue != null) {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteInt32((int) iValue.Length);
                 if (iValue.Length > 0) {
                     iValue.Seek(0, System.IO.SeekOrigin.Begin);
                     StreamHelpers.CopyFromStreamToStream(iValue, fStream);
                 }
             } else {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             }
         }
 
         public override void BeginWriteObject(String iName, Object iValue)
         {
             if (iValue == null) {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             } else {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteAnsiString(iValue.GetType().Name);
             }
         }
@@ -228,14 +228,14 @@ namespace BranoMex.SDK
         public override void WriteArray(String iName, Array iValue, StreamingFormat aFormat)
         {
             if (iValue != null) {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteInt32(iValue.Length);
 				Type aType = iValue.GetType().GetElementType();
                 foreach (Object LElem in iValue) {
                     this.Write(null, LElem, aType, aFormat);
                 }
             } else {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             }
         }
 
@@ -328,7 +328,7 @@ namespace BranoMex.SDK
 
         public override BranoMex.SDK.Types.Binary ReadBinary(String iName)
         {
-            if (ReadByte() != 0) {
+            if (ReadByte() != BinHelpers.FLAG_OBJECT_UNASSIGNED) {
                 Int32 LLen = this.ReadInt32();
                 if (LLen > fStream.Length) {
                     throw new Exception("Invalid sub-stream length read from stream.");
@@ -349,7 +349,7 @@ namespace BranoMex.SDK
 
         public override Array ReadArray(String iName, Type iType, StreamingFormat aFormat)
         {
-            if (this.ReadByte() == 1) {
+            if (this.ReadByte() == BinHelpers.FLAG_OBJECT_ASSIGNED) {
                 Int32 LLen = this.ReadInt32();
                 if ((LLen < 0) || (LLen > fStream.Length)) {
                     throw new Exception("Invalid array length read from stream.");
@@ -365,7 +365,7 @@ namespace BranoMex.SDK
 
         public override Object BeginReadObject(String iName, Type aType)
         {
-            if (ReadByte() != 0) {
+            if (ReadByte() != BinHelpers.FLAG_OBJECT_UNASSIGNED) {
                 String LClassName = ReadAnsiString();
 				return TypeManager.CreateInstanceOfType(LClassName);
             } else {
@@ -377,7 +377,7 @@ namespace BranoMex.SDK
         public override BranoMex.SDK.Types.ComplexType ReadComplex(String aName, Type aType)
         {
             BranoMex.SDK.Types.ComplexType LResult = null;
-            if (ReadByte() != 0) {
+            if (ReadByte() != BinHelpers.FLAG_OBJECT_UNASSIGNED) {
 				String LClassName = ReadAnsiString();
 				LResult = (BranoMex.SDK.Types.ComplexType)  TypeManager.CreateInstanceOfType(LClassName);
 				LResult.ReadComplex(this);
@@ -388,9 +388,9 @@ namespace BranoMex.SDK
         public override void WriteComplex(String aName, BranoMex.SDK.Types.ComplexType aValue)
         {
             if (aValue == null) {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             } else {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteAnsiString(aValue.GetType().Name);
                 aValue.WriteComplex(this);
             }
@@ -556,7 +556,7 @@ namespace BranoMex.SDK
 
         public override System.Collections.IList ReadGenericArray(String iName, Type iType, StreamingFormat aFormat)
         {
-            if (this.ReadByte() == 1)
+            if (this.ReadByte() == BinHelpers.FLAG_OBJECT_ASSIGNED)
             {
                 Int32 LLen = this.ReadInt32();
                 if ((LLen < 0) || (LLen > fStream.Length))
@@ -577,7 +577,7 @@ namespace BranoMex.SDK
         {
             if (iValue != null)
             {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteInt32(iValue.Count);
                 Type aType = iValue.GetType().BaseType.GetGenericArguments()[0];
                 foreach (Object LElem in iValue)
@@ -587,7 +587,7 @@ namespace BranoMex.SDK
             }
             else
             {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             }
         }
 
