@@ -86,14 +86,14 @@ public class ZeroConfRegistration: IDisposable {
     fRegistration.Exclusive = (1 & ((Int32) Flags)) == 0;
     fRegistration.Change += fRegistration_Change;
     fRegistration.Name = this.Name + "." + ServiceType;
-    fRegistration.TTL = 120;
+    fRegistration.TTL = ZeroConfServer.DefaultTTL;
     var lData = fRegistration.Values;
     lData.Add(new DNSSRVRecord(fRegistration.Name + "." + Domain, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {TargetName = Host, Port = (ushort)Port, Weight = 0, Priority = 0});
     lData = fRegistration.Values;
     lData.Add(new DNSTXTRecord(fRegistration.Name + "." + Domain, DNSClass.Internet, fRegistration.Exclusive, (ushort)fRegistration.TTL) {Data = Txt});
     // The PTR maps the service type to the instance; for Name "printer", type "_http._tcp" and
     // domain "local" the target is "printer._http._tcp.local".
-    fServiceReg = new DNSPTRRecord(fService.Name + "." + fServer.Domain, DNSClass.Internet, false, 120) {TargetName = fRegistration.Name + "." + Domain};
+    fServiceReg = new DNSPTRRecord(fService.Name + "." + fServer.Domain, DNSClass.Internet, false, ZeroConfServer.DefaultTTL) {TargetName = fRegistration.Name + "." + Domain};
     fService.Values.Add(fServiceReg);
     fServer.NotifyLocalListeners(fServiceReg);
     fServer.AddRegistration(fRegistration);
@@ -195,7 +195,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
   ZeroConfResolveRegistration fReg;
   ZeroConfServer fOwner;
   Byte[] fTxt;
-  String fPtr;
+  String fTargetHost;
   UInt16 fPort;
 
   public ZeroConfServiceResolve (ZeroConfServer aOwner, String aName, String aType, String aDomain,
@@ -214,12 +214,12 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
     if (aData.Type == DNSType.TXT)
       fTxt = ((aData as DNSTXTRecord).Data);
     else if (aData.Type == DNSType.SRV) {
-      fPtr = ((aData as DNSSRVRecord).TargetName);
+      fTargetHost = ((aData as DNSSRVRecord).TargetName);
       fPort = ((aData as DNSSRVRecord).Port);
     }
     // Both SRV and TXT must arrive before the callback fires; either may come first and they may
     // come in separate calls.
-    if ((fPtr != null) && (fTxt != null)) {
+    if ((fTargetHost != null) && (fTxt != null)) {
 
       // With "a.b._http._tcp.local" split on dots, Domain is "local", Type is "_tcp" and Name is
       // "a.b._http"; the type is only the second-to-last label.
@@ -235,7 +235,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
         : String.Join(".", lFullname, 0, lFullname.Length-2);
       // Stopping first means a later record cannot fire the callback a second time.
       this.Stop();
-      Callback?.Invoke(this, lName, lType, lDomain, fPtr, fPort, fTxt);
+      Callback?.Invoke(this, lName, lType, lDomain, fTargetHost, fPort, fTxt);
     }
   }
 
@@ -260,7 +260,7 @@ public class ZeroConfServiceResolve: IDisposable, IQueryListener {
        String lDomain, String lLocalAddress, UInt16 lPort, Byte[] lText) {
         lResLocal   = lLocalAddress;
         lResText    = lText;
-        lResPort    = (UInt16)lPort;
+        lResPort    = lPort;
         // Stop runs on the thread delivering data, so the resolver is removed before the event
         // wakes the waiter and before disposal.
         lResolver.Stop();

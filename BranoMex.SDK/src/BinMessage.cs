@@ -211,11 +211,10 @@ namespace BranoMex.SDK
         /// </summary>
         public override Exception ReadException()
         {
-            String t = SerializerInstance.ReadAnsiString(null);
+            String lExceptionClass = SerializerInstance.ReadAnsiString(null);
             String lMessage = SerializerInstance.ReadUtf8String(null);
 
-            Exception lResult = CreateException(t, lMessage);
-            return lResult;
+            return CreateException(lExceptionClass, lMessage);
         }
 
         public override string DefaultDispatcherName

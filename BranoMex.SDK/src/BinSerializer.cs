@@ -52,15 +52,15 @@ namespace BranoMex.SDK
         {
 			fStream.Seek(0, System.IO.SeekOrigin.Begin);
 			Byte[] arr = new byte [fStream.Length];
-			fStream.Read(arr, 0, (int) arr.Length);
-			iStream.Write(arr, 0, (int) arr.Length);            
+			fStream.Read(arr, 0, arr.Length);
+			iStream.Write(arr, 0, arr.Length);            
         }
 
         public void WriteToCompressedStream(Stream iStream)
         {
 			fStream.Seek(0, System.IO.SeekOrigin.Begin);
 			Byte[] arr = new byte [fStream.Length];
-			fStream.Read(arr, 0, (int) arr.Length);
+			fStream.Read(arr, 0, arr.Length);
 
             BranoMex.SDK.ZLib.Zip.Compression.Deflater deflater = new BranoMex.SDK.ZLib.Zip.Compression.Deflater();
             deflater.SetInput(arr);
@@ -73,7 +73,7 @@ namespace BranoMex.SDK
                 count = deflater.Deflate(arr);
                 if (count > 0)
                 {
-					iStream.Write(arr, 0, (int) count);
+					iStream.Write(arr, 0, count);
                 }
             } while (!(deflater.IsFinished) & (count > 0));
         }
@@ -82,13 +82,13 @@ namespace BranoMex.SDK
         public override void ReadFromStream(Stream iStream)
         {
             Byte[] LBytes = new byte [iStream.Length - iStream.Position];
-            Int32 LRead = iStream.Read(LBytes, 0, (int) LBytes.Length);
+            Int32 LRead = iStream.Read(LBytes, 0, LBytes.Length);
             if (LRead != LBytes.Length) {
                 BinHelpers.UnexpectedEndOfStream();
             }
             
             this.fStream = new System.IO.MemoryStream();
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
 			fStream.Seek(0, System.IO.SeekOrigin.Begin);
         }
 
@@ -96,7 +96,7 @@ namespace BranoMex.SDK
         {
             this.fStream = new System.IO.MemoryStream();
             Byte[] LBytes = new byte [iStream.Length - iStream.Position];
-            Int32 LRead = iStream.Read(LBytes, 0, (int) LBytes.Length);
+            Int32 LRead = iStream.Read(LBytes, 0, LBytes.Length);
             Int32 TotalByteCount = 0;
             BranoMex.SDK.ZLib.Zip.Compression.Inflater decompressor = new BranoMex.SDK.ZLib.Zip.Compression.Inflater();
             decompressor.SetInput(LBytes);
@@ -108,7 +108,7 @@ namespace BranoMex.SDK
                 count = decompressor.Inflate(LBytes);
                 if (count > 0)
                 {
-					fStream.Write(LBytes, 0, (int) count);
+					fStream.Write(LBytes, 0, count);
 					TotalByteCount += count;
                 }
 				
@@ -122,7 +122,7 @@ namespace BranoMex.SDK
         public override void WriteGuid(String iName, Guid iValue)
         {
             Byte[] LBytes = iValue.ToByteArray();
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
         }        
 
         public override void WriteDecimal(String iName, Decimal iValue)
@@ -150,9 +150,9 @@ namespace BranoMex.SDK
         }
 
         public void WriteByte(byte iValue) {
-            Byte[] LBytes = new byte [1];
+            Byte[] LBytes = new byte [BinHelpers.SIZE_BYTE];
             LBytes[0] = iValue;
-			fStream.Write(LBytes, 0, 1);			
+			fStream.Write(LBytes, 0, BinHelpers.SIZE_BYTE);			
         }
 
         public override void WriteInt32(String iName, Int32 iValue)
@@ -163,25 +163,24 @@ namespace BranoMex.SDK
         public override void WriteInt64(String iName, Int64 iValue)
         {
             Byte[] LBytes = BinHelpers.Int64ToBuffer(iValue);
-			fStream.Write(LBytes, 0, 8);
+			fStream.Write(LBytes, 0, BinHelpers.SIZE_INT64);
         }
 
         public override void WriteCurrency(String iName, Decimal iValue)
         {
             Byte[] LBytes = BinHelpers.CurrencyToBuffer(iValue);
-			fStream.Write(LBytes, 0, 8);
+			fStream.Write(LBytes, 0, BinHelpers.SIZE_CURRENCY);
         }
 
         public override void WriteDouble(String iName, Double iValue)
         {
             Byte[] LBytes = System.BitConverter.GetBytes(iValue);
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
         }
 
         public override void WriteEnum(String iName, Enum iValue)
         {
-            Int32 LValue = ((IConvertible) iValue).ToInt32(null);
-            this.WriteInt32(LValue);
+            this.WriteInt32(((IConvertible) iValue).ToInt32(null));
         }
 
         public override void WriteDateTime(String iName, DateTime iValue)
@@ -201,23 +200,23 @@ namespace BranoMex.SDK
         public override void WriteBinary(String iName, Stream iValue)
         {
             if (iValue != null) {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteInt32((int) iValue.Length);
                 if (iValue.Length > 0) {
                     iValue.Seek(0, System.IO.SeekOrigin.Begin);
                     StreamHelpers.CopyFromStreamToStream(iValue, fStream);
                 }
             } else {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             }
         }
 
         public override void BeginWriteObject(String iName, Object iValue)
         {
             if (iValue == null) {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             } else {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteAnsiString(iValue.GetType().Name);
             }
         }
@@ -229,21 +228,21 @@ namespace BranoMex.SDK
         public override void WriteArray(String iName, Array iValue, StreamingFormat aFormat)
         {
             if (iValue != null) {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteInt32(iValue.Length);
-				Type aType = ((Array) iValue).GetType().GetElementType();
+				Type aType = iValue.GetType().GetElementType();
                 foreach (Object LElem in iValue) {
                     this.Write(null, LElem, aType, aFormat);
                 }
             } else {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             }
         }
 
         public override Guid ReadGuid(String iName)
         {
-            Byte[] buffer = new byte [16];
-            fStream.Read(buffer, 0, 16);
+            Byte[] buffer = new byte [BinHelpers.SIZE_GUID];
+            fStream.Read(buffer, 0, BinHelpers.SIZE_GUID);
             return new Guid(buffer);
         }        
 
@@ -268,9 +267,9 @@ namespace BranoMex.SDK
         }
 
         public byte ReadByte() {
-            Byte[] LBytes = new byte [1];
+            Byte[] LBytes = new byte [BinHelpers.SIZE_BYTE];
 						
-			fStream.Read(LBytes, 0, 1);
+			fStream.Read(LBytes, 0, BinHelpers.SIZE_BYTE);
             return LBytes[0];
             
         }
@@ -282,9 +281,9 @@ namespace BranoMex.SDK
 
         public override Int64 ReadInt64(String iName)
         {
-            Byte[] LBytes = new byte [8];
-			int read = fStream.Read(LBytes, 0, 8);
-			if (read != 8) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT64];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT64);
+			if (read != BinHelpers.SIZE_INT64) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.Int64FromBuffer(LBytes);
@@ -292,9 +291,9 @@ namespace BranoMex.SDK
 
         public override Decimal ReadCurrency(String iName)
         {
-            Byte[] LBytes = new byte [8];
-			int read = fStream.Read(LBytes, 0, 8);
-			if (read != 8) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_CURRENCY];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_CURRENCY);
+			if (read != BinHelpers.SIZE_CURRENCY) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.CurrencyFromBuffer(LBytes);
@@ -302,21 +301,19 @@ namespace BranoMex.SDK
 
         public override Double  ReadDouble(String iName)
         {
-            Byte[] LBytes = new byte [8];
-			fStream.Read(LBytes, 0, (int) LBytes.Length);
+            Byte[] LBytes = new byte [BinHelpers.SIZE_DOUBLE];
+			fStream.Read(LBytes, 0, LBytes.Length);
             return System.BitConverter.ToDouble(LBytes, 0);
         }
 
         public override Enum ReadEnum(String iName, Type iType)
         {
-            Int32  LValue = ReadInt32();
-            return ((Enum) Enum.ToObject(iType, LValue));
+            return ((Enum) Enum.ToObject(iType, ReadInt32()));
         }
 
         public override DateTime ReadDateTime(String iName)
         {
-            Double LValue = this.ReadDouble(null);
-            return BinHelpers.DelphiDateToDateTime(LValue);
+            return BinHelpers.DelphiDateToDateTime(this.ReadDouble(null));
         }
 
         public override Boolean  ReadBoolean(String iName)
@@ -331,7 +328,7 @@ namespace BranoMex.SDK
 
         public override BranoMex.SDK.Types.Binary ReadBinary(String iName)
         {
-            if (ReadByte() != 0) {
+            if (ReadByte() != BinHelpers.FLAG_OBJECT_UNASSIGNED) {
                 Int32 LLen = this.ReadInt32();
                 if (LLen > fStream.Length) {
                     throw new Exception("Invalid sub-stream length read from stream.");
@@ -352,7 +349,7 @@ namespace BranoMex.SDK
 
         public override Array ReadArray(String iName, Type iType, StreamingFormat aFormat)
         {
-            if (this.ReadByte() == 1) {
+            if (this.ReadByte() == BinHelpers.FLAG_OBJECT_ASSIGNED) {
                 Int32 LLen = this.ReadInt32();
                 if ((LLen < 0) || (LLen > fStream.Length)) {
                     throw new Exception("Invalid array length read from stream.");
@@ -368,9 +365,9 @@ namespace BranoMex.SDK
 
         public override Object BeginReadObject(String iName, Type aType)
         {
-            if (ReadByte() != 0) {
+            if (ReadByte() != BinHelpers.FLAG_OBJECT_UNASSIGNED) {
                 String LClassName = ReadAnsiString();
-				return TypeManager.CreateInstaneOfType(LClassName);
+				return TypeManager.CreateInstanceOfType(LClassName);
             } else {
                 return null;
             }
@@ -380,9 +377,9 @@ namespace BranoMex.SDK
         public override BranoMex.SDK.Types.ComplexType ReadComplex(String aName, Type aType)
         {
             BranoMex.SDK.Types.ComplexType LResult = null;
-            if (ReadByte() != 0) {
+            if (ReadByte() != BinHelpers.FLAG_OBJECT_UNASSIGNED) {
 				String LClassName = ReadAnsiString();
-				LResult = (BranoMex.SDK.Types.ComplexType)  TypeManager.CreateInstaneOfType(LClassName);
+				LResult = (BranoMex.SDK.Types.ComplexType)  TypeManager.CreateInstanceOfType(LClassName);
 				LResult.ReadComplex(this);
             }
             return LResult;
@@ -391,9 +388,9 @@ namespace BranoMex.SDK
         public override void WriteComplex(String aName, BranoMex.SDK.Types.ComplexType aValue)
         {
             if (aValue == null) {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             } else {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteAnsiString(aValue.GetType().Name);
                 aValue.WriteComplex(this);
             }
@@ -406,14 +403,14 @@ namespace BranoMex.SDK
         public void WriteInt16(Int32 iValue)
         {
             Byte[] LBytes = BinHelpers.Int16ToBuffer(iValue);
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
 
         }
 
         public void WriteInt32(Int32 iValue)
         {
             Byte[] LBytes = BinHelpers.Int32ToBuffer(iValue);
-			fStream.Write(LBytes, 0, (int) LBytes.Length);
+			fStream.Write(LBytes, 0, LBytes.Length);
         }
 
         public void WriteAnsiString(String iValue)
@@ -421,7 +418,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 Byte[] LBytes = BinHelpers.StringToAnsiStringBuffer(iValue);
                 this.WriteInt32(LBytes.Length);
-                fStream.Write(LBytes, 0, (int) LBytes.Length);
+                fStream.Write(LBytes, 0, LBytes.Length);
             } else {
                 this.WriteInt32(0);
             }
@@ -432,7 +429,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 this.WriteInt32(iValue.Length);
                 Byte[] LBytes = BinHelpers.StringToWideStringBuffer(iValue);
-                fStream.Write(LBytes, 0, (int) LBytes.Length);
+                fStream.Write(LBytes, 0, LBytes.Length);
             } else {
                 this.WriteInt32(0);
             }
@@ -443,7 +440,7 @@ namespace BranoMex.SDK
             if (iValue != null) {
                 Byte[] LBytes = BinHelpers.StringToUtf8StringBuffer(iValue);
                 this.WriteInt32(LBytes.Length);
-                fStream.Write(LBytes, 0, (int) LBytes.Length);
+                fStream.Write(LBytes, 0, LBytes.Length);
             } else {
                 this.WriteInt32(0);
             }
@@ -461,9 +458,9 @@ namespace BranoMex.SDK
 
         public Int32 ReadInt16()
         {
-            Byte[] LBytes = new byte [2];
-			int read = fStream.Read(LBytes, 0, 2);
-			if (read != 2) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT16];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT16);
+			if (read != BinHelpers.SIZE_INT16) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.Int16FromBuffer(LBytes);
@@ -471,9 +468,9 @@ namespace BranoMex.SDK
 
         public Int32 ReadInt32()
         {
-            Byte[] LBytes = new byte [4];
-			int read = fStream.Read(LBytes, 0, 4);
-			if (read != 4) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT32];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT32);
+			if (read != BinHelpers.SIZE_INT32) {
 				BinHelpers.UnexpectedEndOfStream();
 			}
             return BinHelpers.Int32FromBuffer(LBytes);
@@ -524,9 +521,9 @@ namespace BranoMex.SDK
 
         public String TryReadUtf8String()
         {
-            Byte[] LBytes = new byte [4];
-			int read = fStream.Read(LBytes, 0, 4);
-			if (read != 4) {
+            Byte[] LBytes = new byte [BinHelpers.SIZE_INT32];
+			int read = fStream.Read(LBytes, 0, BinHelpers.SIZE_INT32);
+			if (read != BinHelpers.SIZE_INT32) {
 				return null;
 			}
             Int32 LLen = BinHelpers.Int32FromBuffer(LBytes);
@@ -559,7 +556,7 @@ namespace BranoMex.SDK
 
         public override System.Collections.IList ReadGenericArray(String iName, Type iType, StreamingFormat aFormat)
         {
-            if (this.ReadByte() == 1)
+            if (this.ReadByte() == BinHelpers.FLAG_OBJECT_ASSIGNED)
             {
                 Int32 LLen = this.ReadInt32();
                 if ((LLen < 0) || (LLen > fStream.Length))
@@ -580,7 +577,7 @@ namespace BranoMex.SDK
         {
             if (iValue != null)
             {
-                this.WriteByte(1);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_ASSIGNED);
                 this.WriteInt32(iValue.Count);
                 Type aType = iValue.GetType().BaseType.GetGenericArguments()[0];
                 foreach (Object LElem in iValue)
@@ -590,7 +587,7 @@ namespace BranoMex.SDK
             }
             else
             {
-                this.WriteByte(0);
+                this.WriteByte(BinHelpers.FLAG_OBJECT_UNASSIGNED);
             }
         }
 

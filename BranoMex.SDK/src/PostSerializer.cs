@@ -32,8 +32,8 @@ namespace BranoMex.SDK {
       string lString = "";
       string lTempKey = "";
       int lPos = 0;
-      foreach (string var in fMessage) {
-        lString = var;
+      foreach (string lLine in fMessage) {
+        lString = lLine;
         lPos = lString.IndexOf("=");
         lTempKey = lString.Substring(0, lPos);
         if (aKey == lTempKey) {
@@ -187,7 +187,7 @@ namespace BranoMex.SDK {
       PushPrefix(aName);
       // An empty name reads the type name written at the object's own prefix by WriteComplex.
       string lTypeName = ReadWideString("");
-      lResult = (ComplexType)TypeManager.CreateInstaneOfType(lTypeName);
+      lResult = (ComplexType)TypeManager.CreateInstanceOfType(lTypeName);
       lResult.ReadComplex(this);
       PopPrefix();
       return lResult;
@@ -333,13 +333,11 @@ namespace BranoMex.SDK {
     public override Int32 ReadInt32(string iName) {
       // These read the raw stored text without URL decoding; plain integer digits never need
       // encoding.
-      string lValue = ReadItem(iName);
-      return Convert.ToInt32(lValue);
+      return Convert.ToInt32(ReadItem(iName));
     }
 
     public override Int64 ReadInt64(string iName) {
-      string lValue = ReadItem(iName);
-      return Convert.ToInt64(lValue);
+      return Convert.ToInt64(ReadItem(iName));
     }
 
     public override string ReadUtf8String(string iName) {
@@ -347,8 +345,7 @@ namespace BranoMex.SDK {
     }
 
     public override Object ReadVariant(string iName) {
-      Binary lStream = ReadBinary(iName);
-      return VariantHelpers.ReadVariantFromStream(lStream);
+      return VariantHelpers.ReadVariantFromStream(ReadBinary(iName));
     }
 
     public override string ReadWideString(string iName) {
@@ -375,8 +372,7 @@ namespace BranoMex.SDK {
       // The array's type name sits at the array's own prefix, and ReadArray reads it before
       // pushing that prefix.
       WriteWideString("", iValue.GetType().Name);
-      int lLength = iValue.Length;
-      WriteInt32("Count", lLength);
+      WriteInt32("Count", iValue.Length);
       System.Collections.IEnumerator lCollection = iValue.GetEnumerator();
       int i = 0;
       while (lCollection.MoveNext()) {
@@ -419,8 +415,7 @@ namespace BranoMex.SDK {
     }
 
     public override void WriteBoolean(string iName, bool iValue) {
-      string lValue = iValue ? bool.TrueString : bool.FalseString;
-      WriteWideString(iName, lValue);
+      WriteWideString(iName, iValue ? bool.TrueString : bool.FalseString);
     }
 
     public override void WriteDateTime(string iName, DateTime iValue) {
@@ -490,15 +485,15 @@ namespace BranoMex.SDK {
     #endregion
 
     public override void WriteXml(string iName, XNode iValue) {
-      var xtxt = iValue == null ? null : iValue.ToString(SaveOptions.DisableFormatting);
-      this.WriteWideString(iName, xtxt);
+      var lXmlText = iValue == null ? null : iValue.ToString(SaveOptions.DisableFormatting);
+      this.WriteWideString(iName, lXmlText);
     }
 
     public override XNode ReadXml(string iName) {
-      var xtxt = this.ReadWideString(iName);
+      var lXmlText = this.ReadWideString(iName);
       // An empty value means the node was null when written.
-      if (xtxt == null || xtxt.Length == 0) return null;
-      return XElement.Parse(xtxt);
+      if (lXmlText == null || lXmlText.Length == 0) return null;
+      return XElement.Parse(lXmlText);
     }
 
   } // Class PostSerializer

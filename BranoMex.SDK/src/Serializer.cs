@@ -83,9 +83,9 @@ namespace BranoMex.SDK
         /// True when the type implements IArrayType; arrays that the CLR does not mark as arrays
         /// are recognised this way.
         /// </summary>
-        private static bool IsGenericArray(Type at)
+        private static bool IsGenericArray(Type aType)
         {
-            Type[] interfaces = at.GetInterfaces();
+            Type[] interfaces = aType.GetInterfaces();
             if (interfaces == null) return false;
 
             for (int i = 0; i < interfaces.Length; i++)
@@ -274,8 +274,7 @@ namespace BranoMex.SDK
             object[] attrs = aPropertyInfo.GetCustomAttributes(typeof(StreamAsAttribute), false);
             if (attrs.Length > 0)
             {
-                var attr = ((StreamAsAttribute)attrs[0]);
-                return attr.StreamingFormat;
+                return ((StreamAsAttribute)attrs[0]).StreamingFormat;
             }
             else
                 return StreamingFormat.Default;
@@ -309,7 +308,7 @@ namespace BranoMex.SDK
 
                 for (int i = 0; i < sortedProps.Count; i++)
                 {
-                    PropertyInfo lProp = sortedProps[i] as PropertyInfo;
+                    PropertyInfo lProp = sortedProps[i];
                     if (lProp.DeclaringType != typeof(Exception))
                     { // Skip the exception type
                         if (!lProp.IsDefined(typeof(DontStreamAttribute), false))
@@ -387,7 +386,7 @@ namespace BranoMex.SDK
 
                 for (int i = 0; i < sortedProps.Count; i++)
                 {
-                    PropertyInfo lProp = sortedProps[i] as PropertyInfo;
+                    PropertyInfo lProp = sortedProps[i];
                     if (lProp.DeclaringType != typeof(Exception))
                     { // Skip the exception type
 

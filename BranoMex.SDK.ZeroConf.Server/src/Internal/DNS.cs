@@ -87,17 +87,17 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 				return false;
 
 			// compare the body arrays
-			byte[] thisbod = this.BodyWriteTo();
+			byte[] thisBody = this.BodyWriteTo();
 			// The cast cannot yield null here, because IntEquals has already confirmed obj is a
 			// DNSResource.
-			byte[] thatbod = (obj as DNSResource).BodyWriteTo();
+			byte[] thatBody = (obj as DNSResource).BodyWriteTo();
 
-			if (thisbod.Length != thatbod.Length)
+			if (thisBody.Length != thatBody.Length)
 				return false;
 
-			for (int i = 0; i < thisbod.Length; ++i)
+			for (int i = 0; i < thisBody.Length; ++i)
 			{
-				if (thisbod[i] != thatbod[i])
+				if (thisBody[i] != thatBody[i])
 					return false;
 			}
 
@@ -290,10 +290,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSARecord res = new DNSARecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
@@ -301,7 +298,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 			// The clone shares the same IPAddress instance.
 			res.fAddress = this.fAddress;
 
-			return result;
+			return res;
 		}
 
 		public DNSARecord() { }
@@ -367,17 +364,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSAAAARecord res = new DNSAAAARecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
 			res.TTL = this.TTL;
 			res.fAddress = this.fAddress;
 
-			return result;
+			return res;
 		}
 
 		public DNSAAAARecord() { }
@@ -455,17 +449,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSPTRRecord res = new DNSPTRRecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
 			res.TTL = this.TTL;
 			res.fTargetName = this.fTargetName;
 
-			return result;
+			return res;
 		}
 
 		public DNSPTRRecord() { }
@@ -521,10 +512,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSTXTRecord res = new DNSTXTRecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
@@ -532,7 +520,7 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 			// The clone shares the same byte array as the original.
 			res.fData = this.fData;
 
-			return result;
+			return res;
 		}
 
 		public DNSTXTRecord() { }
@@ -619,17 +607,14 @@ namespace BranoMex.SDK.ZeroConf.Server.Internal
 
 		public override DNSResource Clone()
 		{
-			DNSResource result;
-
 			DNSCNameRecord res = new DNSCNameRecord();
-			result = res;
 			res.Name = this.Name;
 			res.Class = this.Class;
 			res.ClearCache = this.ClearCache;
 			res.TTL = this.TTL;
 			res.fTargetName = this.fTargetName;
 
-			return result;
+			return res;
 		}
 
 		public DNSCNameRecord() { }
