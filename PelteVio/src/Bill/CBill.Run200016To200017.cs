@@ -17,11 +17,11 @@ namespace PelteVio.Bill
         /// </summary>
         public CRunReturn Run(CPara_200016 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
         {
-            bool flag = false;
+            bool isQuery = false;
             DataTable myDataTable = new DataTable();
             Hashtable hashtable = new Hashtable();
-            bool flag2 = true;
-            string str = "";
+            bool isSuccess = true;
+            string errorMessage = "";
             // Holds 53 parameters, indices 0 through 52 (0x34). Adding a field means growing this
             // array, the 54-slot arrays built below, and the procedure's own parameter list
             // together.
@@ -30,7 +30,7 @@ namespace PelteVio.Bill
             // the edit path, which returns only a hashtable.
             if (v_para.EditMode == 0)
             {
-                flag = true;
+                isQuery = true;
             }
             parameterArray[0] = new SqlParameter("@EditMode", v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType);
             parameterArray[0].Direction = v_para.ParaDescription["EditMode", ParameterDirection.Input].IoType;
@@ -260,7 +260,7 @@ namespace PelteVio.Bill
             parameterArray[0x34].Value = v_para.__InvoiceNo;
             // Both branches build the same 54-entry array. Slot 0 is reserved for the return value
             // and the 53 inputs are shifted up by one.
-            if (flag)
+            if (isQuery)
             {
                 try
                 {
@@ -285,32 +285,32 @@ namespace PelteVio.Bill
                 {
                     // The exception is swallowed and turned into a failed result, so callers must
                     // check IsSuccess rather than rely on a throw.
-                    flag2 = false;
-                    str = exception.Message;
+                    isSuccess = false;
+                    errorMessage = exception.Message;
                 }
             }
             else
             {
-                SqlParameter[] parameters2 = new SqlParameter[0x36];
+                SqlParameter[] parameters = new SqlParameter[0x36];
                 if (parameterArray.Length > 0)
                 {
-                    parameterArray.CopyTo(parameters2, 1);
+                    parameterArray.CopyTo(parameters, 1);
                 }
-                parameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameters2[0].Direction = ParameterDirection.ReturnValue;
+                parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameters[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // Edit mode returns no table, so myDataTable stays the empty table created at
                     // the start. Output values arrive only in the returned hashtable.
-                    hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_200016", parameters2, v_connection, v_transaction);
+                    hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_200016", parameters, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
-                    flag2 = false;
-                    str = exception2.Message;
+                    isSuccess = false;
+                    errorMessage = exception.Message;
                 }
             }
-            CRunReturn returnVal = new CRunReturn(flag2, str, myDataTable, hashtable);
+            CRunReturn returnVal = new CRunReturn(isSuccess, errorMessage, myDataTable, hashtable);
             // Rollback happens here, in the inner method, so the transaction ends as soon as the
             // call fails. The Connection check skips a transaction that has already completed,
             // because SqlTransaction.Connection becomes null after Commit or Rollback and calling

@@ -508,12 +508,12 @@ namespace PelteVio.Bill
 
         public override DataTable Query(string v_sort)
         {
-            DataTable table2;
+            DataTable table;
             using (SqlConnection connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
             {
-                table2 = this.Query(v_sort, connection);
+                table = this.Query(v_sort, connection);
             }
-            return table2;
+            return table;
         }
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
@@ -564,12 +564,12 @@ namespace PelteVio.Bill
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
         {
             o_allrecord_cnt = 0;
-            DataTable table2;
+            DataTable table;
             using (SqlConnection connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr))
             {
-                table2 = this.Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, connection);
+                table = this.Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, connection);
             }
-            return table2;
+            return table;
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)

@@ -751,15 +751,15 @@ namespace PelteVio.Carry
         {
             StringBuilder builder = new StringBuilder();
             StringBuilder builder2 = new StringBuilder();
-            string[] strArray = base.ParaDescription.ShowKeys;
-            string[] strArray2 = base.ParaDescription.WhereKeys;
-            if (strArray.Length > 0)
+            string[] showKeys = base.ParaDescription.ShowKeys;
+            string[] whereKeys = base.ParaDescription.WhereKeys;
+            if (showKeys.Length > 0)
             {
                 builder.Append("select ");
-                for (int num = 0; num < strArray.Length; num++)
+                for (int showIndex = 0; showIndex < showKeys.Length; showIndex++)
                 {
-                    CQueryShowPara para = base.ParaDescription.GetShowPara(strArray[num]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[showIndex]);
+                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
                 builder.Remove(builder.Length - 1, 1);
                 builder.Append(" from vo_CarryDetail_Product_Import_Store with (nolock) ");
@@ -768,13 +768,13 @@ namespace PelteVio.Carry
             {
                 builder.Append("select * from vo_CarryDetail_Product_Import_Store with (nolock) ");
             }
-            if (strArray2.Length > 0)
+            if (whereKeys.Length > 0)
             {
                 builder2.Append(" where ");
-                for (int num2 = 0; num2 < strArray2.Length; num2++)
+                for (int whereIndex = 0; whereIndex < whereKeys.Length; whereIndex++)
                 {
-                    CQueryWherePara para2 = base.ParaDescription.GetWherePara(strArray2[num2]);
-                    builder2.Append(para2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para2.Operation) + " " + para2.ColumValue + " and ");
+                    CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[whereIndex]);
+                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }
@@ -817,14 +817,14 @@ namespace PelteVio.Carry
             }
             StringBuilder builder = new StringBuilder();
             StringBuilder builder2 = new StringBuilder();
-            string[] strArray = base.ParaDescription.ShowKeys;
-            string[] strArray2 = base.ParaDescription.WhereKeys;
-            if (strArray.Length > 0)
+            string[] showKeys = base.ParaDescription.ShowKeys;
+            string[] whereKeys = base.ParaDescription.WhereKeys;
+            if (showKeys.Length > 0)
             {
-                for (int num = 0; num < strArray.Length; num++)
+                for (int showIndex = 0; showIndex < showKeys.Length; showIndex++)
                 {
-                    CQueryShowPara para = base.ParaDescription.GetShowPara(strArray[num]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[showIndex]);
+                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
                 builder.Remove(builder.Length - 1, 1);
             }
@@ -832,12 +832,12 @@ namespace PelteVio.Carry
             {
                 builder.Append("*");
             }
-            if (strArray2.Length > 0)
+            if (whereKeys.Length > 0)
             {
-                for (int num2 = 0; num2 < strArray2.Length; num2++)
+                for (int whereIndex = 0; whereIndex < whereKeys.Length; whereIndex++)
                 {
-                    CQueryWherePara para2 = base.ParaDescription.GetWherePara(strArray2[num2]);
-                    builder2.Append(para2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para2.Operation) + " " + para2.ColumValue + " and ");
+                    CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[whereIndex]);
+                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }

@@ -284,19 +284,19 @@ namespace PelteVio.Common
             	try
             	{
                     // Slot 0 is kept for the return value and the 76 inputs are shifted up by one.
-                    // For example, para[0] (@EditMode) becomes para2[0+1].
-                    SqlParameter[] para2 = new SqlParameter[77];
+                    // For example, para[0] (@EditMode) becomes paraWithReturn[0+1].
+                    SqlParameter[] paraWithReturn = new SqlParameter[77];
             		// The length is always 76 here, so the copy always runs.
             		if (para.Length > 0)
-		                para.CopyTo(para2, 1);
+		                para.CopyTo(paraWithReturn, 1);
 		            // The procedure's return code is captured under @tradesysreturn. Where it goes
 		            // afterwards is decided by the data access call.
-		            para2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-		            para2[0].Direction = ParameterDirection.ReturnValue;
+		            paraWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+		            paraWithReturn[0].Direction = ParameterDirection.ReturnValue;
             		
                     // On this path SysOutputPara is replaced through ref. Anything put into the
                     // empty table above is not kept.
-                    dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_270236", para2, v_connection, v_transaction, ref SysOutputPara);
+                    dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_270236", paraWithReturn, v_connection, v_transaction, ref SysOutputPara);
                 }
                 catch (Exception ex)
                 {
@@ -311,17 +311,17 @@ namespace PelteVio.Common
                 // The array is built the same way as on the add path, with the return value in
                 // slot 0 and the inputs in slots 1 to 76. Here it is built outside the try, so a
                 // failure while building it is not turned into an unsuccessful result.
-                SqlParameter[] para2 = new SqlParameter[77];
+                SqlParameter[] paraWithReturn = new SqlParameter[77];
                 if (para.Length > 0)
-	                para.CopyTo(para2, 1);
-	            para2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-	            para2[0].Direction = ParameterDirection.ReturnValue;
+	                para.CopyTo(paraWithReturn, 1);
+	            paraWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+	            paraWithReturn[0].Direction = ParameterDirection.ReturnValue;
             	
             	try
             	{
 	                // The returned table replaces the empty one created above. The result table
 	                // stays empty on this path.
-	                SysOutputPara = CSqlServerDataEditAcess.Instance().Run("FTSP_270236", para2, v_connection, v_transaction);
+	                SysOutputPara = CSqlServerDataEditAcess.Instance().Run("FTSP_270236", paraWithReturn, v_connection, v_transaction);
 	            }
 	            catch (Exception ex)
 	            {

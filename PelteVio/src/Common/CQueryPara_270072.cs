@@ -94,14 +94,14 @@ namespace PelteVio.Common
             string[] showkeys=ParaDescription.ShowKeys;
             string[] wherekeys=ParaDescription.WhereKeys;
             int i;
-            CQueryShowPara temp1;
+            CQueryShowPara showpara;
             if(showkeys.Length>0)
             {
                showsql.Append("select ");
                for(i=0;i<showkeys.Length;i++)
                {
-                  temp1=ParaDescription.GetShowPara(showkeys[i]);
-                  showsql.Append(temp1.ColumName.Name+" as "+temp1.ShowColumName+",");
+                  showpara=ParaDescription.GetShowPara(showkeys[i]);
+                  showsql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
                }
                showsql.Remove(showsql.Length-1,1);
               showsql.Append(" from Sys_Modules with (nolock) ");
@@ -111,15 +111,15 @@ namespace PelteVio.Common
                 showsql.Append("select * from Sys_Modules with (nolock) ");
             }
             int j;
-            CQueryWherePara temp2;
+            CQueryWherePara wherepara;
             DataTable dt;
             if(wherekeys.Length>0)
             {
                wheresql.Append(" where ");
                for (j=0;j<wherekeys.Length;j++)
                {
-                   temp2=ParaDescription.GetWherePara(wherekeys[j]);
-                   wheresql.Append(temp2.ColumName.Name+" "+ConvertClass.ConvertOperationMark(temp2.Operation)+" "+temp2.ColumValue+" and ");
+                   wherepara=ParaDescription.GetWherePara(wherekeys[j]);
+                   wheresql.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
                }
                wheresql.Remove(wheresql.Length-4,4);
             }
@@ -156,13 +156,13 @@ namespace PelteVio.Common
             string[] showkeys=ParaDescription.ShowKeys;
             string[] wherekeys=ParaDescription.WhereKeys;
             int i;
-            CQueryShowPara temp1;
+            CQueryShowPara showpara;
             if(showkeys.Length>0)
             {
                for (i=0;i<showkeys.Length;i++)
                {
-                   temp1=ParaDescription.GetShowPara(showkeys[i]);
-                   showsql.Append(temp1.ColumName.Name+@" as "+temp1.ShowColumName+@",");
+                   showpara=ParaDescription.GetShowPara(showkeys[i]);
+                   showsql.Append(showpara.ColumName.Name+@" as "+showpara.ShowColumName+@",");
                }
                showsql.Remove(showsql.Length-1,1);
             }
@@ -171,14 +171,14 @@ namespace PelteVio.Common
                 showsql.Append(@"*");
             }
             int j;
-            CQueryWherePara temp2;
+            CQueryWherePara wherepara;
             DataTable dt;
             if(wherekeys.Length>0)
             {
                for (j=0;j<wherekeys.Length;j++)
                {
-                   temp2=ParaDescription.GetWherePara(wherekeys[j]);
-                   wheresql.Append(temp2.ColumName.Name+@" "+ConvertClass.ConvertOperationMark(temp2.Operation)+@" "+temp2.ColumValue+@" and ");
+                   wherepara=ParaDescription.GetWherePara(wherekeys[j]);
+                   wheresql.Append(wherepara.ColumName.Name+@" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+@" "+wherepara.ColumValue+@" and ");
                }
                wheresql.Remove(wheresql.Length-4,4);
             }

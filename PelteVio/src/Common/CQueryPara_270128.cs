@@ -361,8 +361,8 @@ namespace PelteVio.Common
 			    wherecomm.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-				    CQueryWherePara para1 = ParaDescription.GetWherePara(wherekeys[i]);
-				    wherecomm.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+				    CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
+				    wherecomm.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
 				wherecomm.Remove(wherecomm.Length - 4, 4);
 			}
@@ -432,8 +432,8 @@ namespace PelteVio.Common
 			{
                 for(int i=0;i<wherekeys.Length;i++)
 				{
-				    CQueryWherePara para1 = ParaDescription.GetWherePara(wherekeys[i]);
-				    wherecomm.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+				    CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
+				    wherecomm.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
 				wherecomm.Remove(wherecomm.Length - 4, 4);
 			}

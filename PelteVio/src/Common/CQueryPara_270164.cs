@@ -151,10 +151,10 @@ namespace PelteVio.Common
             {
                 for (int i = 0; i < showKeys.Length; i++)
                 {
-                    CQueryShowPara para3 = this.ParaDescription.GetShowPara(showKeys[i]);
-                    if (table.Columns.Contains(para3.ShowColumName))
+                    CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
+                    if (table.Columns.Contains(showPara.ShowColumName))
                     {
-                        table.Columns[para3.ShowColumName].ColumnName = para3.ColumName.Name;
+                        table.Columns[showPara.ShowColumName].ColumnName = showPara.ColumName.Name;
                     }
                 }
             }
@@ -226,10 +226,10 @@ namespace PelteVio.Common
             {
                 for (int i = 0; i < showKeys.Length; i++)
                 {
-                    CQueryShowPara para3 = this.ParaDescription.GetShowPara(showKeys[i]);
-                    if (table.Columns.Contains(para3.ShowColumName))
+                    CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
+                    if (table.Columns.Contains(showPara.ShowColumName))
                     {
-                        table.Columns[para3.ShowColumName].ColumnName = para3.ColumName.Name;
+                        table.Columns[showPara.ShowColumName].ColumnName = showPara.ColumName.Name;
                     }
                 }
             }

@@ -445,12 +445,12 @@ namespace PelteVio.Common
 
         public override DataTable Query(string v_sort)
         {
-            DataTable table2;
+            DataTable table;
             using (SqlConnection connection = new SqlConnection(WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
             {
-                table2 = this.Query(v_sort, connection);
+                table = this.Query(v_sort, connection);
             }
-            return table2;
+            return table;
         }
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
@@ -477,9 +477,9 @@ namespace PelteVio.Common
                 builder2.Append(" where ");
                 for (int j = 0; j < ParaDescription.WhereKeys.Length; j++)
                 {
-                    CQueryWherePara para2 = ParaDescription.GetWherePara(ParaDescription.WhereKeys[j]);
+                    CQueryWherePara wherePara = ParaDescription.GetWherePara(ParaDescription.WhereKeys[j]);
                     StringBuilder builder3 = builder2;
-                    string[] strArray = new string[] { para2.ColumName.Name, " ", ConvertClass.ConvertOperationMark(para2.Operation), " ", para2.ColumValue, " and " };
+                    string[] strArray = new string[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " };
                     builder3.Append(string.Concat(strArray));
                 }
                 builder2.Remove(builder2.Length - 4, 4);
@@ -501,13 +501,13 @@ namespace PelteVio.Common
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
         {
-            DataTable table2;
+            DataTable table;
             o_allrecord_cnt = 0;
             using (SqlConnection connection = new SqlConnection(WebAppPlat.CEnvironment.Instance().CurrentConnectionStr))
             {
-                table2 = this.Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, connection);
+                table = this.Query(v_pagesize, v_pageindex, v_sort, v_orderdirection, out o_allrecord_cnt, connection);
             }
-            return table2;
+            return table;
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt, SqlConnection v_connection)

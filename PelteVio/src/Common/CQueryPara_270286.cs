@@ -522,49 +522,49 @@ namespace PelteVio.Common
         
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-             string str1="";
-            string str2="";
+             string showsql="";
+            string wheresql="";
             string[] showkeys=ParaDescription.ShowKeys;
             string[] wherekeys = ParaDescription.WhereKeys;
             if (showkeys.Length > 0)
             {
-                str1 = "select ";
+                showsql = "select ";
                 for (int i = 0; i < showkeys.Length; i++)
                 {
                     CQueryShowPara pa=ParaDescription.GetShowPara(showkeys[i]);
-                    str1 = str1 + pa.ColumName.Name + " as " + pa.ShowColumName + ",";
+                    showsql = showsql + pa.ColumName.Name + " as " + pa.ShowColumName + ",";
                 }
-                str1 = str1.Remove(str1.Length-1, 1);
-                str1 = str1 + " from V_Contract_ZJInfo with (nolock) ";
+                showsql = showsql.Remove(showsql.Length-1, 1);
+                showsql = showsql + " from V_Contract_ZJInfo with (nolock) ";
             }
             else
             {
-                str1 = "select * from V_Contract_ZJInfo with (nolock) ";
+                showsql = "select * from V_Contract_ZJInfo with (nolock) ";
             }
             if (wherekeys.Length > 0)
             {
-                str2 = " where ";
+                wheresql = " where ";
                 for (int i = 0; i < wherekeys.Length; i++)
                 {
                     CQueryWherePara pa = ParaDescription.GetWherePara(wherekeys[i]);
-                    str2 = str2 + pa.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(pa.Operation);
-                    str2 = str2 + " " + pa.ColumValue + " and ";
+                    wheresql = wheresql + pa.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(pa.Operation);
+                    wheresql = wheresql + " " + pa.ColumValue + " and ";
                 }
-                str2 = str2.Remove(str2.Length-4, 4);
+                wheresql = wheresql.Remove(wheresql.Length-4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (str2.Length > 0)
+                if (wheresql.Length > 0)
                 {
-                    str2 = str2 + " and "+OtherWhere;
+                    wheresql = wheresql + " and "+OtherWhere;
                 }
                 else
                 {
-                    str2 = str2 + " where "+OtherWhere;
+                    wheresql = wheresql + " where "+OtherWhere;
                 }
             }
-            DataTable dt=CSqlServerDataQueryAcess.Instance().Run(str1 +
-                str2 + " " + v_sort, v_connection);
+            DataTable dt=CSqlServerDataQueryAcess.Instance().Run(showsql +
+                wheresql + " " + v_sort, v_connection);
             return dt;
         }
         
@@ -591,8 +591,8 @@ namespace PelteVio.Common
                     v_sort = v_sort + " asc";
                 }
             }
-            string str1="";
-            string str2="";
+            string showsql="";
+            string wheresql="";
             string[] showkeys=ParaDescription.ShowKeys;
             string[] wherekeys = ParaDescription.WhereKeys;
             if (showkeys.Length > 0)
@@ -600,36 +600,36 @@ namespace PelteVio.Common
                 for (int i = 0; i < showkeys.Length; i++)
                 {
                     CQueryShowPara pa=ParaDescription.GetShowPara(showkeys[i]);
-                    str1 = str1 + pa.ColumName.Name + " as " + pa.ShowColumName + ",";
+                    showsql = showsql + pa.ColumName.Name + " as " + pa.ShowColumName + ",";
                 }
-                str1 = str1.Remove(str1.Length - 1, 1);
+                showsql = showsql.Remove(showsql.Length - 1, 1);
             }
             else
             {
-                str1 = "*";
+                showsql = "*";
             }
             if (wherekeys.Length > 0)
             {
                 for (int i = 0; i < wherekeys.Length; i++)
                 {
                     CQueryWherePara pa = ParaDescription.GetWherePara(wherekeys[i]);
-                    str2 = str2 + pa.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(pa.Operation);
-                    str2 = str2 + " " + pa.ColumValue + " and ";
+                    wheresql = wheresql + pa.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(pa.Operation);
+                    wheresql = wheresql + " " + pa.ColumValue + " and ";
                 }
-                str2 = str2.Remove(str2.Length-4, 4);
+                wheresql = wheresql.Remove(wheresql.Length-4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (str2.Length > 0)
+                if (wheresql.Length > 0)
                 {
-                    str2 = str2 + " and "+OtherWhere;
+                    wheresql = wheresql + " and "+OtherWhere;
                 }
                 else
                 {
-                    str2 = str2 + OtherWhere;
+                    wheresql = wheresql + OtherWhere;
                 }
             }
-            DataTable dt=CSqlServerDataQueryAcess.Instance().Run("V_Contract_ZJInfo", str2, str1, v_sort, v_pagesize, v_pageindex,v_connection, ref o_allrecord_cnt);
+            DataTable dt=CSqlServerDataQueryAcess.Instance().Run("V_Contract_ZJInfo", wheresql, showsql, v_sort, v_pagesize, v_pageindex,v_connection, ref o_allrecord_cnt);
             return dt;
             
         }

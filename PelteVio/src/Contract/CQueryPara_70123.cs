@@ -272,8 +272,8 @@ namespace PelteVio.Contract
             {
                 for (int k = 0; k < whereKeys.Length; k++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara para2 = this.ParaDescription.GetWherePara(whereKeys[k]);
-                    builder2.Append(string.Concat(new object[] { para2.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(para2.Operation), " ", para2.ColumValue, " and " }));
+                    EvlaRa.DataLib.CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[k]);
+                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }
@@ -356,8 +356,8 @@ namespace PelteVio.Contract
                 builder2.Append(" where ");
                 for (int k = 0; k < whereKeys.Length; k++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara para2 = this.ParaDescription.GetWherePara(whereKeys[k]);
-                    builder2.Append(string.Concat(new object[] { para2.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(para2.Operation), " ", para2.ColumValue, " and " }));
+                    EvlaRa.DataLib.CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[k]);
+                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }

@@ -584,13 +584,13 @@ namespace PelteVio.Fee
             }
             if (whereKeys.Length > 0)
             {
-                int num3 = 0;
+                int whereIndex = 0;
                 builder2.Append(" where ");
-                while (num3 < whereKeys.Length)
+                while (whereIndex < whereKeys.Length)
                 {
-                    CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[num3]);
+                    CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[whereIndex]);
                     builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
-                    num3++;
+                    whereIndex++;
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }

@@ -464,8 +464,8 @@ namespace PelteVio.Fee
                 builder2.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
-                    CQueryWherePara para2 = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(para2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para2.Operation) + " " + para2.ColumValue + " and ");
+                    CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
+                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }
@@ -527,8 +527,8 @@ namespace PelteVio.Fee
             {
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
-                    CQueryWherePara para2 = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(para2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para2.Operation) + " " + para2.ColumValue + " and ");
+                    CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
+                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }

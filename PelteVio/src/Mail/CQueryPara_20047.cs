@@ -214,8 +214,8 @@ namespace PelteVio.Mail
 				show_sql.Append("select ");
 				for(int i=0;i<showparakeys.Length;i++)
 				{
-					CQueryShowPara para1=ParaDescription.GetShowPara(showparakeys[i]);
-					show_sql.Append(para1.ColumName.Name + " as " + para1.ShowColumName + ",");
+					CQueryShowPara showpara=ParaDescription.GetShowPara(showparakeys[i]);
+					show_sql.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
 				}
 				show_sql.Remove(show_sql.Length-1,1);
 				show_sql.Append(" from Email_Pop3 with (nolock) ");
@@ -227,8 +227,8 @@ namespace PelteVio.Mail
 				where_sql.Append(" where ");
 				for(int i=0;i<whereparakeys.Length;i++)
 				{
-					CQueryWherePara para1=ParaDescription.GetWherePara(whereparakeys[i]);
-					where_sql.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+					CQueryWherePara wherepara=ParaDescription.GetWherePara(whereparakeys[i]);
+					where_sql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
 				where_sql.Remove(where_sql.Length-4,4);
 			}
@@ -277,8 +277,8 @@ namespace PelteVio.Mail
 			{
 				for(int i=0;i<showparakeys.Length;i++)
 				{
-					CQueryShowPara para1=ParaDescription.GetShowPara(showparakeys[i]);
-					show_sql.Append(para1.ColumName.Name + " as " + para1.ShowColumName + ",");
+					CQueryShowPara showpara=ParaDescription.GetShowPara(showparakeys[i]);
+					show_sql.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
 				}
 				show_sql.Remove(show_sql.Length-1,1);
 			}else{
@@ -288,8 +288,8 @@ namespace PelteVio.Mail
 			{
 				for(int i=0;i<whereparakeys.Length;i++)
 				{
-					CQueryWherePara para1=ParaDescription.GetWherePara(whereparakeys[i]);
-					where_sql.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+					CQueryWherePara wherepara=ParaDescription.GetWherePara(whereparakeys[i]);
+					where_sql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
 				where_sql.Remove(where_sql.Length-4,4);
 			}

@@ -88,8 +88,8 @@ namespace PelteVio.Pay
                 wherehql.Append(" where ");
                 for (int i = 0; i < wherekeylist.Length; i++)
                 {
-                    CQueryWherePara para2 = this.ParaDescription.GetWherePara(wherekeylist[i]);
-                    wherehql.Append(para2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para2.Operation) + " " + para2.ColumValue + " and ");
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeylist[i]);
+                    wherehql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wherehql.Remove(wherehql.Length - 4, 4);
             }
@@ -152,8 +152,8 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < wherekeylist.Length; i++)
                 {
-                    CQueryWherePara para2 = this.ParaDescription.GetWherePara(wherekeylist[i]);
-                    wherehql.Append(para2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para2.Operation) + " " + para2.ColumValue + " and ");
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeylist[i]);
+                    wherehql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wherehql.Remove(wherehql.Length - 4, 4);
             }

@@ -568,8 +568,8 @@ namespace PelteVio.Product
                 t_where.Append(" where ");
                 for (int i=0;i<t_list_where.Length;i++)
                 {
-                    CQueryWherePara para1 = ParaDescription.GetWherePara(t_list_where[i]);
-                    t_where.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+                    CQueryWherePara t_wherepara = ParaDescription.GetWherePara(t_list_where[i]);
+                    t_where.Append(t_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(t_wherepara.Operation) + " " + t_wherepara.ColumValue + " and ");
                 }
                 t_where.Remove(t_where.Length-4,4);
             }
@@ -634,8 +634,8 @@ namespace PelteVio.Product
             {
                 for (int i=0;i<t_list_where.Length;i++)
                 {
-                    CQueryWherePara para1 = ParaDescription.GetWherePara(t_list_where[i]);
-                    t_where.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+                    CQueryWherePara t_wherepara = ParaDescription.GetWherePara(t_list_where[i]);
+                    t_where.Append(t_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(t_wherepara.Operation) + " " + t_wherepara.ColumValue + " and ");
                 }
                 t_where.Remove(t_where.Length-4,4);
             }

@@ -801,8 +801,8 @@ namespace PelteVio.Stock
                 showsb.Append("select ");
                 for (int i1 = 0; i1 < showkeys.Length; i1++)
                 {
-                    CQueryShowPara local1 = this.ParaDescription.GetShowPara(showkeys[i1]);
-                    showsb.Append(local1.ColumName.Name + " as " + local1.ShowColumName + ",");
+                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i1]);
+                    showsb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
                 showsb.Append(" from vs_Stock with (nolock) ");
@@ -816,8 +816,8 @@ namespace PelteVio.Stock
                 wheresb.Append(" where ");
                 for (int i2 = 0; i2 < wherekeys.Length; i2++)
                 {
-                    CQueryWherePara local2 = this.ParaDescription.GetWherePara(wherekeys[i2]);
-                    wheresb.Append(local2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(local2.Operation) + " " + local2.ColumValue + " and ");
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[i2]);
+                    wheresb.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
             }
@@ -859,8 +859,8 @@ namespace PelteVio.Stock
             {
                 for (int i1 = 0; i1 < showkeys.Length; i1++)
                 {
-                    CQueryShowPara local1 = this.ParaDescription.GetShowPara(showkeys[i1]);
-                    showsb.Append(local1.ColumName.Name + " as " + local1.ShowColumName + ",");
+                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i1]);
+                    showsb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
             }
@@ -872,8 +872,8 @@ namespace PelteVio.Stock
             {
                 for (int i2 = 0; i2 < wherekeys.Length; i2++)
                 {
-                    CQueryWherePara local2 = this.ParaDescription.GetWherePara(wherekeys[i2]);
-                    wheresb.Append(local2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(local2.Operation) + " " + local2.ColumValue + " and ");
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[i2]);
+                    wheresb.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
             }

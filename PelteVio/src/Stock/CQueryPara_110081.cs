@@ -110,8 +110,8 @@ namespace PelteVio.Stock
                 strSQL.Append("select ");
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara para1 = ParaDescription.GetShowPara(showkeys[i]);
-                    strSQL.Append(para1.ColumName.Name + " as " + para1.ShowColumName + ",");
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
+                    strSQL.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
 
                 }
                 strSQL.Remove(strSQL.Length - 1, 1);
@@ -126,8 +126,8 @@ namespace PelteVio.Stock
                 where.Append(" where ");
                 for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara para1 = ParaDescription.GetWherePara(wherekeys[i]);
-                    where.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+                    CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
+                    where.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
             }
@@ -177,8 +177,8 @@ namespace PelteVio.Stock
             {
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara para1 = ParaDescription.GetShowPara(showkeys[i]);
-                    strSQL.Append(para1.ColumName.Name + " as " + para1.ShowColumName + ",");
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
+                    strSQL.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 strSQL.Remove(strSQL.Length - 1, 1);
             }
@@ -190,8 +190,8 @@ namespace PelteVio.Stock
             {
                 for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara para1 = ParaDescription.GetWherePara(wherekeys[i]);
-                    where.Append(para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para1.Operation) + " " + para1.ColumValue + " and ");
+                    CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
+                    where.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
             }

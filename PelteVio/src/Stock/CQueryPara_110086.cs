@@ -485,7 +485,7 @@ namespace PelteVio.Stock
             StringBuilder builder = new StringBuilder();
             StringBuilder builder2 = new StringBuilder();
             string[] keys = base.ParaDescription.ShowKeys;
-            string[] strArray2 = base.ParaDescription.WhereKeys;
+            string[] whereKeys = base.ParaDescription.WhereKeys;
             if (keys.Length > 0)
             {
                 int index = 0;
@@ -503,15 +503,15 @@ namespace PelteVio.Stock
             {
                 builder.Append("select * from vo_StockPlanDetail with (nolock) ");
             }
-            if (strArray2.Length > 0)
+            if (whereKeys.Length > 0)
             {
-                int num2 = 0;
+                int whereIndex = 0;
                 builder2.Append(" where ");
-                while (num2 < strArray2.Length)
+                while (whereIndex < whereKeys.Length)
                 {
-                    CQueryWherePara para2 = base.ParaDescription.GetWherePara(strArray2[num2]);
-                    builder2.Append(string.Concat(new object[] { para2.ColumName.Name, " ", ConvertClass.ConvertOperationMark(para2.Operation), " ", para2.ColumValue, " and " }));
-                    num2++;
+                    CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[whereIndex]);
+                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereIndex++;
                 }
                 builder2.Remove(builder2.Length - 4, 4);
             }
@@ -555,7 +555,7 @@ namespace PelteVio.Stock
             StringBuilder shows = new StringBuilder();
             StringBuilder wheres = new StringBuilder();
             string[] keys = base.ParaDescription.ShowKeys;
-            string[] strArray2 = base.ParaDescription.WhereKeys;
+            string[] whereKeys = base.ParaDescription.WhereKeys;
             if (keys.Length > 0)
             {
                 for (int i = 0; i < keys.Length; i++)
@@ -569,12 +569,12 @@ namespace PelteVio.Stock
             {
                 shows.Append("*");
             }
-            if (strArray2.Length > 0)
+            if (whereKeys.Length > 0)
             {
-                for (int j = 0; j < strArray2.Length; j++)
+                for (int j = 0; j < whereKeys.Length; j++)
                 {
-                    CQueryWherePara para2 = base.ParaDescription.GetWherePara(strArray2[j]);
-                    wheres.Append(string.Concat(new object[] { para2.ColumName.Name, " ", ConvertClass.ConvertOperationMark(para2.Operation), " ", para2.ColumValue, " and " }));
+                    CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
+                    wheres.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
                 wheres.Remove(wheres.Length - 4, 4);
             }
