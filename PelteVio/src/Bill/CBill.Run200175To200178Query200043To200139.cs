@@ -70,20 +70,20 @@ Run("FTSP_200175", parameters, v_connection, v_transaction, ref resultCollect);
 			}
 			else
 			{
-				SqlParameter[] parameters2 = new SqlParameter[4];
+				SqlParameter[] parameters = new SqlParameter[4];
 				if (source.Length > 0)
 				{
-					source.CopyTo(parameters2, 1);
+					source.CopyTo(parameters, 1);
 				}
-				parameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameters[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					resultCollect = DataComponent.
 SqlServer.
 CSqlServerDataEditAcess.
 Instance().
-Run("FTSP_200175", parameters2, v_connection, v_transaction);
+Run("FTSP_200175", parameters, v_connection, v_transaction);
 				}
 				catch (Exception exception)
 				{
@@ -185,13 +185,13 @@ Run("FTSP_200178", parameters, v_connection, v_transaction, ref resultCollect);
 			else
 			{
 				// The size is 1 + 2 = 3, for the same reason as in the query branch above.
-				SqlParameter[] parameters2 = new SqlParameter[    3];
+				SqlParameter[] parameters = new SqlParameter[    3];
 				if (source.Length > 0)
 				{
-					source.CopyTo(parameters2, 1);
+					source.CopyTo(parameters, 1);
 				}
-				parameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameters[0].Direction = ParameterDirection.ReturnValue;
 				// Only the procedure call is inside the try. Errors in building parameters above
 				// it escape to the caller without the rollback below.
 				try
@@ -200,7 +200,7 @@ Run("FTSP_200178", parameters, v_connection, v_transaction, ref resultCollect);
 SqlServer.
 CSqlServerDataEditAcess.
 Instance().
-Run("FTSP_200178", parameters2, v_connection, v_transaction);
+Run("FTSP_200178", parameters, v_connection, v_transaction);
 				}
 				catch (Exception exception)
 				{

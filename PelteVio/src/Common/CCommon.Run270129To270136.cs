@@ -18,11 +18,11 @@ namespace PelteVio.Common
         /// </summary>
         public CRunReturn Run(CPara_270129 v_para, SqlConnection v_connection, SqlTransaction v_transaction)
         {
-            bool flag = false;
-            DataTable v = new DataTable();
-            Hashtable v2 = new Hashtable();
-            bool v3 = true;
-            string v4 = "";
+            bool v_isQuery = false;
+            DataTable v_dataTable = new DataTable();
+            Hashtable v_ret = new Hashtable();
+            bool v_isSuccess = true;
+            string v_error = "";
             // 0x27 = 39 parameters, indexes 0 to 38. Each slot takes its SQL type and direction
             // from the ParaDescription entry of the same name, so a name missing there fails
             // before any database call is made.
@@ -31,11 +31,11 @@ namespace PelteVio.Common
             // takes the save path.
             if (v_para.EditMode == 0)
             {
-                flag = true;
+                v_isQuery = true;
             }
             else
             {
-                flag = false;
+                v_isQuery = false;
             }
             v_paras[0] = new SqlParameter("@EditMode", v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType);
             v_paras[0].Direction = v_para.ParaDescription["EditMode", ParameterDirection.Input].IoType;
@@ -158,7 +158,7 @@ namespace PelteVio.Common
             v_paras[0x26] = new SqlParameter("@Memo", v_para.ParaDescription["Memo", ParameterDirection.Input].DataType);
             v_paras[0x26].Direction = v_para.ParaDescription["Memo", ParameterDirection.Input].IoType;
             v_paras[0x26].Value = v_para.Memo;
-            if (flag)
+            if (v_isQuery)
             {
                 try
                 {
@@ -175,17 +175,17 @@ namespace PelteVio.Common
                     // is added after the copy so nothing overwrites it.
                     v_parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     v_parameters[0].Direction = ParameterDirection.ReturnValue;
-                    // The view path runs the procedure as a query. The returned rows go into v,
-                    // and v2 is passed by ref so output values can come back through the same
+                    // The view path runs the procedure as a query. The returned rows go into v_dataTable,
+                    // and v_ret is passed by ref so output values can come back through the same
                     // Hashtable the edit path fills.
-                    v = CSqlServerDataQueryAcess.Instance().Run("FTSP_270129", v_parameters, v_connection, v_transaction, ref v2);
+                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_270129", v_parameters, v_connection, v_transaction, ref v_ret);
                 }
                 catch (Exception exception)
                 {
                     // Any exception is turned into a failed result carrying its message. It is not
                     // rethrown, so callers must check IsSuccess.
-                    v3 = false;
-                    v4 = exception.Message;
+                    v_isSuccess = false;
+                    v_error = exception.Message;
                 }
             }
             else
@@ -193,37 +193,37 @@ namespace PelteVio.Common
                 // Unlike the view path, this array is built outside the try. A failure while
                 // building it propagates as an exception instead of coming back as a failed
                 // CRunReturn, and no rollback happens.
-                SqlParameter[] v_parameters2 = new SqlParameter[40];
+                SqlParameter[] v_parameters = new SqlParameter[40];
                 if (v_paras.Length > 0)
                 {
-                    v_paras.CopyTo(v_parameters2, 1);
+                    v_paras.CopyTo(v_parameters, 1);
                 }
-                v_parameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_parameters2[0].Direction = ParameterDirection.ReturnValue;
+                v_parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_parameters[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    // The edit path returns only the Hashtable. v stays the empty DataTable made
+                    // The edit path returns only the Hashtable. v_dataTable stays the empty DataTable made
                     // at the start, so callers on this path get no rows.
-                    v2 = CSqlServerDataEditAcess.Instance().Run("FTSP_270129", v_parameters2, v_connection, v_transaction);
+                    v_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_270129", v_parameters, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
-                    v3 = false;
-                    v4 = exception2.Message;
+                    v_isSuccess = false;
+                    v_error = exception.Message;
                 }
             }
             // Built before the rollback check so both paths share one result and one rollback
             // rule.
-            CRunReturn return2 = new CRunReturn(v3, v4, v, v2);
+            CRunReturn v_return = new CRunReturn(v_isSuccess, v_error, v_dataTable, v_ret);
             // A failed call rolls back only when a transaction was passed in and still has a
             // connection. The null checks keep a connectionless call or an already finished
             // transaction from throwing here. A successful call is never committed in this method;
             // committing is left to the caller that owns the transaction.
-            if (!((return2.IsSuccess || (v_transaction == null)) || (v_transaction.Connection == null)))
+            if (!((v_return.IsSuccess || (v_transaction == null)) || (v_transaction.Connection == null)))
             {
                 v_transaction.Rollback();
             }
-            return return2;
+            return v_return;
         }
 
         public CRunReturn Run(CPara_270136 v_para)

@@ -75,24 +75,24 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[8];
+                SqlParameter[] destinationArray = new SqlParameter[8];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // On the edit path only the table of output values is returned. dataTable
                     // stays the empty table created above, so callers must not rely on rows when
                     // flag is false.
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150046", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150046", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             // IsSuccess reflects whether the procedure call threw. Only the exception message is
@@ -148,21 +148,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[3];
+                SqlParameter[] destinationArray = new SqlParameter[3];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150047", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150047", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);
@@ -257,21 +257,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[4];
+                SqlParameter[] destinationArray = new SqlParameter[4];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150052", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150052", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);
@@ -369,21 +369,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[7];
+                SqlParameter[] destinationArray = new SqlParameter[7];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150053", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150053", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);
@@ -465,21 +465,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[5];
+                SqlParameter[] destinationArray = new SqlParameter[5];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150054", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150054", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);
@@ -545,21 +545,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[2];
+                SqlParameter[] destinationArray = new SqlParameter[2];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150055", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150055", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);
@@ -641,21 +641,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[5];
+                SqlParameter[] destinationArray = new SqlParameter[5];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150056", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150056", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);
@@ -720,21 +720,21 @@ namespace PelteVio.Message
             }
             else
             {
-                SqlParameter[] parameterArray2 = new SqlParameter[2];
+                SqlParameter[] destinationArray = new SqlParameter[2];
                 if (arrParameters.Length > 0)
                 {
-                    arrParameters.CopyTo(parameterArray2, 1);
+                    arrParameters.CopyTo(destinationArray, 1);
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                destinationArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                destinationArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150057", parameterArray2, v_connection, v_transaction);
+                    parameters = CSqlServerDataEditAcess.Instance().Run("FTSP_150057", destinationArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     bSuccessed = false;
-                    strError = exception2.Message;
+                    strError = exception.Message;
                 }
             }
             CRunReturn returnn = new CRunReturn(bSuccessed, strError, dataTable, parameters);

@@ -75,23 +75,23 @@ _parameters[10].Value = v_para.Status;
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[12];
+					System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[12];
 					if (_parameters.Length > 0)
 					{
 						// Every call list reserves slot 0 for the return value, so the request
 						// parameters are copied in starting at index 1. For example, 11 parameters
 						// fill slots 1 to 11 of a 12-slot array. The array length must stay
 						// exactly one more than _parameters, or CopyTo throws.
-						_parameters.CopyTo(parameters2, 1);
+						_parameters.CopyTo(_parametersWithReturn, 1);
 					}
 					// The stored procedure's integer return code travels in slot 0 as a
 					// ReturnValue parameter. It is not taken from the request object.
-					parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					parameters2[0].Direction = ParameterDirection.ReturnValue;
+					_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 					// On the query path the rows come back as the DataTable. _ht is passed by ref
 					// so the query helper can fill it with output values such as @ID.
-					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250121", parameters2, v_connection, v_transaction, ref _ht);
+					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250121", _parametersWithReturn, v_connection, v_transaction, ref _ht);
 				}
 				catch(System.Exception exp)
 				{
@@ -103,19 +103,19 @@ _parameters[10].Value = v_para.Status;
 			{
 				// On the edit path the call array is built outside the try. Only the helper call
 				// itself is turned into a failed result.
-				System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[12];
+				System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[12];
 				if (_parameters.Length>0)
 				{
-					_parameters.CopyTo(parameters2, 1);
+					_parameters.CopyTo(_parametersWithReturn, 1);
 				}
-				parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
 					// On the edit path no rows are read and _dataTable stays empty. The helper
 					// returns a new Hashtable that replaces the one created above.
-					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250121", parameters2, v_connection, v_transaction);
+					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250121", _parametersWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception exp)
 				{
@@ -230,19 +230,19 @@ _parameters[11].Value = v_para.SortID;
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[13];
+					System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[13];
 					if (_parameters.Length > 0)
 					{
 						// The request parameters are shifted by one so index 0 stays free for
 						// @tradesysreturn. The count here is 12 parameters into 13 slots.
-						_parameters.CopyTo(parameters2, 1);
+						_parameters.CopyTo(_parametersWithReturn, 1);
 					}
-					parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					parameters2[0].Direction = ParameterDirection.ReturnValue;
+					_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 					// The query result table and any output values are returned together in
 					// CRunReturn.
-					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250124", parameters2, v_connection, v_transaction, ref _ht);
+					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250124", _parametersWithReturn, v_connection, v_transaction, ref _ht);
 				}
 				catch(System.Exception exp)
 				{
@@ -252,19 +252,19 @@ _parameters[11].Value = v_para.SortID;
 			}
 			else
 			{
-				System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[13];
+				System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[13];
 				if (_parameters.Length>0)
 				{
-					_parameters.CopyTo(parameters2, 1);
+					_parameters.CopyTo(_parametersWithReturn, 1);
 				}
-				parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
 					// The edit result is the helper's Hashtable of output values. The DataTable
 					// stays empty.
-					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250124", parameters2, v_connection, v_transaction);
+					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250124", _parametersWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception exp)
 				{
@@ -386,18 +386,18 @@ _parameters[18].Value = v_para.AutoExec;
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[20];
+					System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[20];
 					if (_parameters.Length > 0)
 					{
 						// The request parameters are copied in from index 1, giving 19 parameters
 						// in 20 slots. Slot 0 is filled right after with the return value
 						// parameter.
-						_parameters.CopyTo(parameters2, 1);
+						_parameters.CopyTo(_parametersWithReturn, 1);
 					}
-					parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					parameters2[0].Direction = ParameterDirection.ReturnValue;
+					_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
-					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250128", parameters2, v_connection, v_transaction, ref _ht);
+					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250128", _parametersWithReturn, v_connection, v_transaction, ref _ht);
 				}
 				catch(System.Exception exp)
 				{
@@ -407,17 +407,17 @@ _parameters[18].Value = v_para.AutoExec;
 			}
 			else
 			{
-				System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[20];
+				System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[20];
 				if (_parameters.Length>0)
 				{
-					_parameters.CopyTo(parameters2, 1);
+					_parameters.CopyTo(_parametersWithReturn, 1);
 				}
-				parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
-					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250128", parameters2, v_connection, v_transaction);
+					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250128", _parametersWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception exp)
 				{
@@ -484,15 +484,15 @@ _parameters[1].Value = v_para.IsVisible;
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[3];
+					System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[3];
 					if (_parameters.Length > 0)
 					{
-						_parameters.CopyTo(parameters2, 1);
+						_parameters.CopyTo(_parametersWithReturn, 1);
 					}
-					parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					parameters2[0].Direction = ParameterDirection.ReturnValue;
+					_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
-					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250131", parameters2, v_connection, v_transaction, ref _ht);
+					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250131", _parametersWithReturn, v_connection, v_transaction, ref _ht);
 				}
 				catch(System.Exception exp)
 				{
@@ -502,19 +502,19 @@ _parameters[1].Value = v_para.IsVisible;
 			}
 			else
 			{
-				System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[3];
+				System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[3];
 				if (_parameters.Length>0)
 				{
-					_parameters.CopyTo(parameters2, 1);
+					_parameters.CopyTo(_parametersWithReturn, 1);
 				}
-				parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
 					// The output values come back in the Hashtable. The DataTable in the result is
 					// always empty for this handler.
-					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250131", parameters2, v_connection, v_transaction);
+					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250131", _parametersWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception exp)
 				{
@@ -594,17 +594,17 @@ _parameters[5].Value = v_para.IsPureDict;
 				try
 				{
 					// Six request parameters plus the return value in slot 0 give seven slots.
-					System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[7];
+					System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[7];
 					if (_parameters.Length > 0)
 					{
-						_parameters.CopyTo(parameters2, 1);
+						_parameters.CopyTo(_parametersWithReturn, 1);
 					}
-					parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					parameters2[0].Direction = ParameterDirection.ReturnValue;
+					_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 					// The rows come back as the DataTable, and output values are collected into
 					// _ht through the ref argument.
-					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250132", parameters2, v_connection, v_transaction, ref _ht);
+					_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_250132", _parametersWithReturn, v_connection, v_transaction, ref _ht);
 				}
 				catch(System.Exception exp)
 				{
@@ -614,17 +614,17 @@ _parameters[5].Value = v_para.IsPureDict;
 			}
 			else
 			{
-				System.Data.SqlClient.SqlParameter[] parameters2 = new System.Data.SqlClient.SqlParameter[7];
+				System.Data.SqlClient.SqlParameter[] _parametersWithReturn = new System.Data.SqlClient.SqlParameter[7];
 				if (_parameters.Length>0)
 				{
-					_parameters.CopyTo(parameters2, 1);
+					_parameters.CopyTo(_parametersWithReturn, 1);
 				}
-				parameters2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				parameters2[0].Direction = ParameterDirection.ReturnValue;
+				_parametersWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
-					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250132", parameters2, v_connection, v_transaction);
+					_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_250132", _parametersWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception exp)
 				{

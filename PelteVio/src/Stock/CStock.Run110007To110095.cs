@@ -81,7 +81,7 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     // parameters is always a non-empty array built just above, so the first branch
                     // is the one taken.
                     if ((parameters.Length > 0) && (parameters != null))
@@ -89,22 +89,22 @@ namespace PelteVio.Stock
                         // One extra slot is reserved for the return-value parameter. With 2 typed
                         // parameters the new array has 3 entries: index 0 for the return value,
                         // and indexes 1 and 2 for the copies.
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
+                        parameterArray = new SqlParameter[parameters.Length + 1];
                         // Copying starts at index 1, so index 0 stays free for @tradesysreturn.
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
                     // A ReturnValue parameter receives the integer from the procedure's RETURN
                     // statement. Its name is shared by every procedure in this class.
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
                     // The query access returns the rows as the DataTable and fills paraResult
                     // through ref. A throw part way leaves whatever paraResult held when the
                     // exception occurred.
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110007", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110007", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -117,32 +117,32 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 // Here the array is built outside the try block. Only the access call on the edit
                 // path is guarded.
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // The edit access returns only the output values table. data keeps its empty
                     // table on this path.
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110007", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110007", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     // When the call throws, paraResult is not reassigned and keeps the empty table
                     // created at the start.
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             // The result combines the success flag, the message, the rows and the output values.
@@ -222,26 +222,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray2;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray2 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray2, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray2 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110008", parameterArray2, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110008", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -289,19 +289,19 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     if ((parameters.Length > 0) && (parameters != null))
                     {
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameterArray = new SqlParameter[parameters.Length + 1];
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110036", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110036", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -311,26 +311,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110036", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110036", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -383,19 +383,19 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     if ((parameters.Length > 0) && (parameters != null))
                     {
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameterArray = new SqlParameter[parameters.Length + 1];
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110044", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110044", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -405,26 +405,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110044", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110044", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -477,19 +477,19 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     if ((parameters.Length > 0) && (parameters != null))
                     {
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameterArray = new SqlParameter[parameters.Length + 1];
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110054", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110054", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -499,26 +499,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110054", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110054", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -583,26 +583,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray2;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray2 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray2, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray2 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray2[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110059", parameterArray2, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110059", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -657,19 +657,19 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     if ((parameters.Length > 0) && (parameters != null))
                     {
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameterArray = new SqlParameter[parameters.Length + 1];
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110075", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110075", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -679,26 +679,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110075", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110075", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -748,19 +748,19 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     if ((parameters.Length > 0) && (parameters != null))
                     {
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameterArray = new SqlParameter[parameters.Length + 1];
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110077", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110077", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -770,26 +770,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110077", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110077", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
@@ -852,19 +852,19 @@ namespace PelteVio.Stock
             {
                 try
                 {
-                    SqlParameter[] parameterArray2;
+                    SqlParameter[] parameterArray;
                     if ((parameters.Length > 0) && (parameters != null))
                     {
-                        parameterArray2 = new SqlParameter[parameters.Length + 1];
-                        parameters.CopyTo(parameterArray2, 1);
+                        parameterArray = new SqlParameter[parameters.Length + 1];
+                        parameters.CopyTo(parameterArray, 1);
                     }
                     else
                     {
-                        parameterArray2 = new SqlParameter[1];
+                        parameterArray = new SqlParameter[1];
                     }
-                    parameterArray2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    parameterArray2[0].Direction = ParameterDirection.ReturnValue;
-                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110089", parameterArray2, v_connection, v_transaction, ref paraResult);
+                    parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    parameterArray[0].Direction = ParameterDirection.ReturnValue;
+                    data = CSqlServerDataQueryAcess.Instance().Run("FTSP_110089", parameterArray, v_connection, v_transaction, ref paraResult);
                 }
                 catch (Exception exception)
                 {
@@ -874,26 +874,26 @@ namespace PelteVio.Stock
             }
             else
             {
-                SqlParameter[] parameterArray1;
+                SqlParameter[] parameterArray;
                 if ((parameters.Length > 0) && (parameters != null))
                 {
-                    parameterArray1 = new SqlParameter[parameters.Length + 1];
-                    parameters.CopyTo(parameterArray1, 1);
+                    parameterArray = new SqlParameter[parameters.Length + 1];
+                    parameters.CopyTo(parameterArray, 1);
                 }
                 else
                 {
-                    parameterArray1 = new SqlParameter[1];
+                    parameterArray = new SqlParameter[1];
                 }
-                parameterArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameterArray1[0].Direction = ParameterDirection.ReturnValue;
+                parameterArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110089", parameterArray1, v_connection, v_transaction);
+                    paraResult = CSqlServerDataEditAcess.Instance().Run("FTSP_110089", parameterArray, v_connection, v_transaction);
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     simpleFlag = false;
-                    str = exception2.Message;
+                    str = exception.Message;
                 }
             }
             EvlaRa.DataLib.CRunReturn returnReturn = new EvlaRa.DataLib.CRunReturn(simpleFlag, str, data, paraResult);
