@@ -170,19 +170,19 @@ namespace PelteVio.Bill
             {
                 // Same layout as the query path: 22 slots, with the return code first and the 21
                 // parameters at 1-21.
-                System.Data.SqlClient.SqlParameter[] sts1 = new System.Data.SqlClient.SqlParameter[22];
+                System.Data.SqlClient.SqlParameter[] p = new System.Data.SqlClient.SqlParameter[22];
                 if (sts.Length > 0)
                 {
-                    sts.CopyTo(sts1, 1);
+                    sts.CopyTo(p, 1);
                 }
-                sts1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                sts1[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                p[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                p[0].Direction = System.Data.ParameterDirection.ReturnValue;
 
                 try
                 {
                     // This path replaces oc with what the edit call returns and leaves result as
                     // the empty table created at the start.
-                    oc = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_310216", sts1, v_connection, v_transaction);
+                    oc = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_310216", p, v_connection, v_transaction);
                 }
                 catch (System.Exception er)
                 {

@@ -160,12 +160,12 @@ namespace PelteVio.Carry
 					///取得数据上下文
 					currenttable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300102", sqlParams_IsQuery, v_connection, v_transaction, ref outputtable);
 				}
-				catch (Exception exp1)
+				catch (Exception exp)
 				{
 					// Only the message is kept; the exception type and stack are dropped. A
 					// failure is reported through CRunReturn and is not rethrown.
 					currentissuccess = false;
-					currentexceptionstring = exp1.Message;
+					currentexceptionstring = exp.Message;
 				}
 			}
 			else
@@ -183,10 +183,10 @@ namespace PelteVio.Carry
 					///取得数据上下文
 					outputtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_300102", sqlParams_IsQuery, v_connection, v_transaction);
 				}
-				catch (Exception exp2)
+				catch (Exception exp)
 				{
 					currentissuccess = false;
-					currentexceptionstring = exp2.Message;
+					currentexceptionstring = exp.Message;
 				}                
 			}
 
@@ -333,10 +333,10 @@ namespace PelteVio.Carry
 					///取得数据上下文
 					currenttable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300103", sqlParams_IsQuery, v_connection, v_transaction, ref outputtable);
 				}
-				catch (Exception exp1)
+				catch (Exception exp)
 				{
 					currentissuccess = false;
-					currentexceptionstring = exp1.Message;
+					currentexceptionstring = exp.Message;
 				}
 			}
 			else
@@ -353,10 +353,10 @@ namespace PelteVio.Carry
 					///取得数据上下文
 					outputtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_300103", sqlParams_IsQuery, v_connection, v_transaction);
 				}
-				catch (Exception exp2)
+				catch (Exception exp)
 				{
 					currentissuccess = false;
-					currentexceptionstring = exp2.Message;
+					currentexceptionstring = exp.Message;
 				}                
 			}
 
@@ -501,10 +501,10 @@ namespace PelteVio.Carry
 					///取得数据上下文
 					currenttable = CSqlServerDataQueryAcess.Instance().Run("FTSP_300104", sqlParams_IsQuery, v_connection, v_transaction, ref outputtable);
 				}
-				catch (Exception exp1)
+				catch (Exception exp)
 				{
 					currentissuccess = false;
-					currentexceptionstring = exp1.Message;
+					currentexceptionstring = exp.Message;
 				}
 			}
 			else
@@ -521,10 +521,10 @@ namespace PelteVio.Carry
 					///取得数据上下文
 					outputtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_300104", sqlParams_IsQuery, v_connection, v_transaction);
 				}
-				catch (Exception exp2)
+				catch (Exception exp)
 				{
 					currentissuccess = false;
-					currentexceptionstring = exp2.Message;
+					currentexceptionstring = exp.Message;
 				}                
 			}
 

@@ -114,12 +114,12 @@ namespace PelteVio.Common
 					// returned table.
 					v_RuntimeTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_270143", v_parameters_1, v_connection, v_transaction, ref v_hashtable);
 				}
-				catch (Exception v_error_1)
+				catch (Exception v_exception)
 				{
 					// Any exception, including a SQL error raised by the procedure, ends up here
 					// as a failed result.
 					v_status = false;
-					v_error = v_error_1.Message;
+					v_error = v_exception.Message;
 				}
 
 			}
@@ -139,10 +139,10 @@ namespace PelteVio.Common
 					// above.
 					v_hashtable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_270143", v_parameters_2, v_connection, v_transaction);
 				}
-				catch (Exception v_error_2)
+				catch (Exception v_exception)
 				{
 					v_status = false;
-					v_error = v_error_2.Message;
+					v_error = v_exception.Message;
 				}
 
 			}
@@ -420,11 +420,11 @@ namespace PelteVio.Common
 					// set. The names and count above must match what FTSP_270146 declares.
 					v_RuntimeTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_270146", v_parameters_1, v_connection, v_transaction, ref v_hashtable);
 				}
-				catch (Exception v_error_1)
+				catch (Exception v_exception)
 				{
 					// The exception is swallowed and only its message is kept for the caller.
 					v_status = false;
-					v_error = v_error_1.Message;
+					v_error = v_exception.Message;
 				}
 			}
 			else
@@ -443,10 +443,10 @@ namespace PelteVio.Common
 					// stays empty.
 					v_hashtable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_270146", v_parameters_2, v_connection, v_transaction);
 				}
-				catch (Exception v_error_2)
+				catch (Exception v_exception)
 				{
 					v_status = false;
-					v_error = v_error_2.Message;
+					v_error = v_exception.Message;
 				}
 			}
 			CRunReturn v_runreturn = new CRunReturn(v_status, v_error, v_RuntimeTable, v_hashtable);

@@ -221,10 +221,10 @@ namespace PelteVio.Common
 				{
 					hashOutput = CSqlServerDataEditAcess.Instance().Run ("FTSP_270253", mySqlParameters, v_connection, v_transaction); 
 				}
-				catch (System.Exception ex2)
+				catch (System.Exception ex)
 				{
 					returnValue = false;
-					message = ex2.Message; 
+					message = ex.Message; 
 				}
 			}
 			// On failure, vdt_Value is still an empty table, so callers never receive a null
@@ -378,10 +378,10 @@ namespace PelteVio.Common
 				{
 					hashOutput = CSqlServerDataEditAcess.Instance().Run ("FTSP_270254", mySqlParameters, v_connection, v_transaction); 
 				}
-				catch (System.Exception ex2)
+				catch (System.Exception ex)
 				{
 					returnValue = false;
-					message = ex2.Message; 
+					message = ex.Message; 
 				}
 			}
 			CRunReturn rtn=new CRunReturn(returnValue, message, vdt_Value, hashOutput);

@@ -248,51 +248,51 @@ namespace PelteVio.Common
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
 		{			
-			StringBuilder s= new StringBuilder();
-			StringBuilder s1= new StringBuilder();
+			StringBuilder s_showsql= new StringBuilder();
+			StringBuilder s_wheresql= new StringBuilder();
 			string[] s_showkeys = ParaDescription.ShowKeys;
 			string[] s_wherekeys = ParaDescription.WhereKeys;
  			
 			if (s_showkeys.Length>0 )
 			{
-				s.Append("select "); 			
+				s_showsql.Append("select "); 			
 				for(int i=0;i<s_showkeys.Length;i++)
 				{
 					CQueryShowPara showpara= ParaDescription.GetShowPara(s_showkeys[i]);
-					s.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
+					s_showsql.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
 				}
-				s.Remove(s.Length-1, 1);
-				s.Append(" from vs_PackingList_CarryDetail with (nolock) ");
+				s_showsql.Remove(s_showsql.Length-1, 1);
+				s_showsql.Append(" from vs_PackingList_CarryDetail with (nolock) ");
 			}
 			else
 			{
-				s.Append( "select * from vs_PackingList_CarryDetail with (nolock) ");
+				s_showsql.Append( "select * from vs_PackingList_CarryDetail with (nolock) ");
 			}
  
 			if (s_wherekeys.Length>0 )
 			{
-				s1.Append(" where "); 				
+				s_wheresql.Append(" where "); 				
 				for(int i = 0; i < s_wherekeys.Length; i++)
 				{
 					CQueryWherePara wherepara=ParaDescription.GetWherePara(s_wherekeys[i]);
-					s1.Append( wherepara.ColumName.Name + " " +ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+  wherepara.ColumValue + " and " );
+					s_wheresql.Append( wherepara.ColumName.Name + " " +ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+  wherepara.ColumValue + " and " );
 				}
-				s1.Remove(s1.Length-4,4);
+				s_wheresql.Remove(s_wheresql.Length-4,4);
 			}
 	
 			if(OtherWhere.Trim()!="")
 			{
-				if ( s1.Length > 0 )
+				if ( s_wheresql.Length > 0 )
 				{
-					s1.Append( " and " + OtherWhere);
+					s_wheresql.Append( " and " + OtherWhere);
 				}
 				else
 				{
-					s1.Append(" where " + OtherWhere);
+					s_wheresql.Append(" where " + OtherWhere);
 				}
 			}
 
-            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(s.ToString() + s1.ToString() + " " + v_sort, v_connection);
+            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(s_showsql.ToString() + s_wheresql.ToString() + " " + v_sort, v_connection);
 
 			return dt;
 		} 
@@ -322,8 +322,8 @@ namespace PelteVio.Common
 				}
 			}
 
-			StringBuilder s=new StringBuilder();
-			StringBuilder s1=new StringBuilder();
+			StringBuilder s_showsql=new StringBuilder();
+			StringBuilder s_wheresql=new StringBuilder();
 			string[] s_showkeys = ParaDescription.ShowKeys;
 			string[] s_wherekeys = ParaDescription.WhereKeys;
  			
@@ -332,13 +332,13 @@ namespace PelteVio.Common
 				for(int i=0;i<s_showkeys.Length;i++)
 				{
 					CQueryShowPara showpara= ParaDescription.GetShowPara(s_showkeys[i]);
-					s.Append( showpara.ColumName.Name + " as " + showpara.ShowColumName + "," );
+					s_showsql.Append( showpara.ColumName.Name + " as " + showpara.ShowColumName + "," );
 				}
-				s.Remove(s.Length-1, 1);
+				s_showsql.Remove(s_showsql.Length-1, 1);
 			}
 			else
 			{
-				s.Append( "*");
+				s_showsql.Append( "*");
 			}
 			
 			if (s_wherekeys.Length>0 )
@@ -346,24 +346,24 @@ namespace PelteVio.Common
 				for(int i = 0; i < s_wherekeys.Length; i++)
 				{
 					CQueryWherePara wherepara=ParaDescription.GetWherePara(s_wherekeys[i]);
-					s1.Append( wherepara.ColumName.Name + " " +ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+  wherepara.ColumValue + " and " );
+					s_wheresql.Append( wherepara.ColumName.Name + " " +ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+  wherepara.ColumValue + " and " );
 				}
-				s1.Remove(s1.Length-4,4);
+				s_wheresql.Remove(s_wheresql.Length-4,4);
 			}
 
 			if(OtherWhere.Trim()!="")
 			{
-				if ( s1.Length > 0 )
+				if ( s_wheresql.Length > 0 )
 				{
-					s1.Append( " and " + OtherWhere);
+					s_wheresql.Append( " and " + OtherWhere);
 				}
 				else
 				{
-					s1.Append(OtherWhere);
+					s_wheresql.Append(OtherWhere);
 				}
 			}
 			
-            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_PackingList_CarryDetail", s1.ToString(), s.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_PackingList_CarryDetail", s_wheresql.ToString(), s_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 
 			return dt; 			
 		} 

@@ -716,8 +716,8 @@ namespace PelteVio.Contract
 				sb.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara v1=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
-					sb.Append(v1.ColumName.Name+" as "+v1.ShowColumName+",");
+					CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				sb.Remove(sb.Length-1,1);
 				sb.Append(" from vo_Stock_Product_Contract with (nolock) ");
@@ -732,8 +732,8 @@ namespace PelteVio.Contract
 				sb2.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara v1=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
-					sb2.Append(v1.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v1.Operation)+" "+v1.ColumValue+" and ");
+					CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					sb2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
 				sb2.Remove(sb2.Length-4,4);
 			}
@@ -787,8 +787,8 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara v1=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
-					sb.Append(v1.ColumName.Name+" as "+v1.ShowColumName+",");
+					CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				sb.Remove(sb.Length-1,1);
 			}
@@ -801,8 +801,8 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara v1=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
-					sb2.Append(v1.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v1.Operation)+" "+v1.ColumValue+" and ");
+					CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					sb2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
 				sb2.Remove(sb2.Length-4,4);
 			}

@@ -173,12 +173,12 @@ if(IsAdd)
 					// DataTable and fills v_output through the ref argument.
 					v_return = CSqlServerDataQueryAcess.Instance().Run("FTSP_180186",v_sqlparameters2,  v_connection, v_transaction,ref v_output);
 					}
-				catch(Exception v_exception1)
+				catch(Exception v_exception)
 					{
 						// Only the exception message is kept. The exception is not rethrown, so
 						// callers must check IsSuccess.
 						v_success = false;
-						v_errmess = v_exception1.Message;
+						v_errmess = v_exception.Message;
 					}
 			}
 			else
@@ -196,10 +196,10 @@ if(IsAdd)
 					// DataTable made at the top of the method.
 					v_output = CSqlServerDataEditAcess.Instance().Run("FTSP_180186",v_sqlparameters3, v_connection, v_transaction);
 				}
-				catch (Exception v_exception2)
+				catch (Exception v_exception)
 				{
 					v_success = false;
-					v_errmess = v_exception2.Message;
+					v_errmess = v_exception.Message;
 				}
 			}
 
@@ -323,10 +323,10 @@ if(IsAdd)
 					// same as for FTSP_180186.
 					v_return = CSqlServerDataQueryAcess.Instance().Run("FTSP_180187",v_sqlparameters2,  v_connection, v_transaction,ref v_output);
 					}
-				catch(Exception v_exception1)
+				catch(Exception v_exception)
 					{
 						v_success = false;
-						v_errmess = v_exception1.Message;
+						v_errmess = v_exception.Message;
 					}
 			}
 			else
@@ -343,10 +343,10 @@ if(IsAdd)
 					// On edit, only the outputs come back, and v_return stays empty.
 					v_output = CSqlServerDataEditAcess.Instance().Run("FTSP_180187",v_sqlparameters3, v_connection, v_transaction);
 				}
-				catch (Exception v_exception2)
+				catch (Exception v_exception)
 				{
 					v_success = false;
-					v_errmess = v_exception2.Message;
+					v_errmess = v_exception.Message;
 				}
 			}
 
@@ -417,10 +417,10 @@ if(IsAdd)
 
 					v_return = CSqlServerDataQueryAcess.Instance().Run("FTSP_180193",v_sqlparameters2,  v_connection, v_transaction,ref v_output);
 					}
-				catch(Exception v_exception1)
+				catch(Exception v_exception)
 					{
 						v_success = false;
-						v_errmess = v_exception1.Message;
+						v_errmess = v_exception.Message;
 					}
 			}
 			else
@@ -437,10 +437,10 @@ if(IsAdd)
 					// The outputs from this call are the only data returned to the caller.
 					v_output = CSqlServerDataEditAcess.Instance().Run("FTSP_180193",v_sqlparameters3, v_connection, v_transaction);
 				}
-				catch (Exception v_exception2)
+				catch (Exception v_exception)
 				{
 					v_success = false;
-					v_errmess = v_exception2.Message;
+					v_errmess = v_exception.Message;
 				}
 			}
 

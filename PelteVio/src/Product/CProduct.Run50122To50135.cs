@@ -106,10 +106,10 @@ namespace PelteVio.Product
                     // stays empty here.
                     v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50122", array3, v_connection, v_transaction);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     isSuccess = false;
-                    message = ex2.Message;
+                    message = ex.Message;
                 }
             }
             CRunReturn c = new CRunReturn(isSuccess, message, dataTable, v_hashtable);
@@ -233,10 +233,10 @@ namespace PelteVio.Product
                 {
                     v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50125", array3, v_connection, v_transaction);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     isSuccess = false;
-                    message = ex2.Message;
+                    message = ex.Message;
                 }
             }
             CRunReturn c = new CRunReturn(isSuccess, message, dataTable, v_hashtable);
@@ -317,10 +317,10 @@ namespace PelteVio.Product
                 {
                     v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50126", array3, v_connection, v_transaction);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     isSuccess = false;
-                    message = ex2.Message;
+                    message = ex.Message;
                 }
             }
             CRunReturn c = new CRunReturn(isSuccess, message, dataTable, v_hashtable);
@@ -413,10 +413,10 @@ namespace PelteVio.Product
                 {
                     v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50127", array3, v_connection, v_transaction);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     isSuccess = false;
-                    message = ex2.Message;
+                    message = ex.Message;
                 }
             }
             CRunReturn c = new CRunReturn(isSuccess, message, dataTable, v_hashtable);
@@ -518,10 +518,10 @@ namespace PelteVio.Product
                 {
                     v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50131", array3, v_connection, v_transaction);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     isSuccess = false;
-                    message = ex2.Message;
+                    message = ex.Message;
                 }
             }
             CRunReturn c = new CRunReturn(isSuccess, message, dataTable, v_hashtable);
@@ -611,10 +611,10 @@ namespace PelteVio.Product
                 {
                     v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50135", array3, v_connection, v_transaction);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     isSuccess = false;
-                    message = ex2.Message;
+                    message = ex.Message;
                 }
             }
             // The result carries the success flag, the message, the DataTable (empty on the edit
