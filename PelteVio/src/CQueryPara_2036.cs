@@ -123,7 +123,7 @@ public class CQueryPara_2036 : CQueryParaBase
 			  {v_showsql_sb.Append ("select ");
 			      for (int i=0;i<v_showkeys.Length ;i++)
 			      {
-				  	CQueryShowPara v_sp=(CQueryShowPara)ParaDescription.GetShowPara (v_showkeys[i]);
+				  	CQueryShowPara v_sp=ParaDescription.GetShowPara (v_showkeys[i]);
 			      	  v_showsql_sb.Append (v_sp.ColumName.Name + " as " + v_sp.ShowColumName + ",");
 			      }
 			       v_showsql_sb.Remove (v_showsql_sb.Length-1,1);
@@ -137,7 +137,7 @@ public class CQueryPara_2036 : CQueryParaBase
 			   { v_wheresql_sb.Append (" where ");
 			      for (int i=0;i<v_wherekeys.Length ;i++)
 			      {
-      			  			CQueryWherePara v_wp= (CQueryWherePara)ParaDescription.GetWherePara (v_wherekeys[i]);
+      			  			CQueryWherePara v_wp= ParaDescription.GetWherePara (v_wherekeys[i]);
 			      	  v_wheresql_sb.Append (v_wp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wp.Operation)+" '"+(v_wp.ColumValue ?? "").Replace("'","''")+"'"+" and ");
 			      }
 			      v_wheresql_sb.Remove (v_wheresql_sb.Length -4,4);
@@ -188,7 +188,7 @@ public class CQueryPara_2036 : CQueryParaBase
 			   { 
 			      for (int i=0;i<v_showkeys.Length ;i++)
 			      {
-				  	CQueryShowPara v_sp=(CQueryShowPara)ParaDescription.GetShowPara (v_showkeys[i]);
+				  	CQueryShowPara v_sp=ParaDescription.GetShowPara (v_showkeys[i]);
 			      	  v_showsql_sb.Append (v_sp.ColumName.Name + " as " + v_sp.ShowColumName + ",");
 			      }
 			       v_showsql_sb.Remove (v_showsql_sb.Length-1,1);
@@ -201,7 +201,7 @@ public class CQueryPara_2036 : CQueryParaBase
 			   { 
       			   	for (int i=0;i<v_wherekeys.Length ;i++)
 			      {
-	  			CQueryWherePara v_wp=(CQueryWherePara)ParaDescription.GetWherePara (v_wherekeys[i]);
+	  			CQueryWherePara v_wp=ParaDescription.GetWherePara (v_wherekeys[i]);
 			      	  v_wheresql_sb.Append (v_wp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wp.Operation)+" '"+(v_wp.ColumValue ?? "").Replace("'","''")+"'"+" and ");
 			      }
 			      v_wheresql_sb.Remove (v_wheresql_sb.Length -4,4);

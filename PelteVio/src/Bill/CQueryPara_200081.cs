@@ -893,7 +893,7 @@ namespace PelteVio.Bill
                 v_showcolumn.Append("select ");
                 for (int i = 0; i < show_key.Length; i++)
                 {
-                    CQueryShowPara Para = (CQueryShowPara)ParaDescription.GetShowPara(show_key[i]);
+                    CQueryShowPara Para = ParaDescription.GetShowPara(show_key[i]);
                     v_showcolumn.Append(Para.ColumName.Name + " as " + Para.ShowColumName + ",");
                 }
                 v_showcolumn.Remove(v_showcolumn.Length - 1, 1);
@@ -912,7 +912,7 @@ namespace PelteVio.Bill
                 v_wherecolumn.Append(" where ");
                 for (int i = 0; i < where_key.Length; i++)
                 {
-                    CQueryWherePara Para = (CQueryWherePara)ParaDescription.GetWherePara(where_key[i]);
+                    CQueryWherePara Para = ParaDescription.GetWherePara(where_key[i]);
                     v_wherecolumn.Append(Para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(Para.Operation) + " " + Para.ColumValue + " and ");
                 }
                 v_wherecolumn.Remove(v_wherecolumn.Length - 4, 4);
@@ -993,7 +993,7 @@ namespace PelteVio.Bill
                     {
                         for (int i = 0; i < show_key.Length; i++)
                         {
-                            CQueryShowPara Para = (CQueryShowPara)ParaDescription.GetShowPara(show_key[i]);
+                            CQueryShowPara Para = ParaDescription.GetShowPara(show_key[i]);
                             v_showcolumn.Append(Para.ColumName.Name + " as " + Para.ShowColumName + ",");
                         }
                         v_showcolumn.Remove(v_showcolumn.Length - 1, 1);
@@ -1008,7 +1008,7 @@ namespace PelteVio.Bill
                     {
                         for (int i = 0; i < where_key.Length; i++)
                         {
-                            CQueryWherePara Para = (CQueryWherePara)ParaDescription.GetWherePara(where_key[i]);
+                            CQueryWherePara Para = ParaDescription.GetWherePara(where_key[i]);
                             v_wherecolumn.Append(Para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(Para.Operation) + " " + Para.ColumValue + " and ");
                         }
                         v_wherecolumn.Remove(v_wherecolumn.Length - 4, 4);

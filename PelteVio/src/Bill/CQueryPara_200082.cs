@@ -480,7 +480,7 @@ namespace PelteVio.Bill
                 strshow.Append("select ");
                 for(int i = 0 ; i < Skeys.Length ; i++ )
                 {
-                    CQueryShowPara s = (CQueryShowPara)this.ParaDescription.GetShowPara(Skeys[i]);
+                    CQueryShowPara s = this.ParaDescription.GetShowPara(Skeys[i]);
                     strshow.Append(s.ColumName.Name + " as " + s.ShowColumName + ",");
                 }
                 strshow.Remove(strshow.Length - 1, 1);
@@ -496,7 +496,7 @@ namespace PelteVio.Bill
                 strwhere.Append(" where ");
                 for (int i = 0; i < Wkeys.Length; i++)
                 {
-                    CQueryWherePara w = (CQueryWherePara)this.ParaDescription.GetWherePara(Wkeys[i]);
+                    CQueryWherePara w = this.ParaDescription.GetWherePara(Wkeys[i]);
                     strwhere.Append(w.ColumName.Name + " " + ConvertClass.ConvertOperationMark((OperationMark)w.Operation) + " "+ w.ColumValue + " and ");
                 }
                 strwhere.Remove(strwhere.Length - 4, 4);
@@ -560,7 +560,7 @@ namespace PelteVio.Bill
             {
                 for (int i = 0; i < Skeys.Length; i++)
                 {
-                    CQueryShowPara s = (CQueryShowPara)this.ParaDescription.GetShowPara(Skeys[i]);
+                    CQueryShowPara s = this.ParaDescription.GetShowPara(Skeys[i]);
                     strshow.Append(s.ColumName.Name + " as " + s.ShowColumName + ",");
                 }
                 strshow.Remove(strshow.Length - 1, 1);
@@ -574,7 +574,7 @@ namespace PelteVio.Bill
             {
                 for (int i = 0; i < Wkeys.Length; i++)
                 {
-                    CQueryWherePara w = (CQueryWherePara)this.ParaDescription.GetWherePara(Wkeys[i]);
+                    CQueryWherePara w = this.ParaDescription.GetWherePara(Wkeys[i]);
                     strwhere.Append(w.ColumName.Name + " " + ConvertClass.ConvertOperationMark((OperationMark)w.Operation) + " " + w.ColumValue + " and ");
                 }
                 strwhere.Remove(strwhere.Length - 4, 4);

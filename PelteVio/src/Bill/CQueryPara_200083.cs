@@ -178,7 +178,7 @@ namespace PelteVio.Bill
 				sql_show.Append("select "); 
 				for (int i = 0; i < showKeys.Length; i++) 
 				{ 
-					CQueryShowPara sPara = (CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]); 
+					CQueryShowPara sPara = ParaDescription.GetShowPara(showKeys[i]); 
 					sql_show.Append(sPara.ColumName.Name + " as " + sPara.ShowColumName + ","); 
 				} 
 				sql_show.Remove(sql_show.Length-1,1); 
@@ -194,7 +194,7 @@ namespace PelteVio.Bill
 				sql_where.Append(" where "); 
 				for (int i = 0; i < whereKeys.Length; i++) 
 				{ 
-					CQueryWherePara wPara = (CQueryWherePara)ParaDescription.GetWherePara(whereKeys[i]); 
+					CQueryWherePara wPara = ParaDescription.GetWherePara(whereKeys[i]); 
 					sql_where.Append(wPara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wPara.Operation) + " " + wPara.ColumValue + " and "); 
 				} 
 				sql_where.Remove(sql_where.Length-4,4); 
@@ -250,7 +250,7 @@ namespace PelteVio.Bill
 			{ 
 				for (int i = 0; i < showKeys.Length; i++) 
 				{ 
-					CQueryShowPara sPara = (CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]); 
+					CQueryShowPara sPara = ParaDescription.GetShowPara(showKeys[i]); 
 					sql_show.Append(sPara.ColumName.Name + " as " + sPara.ShowColumName + ","); 
 				} 
 				sql_show.Remove(sql_show.Length-1,1); 
@@ -264,7 +264,7 @@ namespace PelteVio.Bill
 			{ 
 				for (int i = 0; i < whereKeys.Length; i++) 
 				{ 
-					CQueryWherePara wPara = (CQueryWherePara)ParaDescription.GetWherePara(whereKeys[i]); 
+					CQueryWherePara wPara = ParaDescription.GetWherePara(whereKeys[i]); 
 					sql_where.Append(wPara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wPara.Operation) + " " + wPara.ColumValue + " and "); 
 				} 
 				sql_where.Remove(sql_where.Length-4,4); 

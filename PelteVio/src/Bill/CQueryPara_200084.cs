@@ -69,7 +69,7 @@ namespace PelteVio.Bill
 				sql_show.Append("select "); 
 				for (int i = 0; i < showKeys.Length; i++) 
 				{ 
-					CQueryShowPara sPara = (CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]); 
+					CQueryShowPara sPara = ParaDescription.GetShowPara(showKeys[i]); 
 					sql_show.Append(sPara.ColumName.Name + " as " + sPara.ShowColumName + ","); 
 				} 
 				sql_show.Remove(sql_show.Length-1,1); 
@@ -85,7 +85,7 @@ namespace PelteVio.Bill
 				sql_where.Append(" where "); 
 				for (int i = 0; i < whereKeys.Length; i++) 
 				{ 
-					CQueryWherePara wPara = (CQueryWherePara)ParaDescription.GetWherePara(whereKeys[i]); 
+					CQueryWherePara wPara = ParaDescription.GetWherePara(whereKeys[i]); 
 					sql_where.Append(wPara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wPara.Operation) + " " + wPara.ColumValue + " and "); 
 				} 
 				sql_where.Remove(sql_where.Length-4,4); 
@@ -141,7 +141,7 @@ namespace PelteVio.Bill
 			{ 
 				for (int i = 0; i < showKeys.Length; i++) 
 				{ 
-					CQueryShowPara sPara = (CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]); 
+					CQueryShowPara sPara = ParaDescription.GetShowPara(showKeys[i]); 
 					sql_show.Append(sPara.ColumName.Name + " as " + sPara.ShowColumName + ","); 
 				} 
 				sql_show.Remove(sql_show.Length-1,1); 
@@ -155,7 +155,7 @@ namespace PelteVio.Bill
 			{ 
 				for (int i = 0; i < whereKeys.Length; i++) 
 				{ 
-					CQueryWherePara wPara = (CQueryWherePara)ParaDescription.GetWherePara(whereKeys[i]); 
+					CQueryWherePara wPara = ParaDescription.GetWherePara(whereKeys[i]); 
 					sql_where.Append(wPara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wPara.Operation) + " " + wPara.ColumValue + " and "); 
 				} 
 				sql_where.Remove(sql_where.Length-4,4); 

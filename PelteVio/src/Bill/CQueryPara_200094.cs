@@ -71,7 +71,7 @@ namespace PelteVio.Bill
                 v_showsql.Append("select ");
                 for (int i = 0; i < v_show_keys.Length; i++)
                 {
-                    v_showpara = (EvlaRa.DataLib.CQueryShowPara)(this.ParaDescription.GetShowPara(v_show_keys[i]));
+                    v_showpara = this.ParaDescription.GetShowPara(v_show_keys[i]);
                     v_showsql.Append( v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_showsql.Remove(v_showsql.Length - 1, 1);
@@ -88,7 +88,7 @@ namespace PelteVio.Bill
                 v_wheresql.Append(" where ");
                 for (int i = 0; i < v_where_keys.Length; i++)
                 {
-                    v_wherepara = (EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(v_where_keys[i]);
+                    v_wherepara = this.ParaDescription.GetWherePara(v_where_keys[i]);
                     v_wheresql.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_wheresql.Remove(v_wheresql.Length - 4, 4);
@@ -140,7 +140,7 @@ namespace PelteVio.Bill
             {
                 for (int i = 0; i < v_show_keys.Length; i++)
                 {
-                    v_showpara = (EvlaRa.DataLib.CQueryShowPara)(this.ParaDescription.GetShowPara(v_show_keys[i]));
+                    v_showpara = this.ParaDescription.GetShowPara(v_show_keys[i]);
                     v_showsql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_showsql.Remove(v_showsql.Length - 1, 1);
@@ -155,7 +155,7 @@ namespace PelteVio.Bill
             {
                 for (int i = 0; i < v_where_keys.Length; i++)
                 {
-                    v_wherepara = (EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(v_where_keys[i]);
+                    v_wherepara = this.ParaDescription.GetWherePara(v_where_keys[i]);
                     v_wheresql.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_wheresql.Remove(v_wheresql.Length - 4, 4);

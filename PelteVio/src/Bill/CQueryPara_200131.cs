@@ -624,7 +624,7 @@ namespace PelteVio.Bill
 				v_ssql.Append("select ");
 				for(int i=0;i<l_showkeys.Length;i++)
 				{
-					CQueryShowPara v_keypara = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+					CQueryShowPara v_keypara = ParaDescription.GetShowPara(l_showkeys[i]);
 					v_ssql.Append(v_keypara.ColumName.Name+" as "+v_keypara.ShowColumName+",");
 				}
 				v_ssql.Remove(v_ssql.Length-1,1);
@@ -640,7 +640,7 @@ namespace PelteVio.Bill
 				v_twhere.Append(" where ");
 				for(int i=0;i<l_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_keypara = (CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]);
+					CQueryWherePara v_keypara = ParaDescription.GetWherePara(l_wherekeys[i]);
 					v_twhere.Append(v_keypara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_keypara.Operation)+" "+v_keypara.ColumValue+" and ");
 				}
 				v_twhere.Remove(v_twhere.Length-4,4);
@@ -706,7 +706,7 @@ namespace PelteVio.Bill
 			{
 				for(int i=0;i<l_showkeys.Length;i++)
 				{
-					CQueryShowPara v_keypara = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+					CQueryShowPara v_keypara = ParaDescription.GetShowPara(l_showkeys[i]);
 					v_ssql.Append(v_keypara.ColumName.Name+" as "+v_keypara.ShowColumName+",");
 				}
 				v_ssql.Remove(v_ssql.Length-1,1);
@@ -721,7 +721,7 @@ namespace PelteVio.Bill
 			{
 				for(int i=0;i<l_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_keypara = (CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]);
+					CQueryWherePara v_keypara = ParaDescription.GetWherePara(l_wherekeys[i]);
 					v_twhere.Append(v_keypara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_keypara.Operation)+" "+v_keypara.ColumValue+" and ");
 				}
 				v_twhere.Remove(v_twhere.Length-4,4);

@@ -800,7 +800,7 @@ namespace PelteVio.Bill
 				v_sqlselect.Append("select ");
 				for (int i = 0 ; i <v_shows.Length ; i++)
 				{
-					CQueryShowPara show = ((CQueryShowPara)(ParaDescription.GetShowPara(v_shows[i])));
+					CQueryShowPara show = ParaDescription.GetShowPara(v_shows[i]);
 					
 					v_sqlselect.Append(show.ColumName.Name +" as "+show.ShowColumName+ ",");
 					
@@ -819,7 +819,7 @@ namespace PelteVio.Bill
 				v_sqlwhere.Append(" where ");
 				for(int j = 0; j <v_wheres.Length ;j++)
 				{
-					CQueryWherePara where = ((CQueryWherePara)(ParaDescription.GetWherePara(v_wheres[j])));
+					CQueryWherePara where = ParaDescription.GetWherePara(v_wheres[j]);
 					v_sqlwhere.Append(where.ColumName.Name +" "+ConvertClass.ConvertOperationMark(where.Operation) +" " +where.ColumValue+" and ");
 				}
 				v_sqlwhere.Remove(v_sqlwhere.Length -4 , 4);
@@ -898,7 +898,7 @@ namespace PelteVio.Bill
 			{
 				for (int i = 0 ; i <v_shows.Length ; i++)
 				{
-					CQueryShowPara show = ((CQueryShowPara)(ParaDescription.GetShowPara(v_shows[i])));
+					CQueryShowPara show = ParaDescription.GetShowPara(v_shows[i]);
 					v_sqlselect.Append(show.ColumName.Name+" as "+show.ShowColumName+",");
 				}
 
@@ -913,7 +913,7 @@ namespace PelteVio.Bill
 			{
 				for(int j = 0; j <v_wheres.Length ;j++)
 				{
-					CQueryWherePara where = ((CQueryWherePara)(ParaDescription.GetWherePara(v_wheres[j])));
+					CQueryWherePara where = ParaDescription.GetWherePara(v_wheres[j]);
 					
 					v_sqlwhere.Append(where.ColumName.Name +" "+ConvertClass.ConvertOperationMark(where.Operation) +" " +where.ColumValue+" and ");
 				}

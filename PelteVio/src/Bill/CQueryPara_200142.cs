@@ -499,7 +499,7 @@ namespace PelteVio.Bill
 
 				for(int v_cnt=0; v_cnt<v_showkeys.Length;v_cnt++)
 				{
-					CQueryShowPara v_paracolumn=((CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[v_cnt]));
+					CQueryShowPara v_paracolumn=ParaDescription.GetShowPara(v_showkeys[v_cnt]);
 					v_sqltext_show.Append(v_paracolumn.ColumName.Name+" as "+v_paracolumn.ShowColumName+",");		
 				}
 
@@ -522,7 +522,7 @@ namespace PelteVio.Bill
 				
 				for(int v_cnt=0; v_cnt<v_wherekeys.Length;v_cnt++)
 				{
-					CQueryWherePara v_columnpara=((CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[v_cnt]));
+					CQueryWherePara v_columnpara=ParaDescription.GetWherePara(v_wherekeys[v_cnt]);
 					v_sqltext_where.Append(v_columnpara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_columnpara.Operation)+" " +v_columnpara.ColumValue +" and ");	
 				}
 
@@ -580,7 +580,7 @@ namespace PelteVio.Bill
 			{
 				for(int v_cnt=0; v_cnt<v_showkeys.Length;v_cnt++)
 				{
-					CQueryShowPara v_paracolumn=((CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[v_cnt]));
+					CQueryShowPara v_paracolumn=ParaDescription.GetShowPara(v_showkeys[v_cnt]);
 					v_sqltext_show.Append(v_paracolumn.ColumName.Name+" as "+v_paracolumn.ShowColumName+",");		
 				}
 
@@ -596,7 +596,7 @@ namespace PelteVio.Bill
 			{
 				for(int v_cnt=0; v_cnt<v_wherekeys.Length;v_cnt++)
 				{
-					CQueryWherePara v_columnpara=((CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[v_cnt]));
+					CQueryWherePara v_columnpara=ParaDescription.GetWherePara(v_wherekeys[v_cnt]);
 					v_sqltext_where.Append(v_columnpara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_columnpara.Operation)+" " +v_columnpara.ColumValue +" and ");	
 				}
 

@@ -86,7 +86,7 @@ public class CQueryPara_200144:CQueryParaBase
 				showbuilder.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara para=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara para=ParaDescription.GetShowPara(showkeys[i]);
 					showbuilder.Append(para.ColumName.Name + " as " + para.ShowColumName +",");
 				}
 				showbuilder.Remove(showbuilder.Length-1,1);
@@ -101,7 +101,7 @@ public class CQueryPara_200144:CQueryParaBase
 				wherebuilder.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara para=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara para=ParaDescription.GetWherePara(wherekeys[i]);
 					wherebuilder.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation)+ " " + para.ColumValue + " and ");
 				}
 				wherebuilder.Remove(wherebuilder.Length-4,4);
@@ -158,7 +158,7 @@ public class CQueryPara_200144:CQueryParaBase
 			{
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara para=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara para=ParaDescription.GetShowPara(showkeys[i]);
 					showbuilder.Append(para.ColumName.Name + " as " + para.ShowColumName +",");
 				}
 				showbuilder.Remove(showbuilder.Length-1,1);
@@ -171,7 +171,7 @@ public class CQueryPara_200144:CQueryParaBase
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara para=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara para=ParaDescription.GetWherePara(wherekeys[i]);
 					wherebuilder.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation)+ " " + para.ColumValue + " and ");
 				}
 				wherebuilder.Remove(wherebuilder.Length-4,4);

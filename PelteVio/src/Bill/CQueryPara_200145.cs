@@ -140,7 +140,7 @@ public class CQueryPara_200145:CQueryParaBase
 				showbuilder.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara para=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara para=ParaDescription.GetShowPara(showkeys[i]);
 					showbuilder.Append(para.ColumName.Name + " as " + para.ShowColumName +",");
 				}
 				showbuilder.Remove(showbuilder.Length-1,1);
@@ -155,7 +155,7 @@ public class CQueryPara_200145:CQueryParaBase
 				wherebuilder.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara para=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara para=ParaDescription.GetWherePara(wherekeys[i]);
 					wherebuilder.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation)+ " " + para.ColumValue + " and ");
 				}
 				wherebuilder.Remove(wherebuilder.Length-4,4);
@@ -212,7 +212,7 @@ public class CQueryPara_200145:CQueryParaBase
 			{
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara para=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara para=ParaDescription.GetShowPara(showkeys[i]);
 					showbuilder.Append(para.ColumName.Name + " as " + para.ShowColumName +",");
 				}
 				showbuilder.Remove(showbuilder.Length-1,1);
@@ -225,7 +225,7 @@ public class CQueryPara_200145:CQueryParaBase
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara para=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara para=ParaDescription.GetWherePara(wherekeys[i]);
 					wherebuilder.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation)+ " " + para.ColumValue + " and ");
 				}
 				wherebuilder.Remove(wherebuilder.Length-4,4);

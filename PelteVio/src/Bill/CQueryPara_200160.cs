@@ -444,7 +444,7 @@ namespace PelteVio.Bill
 			if(allshowkeys.Length>0){
 				v_sqlstr1.Append("select ");
 				for(int i=0;i<allshowkeys.Length;i++){
-					EvlaRa.DataLib.CQueryShowPara showkey = (EvlaRa.DataLib.CQueryShowPara)ParaDescription.GetShowPara(allshowkeys[i]);
+					EvlaRa.DataLib.CQueryShowPara showkey = ParaDescription.GetShowPara(allshowkeys[i]);
 					v_sqlstr1.Append(showkey.ColumName.Name+" as "+showkey.ShowColumName+",");
 				}
 				v_sqlstr1.Remove(v_sqlstr1.Length -1, 1);
@@ -457,7 +457,7 @@ namespace PelteVio.Bill
 			if(allwherekeys.Length>0){
 				v_sqlstr2.Append(" where ");
 				for(int i=0;i<allwherekeys.Length;i++){
-					EvlaRa.DataLib.CQueryWherePara wherekey = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(allwherekeys[i]);
+					EvlaRa.DataLib.CQueryWherePara wherekey = ParaDescription.GetWherePara(allwherekeys[i]);
 					v_sqlstr2.Append(wherekey.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherekey.Operation) + " " + wherekey.ColumValue + " and ");
 				}
 				v_sqlstr2.Remove(v_sqlstr2.Length - 4, 4);
@@ -502,7 +502,7 @@ namespace PelteVio.Bill
 			//拼接select部分
 			if(allshowkeys.Length>0){
 				for(int i=0;i<allshowkeys.Length;i++){
-					EvlaRa.DataLib.CQueryShowPara showkey = (EvlaRa.DataLib.CQueryShowPara)ParaDescription.GetShowPara(allshowkeys[i]);
+					EvlaRa.DataLib.CQueryShowPara showkey = ParaDescription.GetShowPara(allshowkeys[i]);
 					v_sqlstr1.Append(showkey.ColumName.Name+" as "+showkey.ShowColumName+",");
 				}
 				v_sqlstr1.Remove(v_sqlstr1.Length -1, 1);
@@ -513,7 +513,7 @@ namespace PelteVio.Bill
 			//拼接where部分
 			if(allwherekeys.Length>0){
 				for(int i=0;i<allwherekeys.Length;i++){
-					EvlaRa.DataLib.CQueryWherePara wherekey = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(allwherekeys[i]);
+					EvlaRa.DataLib.CQueryWherePara wherekey = ParaDescription.GetWherePara(allwherekeys[i]);
 					v_sqlstr2.Append(wherekey.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherekey.Operation) + " " + wherekey.ColumValue + " and ");
 				}
 				v_sqlstr2.Remove(v_sqlstr2.Length - 4, 4);

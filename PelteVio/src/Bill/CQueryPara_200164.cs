@@ -818,7 +818,7 @@ namespace PelteVio.Bill
 			{
 				if(i==0)
 					sql.Append("select ");
-				CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+				CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
 				sql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 			}
 			if(showkeys.Length>0){
@@ -832,7 +832,7 @@ namespace PelteVio.Bill
 			{
 				if(j==0)
 					where.Append(" where ");
-				CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[j]);
+				CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[j]);
 				where.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 			}
 			if(wherekeys.Length>0){
@@ -876,7 +876,7 @@ namespace PelteVio.Bill
 			if(showkeys.Length>0){		
 				for(i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
 					sql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}			
 				sql.Remove(sql.Length -1,1);
@@ -887,7 +887,7 @@ namespace PelteVio.Bill
 			if(wherekeys.Length>0){
 				for(j=0;j<wherekeys.Length;j++)
 				{
-					CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[j]);
+					CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[j]);
 					where.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
 				where.Remove(where.Length-4,4);

@@ -821,7 +821,7 @@ namespace PelteVio.Carry
             {
                 for (i = 0; i < l_show_keys.Length; i++)
                 {
-                    l_showpara = (CQueryShowPara)this.ParaDescription.GetShowPara(l_show_keys[i]);
+                    l_showpara = this.ParaDescription.GetShowPara(l_show_keys[i]);
                     l_sblColumName.Append(l_showpara.ColumName.Name + " as " + l_showpara.ShowColumName + ",");
 
                 }
@@ -837,7 +837,7 @@ namespace PelteVio.Carry
             {
                 for (j = 0; j < l_where_keys.Length; j++)
                 {
-                    l_wherepara = (CQueryWherePara)this.ParaDescription.GetWherePara(l_where_keys[j]);
+                    l_wherepara = this.ParaDescription.GetWherePara(l_where_keys[j]);
                     l_sblColumValue.Append(l_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_wherepara.Operation) + " " + l_wherepara.ColumValue + " and ");
 
                 }

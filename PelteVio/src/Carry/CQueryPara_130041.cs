@@ -832,7 +832,7 @@ namespace PelteVio.Carry
                 v_showstrings.Append("select ");
                 for (int a = 0; a < v_showkeys.Length; a++)
                 {
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[a]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[a]);
                     v_showstrings.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_showstrings.Remove(v_showstrings.Length - 1, 1);
@@ -848,7 +848,7 @@ namespace PelteVio.Carry
                 v_wherestrings.Append(" where ");
                 for (int b = 0; b < v_wherekeys.Length; b++)
                 {
-                    CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[b]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[b]);
                     v_wherestrings.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_wherestrings.Remove(v_wherestrings.Length - 4, 4);
@@ -916,7 +916,7 @@ namespace PelteVio.Carry
 			{
 				for(int a=0;a<v_showkeys.Length;a++)
 				{
-					CQueryShowPara v_showpara=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[a]);
+					CQueryShowPara v_showpara=ParaDescription.GetShowPara(v_showkeys[a]);
 					v_showstrings.Append(v_showpara.ColumName.Name+" as "+v_showpara.ShowColumName+",");
 				}
 				v_showstrings.Remove(v_showstrings.Length-1,1);
@@ -929,7 +929,7 @@ namespace PelteVio.Carry
 			{
 				for(int b=0;b<v_wherekeys.Length;b++)
 				{
-					CQueryWherePara v_wherepara=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[b]);
+					CQueryWherePara v_wherepara=ParaDescription.GetWherePara(v_wherekeys[b]);
 					v_wherestrings.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation)+" "+v_wherepara.ColumValue+" and ");
 				}
 				v_wherestrings.Remove(v_wherestrings.Length-4,4);

@@ -140,7 +140,7 @@ namespace PelteVio.Common
 				SelectSql.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
 					SelectSql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				SelectSql.Remove(SelectSql.Length-1,1);
@@ -155,7 +155,7 @@ namespace PelteVio.Common
 				WhereSql.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
 					WhereSql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " +wherepara.ColumValue+" and ");
 				}
 				WhereSql.Remove(WhereSql.Length-4,4);
@@ -205,7 +205,7 @@ namespace PelteVio.Common
 			{
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
 					SelectSql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");		
 				}
 				SelectSql.Remove(SelectSql.Length-1,1);
@@ -218,7 +218,7 @@ namespace PelteVio.Common
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
 					WhereSql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " +wherepara.ColumValue+" and ");
 				}
 				WhereSql.Remove(WhereSql.Length-4,4);
@@ -402,7 +402,7 @@ namespace PelteVio.Common
 				SelectSql.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
 					SelectSql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				SelectSql.Remove(SelectSql.Length-1,1);
@@ -417,7 +417,7 @@ namespace PelteVio.Common
 				WhereSql.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
 					WhereSql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " +wherepara.ColumValue+" and ");
 				}
 				WhereSql.Remove(WhereSql.Length-4,4);
@@ -467,7 +467,7 @@ namespace PelteVio.Common
 			{
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
 					SelectSql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");		
 				}
 				SelectSql.Remove(SelectSql.Length-1,1);
@@ -480,7 +480,7 @@ namespace PelteVio.Common
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
 					WhereSql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " +wherepara.ColumValue+" and ");
 				}
 				WhereSql.Remove(WhereSql.Length-4,4);

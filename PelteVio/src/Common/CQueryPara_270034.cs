@@ -172,7 +172,7 @@ namespace PelteVio.Common
 				showCondition.Append("select ");
 				for (int i = 0; i < showkeys.Length; i++)
 				{
-					CQueryShowPara showcolumn = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showcolumn = ParaDescription.GetShowPara(showkeys[i]);
 					showCondition.Append( showcolumn.ColumName.Name + " as " + showcolumn.ShowColumName + ",");
 				}
 				showCondition.Remove(showCondition.Length - 1, 1);
@@ -189,7 +189,7 @@ namespace PelteVio.Common
 				whereCondition.Append(" where ");
 				for (int i = 0; i < wherekeys.Length; i++)
 				{
-					CQueryWherePara wherecolumn = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherecolumn = ParaDescription.GetWherePara(wherekeys[i]);
                     whereCondition.Append(  wherecolumn.ColumName.Name + 
 						" " + ConvertClass.ConvertOperationMark(wherecolumn.Operation) + 
 						" " + wherecolumn.ColumValue + 
@@ -260,7 +260,7 @@ namespace PelteVio.Common
 			{
 				for (int i = 0; i < showkeys.Length; i++)
 				{
-					CQueryShowPara showcolumn = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showcolumn = ParaDescription.GetShowPara(showkeys[i]);
 					showCondition.Append(showcolumn.ColumName.Name + " as " + showcolumn.ShowColumName + ",");
 				}
 				showCondition.Remove(showCondition.Length - 1, 1);
@@ -275,7 +275,7 @@ namespace PelteVio.Common
 			{
 				for (int i = 0; i < wherekeys.Length; i++)
 				{
-					CQueryWherePara wherecolumn = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherecolumn = ParaDescription.GetWherePara(wherekeys[i]);
                    whereCondition.Append(wherecolumn.ColumName.Name + 
 						" " + ConvertClass.ConvertOperationMark(wherecolumn.Operation) + 
 						" " + wherecolumn.ColumValue + 

@@ -260,7 +260,7 @@ namespace PelteVio.Common
 				strb.Append("select ");
 				for (int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
 					strb.Append(showpara.ColumName.Name +" as "+showpara.ShowColumName +",");
 				}
 				strb.Remove(strb.Length-1,1);
@@ -275,7 +275,7 @@ namespace PelteVio.Common
 				strb_where.Append(" where ");
 				for (int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
 					strb_where.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation) +" " +wherepara.ColumValue +" and ");
 				}
 				strb_where.Remove(strb_where.Length-4,4);
@@ -326,7 +326,7 @@ namespace PelteVio.Common
 			{
 				for (int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
 					strb.Append(showpara.ColumName.Name +" as "+showpara.ShowColumName +",");
 				}
 				strb.Remove(strb.Length-1,1);
@@ -339,7 +339,7 @@ namespace PelteVio.Common
 			{
 				for (int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[i]);
 					strb_where.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation) +" " +wherepara.ColumValue +" and ");
 				}
 				strb_where.Remove(strb_where.Length-4,4);

@@ -389,7 +389,7 @@ namespace PelteVio.Common
 
 				for(int xx_i = 0 ; xx_i < xx_showKeys.Length ; xx_i ++)
 				{
-					CQueryShowPara xx_queryshow = (CQueryShowPara)ParaDescription.GetShowPara(xx_showKeys[xx_i]) ;
+					CQueryShowPara xx_queryshow = ParaDescription.GetShowPara(xx_showKeys[xx_i]) ;
 					xx_sqlStrings.Append(xx_queryshow.ColumName.Name + " as " + xx_queryshow.ShowColumName + ",") ;
 				}
 				xx_sqlStrings.Remove(xx_sqlStrings.Length - 1 , 1) ;
@@ -406,7 +406,7 @@ namespace PelteVio.Common
 				xx_whereStrings.Append(" where " ) ;
 				for(int xx_i = 0 ; xx_i < xx_whereKeys.Length ; xx_i ++)
 				{
-					CQueryWherePara xx_querywhere = (CQueryWherePara)ParaDescription.GetWherePara(xx_whereKeys[xx_i]) ;
+					CQueryWherePara xx_querywhere = ParaDescription.GetWherePara(xx_whereKeys[xx_i]) ;
 					xx_whereStrings.Append(
 						xx_querywhere.ColumName.Name + " " + 
 						ConvertClass.ConvertOperationMark(xx_querywhere.Operation) + " " + 
@@ -489,7 +489,7 @@ namespace PelteVio.Common
 			{
 				for(int xx_i = 0 ; xx_i < xx_showKeys.Length ; xx_i ++)
 				{
-					CQueryShowPara xx_queryshow = (CQueryShowPara)ParaDescription.GetShowPara(xx_showKeys[xx_i]) ;
+					CQueryShowPara xx_queryshow = ParaDescription.GetShowPara(xx_showKeys[xx_i]) ;
 					xx_showColumns.Append(xx_queryshow.ColumName.Name + " as " + xx_queryshow.ShowColumName + ",") ;
 				}
 				xx_showColumns.Remove(xx_showColumns.Length - 1 , 1) ;
@@ -503,7 +503,7 @@ namespace PelteVio.Common
 			{
 				for(int xx_i = 0 ; xx_i < xx_whereKeys.Length ; xx_i ++)
 				{
-					CQueryWherePara xx_querywhere = (CQueryWherePara)ParaDescription.GetWherePara(xx_whereKeys[xx_i]) ;
+					CQueryWherePara xx_querywhere = ParaDescription.GetWherePara(xx_whereKeys[xx_i]) ;
 					xx_whereStrings.Append(
 						xx_querywhere.ColumName.Name + " " + 
 						ConvertClass.ConvertOperationMark(xx_querywhere.Operation) + " " + 

@@ -608,7 +608,7 @@ namespace PelteVio.Common
 				mysb.Append("select ");
 				for(int i=0;i<showkeycnt;i++)
                 {
-                   CQueryShowPara myproperty = (CQueryShowPara) ParaDescription.GetShowPara(showkeys[i]);
+                   CQueryShowPara myproperty = ParaDescription.GetShowPara(showkeys[i]);
                    mysb.Append(myproperty.ColumName.Name + " as " + myproperty.ShowColumName + ",");									
 				} 
 				mysb.Remove(mysb.Length-1,1);
@@ -622,7 +622,7 @@ namespace PelteVio.Common
                 mywhere.Append(" where ") ;
                 for(int i=0;i<wherekeycnt;i++)
                 {
-                    CQueryWherePara myproperty = (CQueryWherePara) ParaDescription.GetWherePara(wherekeys[i]);
+                    CQueryWherePara myproperty = ParaDescription.GetWherePara(wherekeys[i]);
                     mywhere.Append(myproperty.ColumName.Name + " "+ ConvertClass.ConvertOperationMark(myproperty.Operation) + " " + myproperty.ColumValue + " and "  );
                 }
                 mywhere.Remove(mywhere.Length-4,4);  
@@ -679,7 +679,7 @@ namespace PelteVio.Common
             {
                 for (int i = 0; i < showkeycnt; i++)
                 {
-                    CQueryShowPara myproperty = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+                    CQueryShowPara myproperty = ParaDescription.GetShowPara(showkeys[i]);
                     mysb.Append(myproperty.ColumName.Name + " as " + myproperty.ShowColumName + ",");									
 
 				} 
@@ -693,7 +693,7 @@ namespace PelteVio.Common
 
 				for(int i=0;i<wherekeycnt;i++)
                 {
-					CQueryWherePara myproperty = (CQueryWherePara) ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara myproperty = ParaDescription.GetWherePara(wherekeys[i]);
                         mywhere.Append(myproperty.ColumName.Name + " " + ConvertClass.ConvertOperationMark(myproperty.Operation) + " " + myproperty.ColumValue + " and ");
                 }
                 mywhere.Remove(mywhere.Length - 4, 4); 

@@ -601,7 +601,7 @@ namespace PelteVio.Common
 					query_sql.Append("select ");
 					for(int i=0;i<show_key.Length;i++)
 					{
-						CQueryShowPara show_para=(CQueryShowPara)ParaDescription.GetShowPara(show_key[i]);
+						CQueryShowPara show_para=ParaDescription.GetShowPara(show_key[i]);
 						query_sql.Append(show_para.ColumName.Name+" as "+show_para.ShowColumName+",");
 					}
 					query_sql.Remove(query_sql.Length-1,1);
@@ -616,7 +616,7 @@ namespace PelteVio.Common
 					where_sql.Append( " where " );
 					for(int i=0;i<where_key.Length;i++)
 					{
-						CQueryWherePara where_para=(CQueryWherePara)ParaDescription.GetWherePara(where_key[i]);
+						CQueryWherePara where_para=ParaDescription.GetWherePara(where_key[i]);
 						where_sql.Append(where_para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(where_para.Operation)+" "+where_para.ColumValue+" and ");
 
 					}
@@ -689,7 +689,7 @@ namespace PelteVio.Common
 				{									
 					for(int i=0;i<show_key.Length;i++)
 					{
-						CQueryShowPara show_para=(CQueryShowPara)ParaDescription.GetShowPara(show_key[i]);
+						CQueryShowPara show_para=ParaDescription.GetShowPara(show_key[i]);
 						show_sql.Append(show_para.ColumName.Name+" as "+show_para.ShowColumName+",");
 					}
 					show_sql.Remove(show_sql.Length-1,1);
@@ -703,7 +703,7 @@ namespace PelteVio.Common
 				{										
 					for(int i=0;i<where_key.Length;i++)
 					{
-						CQueryWherePara where_para=(CQueryWherePara)ParaDescription.GetWherePara(where_key[i]);
+						CQueryWherePara where_para=ParaDescription.GetWherePara(where_key[i]);
 						where_sql.Append(where_para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(where_para.Operation)+" "+where_para.ColumValue+" and ");
 					}
 					where_sql.Remove(where_sql.Length-4,4);                    

@@ -651,7 +651,7 @@ namespace PelteVio.Common
 				lt_sql_qs.Append("select ");
 				for (int i = 0 ; i < lt_showkeys.Length ; i ++)
 				{
-					CQueryShowPara lt_showtemp = (CQueryShowPara)ParaDescription.GetShowPara(lt_showkeys[i]);
+					CQueryShowPara lt_showtemp = ParaDescription.GetShowPara(lt_showkeys[i]);
 					lt_sql_qs.Append(@lt_showtemp.ColumName.Name + @" as " + lt_showtemp.ShowColumName + @",");
 				}
 				lt_sql_qs.Remove(lt_sql_qs.Length - 1,1);
@@ -667,7 +667,7 @@ namespace PelteVio.Common
 				lt_sql_qw.Append(" where ");
 				for(int i = 0 ; i < lt_wherekeys.Length ; i ++)
 				{
-					CQueryWherePara lt_wheretemp = (CQueryWherePara)ParaDescription.GetWherePara(lt_wherekeys[i]);
+					CQueryWherePara lt_wheretemp = ParaDescription.GetWherePara(lt_wherekeys[i]);
 					lt_sql_qw.Append(lt_wheretemp.ColumName.Name + @" " + ConvertClass.ConvertOperationMark(lt_wheretemp.Operation) + @" " + lt_wheretemp.ColumValue + @" and ");
 				}
 				lt_sql_qw.Remove(lt_sql_qw.Length - 4,4);
@@ -734,7 +734,7 @@ namespace PelteVio.Common
 			{
 				for (int i = 0 ; i < lt_showkeys.Length ; i ++)
 				{
-					CQueryShowPara lt_showtemp = (CQueryShowPara)ParaDescription.GetShowPara(lt_showkeys[i]);
+					CQueryShowPara lt_showtemp = ParaDescription.GetShowPara(lt_showkeys[i]);
 					lt_showcolumnsb.Append(lt_showtemp.ColumName.Name + @" as " + lt_showtemp.ShowColumName + @",");
 				}
 				lt_showcolumnsb.Remove(lt_showcolumnsb.Length - 1,1);
@@ -747,7 +747,7 @@ namespace PelteVio.Common
 			{
 				for(int i = 0 ; i < lt_wherekeys.Length ; i ++)
 				{
-					CQueryWherePara lt_wheretemp = (CQueryWherePara)ParaDescription.GetWherePara(lt_wherekeys[i]);
+					CQueryWherePara lt_wheretemp = ParaDescription.GetWherePara(lt_wherekeys[i]);
 					lt_wherecolumnsb.Append(lt_wheretemp.ColumName.Name + @" " + ConvertClass.ConvertOperationMark(lt_wheretemp.Operation) + @" " + lt_wheretemp.ColumValue + @" and ");
 				}
 				lt_wherecolumnsb.Remove(lt_wherecolumnsb.Length - 4,4);

@@ -284,7 +284,7 @@ namespace PelteVio.Common
                 tmp_sb.Append("select ");
                 for (int i = 0; i < tmp_showkeys.Length; i++)
                 {
-                    CQueryShowPara tmp_para = (CQueryShowPara)ParaDescription.GetShowPara(tmp_showkeys[i]);
+                    CQueryShowPara tmp_para = ParaDescription.GetShowPara(tmp_showkeys[i]);
                     tmp_sb.Append(tmp_para.ColumName.Name + " as " + tmp_para.ShowColumName + ",");
                 }
                 tmp_sb.Remove(tmp_sb.Length - 1, 1);
@@ -301,7 +301,7 @@ namespace PelteVio.Common
                 tmp_where.Append(" where ");
                 for (int i = 0; i < tmp_wherekeys.Length; i++)
                 {
-                    CQueryWherePara tmp_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(tmp_wherekeys[i]);
+                    CQueryWherePara tmp_wherepara = ParaDescription.GetWherePara(tmp_wherekeys[i]);
                     tmp_where.Append(tmp_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(tmp_wherepara.Operation) + " " + tmp_wherepara.ColumValue + " and ");
                 }
                 tmp_where.Remove(tmp_where.Length - 4, 4);
@@ -376,7 +376,7 @@ namespace PelteVio.Common
             {
                 for (int i = 0; i < tmp_showkeys.Length; i++)
                 {
-                    CQueryShowPara tmp_para = (CQueryShowPara)ParaDescription.GetShowPara(tmp_showkeys[i]);
+                    CQueryShowPara tmp_para = ParaDescription.GetShowPara(tmp_showkeys[i]);
                     tmp_sb.Append(tmp_para.ColumName.Name + " as " + tmp_para.ShowColumName + ",");
                 }
                 tmp_sb.Remove(tmp_sb.Length - 1, 1);
@@ -391,7 +391,7 @@ namespace PelteVio.Common
             {
                 for (int i = 0; i < tmp_wherekeys.Length; i++)
                 {
-                    CQueryWherePara tmp_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(tmp_wherekeys[i]);
+                    CQueryWherePara tmp_wherepara = ParaDescription.GetWherePara(tmp_wherekeys[i]);
                     tmp_where.Append(tmp_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(tmp_wherepara.Operation) + " " + tmp_wherepara.ColumValue + " and ");
                 }
                 tmp_where.Remove(tmp_where.Length - 4, 4);

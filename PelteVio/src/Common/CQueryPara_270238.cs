@@ -205,7 +205,7 @@ namespace PelteVio.Common
 				v_showquerybuilder.Append("select ");
 				for(int i=0;i<v_show_keys.Length;i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_show_keys[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_show_keys[i]);
 					v_showquerybuilder.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName+",");
 				}
 				v_showquerybuilder.Remove(v_showquerybuilder.Length-1,1);
@@ -220,7 +220,7 @@ namespace PelteVio.Common
 				v_wherequerybuilder.Append(" where ");
 				for(int i=0;i<v_where_keys.Length;i++)
 				{
-					CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_where_keys[i]);
+					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_where_keys[i]);
 					v_wherequerybuilder.Append(v_wherepara.ColumName.Name  + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation)+ " " +v_wherepara.ColumValue +" and ");
 				}
 				v_wherequerybuilder.Remove(v_wherequerybuilder.Length-4,4);
@@ -266,7 +266,7 @@ namespace PelteVio.Common
 			{
 				for(int i=0;i<v_show_keys.Length;i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_show_keys[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_show_keys[i]);
 					v_showquerybuilder.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName+",");
 				}
 				v_showquerybuilder.Remove(v_showquerybuilder.Length-1,1);
@@ -278,7 +278,7 @@ namespace PelteVio.Common
 			{
 				for(int i=0;i<v_where_keys.Length;i++)
 				{
-					CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_where_keys[i]);
+					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_where_keys[i]);
 					v_wherequerybuilder.Append(v_wherepara.ColumName.Name  + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation)+ " " +v_wherepara.ColumValue +" and ");
 				}
 				v_wherequerybuilder.Remove(v_wherequerybuilder.Length-4,4);

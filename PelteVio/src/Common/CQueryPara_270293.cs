@@ -222,7 +222,7 @@ namespace PelteVio.Common
 				CQueryShowPara v_showpara;
 				for(i=0;i<v_showkeys.Length;i++)
 				{
-					v_showpara = (CQueryShowPara)_propertycollection.GetShowPara(v_showkeys[i]);
+					v_showpara = _propertycollection.GetShowPara(v_showkeys[i]);
 					v_sqlcolum.Append(v_showpara.ColumName.Name + " as "+v_showpara.ShowColumName + ",");
 				}
 				v_sqlcolum.Remove(v_sqlcolum.Length-1,1);
@@ -238,7 +238,7 @@ namespace PelteVio.Common
 				CQueryWherePara v_wherepara;
 				for(i=0;i<v_wherekeys.Length;i++)
 				{
-					v_wherepara = (CQueryWherePara)_propertycollection.GetWherePara(v_wherekeys[i]);
+					v_wherepara = _propertycollection.GetWherePara(v_wherekeys[i]);
 					v_sqlwhere.Append(v_wherepara.ColumName.Name + " "+ConvertClass.ConvertOperationMark(v_wherepara.Operation) +" "+v_wherepara.ColumValue +" and ");
 				}
 				v_sqlwhere.Remove(v_sqlwhere.Length-4,4);
@@ -291,7 +291,7 @@ namespace PelteVio.Common
 				CQueryShowPara v_showpara;
 				for(i=0;i<v_showkeys.Length;i++)
 				{
-					v_showpara = (CQueryShowPara)_propertycollection.GetShowPara(v_showkeys[i]);
+					v_showpara = _propertycollection.GetShowPara(v_showkeys[i]);
 					v_sqlcolum.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 				}
 				v_sqlcolum.Remove(v_sqlcolum.Length-1,1);
@@ -305,7 +305,7 @@ namespace PelteVio.Common
 				CQueryWherePara v_wherepara;
 				for(i=0;i<v_wherekeys.Length;i++)
 				{
-					v_wherepara = (CQueryWherePara)_propertycollection.GetWherePara(v_wherekeys[i]);
+					v_wherepara = _propertycollection.GetWherePara(v_wherekeys[i]);
 					v_sqlwhere.Append(v_wherepara.ColumName.Name + " "+ConvertClass.ConvertOperationMark(v_wherepara.Operation) +" "+v_wherepara.ColumValue +" and ");
 				}
 				v_sqlwhere.Remove(v_sqlwhere.Length-4,4);

@@ -97,7 +97,7 @@ namespace PelteVio.Common
 				l_showsb.Append("select ");
 				for (int i=0;i<keys.Length;i++)
 				{
-					CQueryShowPara pparam=(CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+					CQueryShowPara pparam=ParaDescription.GetShowPara(keys[i]);
 					l_showsb.Append(pparam.ColumName.Name+" as "+pparam.ShowColumName+",");					
 				}
 				l_showsb.Remove(l_showsb.Length-1,1);
@@ -111,7 +111,7 @@ namespace PelteVio.Common
 				l_wheresb.Append(" where ");
 				for (int i = 0; i < wherekeys.Length; i++)
 				{
-					CQueryWherePara pparam =(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]) ;
+					CQueryWherePara pparam =ParaDescription.GetWherePara(wherekeys[i]) ;
 					l_wheresb.Append(pparam.ColumName.Name + " " +ConvertClass.ConvertOperationMark(pparam.Operation) + " " + pparam.ColumValue +" and ") ;
 				}
                 l_wheresb.Remove(l_wheresb.Length-4,4);
@@ -155,7 +155,7 @@ namespace PelteVio.Common
 			{
 				for (int i=0;i<keys.Length;i++)
 				{
-					CQueryShowPara pparam=(CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+					CQueryShowPara pparam=ParaDescription.GetShowPara(keys[i]);
 					l_showsb.Append(pparam.ColumName.Name + " as "+ pparam.ShowColumName + ",");		
 				}
 				l_showsb.Remove(l_showsb.Length-1,1);
@@ -167,7 +167,7 @@ namespace PelteVio.Common
 			{
 				for (int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara pparam=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara pparam=ParaDescription.GetWherePara(wherekeys[i]);
 					l_wheresb.Append(pparam.ColumName.Name + " " + ConvertClass.ConvertOperationMark(pparam.Operation) +" "+ pparam.ColumValue+" and ");
 				}
 				l_wheresb.Remove(l_wheresb.Length-4,4);
@@ -327,7 +327,7 @@ namespace PelteVio.Common
 				l_showsb.Append("select ");
 				for (int i=0;i<keys.Length;i++)
 				{
-					CQueryShowPara pparam=(CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+					CQueryShowPara pparam=ParaDescription.GetShowPara(keys[i]);
 					l_showsb.Append(pparam.ColumName.Name+" as "+pparam.ShowColumName+",");					
 				}
 				l_showsb.Remove(l_showsb.Length-1,1);
@@ -341,7 +341,7 @@ namespace PelteVio.Common
 				l_wheresb.Append(" where ");
 				for (int i = 0; i < wherekeys.Length; i++)
 				{
-					CQueryWherePara pparam =(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]) ;
+					CQueryWherePara pparam =ParaDescription.GetWherePara(wherekeys[i]) ;
 					l_wheresb.Append(pparam.ColumName.Name + " " +ConvertClass.ConvertOperationMark(pparam.Operation) + " " + pparam.ColumValue +" and ") ;
 				}
                 l_wheresb.Remove(l_wheresb.Length-4,4);
@@ -385,7 +385,7 @@ namespace PelteVio.Common
 			{
 				for (int i=0;i<keys.Length;i++)
 				{
-					CQueryShowPara pparam=(CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+					CQueryShowPara pparam=ParaDescription.GetShowPara(keys[i]);
 					l_showsb.Append(pparam.ColumName.Name + " as "+ pparam.ShowColumName + ",");		
 				}
 				l_showsb.Remove(l_showsb.Length-1,1);
@@ -397,7 +397,7 @@ namespace PelteVio.Common
 			{
 				for (int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara pparam=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara pparam=ParaDescription.GetWherePara(wherekeys[i]);
 					l_wheresb.Append(pparam.ColumName.Name + " " + ConvertClass.ConvertOperationMark(pparam.Operation) +" "+ pparam.ColumValue+" and ");
 				}
 				l_wheresb.Remove(l_wheresb.Length-4,4);

@@ -971,7 +971,7 @@ namespace PelteVio.Contract
                 t_show.Append("select ");
                 for(int i = 0;i<t_showkeys.Length;i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(t_showkeys[i]);
+                    CQueryShowPara para = ParaDescription.GetShowPara(t_showkeys[i]);
                     t_show.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 t_show.Remove(t_show.Length - 1,1);
@@ -986,7 +986,7 @@ namespace PelteVio.Contract
                 t_where.Append(" where ");
                 for(int i = 0;i<t_wherekeys.Length;i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(t_wherekeys[i]);
+                    CQueryWherePara para = ParaDescription.GetWherePara(t_wherekeys[i]);
                     t_where.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
                 t_where.Remove(t_where.Length - 4,4);
@@ -1045,7 +1045,7 @@ namespace PelteVio.Contract
                 
                 for(int i = 0;i<t_showkeys.Length;i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(t_showkeys[i]);
+                    CQueryShowPara para = ParaDescription.GetShowPara(t_showkeys[i]);
                     t_show.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 t_show.Remove(t_show.Length - 1,1);
@@ -1059,7 +1059,7 @@ namespace PelteVio.Contract
                 
                 for(int i = 0;i<t_wherekeys.Length;i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(t_wherekeys[i]);
+                    CQueryWherePara para = ParaDescription.GetWherePara(t_wherekeys[i]);
                     t_where.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
                 t_where.Remove(t_where.Length - 4,4);

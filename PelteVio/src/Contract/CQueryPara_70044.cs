@@ -74,7 +74,7 @@ namespace PelteVio.Contract
                 v_loStr.Append("select ");
                 for (i = 0; i < _keys.Length; i++)
                 {
-                    Para = (CQueryShowPara)ParaDescription.GetShowPara(_keys[i]);
+                    Para = ParaDescription.GetShowPara(_keys[i]);
                     v_loStr.Append(Para.ColumName.Name + " as " + Para.ShowColumName + ",");
                 }
                 v_loStr.Remove(v_loStr.Length - 1, 1);
@@ -92,7 +92,7 @@ namespace PelteVio.Contract
                 v_loStr_.Append(" where ");
                 for (i = 0; i < _keys_.Length; i++)
                 {
-                    Para_ = (CQueryWherePara)ParaDescription.GetWherePara(_keys_[i]);
+                    Para_ = ParaDescription.GetWherePara(_keys_[i]);
                     v_loStr_.Append(Para_.ColumName.Name + " " + ConvertClass.ConvertOperationMark(Para_.Operation) + " " + Para_.ColumValue + " and ");
                 }
                 v_loStr_.Remove(v_loStr_.Length - 4, 4);
@@ -143,7 +143,7 @@ namespace PelteVio.Contract
             {
                 for (i = 0; i < _keys.Length; i++)
                 {
-                    Para = (CQueryShowPara)ParaDescription.GetShowPara(_keys[i]);
+                    Para = ParaDescription.GetShowPara(_keys[i]);
                     v_loStr.Append(Para.ColumName.Name + " as " + Para.ShowColumName + ",");
                 }
                 v_loStr.Remove(v_loStr.Length - 1, 1);
@@ -158,7 +158,7 @@ namespace PelteVio.Contract
 
                 for (i = 0; i < _keys_.Length; i++)
                 {
-                    Para_ = (CQueryWherePara)ParaDescription.GetWherePara(_keys_[i]);
+                    Para_ = ParaDescription.GetWherePara(_keys_[i]);
                     v_loStr_.Append(Para_.ColumName.Name + " " + ConvertClass.ConvertOperationMark( Para_.Operation) + " " + Para_.ColumValue + " and ");
                 }
                 v_loStr_.Remove(v_loStr_.Length - 4, 4);

@@ -690,7 +690,7 @@ namespace PelteVio.Contract
 				_builder.Append("select ");
 				for (int i=0;i<keys.Length;i++)
 				{	
-					CQueryShowPara p = (CQueryShowPara)this.ParaDescription.GetShowPara(keys[i]); 
+					CQueryShowPara p = this.ParaDescription.GetShowPara(keys[i]); 
 					_builder.Append(p.ColumName.Name+" as "+p.ShowColumName+",");
 				}
 				_builder.Remove(_builder.Length-1,1);
@@ -708,7 +708,7 @@ namespace PelteVio.Contract
 				_wherebuilder.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara p = (CQueryWherePara)this.ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara p = this.ParaDescription.GetWherePara(wherekeys[i]);
 					_wherebuilder.Append(p.ColumName.Name+" "+ConvertClass.ConvertOperationMark(p.Operation)+" "+p.ColumValue +" and ");
 				}
 				_wherebuilder.Remove(_wherebuilder.Length-4,4);
@@ -764,7 +764,7 @@ namespace PelteVio.Contract
 			{
 				for (int i=0;i<keys.Length;i++)
                 {	
-					CQueryShowPara p = (CQueryShowPara)this.ParaDescription.GetShowPara(keys[i]); 
+					CQueryShowPara p = this.ParaDescription.GetShowPara(keys[i]); 
 					_builder.Append(p.ColumName.Name+" as "+p.ShowColumName+",");
 				}
 				_builder.Remove(_builder.Length-1,1);
@@ -780,7 +780,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara p = (CQueryWherePara)this.ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara p = this.ParaDescription.GetWherePara(wherekeys[i]);
 					_wherebuilder.Append(p.ColumName.Name+" "+ConvertClass.ConvertOperationMark(p.Operation)+" "+p.ColumValue +" and ");
 				}
 				_wherebuilder.Remove(_wherebuilder.Length-4,4);

@@ -64,7 +64,7 @@ namespace PelteVio.Contract
 				sql_show.Append("select ");
 				for(int i=0;i<arrkey_show.Length;i++)
 				{
-					CQueryShowPara show_pra=(CQueryShowPara)ParaDescription.GetShowPara(arrkey_show[i]);
+					CQueryShowPara show_pra=ParaDescription.GetShowPara(arrkey_show[i]);
 					sql_show.Append(show_pra.ColumName.Name+ " as "+show_pra.ShowColumName+",");
 				}
 				sql_show.Remove(sql_show.Length-1,1);
@@ -81,7 +81,7 @@ namespace PelteVio.Contract
 				sql_where.Append(" where ");
 				for(int i=0;i<arrkey_where.Length;i++)
 				{
-					CQueryWherePara where_pra=(CQueryWherePara)ParaDescription.GetWherePara(arrkey_where[i]);
+					CQueryWherePara where_pra=ParaDescription.GetWherePara(arrkey_where[i]);
 					sql_where.Append(where_pra.ColumName.Name + " " + ConvertClass.ConvertOperationMark(where_pra.Operation)+ " "+where_pra.ColumValue+" and ");
 				}
 				sql_where.Remove(sql_where.Length-4,4);
@@ -141,7 +141,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<arrkey_show.Length;i++)
 				{
-					CQueryShowPara show_pra=(CQueryShowPara)ParaDescription.GetShowPara(arrkey_show[i]);
+					CQueryShowPara show_pra=ParaDescription.GetShowPara(arrkey_show[i]);
 					sql_show.Append(show_pra.ColumName.Name+ " as "+show_pra.ShowColumName+",");
 				}
 				sql_show.Remove(sql_show.Length-1,1);
@@ -156,7 +156,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<arrkey_where.Length;i++)
 				{
-					CQueryWherePara where_pra=(CQueryWherePara)ParaDescription.GetWherePara(arrkey_where[i]);
+					CQueryWherePara where_pra=ParaDescription.GetWherePara(arrkey_where[i]);
 					sql_where.Append(where_pra.ColumName.Name + " " + ConvertClass.ConvertOperationMark(where_pra.Operation)+ " "+where_pra.ColumValue+" and ");
 				}
 				sql_where.Remove(sql_where.Length-4,4);

@@ -314,7 +314,7 @@ public static CTableColumn PackAlone { get { return new CTableColumn("PackAlone"
                 l_selectstr.Append("select ");
                 for (int i = 0; i < l_showkeys.Length; i++)
                 {
-                    CQueryShowPara l_querypara = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+                    CQueryShowPara l_querypara = ParaDescription.GetShowPara(l_showkeys[i]);
                     l_selectstr.Append(l_querypara.ColumName.Name + " as " + l_querypara.ShowColumName + ",");
                 }
                 l_selectstr.Remove(l_selectstr.Length - 1, 1);
@@ -331,7 +331,7 @@ public static CTableColumn PackAlone { get { return new CTableColumn("PackAlone"
                 l_wherestr.Append(" where ");
                 for (int i = 0; i < l_wherekeys.Length; i++)
                 {
-                    CQueryWherePara l_querypara = (CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]);
+                    CQueryWherePara l_querypara = ParaDescription.GetWherePara(l_wherekeys[i]);
                     l_wherestr.Append(l_querypara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_querypara.Operation)
                         + " " + l_querypara.ColumValue + " and ");
                 }
@@ -400,7 +400,7 @@ public static CTableColumn PackAlone { get { return new CTableColumn("PackAlone"
             {
                 for (int i = 0; i < l_showkeys.Length; i++)
                 {
-                    CQueryShowPara l_querypara = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+                    CQueryShowPara l_querypara = ParaDescription.GetShowPara(l_showkeys[i]);
                     l_selectstr.Append(l_querypara.ColumName.Name + " as " + l_querypara.ShowColumName + ",");
                 }
                 l_selectstr.Remove(l_selectstr.Length - 1, 1);
@@ -414,7 +414,7 @@ public static CTableColumn PackAlone { get { return new CTableColumn("PackAlone"
             {
                 for (int i = 0; i < l_wherekeys.Length; i++)
                 {
-                    CQueryWherePara l_querypara = (CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]);
+                    CQueryWherePara l_querypara = ParaDescription.GetWherePara(l_wherekeys[i]);
                     l_wherestr.Append(l_querypara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_querypara.Operation)
                         + " " + l_querypara.ColumValue + " and ");
                 }

@@ -411,7 +411,7 @@ namespace PelteVio.Contract
 				varField.Append("select ");
 				for(i=0;i<showKeys.Length;i++)
 				{
-					CQueryShowPara temp=(CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]);
+					CQueryShowPara temp=ParaDescription.GetShowPara(showKeys[i]);
 					varField.Append(temp.ColumName.Name + " as " + temp.ShowColumName + ",");
 				}
 				//删除尾部多余的逗号
@@ -428,7 +428,7 @@ namespace PelteVio.Contract
 				varWhere.Append(" where ");
 				for(j=0;j<whereKeys.Length;j++)
 				{
-					CQueryWherePara temp=(CQueryWherePara)ParaDescription.GetWherePara(whereKeys[j]);
+					CQueryWherePara temp=ParaDescription.GetWherePara(whereKeys[j]);
 					varWhere.Append(temp.ColumName.Name + " " + ConvertClass.ConvertOperationMark(temp.Operation)
 						+ " " + temp.ColumValue + " and ");
 				}
@@ -484,7 +484,7 @@ namespace PelteVio.Contract
 			{
 				for(i=0;i<showKeys.Length;i++)
 				{
-					CQueryShowPara temp=(CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]);
+					CQueryShowPara temp=ParaDescription.GetShowPara(showKeys[i]);
 					varField.Append(temp.ColumName.Name + " as " + temp.ShowColumName + ",");
 				}
 				//删除尾部多余的逗号
@@ -500,7 +500,7 @@ namespace PelteVio.Contract
 			{
 				for(j=0;j<whereKeys.Length;j++)
 				{
-					CQueryWherePara temp=(CQueryWherePara)ParaDescription.GetWherePara(whereKeys[j]);
+					CQueryWherePara temp=ParaDescription.GetWherePara(whereKeys[j]);
 					varWhere.Append(temp.ColumName.Name + " " + ConvertClass.ConvertOperationMark(temp.Operation)
 						+ " " + temp.ColumValue + " and ");
 				}

@@ -169,7 +169,7 @@ namespace PelteVio.Contract
                 l_queryShowDescription.Append("select ");
                 for (int i = 0; i < l_showkeys.Length; i++)
                 {
-                    CQueryShowPara cqsp = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+                    CQueryShowPara cqsp = ParaDescription.GetShowPara(l_showkeys[i]);
                     l_queryShowDescription.Append(cqsp.ColumName.Name + " as " + cqsp.ShowColumName + ",");
                 }
                 l_queryShowDescription.Remove(l_queryShowDescription.Length - 1, 1);
@@ -185,7 +185,7 @@ namespace PelteVio.Contract
                 l_queryWhereDescription.Append(" where ");
                 for (int i = 0; i < l_wherekeys.Length; i++)
                 {
-                    CQueryWherePara cqsp = (CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]);
+                    CQueryWherePara cqsp = ParaDescription.GetWherePara(l_wherekeys[i]);
                     l_queryWhereDescription.Append(cqsp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(cqsp.Operation) + " " + cqsp.ColumValue + " and ");
                 }
                 l_queryWhereDescription.Remove(l_queryWhereDescription.Length - 4, 4);
@@ -246,7 +246,7 @@ namespace PelteVio.Contract
                
                 for (int i = 0; i < l_showkeys.Length; i++)
                 {
-                    CQueryShowPara cqsp = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+                    CQueryShowPara cqsp = ParaDescription.GetShowPara(l_showkeys[i]);
                     l_queryShowDescription.Append(cqsp.ColumName.Name + " as " + cqsp.ShowColumName + ",");
                 }
                 l_queryShowDescription.Remove(l_queryShowDescription.Length - 1, 1);
@@ -263,7 +263,7 @@ namespace PelteVio.Contract
 
                 for (int i = 0; i < l_wherekeys.Length; i++)
                 {
-                    CQueryWherePara cqsp = (CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]);
+                    CQueryWherePara cqsp = ParaDescription.GetWherePara(l_wherekeys[i]);
                     l_queryWhereDescription.Append(cqsp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(cqsp.Operation) + " " + cqsp.ColumValue + " and ");
                 }
                 l_queryWhereDescription.Remove(l_queryWhereDescription.Length - 4, 4);

@@ -458,7 +458,7 @@ namespace PelteVio.Contract
                 sb_sql.Append("select ");
                 for (int i = 0; i < _showkeys.Length; i++)
                 {
-                    CQueryShowPara maintainshowpara = (CQueryShowPara)this.ParaDescription.GetShowPara(_showkeys[i]);
+                    CQueryShowPara maintainshowpara = this.ParaDescription.GetShowPara(_showkeys[i]);
                     sb_sql.Append(maintainshowpara.ColumName.Name + " as " + maintainshowpara.ShowColumName + ",");
                 }
                 sb_sql.Remove(sb_sql.Length - 1, 1);
@@ -473,7 +473,7 @@ namespace PelteVio.Contract
                 sb_sql_where.Append(" where ");
                 for (int i = 0; i < _wherekeys.Length; i++)
                 {
-                    CQueryWherePara querypara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+                    CQueryWherePara querypara = ParaDescription.GetWherePara(_wherekeys[i]);
                     sb_sql_where.Append(querypara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(querypara.Operation) + " " + querypara.ColumValue + " and ");
                 }
                 sb_sql_where.Remove(sb_sql_where.Length - 4, 4);
@@ -545,7 +545,7 @@ namespace PelteVio.Contract
             {
                 for (int i = 0; i < _showkeys.Length; i++)
                 {
-                    CQueryShowPara maintainshowpara = (CQueryShowPara)this.ParaDescription.GetShowPara(_showkeys[i]);
+                    CQueryShowPara maintainshowpara = this.ParaDescription.GetShowPara(_showkeys[i]);
                     sb_sql_show.Append(maintainshowpara.ColumName.Name + " as " + maintainshowpara.ShowColumName + ",");
                 }
                 sb_sql_show.Remove(sb_sql_show.Length - 1, 1);
@@ -558,7 +558,7 @@ namespace PelteVio.Contract
             {
                 for (int i = 0; i < _wherekeys.Length; i++)
                 {
-                    CQueryWherePara querypara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+                    CQueryWherePara querypara = ParaDescription.GetWherePara(_wherekeys[i]);
                     sb_sql_where.Append(querypara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(querypara.Operation) + " " + querypara.ColumValue + " and ");
                 }
                 sb_sql_where.Remove(sb_sql_where.Length - 4, 4);

@@ -716,7 +716,7 @@ namespace PelteVio.Contract
 				sb.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
 					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				sb.Remove(sb.Length-1,1);
@@ -732,7 +732,7 @@ namespace PelteVio.Contract
 				sb2.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
 					sb2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
 				sb2.Remove(sb2.Length-4,4);
@@ -787,7 +787,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
 					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				sb.Remove(sb.Length-1,1);
@@ -801,7 +801,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
 					sb2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
 				sb2.Remove(sb2.Length-4,4);

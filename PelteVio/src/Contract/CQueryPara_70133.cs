@@ -644,7 +644,7 @@ namespace PelteVio.Contract
                 sql.Append("select ");
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_a_show = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+                    CQueryShowPara v_a_show = ParaDescription.GetShowPara(v_showkeys[i]);
                     sql.Append(v_a_show.ColumName.Name + " as " + v_a_show.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -659,7 +659,7 @@ namespace PelteVio.Contract
                 sqlwhere.Append(" where ");
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_a_where = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+                    CQueryWherePara v_a_where = ParaDescription.GetWherePara(v_wherekeys[i]);
                     sqlwhere.Append(v_a_where.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_a_where.Operation) + " " + v_a_where.ColumValue + " and ");
                 }
                 sqlwhere.Remove(sqlwhere.Length - 4, 4);
@@ -712,7 +712,7 @@ namespace PelteVio.Contract
             {
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_a_show = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+                    CQueryShowPara v_a_show = ParaDescription.GetShowPara(v_showkeys[i]);
                     sql.Append(v_a_show.ColumName.Name + " as " + v_a_show.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -725,7 +725,7 @@ namespace PelteVio.Contract
             {
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_a_where = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+                    CQueryWherePara v_a_where = ParaDescription.GetWherePara(v_wherekeys[i]);
                     sqlwhere.Append(v_a_where.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_a_where.Operation) + " " + v_a_where.ColumValue + " and ");
                 }
                 sqlwhere.Remove(sqlwhere.Length - 4, 4);

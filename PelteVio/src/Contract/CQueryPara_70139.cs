@@ -670,7 +670,7 @@ namespace PelteVio.Contract
 				v_showbuilder.Append("select ");
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
 					v_showbuilder.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 				}
 				v_showbuilder.Remove(v_showbuilder.Length-1,1);
@@ -687,7 +687,7 @@ namespace PelteVio.Contract
 				v_wherebuilder.Append(" where ");
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_wherebuilder.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + 
  						" " + v_wherepara.ColumValue + " and ");
 				}
@@ -743,7 +743,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
 					v_showbuilder.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 				}
 				v_showbuilder.Remove(v_showbuilder.Length-1,1);
@@ -758,7 +758,7 @@ namespace PelteVio.Contract
 			{
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_wherebuilder.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + 
  						" " + v_wherepara.ColumValue + " and ");
 				}

@@ -111,7 +111,7 @@ namespace PelteVio.Customer
 				v_sql_show.Append("select ");
 				for (v_i=0; v_i<v_showkeys.Length; v_i++)
 				{
-					CQueryShowPara v_showpara=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[v_i]);
+					CQueryShowPara v_showpara=ParaDescription.GetShowPara(v_showkeys[v_i]);
 					v_sql_show.Append(v_showpara.ColumName.Name+" as "+v_showpara.ShowColumName+",");
 				}
 				//输出完之后，最后的逗号要去掉
@@ -129,7 +129,7 @@ namespace PelteVio.Customer
 				int v_i;
 				for (v_i=0; v_i<v_wherekeys.Length; v_i++)
 				{
-					CQueryWherePara v_wherepara=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[v_i]);
+					CQueryWherePara v_wherepara=ParaDescription.GetWherePara(v_wherekeys[v_i]);
 					v_sql_where.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation)+" "+v_wherepara.ColumValue+" and ");
 				}
 				//输出完之后，最后的and要去掉
@@ -192,7 +192,7 @@ namespace PelteVio.Customer
 				int v_i;
 				for (v_i=0; v_i<v_showkeys.Length; v_i++)
 				{
-					CQueryShowPara v_showpara=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[v_i]);
+					CQueryShowPara v_showpara=ParaDescription.GetShowPara(v_showkeys[v_i]);
 					v_sql_show.Append(v_showpara.ColumName.Name+" as "+v_showpara.ShowColumName+",");
 				}
 				//输出完之后，最后的逗号要去掉
@@ -208,7 +208,7 @@ namespace PelteVio.Customer
 				int v_i;
 				for (v_i=0; v_i<v_wherekeys.Length; v_i++)
 				{
-					CQueryWherePara v_wherepara=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[v_i]);
+					CQueryWherePara v_wherepara=ParaDescription.GetWherePara(v_wherekeys[v_i]);
 					v_sql_where.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation)+" "+v_wherepara.ColumValue+" and ");
 				}
 				//输出完之后，最后的and要去掉

@@ -331,7 +331,7 @@ namespace PelteVio.Customer
 				builder.Append("select ");
 				for(int i=0;i<showvalues.Length;i++)
 				{
-					CQueryShowPara l_para = (CQueryShowPara)ParaDescription.GetShowPara(showvalues[i]);
+					CQueryShowPara l_para = ParaDescription.GetShowPara(showvalues[i]);
 					builder.Append(l_para.ColumName.Name + " as " + l_para.ShowColumName + ",");
 				}
 				builder.Remove(builder.Length-1,1);
@@ -349,7 +349,7 @@ namespace PelteVio.Customer
 				whereBuilder.Append(" where ");
 				for(int i=0;i<wherevalues.Length;i++)
 				{
-					CQueryWherePara l_para =(CQueryWherePara)ParaDescription.GetWherePara(wherevalues[i]);
+					CQueryWherePara l_para =ParaDescription.GetWherePara(wherevalues[i]);
 					whereBuilder.Append(l_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_para.Operation) + " " + l_para.ColumValue + " and ");
 				}
 
@@ -427,7 +427,7 @@ namespace PelteVio.Customer
 			{
 				for(int i=0;i<showvalues.Length;i++)
 				{
-					CQueryShowPara l_para = (CQueryShowPara)ParaDescription.GetShowPara(showvalues[i]);
+					CQueryShowPara l_para = ParaDescription.GetShowPara(showvalues[i]);
 					builder.Append(l_para.ColumName.Name + " as " + l_para.ShowColumName + ",");
 				}
 				builder.Remove(builder.Length-1,1);
@@ -443,7 +443,7 @@ namespace PelteVio.Customer
 			{
 				for(int i=0;i<wherevalues.Length;i++)
 				{
-					CQueryWherePara l_para =(CQueryWherePara)ParaDescription.GetWherePara(wherevalues[i]);
+					CQueryWherePara l_para =ParaDescription.GetWherePara(wherevalues[i]);
 					whereBuilder.Append(l_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_para.Operation) + " " + l_para.ColumValue + " and ");
 				}
 

@@ -192,7 +192,7 @@ namespace PelteVio.Desktop
 				left.Append("select ");
 				for(int i=0;i<keys.Length;i++)
 				{
-					CQueryShowPara M_CLS_showpara_Object = (CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+					CQueryShowPara M_CLS_showpara_Object = ParaDescription.GetShowPara(keys[i]);
 					left.Append(M_CLS_showpara_Object.ColumName.Name + " as " + M_CLS_showpara_Object.ShowColumName + ",");
 				}
 				left.Remove(left.Length-1,1);
@@ -206,7 +206,7 @@ namespace PelteVio.Desktop
 				right.Append(" where ");						
 				for(int j=0;j<keywhere.Length;j++)
 				{
-					CQueryWherePara M_CLS_wherepara_Object = (CQueryWherePara)ParaDescription.GetWherePara(keywhere[j]);
+					CQueryWherePara M_CLS_wherepara_Object = ParaDescription.GetWherePara(keywhere[j]);
 					right.Append(M_CLS_wherepara_Object.ColumName.Name+ " " + ConvertClass.ConvertOperationMark(M_CLS_wherepara_Object.Operation) + " "  + M_CLS_wherepara_Object.ColumValue + " and ");
 				}
 				right.Remove(right.Length-4,4);
@@ -254,7 +254,7 @@ namespace PelteVio.Desktop
 			{
 				for(int i=0;i<keys.Length;i++)
 				{
-					CQueryShowPara M_CLS_showpara_Object = (CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+					CQueryShowPara M_CLS_showpara_Object = ParaDescription.GetShowPara(keys[i]);
 					left.Append(M_CLS_showpara_Object.ColumName.Name + " as " + M_CLS_showpara_Object.ShowColumName + ",");
 				}
 				left.Remove(left.Length-1,1);
@@ -265,7 +265,7 @@ namespace PelteVio.Desktop
 			{
 				for(int j=0;j<keywhere.Length;j++)
 				{
-					CQueryWherePara M_CLS_wherepara_Object = (CQueryWherePara)ParaDescription.GetWherePara(keywhere[j]);
+					CQueryWherePara M_CLS_wherepara_Object = ParaDescription.GetWherePara(keywhere[j]);
 					right.Append(M_CLS_wherepara_Object.ColumName.Name+ " " + ConvertClass.ConvertOperationMark(M_CLS_wherepara_Object.Operation) + " "  + M_CLS_wherepara_Object.ColumValue + " and ");
 				}
 				right.Remove(right.Length-4,4);

@@ -108,7 +108,7 @@ namespace PelteVio.Dict
                 s_select.Append("select ");
                 for (int i = 0; i < showKeys.Length; i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)this.ParaDescription.GetShowPara(showKeys[i]);
+                    CQueryShowPara para = this.ParaDescription.GetShowPara(showKeys[i]);
                     s_select.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 s_select.Remove(s_select.Length - 1, 1);
@@ -123,7 +123,7 @@ namespace PelteVio.Dict
                 s_where.Append(" where ");
                 for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)this.ParaDescription.GetWherePara(whereKeys[i]);
+                    CQueryWherePara para = this.ParaDescription.GetWherePara(whereKeys[i]);
                     //获取默认的符号
                     s_where.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
@@ -172,7 +172,7 @@ namespace PelteVio.Dict
             {
                 for (int i = 0; i < showKeys.Length; i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)this.ParaDescription.GetShowPara(showKeys[i]);
+                    CQueryShowPara para = this.ParaDescription.GetShowPara(showKeys[i]);
                     s_showcolumn.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 s_showcolumn.Remove(s_showcolumn.Length - 1, 1);
@@ -184,7 +184,7 @@ namespace PelteVio.Dict
             {
                 for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)this.ParaDescription.GetWherePara(whereKeys[i]);
+                    CQueryWherePara para = this.ParaDescription.GetWherePara(whereKeys[i]);
                     //获取默认的符号
                     s_where.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }

@@ -307,7 +307,7 @@ namespace PelteVio.Fee
 		     selectstr.Append("select ");
 		     for(int i=0;i<keys.Length;i++)
 		     {   
-			     CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(keys[i]) ;
+			     CQueryShowPara showpara=ParaDescription.GetShowPara(keys[i]) ;
 		      	 selectstr.Append(showpara.ColumName.Name +" as " +showpara.ShowColumName +",");
 		     }
 		     selectstr.Remove(selectstr.Length-1,1);
@@ -322,7 +322,7 @@ namespace PelteVio.Fee
 		      wherestr.Append(" where ");
 		     for(int i=0;i<wherekeys.Length;i++)
 		     {
-		       CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+		       CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
 		       wherestr.Append(wherepara.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(wherepara.Operation) +" "+ wherepara.ColumValue +" and "); 
 		     }     
 		     wherestr.Remove(wherestr.Length-4,4);
@@ -378,7 +378,7 @@ namespace PelteVio.Fee
 		     {
 		     for(int i=0;i<keys.Length;i++)
 		     {   
-			     CQueryShowPara showpara=(CQueryShowPara)ParaDescription.GetShowPara(keys[i]);
+			     CQueryShowPara showpara=ParaDescription.GetShowPara(keys[i]);
 		      	 selectstr.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 		     }
 		     selectstr.Remove(selectstr.Length-1,1);
@@ -391,7 +391,7 @@ namespace PelteVio.Fee
 		     {  
 		     for(int i=0;i<wherekeys.Length;i++)
 		     {
-		       CQueryWherePara wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+		       CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
 		       wherestr.Append(wherepara.ColumName.Name+" "+ ConvertClass.ConvertOperationMark(wherepara.Operation) +" "+ wherepara.ColumValue +" and "); 
 		     }     
 		     wherestr.Remove(wherestr.Length-4,4);

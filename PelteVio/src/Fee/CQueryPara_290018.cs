@@ -307,7 +307,7 @@ namespace PelteVio.Fee
 				v_sqlshow.Append("select ");
 				for (int i = 0; i < v_show.Length; i++)
 				{
-					CQueryShowPara v_showpropery = (CQueryShowPara)ParaDescription.GetShowPara(v_show[i]);
+					CQueryShowPara v_showpropery = ParaDescription.GetShowPara(v_show[i]);
 					v_sqlshow.Append(v_showpropery.ColumName.Name + " as " + v_showpropery.ShowColumName + ",");
 				}
 				v_sqlshow.Remove(v_sqlshow.Length - 1, 1);
@@ -321,7 +321,7 @@ namespace PelteVio.Fee
 				v_sqlwhere.Append(" where ");
 				for (int i = 0; i < v_where.Length; i++)
 				{
-					CQueryWherePara v_wherepropery = (CQueryWherePara)ParaDescription.GetWherePara(v_where[i]);
+					CQueryWherePara v_wherepropery = ParaDescription.GetWherePara(v_where[i]);
 					v_sqlwhere.Append(v_wherepropery.ColumName.Name + " "
 							  + ConvertClass.ConvertOperationMark(v_wherepropery.Operation) + " "
 							  + v_wherepropery.ColumValue + " and ");
@@ -400,7 +400,7 @@ namespace PelteVio.Fee
 			{
 				for (int i = 0; i < v_show.Length; i++)
 				{
-					CQueryShowPara v_showpropery = (CQueryShowPara)ParaDescription.GetShowPara(v_show[i]);
+					CQueryShowPara v_showpropery = ParaDescription.GetShowPara(v_show[i]);
 					v_sqlshow.Append(v_showpropery.ColumName.Name + " as " + v_showpropery.ShowColumName + ",");
 				}
 				v_sqlshow.Remove(v_sqlshow.Length - 1, 1);
@@ -412,7 +412,7 @@ namespace PelteVio.Fee
 			{
 				for (int i = 0; i < v_where.Length; i++)
 				{
-					CQueryWherePara v_wherepropery = (CQueryWherePara)ParaDescription.GetWherePara(v_where[i]);
+					CQueryWherePara v_wherepropery = ParaDescription.GetWherePara(v_where[i]);
 					v_sqlwhere.Append(v_wherepropery.ColumName.Name + " "
 							  + ConvertClass.ConvertOperationMark(v_wherepropery.Operation) + " "
 							  + v_wherepropery.ColumValue + " and ");

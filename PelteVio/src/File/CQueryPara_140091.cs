@@ -303,7 +303,7 @@ namespace PelteVio.File
                 sb_sql.Append("select ");
                 for(i=0;i<arr_showkey.Length; i++)
                 {
-                    csp=(CQueryShowPara)ParaDescription.GetShowPara(arr_showkey[i]);
+                    csp=ParaDescription.GetShowPara(arr_showkey[i]);
                     sb_sql.Append(csp.ColumName.Name+" as "+csp.ShowColumName+",");
                 }
                 sb_sql.Remove(sb_sql.Length-1,1);
@@ -324,7 +324,7 @@ namespace PelteVio.File
                 str_criterion.Append(" where ");
                 for(i=0;i<arr_showwherekey.Length; i++)
                 {
-                    CQueryWherePara cwp=(CQueryWherePara)ParaDescription.GetWherePara(arr_showwherekey[i]);
+                    CQueryWherePara cwp=ParaDescription.GetWherePara(arr_showwherekey[i]);
                     str_criterion.Append(cwp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwp.Operation)+" "+cwp.ColumValue+" and ");
                 }
                 str_criterion.Remove(str_criterion.Length-4,4);
@@ -400,7 +400,7 @@ namespace PelteVio.File
                 //Filter_IDEFINE 140091_E_B
                 for(i=0;i<arr_showkey.Length; i++)
                 {
-                    csp=(CQueryShowPara)ParaDescription.GetShowPara(arr_showkey[i]);
+                    csp=ParaDescription.GetShowPara(arr_showkey[i]);
                     sb_sql.Append(csp.ColumName.Name+" as "+csp.ShowColumName+",");
                 }
                 sb_sql.Remove(sb_sql.Length-1,1);
@@ -419,7 +419,7 @@ namespace PelteVio.File
                 //Filter_IDEFINE 140091_E_MOST_B1
                 for(i=0;i<arr_showwherekey.Length; i++)
                 {
-                    CQueryWherePara cwp=(CQueryWherePara)ParaDescription.GetWherePara(arr_showwherekey[i]);
+                    CQueryWherePara cwp=ParaDescription.GetWherePara(arr_showwherekey[i]);
                     str_criterion.Append(cwp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwp.Operation)+" "+cwp.ColumValue+" and ");
                 }
                 str_criterion.Remove(str_criterion.Length-4,4);

@@ -196,7 +196,7 @@ namespace PelteVio.Global
                 wherestring.Append(" where ");
                 for (j = 0; j < wherekeys.Length; j++)
                 {
-                    wherepara = (CQueryWherePara)this.ParaDescription.GetWherePara(wherekeys[j]);
+                    wherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
                     wherestring.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wherestring.Remove(wherestring.Length - 4, 4);
@@ -294,7 +294,7 @@ namespace PelteVio.Global
             {
                 for (j = 0; j < wherekeys.Length; j++)
                 {
-                    wherepara = (CQueryWherePara)this.ParaDescription.GetWherePara(wherekeys[j]);
+                    wherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
                     wherestring.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wherestring.Remove(wherestring.Length - 4, 4);

@@ -895,7 +895,7 @@ namespace PelteVio.InquireTask
 				stbProperty.Append("select ");
 				for (int i = 0; i < arrShowKeys.Length; i++) 
 				{
-					EvlaRa.DataLib.CQueryShowPara p = (EvlaRa.DataLib.CQueryShowPara) ParaDescription.GetShowPara(arrShowKeys[i]);
+					EvlaRa.DataLib.CQueryShowPara p = ParaDescription.GetShowPara(arrShowKeys[i]);
 					stbProperty.Append(p.ColumName.Name + " as " + p.ShowColumName + ",");
 				}
 				stbProperty.Remove(stbProperty.Length - 1, 1);
@@ -912,7 +912,7 @@ namespace PelteVio.InquireTask
 				stbWhere.Append(" where ");
 				for (int i = 0; i < arrWhereKeys.Length; i++) 
 				{
-					EvlaRa.DataLib.CQueryWherePara p = (EvlaRa.DataLib.CQueryWherePara) ParaDescription.GetWherePara(arrWhereKeys[i]);
+					EvlaRa.DataLib.CQueryWherePara p = ParaDescription.GetWherePara(arrWhereKeys[i]);
 					stbWhere.Append(p.ColumName.Name + " " + ConvertClass.ConvertOperationMark(p.Operation) + " " + p.ColumValue + " and ");
 				}
 				stbWhere.Remove(stbWhere.Length - 4, 4);
@@ -986,7 +986,7 @@ namespace PelteVio.InquireTask
 			{
 				for (int i = 0; i < arrShowKeys.Length; i++) 
 				{
-					EvlaRa.DataLib.CQueryShowPara p = (EvlaRa.DataLib.CQueryShowPara) ParaDescription.GetShowPara(arrShowKeys[i]);
+					EvlaRa.DataLib.CQueryShowPara p = ParaDescription.GetShowPara(arrShowKeys[i]);
 					stbProperty.Append(p.ColumName.Name + " as " + p.ShowColumName + ",");
 				}
 				stbProperty.Remove(stbProperty.Length - 1, 1);
@@ -1001,7 +1001,7 @@ namespace PelteVio.InquireTask
 			{
 				for (int i = 0; i < arrWhereKeys.Length; i++) 
 				{
-					EvlaRa.DataLib.CQueryWherePara p = (EvlaRa.DataLib.CQueryWherePara) ParaDescription.GetWherePara(arrWhereKeys[i]);
+					EvlaRa.DataLib.CQueryWherePara p = ParaDescription.GetWherePara(arrWhereKeys[i]);
 					stbWhere.Append(p.ColumName.Name + " " + ConvertClass.ConvertOperationMark(p.Operation) + " " + p.ColumValue + " and ");
 				}
 				stbWhere.Remove(stbWhere.Length - 4, 4);

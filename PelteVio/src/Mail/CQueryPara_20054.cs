@@ -105,7 +105,7 @@ public class CQueryPara_20054:CQueryParaBase
 	_sql.Append("select ");
 	for(int i=0;i<_show.Length;i++)
 	{
-	CQueryShowPara _showpara = (CQueryShowPara)ParaDescription.GetShowPara(_show[i]);
+	CQueryShowPara _showpara = ParaDescription.GetShowPara(_show[i]);
 	_sql.Append(_showpara.ColumName.Name + " as " +_showpara.ShowColumName+",");
 	}
 	_sql.Remove(_sql.Length-1,1);
@@ -120,7 +120,7 @@ public class CQueryPara_20054:CQueryParaBase
 	_where.Append(" where ");
 	for(int i=0;i<_wherekeys.Length;i++)
 	{
-	CQueryWherePara _wherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+	CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
 	_where.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue+" and ");
 	}
 	_where.Remove(_where.Length-4,4);
@@ -169,7 +169,7 @@ public class CQueryPara_20054:CQueryParaBase
 	{
 	for(int i=0;i<_show.Length;i++)
 	{
-	CQueryShowPara _showpara = (CQueryShowPara)ParaDescription.GetShowPara(_show[i]);
+	CQueryShowPara _showpara = ParaDescription.GetShowPara(_show[i]);
 	_select.Append(_showpara.ColumName.Name + " as " +_showpara.ShowColumName+",");
 	}
 	_select.Remove(_select.Length-1,1);
@@ -182,7 +182,7 @@ public class CQueryPara_20054:CQueryParaBase
 	{
 	for(int i=0;i<_wherekeys.Length;i++)
 	{
-	CQueryWherePara _wherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+	CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
 	_where.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue +" and ");
 	}
 	_where.Remove(_where.Length-4,4);

@@ -113,7 +113,7 @@ public class CQueryPara_20057:CQueryParaBase
 	_sql.Append("select ");
 	for(int i=0;i<_show.Length;i++)
 	{
-	CQueryShowPara _showpara = (CQueryShowPara)ParaDescription.GetShowPara(_show[i]);
+	CQueryShowPara _showpara = ParaDescription.GetShowPara(_show[i]);
 	_sql.Append(_showpara.ColumName.Name + " as " +_showpara.ShowColumName+",");
 	}
 	_sql.Remove(_sql.Length-1,1);
@@ -128,7 +128,7 @@ public class CQueryPara_20057:CQueryParaBase
 	_where.Append(" where ");
 	for(int i=0;i<_wherekeys.Length;i++)
 	{
-	CQueryWherePara _wherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+	CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
 	_where.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue+" and ");
 	}
 	_where.Remove(_where.Length-4,4);
@@ -177,7 +177,7 @@ public class CQueryPara_20057:CQueryParaBase
 	{
 	for(int i=0;i<_show.Length;i++)
 	{
-	CQueryShowPara _showpara = (CQueryShowPara)ParaDescription.GetShowPara(_show[i]);
+	CQueryShowPara _showpara = ParaDescription.GetShowPara(_show[i]);
 	_select.Append(_showpara.ColumName.Name + " as " +_showpara.ShowColumName+",");
 	}
 	_select.Remove(_select.Length-1,1);
@@ -190,7 +190,7 @@ public class CQueryPara_20057:CQueryParaBase
 	{
 	for(int i=0;i<_wherekeys.Length;i++)
 	{
-	CQueryWherePara _wherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+	CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
 	_where.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue +" and ");
 	}
 	_where.Remove(_where.Length-4,4);

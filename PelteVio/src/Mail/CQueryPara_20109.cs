@@ -255,7 +255,7 @@ namespace PelteVio.Mail
                 v_sql.Append("select ");
                 for (int ii = 0; ii < v_allshowkey.Length; ii++)
                 {
-                    CQueryShowPara v_showcolum = (CQueryShowPara)ParaDescription.GetShowPara(v_allshowkey[ii]);
+                    CQueryShowPara v_showcolum = ParaDescription.GetShowPara(v_allshowkey[ii]);
                     v_sql.Append(v_showcolum.ColumName.Name + " as " + v_showcolum.ShowColumName + ","); ;
                 }
                 v_sql.Remove(v_sql.Length - 1, 1);
@@ -273,7 +273,7 @@ namespace PelteVio.Mail
 
                 for (int ii = 0; ii < v_allwherekey.Length; ii++)
                 {
-                    CQueryWherePara v_wherecolum = (CQueryWherePara)ParaDescription.GetWherePara(v_allwherekey[ii]);
+                    CQueryWherePara v_wherecolum = ParaDescription.GetWherePara(v_allwherekey[ii]);
                     v_sqlwhere.Append(v_wherecolum.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherecolum.Operation) + " " + v_wherecolum.ColumValue + " and ");
                 }
                 v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);
@@ -327,7 +327,7 @@ namespace PelteVio.Mail
             {
                 for (int ii = 0; ii < v_allshowkey.Length; ii++)
                 {
-                    CQueryShowPara v_showcolum = (CQueryShowPara)ParaDescription.GetShowPara(v_allshowkey[ii]);
+                    CQueryShowPara v_showcolum = ParaDescription.GetShowPara(v_allshowkey[ii]);
                     v_showcolumnstr.Append(v_showcolum.ColumName.Name + " as " + v_showcolum.ShowColumName + ","); ;
                 }
                 v_showcolumnstr.Remove(v_showcolumnstr.Length - 1, 1);
@@ -342,7 +342,7 @@ namespace PelteVio.Mail
             {
                 for (int ii = 0; ii < v_allwherekey.Length; ii++)
                 {
-                    CQueryWherePara v_wherecolum = (CQueryWherePara)ParaDescription.GetWherePara(v_allwherekey[ii]);
+                    CQueryWherePara v_wherecolum = ParaDescription.GetWherePara(v_allwherekey[ii]);
                     v_sqlwhere.Append(v_wherecolum.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherecolum.Operation) + " " + v_wherecolum.ColumValue + " and ");
                 }
                 v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);

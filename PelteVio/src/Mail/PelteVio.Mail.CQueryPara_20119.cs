@@ -517,7 +517,7 @@ namespace PelteVio.Mail
 				sb_sql.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryShowPara showpara=(EvlaRa.DataLib.CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+					EvlaRa.DataLib.CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
 					sb_sql.Append(showpara.ColumName.Name +" as "+showpara.ShowColumName + ",");
 				}
 				sb_sql.Remove(sb_sql.Length-1,1);
@@ -532,7 +532,7 @@ namespace PelteVio.Mail
 				sb_where.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryWherePara wherepara=(EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					EvlaRa.DataLib.CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
 					sb_where.Append(wherepara.ColumName.Name +" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+ wherepara.ColumValue + " and ");
 				}	
 				sb_where.Remove(sb_where.Length-4,4);
@@ -597,7 +597,7 @@ namespace PelteVio.Mail
             {
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara showpara = (EvlaRa.DataLib.CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+                    EvlaRa.DataLib.CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
                     sb_showcolumname.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 sb_showcolumname.Remove(sb_showcolumname.Length - 1, 1);
@@ -610,7 +610,7 @@ namespace PelteVio.Mail
 			{
 				for(int i=0;i<wherekeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryWherePara wherepara=(EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+					EvlaRa.DataLib.CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
 					sb_where.Append(wherepara.ColumName.Name +" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+ wherepara.ColumValue + " and ");
 				}	
 				sb_where.Remove(sb_where.Length-4,4);

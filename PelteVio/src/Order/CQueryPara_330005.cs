@@ -571,7 +571,7 @@ namespace PelteVio.Order
                 _mywhere.Append(" where ");
                 for (_j = 0; _j < _wherekeys.Length; _j++)
                 {
-                    _cquerywherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[_j]);
+                    _cquerywherepara = ParaDescription.GetWherePara(_wherekeys[_j]);
                     _mywhere.Append(_cquerywherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_cquerywherepara.Operation) + " " + _cquerywherepara.ColumValue + " and ");
                 }
                 _mywhere.Remove(_mywhere.Length - 4, 4);
@@ -638,7 +638,7 @@ namespace PelteVio.Order
            {
                for (_j = 0; _j < _wherekeys.Length; _j++)
                {
-                   _cquerywherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[_j]);
+                   _cquerywherepara = ParaDescription.GetWherePara(_wherekeys[_j]);
                    _mywhere.Append(_cquerywherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_cquerywherepara.Operation) + " " + _cquerywherepara.ColumValue + " and ");
                }
                _mywhere.Remove(_mywhere.Length - 4, 4);

@@ -886,7 +886,7 @@ namespace PelteVio.Pay
                 query_key.Append("select ");
                 for (i = 0; i < keys_show.Length; i++)
                 {
-                    show_para = (CQueryShowPara)ParaDescription.GetShowPara(keys_show[i]);
+                    show_para = ParaDescription.GetShowPara(keys_show[i]);
                     query_key.Append(show_para.ColumName.Name + " as " + show_para.ShowColumName + ",");
                 }
                 query_key.Remove(query_key.Length - 1, 1);
@@ -903,7 +903,7 @@ namespace PelteVio.Pay
                 condition.Append(" where ");
                 for (j = 0; j < keys_where.Length; j++)
                 {
-                    where_para = (CQueryWherePara)ParaDescription.GetWherePara(keys_where[j]);
+                    where_para = ParaDescription.GetWherePara(keys_where[j]);
                     condition.Append(where_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(where_para.Operation) + " " + where_para.ColumValue + " and ");
                 }
                 condition.Remove(condition.Length - 4, 4);
@@ -959,7 +959,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < keys_show.Length; i++)
                 {
-					CQueryShowPara show_para = (CQueryShowPara)ParaDescription.GetShowPara(keys_show[i]);
+					CQueryShowPara show_para = ParaDescription.GetShowPara(keys_show[i]);
 					showKeysExpress.Append(show_para.ColumName.Name+" as "+show_para.ShowColumName+",");
                 }
 				showKeysExpress.Remove(showKeysExpress.Length - 1, 1);
@@ -974,7 +974,7 @@ namespace PelteVio.Pay
             {
                 for (int j = 0; j < keys_where.Length; j++)
                 {
-					CQueryWherePara where_para = (CQueryWherePara)ParaDescription.GetWherePara(keys_where[j]);
+					CQueryWherePara where_para = ParaDescription.GetWherePara(keys_where[j]);
 					whereKeysExpress.Append(where_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(where_para.Operation) + " " + where_para.ColumValue + " and ");
 				}
 				whereKeysExpress.Remove(whereKeysExpress.Length - 4, 4);

@@ -445,7 +445,7 @@ namespace PelteVio.Pay
 				tmpstrb.Append("select ");
 				for(int x = 0;x< key.Length;x++)
 				{
-					CQueryShowPara tmpQueryShowPara = (CQueryShowPara)ParaDescription.GetShowPara(key[x]);
+					CQueryShowPara tmpQueryShowPara = ParaDescription.GetShowPara(key[x]);
 					tmpstrb.Append(tmpQueryShowPara.ColumName.Name+" as "+tmpQueryShowPara.ShowColumName+",");
 				}
 				tmpstrb.Remove(tmpstrb.Length - 1,1);
@@ -460,7 +460,7 @@ namespace PelteVio.Pay
 				tmpWhere.Append(" where ");
 				for(int x = 0;x< allkey.Length;x++)
 				{
-					CQueryWherePara tmpQueryWherePara = (CQueryWherePara)ParaDescription.GetWherePara(allkey[x]);
+					CQueryWherePara tmpQueryWherePara = ParaDescription.GetWherePara(allkey[x]);
 					tmpWhere.Append(tmpQueryWherePara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmpQueryWherePara.Operation)+" "+tmpQueryWherePara.ColumValue+" and ");
 				}
 				tmpWhere.Remove(tmpWhere.Length - 4,4);
@@ -512,7 +512,7 @@ namespace PelteVio.Pay
 			{
 				for(int x = 0;x< key.Length;x++)
 				{
-					CQueryShowPara tmpQueryShowPara = (CQueryShowPara)ParaDescription.GetShowPara(key[x]);
+					CQueryShowPara tmpQueryShowPara = ParaDescription.GetShowPara(key[x]);
 					tmpstrb.Append(tmpQueryShowPara.ColumName.Name+" as "+tmpQueryShowPara.ShowColumName+",");
 				}
 				tmpstrb.Remove(tmpstrb.Length - 1,1);
@@ -525,7 +525,7 @@ namespace PelteVio.Pay
 			{
 				for(int x = 0;x< allkey.Length;x++)
 				{
-					CQueryWherePara tmpQueryWherePara = (CQueryWherePara)ParaDescription.GetWherePara(allkey[x]);
+					CQueryWherePara tmpQueryWherePara = ParaDescription.GetWherePara(allkey[x]);
 					tmpWhere.Append(tmpQueryWherePara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmpQueryWherePara.Operation)+" "+tmpQueryWherePara.ColumValue+" and ");
 				}
 				tmpWhere.Remove(tmpWhere.Length - 4,4);

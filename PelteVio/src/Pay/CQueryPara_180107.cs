@@ -102,7 +102,7 @@ namespace PelteVio.Pay
 				v_strb_select.Append("select ");
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para=ParaDescription.GetShowPara(v_showkeys[i]);
 					v_strb_select.Append(v_para.ColumName.Name+" as "+v_para.ShowColumName+",");
 				}
 				//remove the last ","
@@ -121,7 +121,7 @@ namespace PelteVio.Pay
 				v_strb_where.Append(" where ");
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para=ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_strb_where.Append(v_para.ColumName.Name +" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+" and ");
 				}
 				//remove the last " and "
@@ -176,7 +176,7 @@ namespace PelteVio.Pay
 			{
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para=ParaDescription.GetShowPara(v_showkeys[i]);
 					v_strb_select.Append(v_para.ColumName.Name+" as "+v_para.ShowColumName+",");
 				}
 				//remove the last ","
@@ -193,7 +193,7 @@ namespace PelteVio.Pay
 			{
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para=ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_strb_where.Append(v_para.ColumName.Name +" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+" and ");
 				}
 				//remove the last " and "

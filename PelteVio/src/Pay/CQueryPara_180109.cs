@@ -178,7 +178,7 @@ namespace PelteVio.Pay
 				v_strb_select.Append("select ");
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para=ParaDescription.GetShowPara(v_showkeys[i]);
 					v_strb_select.Append(v_para.ColumName.Name+" as "+v_para.ShowColumName+",");
 				}
 				//remove the last ","
@@ -197,7 +197,7 @@ namespace PelteVio.Pay
 				v_strb_where.Append(" where ");
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para=ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_strb_where.Append(v_para.ColumName.Name +" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+" and ");
 				}
 				//remove the last " and "
@@ -252,7 +252,7 @@ namespace PelteVio.Pay
 			{
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para=(CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para=ParaDescription.GetShowPara(v_showkeys[i]);
 					v_strb_select.Append(v_para.ColumName.Name+" as "+v_para.ShowColumName+",");
 				}
 				//remove the last ","
@@ -269,7 +269,7 @@ namespace PelteVio.Pay
 			{
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para=(CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para=ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_strb_where.Append(v_para.ColumName.Name +" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+" and ");
 				}
 				//remove the last " and "

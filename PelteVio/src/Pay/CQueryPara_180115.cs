@@ -175,7 +175,7 @@ namespace PelteVio.Pay
                 columnset.Append("select ");
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara showcolumn = (CQueryShowPara)(ParaDescription.GetShowPara(showkeys[i]));
+                    CQueryShowPara showcolumn = ParaDescription.GetShowPara(showkeys[i]);
                     columnset.Append(showcolumn.ColumName.Name + " as " + showcolumn.ShowColumName + ",");
                 }
                 columnset.Remove((columnset.Length - 1), 1);
@@ -191,7 +191,7 @@ namespace PelteVio.Pay
                 whereset.Append(" where ");
                 for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara wherecondition = (CQueryWherePara)(ParaDescription.GetWherePara(wherekeys[i]));
+                    CQueryWherePara wherecondition = ParaDescription.GetWherePara(wherekeys[i]);
                     whereset.Append(wherecondition.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherecondition.Operation) + " " + wherecondition.ColumValue + " and ");
                 }
                 whereset.Remove((whereset.Length - 4), 4);
@@ -247,7 +247,7 @@ namespace PelteVio.Pay
 
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara showcolumn = (CQueryShowPara)(ParaDescription.GetShowPara(showkeys[i]));
+                    CQueryShowPara showcolumn = ParaDescription.GetShowPara(showkeys[i]);
                     columnset.Append(showcolumn.ColumName.Name + " as " + showcolumn.ShowColumName + ",");
                 }
 
@@ -263,7 +263,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara wherecondition = (CQueryWherePara)(ParaDescription.GetWherePara(wherekeys[i]));
+                    CQueryWherePara wherecondition = ParaDescription.GetWherePara(wherekeys[i]);
                     whereset.Append(wherecondition.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherecondition.Operation) + " " + wherecondition.ColumValue + " and ");
                 }
                 whereset.Remove((whereset.Length - 4), 4);

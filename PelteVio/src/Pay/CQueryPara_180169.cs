@@ -461,7 +461,7 @@ namespace PelteVio.Pay
 				sb_sql.Append("select ");
 				for (i = 0; i < v_show_array.Length; i++)
 				{
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_show_array[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_show_array[i]);
                     sb_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 					
 				}
@@ -478,7 +478,7 @@ namespace PelteVio.Pay
 				sb_where.Append(" where ");
 				for (j = 0; j < v_where_array.Length; j++)
 				{
-                     CQueryWherePara v_wherepara =  (CQueryWherePara)ParaDescription.GetWherePara(v_where_array[j]);
+                     CQueryWherePara v_wherepara =  ParaDescription.GetWherePara(v_where_array[j]);
                      sb_where.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
 				}
 				sb_where.Remove(sb_where.Length - 4, 4);
@@ -536,7 +536,7 @@ namespace PelteVio.Pay
                 for (i = 0; i < v_show_array.Length; i++)
                 {
                    
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_show_array[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_show_array[i]);
                     sb_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 
                 }
@@ -553,7 +553,7 @@ namespace PelteVio.Pay
                 
                 for (j = 0; j < v_where_array.Length; j++)
                 {
-                    CQueryWherePara v_wherepara =  (CQueryWherePara)ParaDescription.GetWherePara(v_where_array[j]);
+                    CQueryWherePara v_wherepara =  ParaDescription.GetWherePara(v_where_array[j]);
                     sb_where.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + "" + v_wherepara.ColumValue + "" + " and ");
                 }
                 sb_where.Remove(sb_where.Length - 4, 4);

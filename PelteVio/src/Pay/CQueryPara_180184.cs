@@ -157,7 +157,7 @@ namespace PelteVio.Pay
                 _stringbuilder1.Append("select ");
                 for (int i = 0; i < _showkeys.Length; i++)
                 {
-                    CQueryShowPara _showpara = (CQueryShowPara)ParaDescription.GetShowPara(_showkeys[i]);
+                    CQueryShowPara _showpara = ParaDescription.GetShowPara(_showkeys[i]);
                     _stringbuilder1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
                 }
                 _stringbuilder1.Remove(_stringbuilder1.Length - 1, 1);
@@ -172,7 +172,7 @@ namespace PelteVio.Pay
                 _stringbuilder2.Append(" where ");
                 for (int i = 0; i < _wherekeys.Length; i++)
                 {
-                    CQueryWherePara _wherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+                    CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
                     _stringbuilder2.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
                 _stringbuilder2.Remove(_stringbuilder2.Length - 4, 4);
@@ -221,7 +221,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < _showkeys.Length; i++)
                 {
-                    CQueryShowPara _showpara = (CQueryShowPara)ParaDescription.GetShowPara(_showkeys[i]);
+                    CQueryShowPara _showpara = ParaDescription.GetShowPara(_showkeys[i]);
                     _stringbuilder1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName+",");
                 }
                 _stringbuilder1.Remove(_stringbuilder1.Length - 1, 1);
@@ -234,7 +234,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < _wherekeys.Length; i++)
                 {
-                    CQueryWherePara _wherepara = (CQueryWherePara)ParaDescription.GetWherePara(_wherekeys[i]);
+                    CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
                     _stringbuilder2.Append(_wherepara.ColumName.Name + " "+ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
                 _stringbuilder2.Remove(_stringbuilder2.Length - 4, 4);

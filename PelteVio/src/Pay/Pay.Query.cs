@@ -313,7 +313,7 @@ namespace PelteVio.Pay
                 _sql.Append("select ");
                 for (int i=0;i<_pk.Length;i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(_pk[i]);
+                    CQueryShowPara para = ParaDescription.GetShowPara(_pk[i]);
                     _sql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 _sql.Remove(_sql.Length-1,1);
@@ -328,7 +328,7 @@ namespace PelteVio.Pay
                 _sqlwhere.Append(" where ");
                 for (int i=0;i<_wk.Length;i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(_wk[i]);
+                    CQueryWherePara para = ParaDescription.GetWherePara(_wk[i]);
                     _sqlwhere.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
                 _sqlwhere.Remove(_sqlwhere.Length - 4, 4);
@@ -380,7 +380,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < _pk.Length; i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(_pk[i]);
+                    CQueryShowPara para = ParaDescription.GetShowPara(_pk[i]);
                     _sql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 _sql.Remove(_sql.Length - 1, 1);
@@ -394,7 +394,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < _wk.Length; i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(_wk[i]);
+                    CQueryWherePara para = ParaDescription.GetWherePara(_wk[i]);
                     _sqlwhere.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
                 _sqlwhere.Remove(_sqlwhere.Length - 4, 4);
@@ -607,7 +607,7 @@ namespace PelteVio.Pay
                 _sql.Append("select ");
                 for (int i=0;i<_pk.Length;i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(_pk[i]);
+                    CQueryShowPara para = ParaDescription.GetShowPara(_pk[i]);
                     _sql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 _sql.Remove(_sql.Length-1,1);
@@ -622,7 +622,7 @@ namespace PelteVio.Pay
                 _sqlwhere.Append(" where ");
                 for (int i=0;i<_wk.Length;i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(_wk[i]);
+                    CQueryWherePara para = ParaDescription.GetWherePara(_wk[i]);
                     _sqlwhere.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
                 _sqlwhere.Remove(_sqlwhere.Length - 4, 4);
@@ -674,7 +674,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < _pk.Length; i++)
                 {
-                    CQueryShowPara para = (CQueryShowPara)ParaDescription.GetShowPara(_pk[i]);
+                    CQueryShowPara para = ParaDescription.GetShowPara(_pk[i]);
                     _sql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
                 _sql.Remove(_sql.Length - 1, 1);
@@ -688,7 +688,7 @@ namespace PelteVio.Pay
             {
                 for (int i = 0; i < _wk.Length; i++)
                 {
-                    CQueryWherePara para = (CQueryWherePara)ParaDescription.GetWherePara(_wk[i]);
+                    CQueryWherePara para = ParaDescription.GetWherePara(_wk[i]);
                     _sqlwhere.Append(para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
                 _sqlwhere.Remove(_sqlwhere.Length - 4, 4);

@@ -606,7 +606,7 @@ namespace PelteVio.PayCent
                 v_strshow.Append("select ");
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
 
                     v_strshow.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
@@ -625,7 +625,7 @@ namespace PelteVio.PayCent
                 v_strwhere.Append(" where ");
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_showpara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+                    CQueryWherePara v_showpara = ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_strwhere.Append(v_showpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_showpara.Operation) + " " + v_showpara.ColumValue + " and ");
                 }
                 v_strwhere.Remove(v_strwhere.Length - 4, 4);
@@ -689,7 +689,7 @@ namespace PelteVio.PayCent
             {
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
 
                     v_strshow.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
@@ -705,7 +705,7 @@ namespace PelteVio.PayCent
             {
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_showpara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+                    CQueryWherePara v_showpara = ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_strwhere.Append(v_showpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_showpara.Operation) + " " + v_showpara.ColumValue + " and ");
                 }
                 v_strwhere.Remove(v_strwhere.Length - 4, 4);

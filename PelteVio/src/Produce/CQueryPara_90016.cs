@@ -510,7 +510,7 @@ namespace PelteVio.Produce
                 sqlstr.Append("select ");
                 for (int i = 0; i < show_key_strs.Length; i++)
                 {
-                    CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(show_key_strs[i]);
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(show_key_strs[i]);
                     sqlstr.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 sqlstr.Remove(sqlstr.Length - 1, 1);
@@ -525,7 +525,7 @@ namespace PelteVio.Produce
                 wherestr.Append(" where ");
                 for (int j = 0; j < where_key_strs.Length; j++)
                 {
-                    CQueryWherePara whereclass = (CQueryWherePara)ParaDescription.GetWherePara(where_key_strs[j]);
+                    CQueryWherePara whereclass = ParaDescription.GetWherePara(where_key_strs[j]);
                     wherestr.Append(whereclass.ColumName.Name + " " + ConvertClass.ConvertOperationMark(whereclass.Operation) + " " + whereclass.ColumValue + " and ");
                 }
                 wherestr.Remove(wherestr.Length - 4, 4);
@@ -574,7 +574,7 @@ namespace PelteVio.Produce
             {
                 for (int i = 0; i < show_key_strs.Length; i++)
                 {
-                    CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(show_key_strs[i]);
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(show_key_strs[i]);
                     showcolstr.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showcolstr.Remove(showcolstr.Length - 1, 1);
@@ -587,7 +587,7 @@ namespace PelteVio.Produce
             {
                 for (int j = 0; j < where_key_strs.Length; j++)
                 {
-                    CQueryWherePara whereclass = (CQueryWherePara)ParaDescription.GetWherePara(where_key_strs[j]);
+                    CQueryWherePara whereclass = ParaDescription.GetWherePara(where_key_strs[j]);
                     wherestr.Append(whereclass.ColumName.Name + " " + ConvertClass.ConvertOperationMark(whereclass.Operation) + " " + whereclass.ColumValue + " and ");
                 }
                 wherestr.Remove(wherestr.Length - 4, 4);

@@ -241,7 +241,7 @@ namespace PelteVio.Produce
                 l_sbShow.Append("select ");
                 for (int i = 0; i < l_showkeys.Length; i++)
                 {
-                    CQueryShowPara l_query = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+                    CQueryShowPara l_query = ParaDescription.GetShowPara(l_showkeys[i]);
                     l_sbShow.Append(l_query.ColumName.Name + " as " + l_query.ShowColumName + ",");
                 }
                 l_sbShow.Remove(l_sbShow.Length - 1, 1);
@@ -258,7 +258,7 @@ namespace PelteVio.Produce
 
                 for (int i = 0; i < l_wherekeys.Length; i++)
                 {
-                    CQueryWherePara l_query = ((CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]));
+                    CQueryWherePara l_query = ParaDescription.GetWherePara(l_wherekeys[i]);
                     l_sbWhere.Append(l_query.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(l_query.Operation) + " " + l_query.ColumValue + " and ");
                 }
                 l_sbWhere.Remove(l_sbWhere.Length - 4, 4);
@@ -319,7 +319,7 @@ namespace PelteVio.Produce
             {
                 for (int i = 0; i < l_showkeys.Length; i++)
                 {
-                    CQueryShowPara l_query = (CQueryShowPara)ParaDescription.GetShowPara(l_showkeys[i]);
+                    CQueryShowPara l_query = ParaDescription.GetShowPara(l_showkeys[i]);
                     l_sbShow.Append(l_query.ColumName.Name + " as " + l_query.ShowColumName + ",");
                 }
                 l_sbShow.Remove(l_sbShow.Length - 1, 1);
@@ -333,7 +333,7 @@ namespace PelteVio.Produce
             {
                 for (int i = 0; i < l_wherekeys.Length; i++)
                 {
-                    CQueryWherePara l_query = ((CQueryWherePara)ParaDescription.GetWherePara(l_wherekeys[i]));
+                    CQueryWherePara l_query = ParaDescription.GetWherePara(l_wherekeys[i]);
                     l_sbWhere.Append(l_query.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(l_query.Operation) + " " + l_query.ColumValue + " and ");
                 }
                 l_sbWhere.Remove(l_sbWhere.Length - 4, 4);

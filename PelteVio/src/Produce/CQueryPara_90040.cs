@@ -228,7 +228,7 @@ namespace PelteVio.Produce
 	
 				for (int v_i=0;v_i<v_showkey.Length;v_i++)
 				{
-					CQueryShowPara v_colum = (CQueryShowPara)this.ParaDescription.GetShowPara(v_showkey[v_i]);
+					CQueryShowPara v_colum = this.ParaDescription.GetShowPara(v_showkey[v_i]);
 
 					v_sb1.Append(v_colum.ColumName.Name + " as " + v_colum.ShowColumName + ",");
 				}
@@ -250,7 +250,7 @@ namespace PelteVio.Produce
 	
 				for (int v_i=0;v_i<v_wherekey.Length;v_i++)
 				{
-					CQueryWherePara v_colum = (CQueryWherePara)this.ParaDescription.GetWherePara(v_wherekey[v_i]);
+					CQueryWherePara v_colum = this.ParaDescription.GetWherePara(v_wherekey[v_i]);
 
 					v_sb2.Append(v_colum.ColumName.Name + " " +  ConvertClass.ConvertOperationMark(v_colum.Operation) +" " +  v_colum.ColumValue + " and " );
 				}
@@ -339,7 +339,7 @@ namespace PelteVio.Produce
 	
 				for (int v_i=0;v_i<v_showkey.Length;v_i++)
 				{
-					CQueryShowPara v_colum = (CQueryShowPara)this.ParaDescription.GetShowPara(v_showkey[v_i]);
+					CQueryShowPara v_colum = this.ParaDescription.GetShowPara(v_showkey[v_i]);
 
 					v_sb1.Append(v_colum.ColumName.Name + " as " + v_colum.ShowColumName + ",");
 				}
@@ -358,7 +358,7 @@ namespace PelteVio.Produce
 
 				for (int v_i=0;v_i<v_wherekey.Length;v_i++)
 				{
-					CQueryWherePara v_colum = (CQueryWherePara)this.ParaDescription.GetWherePara(v_wherekey[v_i]);
+					CQueryWherePara v_colum = this.ParaDescription.GetWherePara(v_wherekey[v_i]);
 
 					v_sb2.Append(v_colum.ColumName.Name + " " +  ConvertClass.ConvertOperationMark(v_colum.Operation) +" " +  v_colum.ColumValue + " and " );
 				}

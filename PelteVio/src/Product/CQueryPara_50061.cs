@@ -553,7 +553,7 @@ namespace PelteVio.Product
                 t_sub.Append("select ");
                 for (int i=0;i<t_list_sub.Length;i++)
                 {
-                    CQueryShowPara t_para = (CQueryShowPara)ParaDescription.GetShowPara(t_list_sub[i]);
+                    CQueryShowPara t_para = ParaDescription.GetShowPara(t_list_sub[i]);
                     t_sub.Append(t_para.ColumName.Name + " as " + t_para.ShowColumName + ",");
                 }
                 t_sub.Remove(t_sub.Length-1,1);
@@ -621,7 +621,7 @@ namespace PelteVio.Product
             {
                 for (int i=0;i<t_list_sub.Length;i++)
                 {
-                    CQueryShowPara t_para = (CQueryShowPara)ParaDescription.GetShowPara(t_list_sub[i]);
+                    CQueryShowPara t_para = ParaDescription.GetShowPara(t_list_sub[i]);
                     t_sub.Append(t_para.ColumName.Name + " as " + t_para.ShowColumName + ",");
                 }
                 t_sub.Remove(t_sub.Length-1,1);

@@ -348,7 +348,7 @@ namespace PelteVio.Product
 				for(int i=0;i<a_show_keys.Length;i++)
 				{
 					
-					CQueryShowPara a_para=(CQueryShowPara)ParaDescription.GetShowPara(a_show_keys[i]);
+					CQueryShowPara a_para=ParaDescription.GetShowPara(a_show_keys[i]);
 					a_sql.Append(a_para.ColumName.Name+" as "+a_para.ShowColumName+",");
 					
 				}
@@ -368,7 +368,7 @@ namespace PelteVio.Product
 				a_wherestr.Append(" where ");
 				for(int i=0;i<a_where_keys.Length;i++)
 				{
-					CQueryWherePara a_para=(CQueryWherePara)ParaDescription.GetWherePara(a_where_keys[i]);
+					CQueryWherePara a_para=ParaDescription.GetWherePara(a_where_keys[i]);
 					a_wherestr.Append(a_para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(a_para.Operation)+" "+a_para.ColumValue+" and ");
 					
 				}
@@ -433,7 +433,7 @@ namespace PelteVio.Product
 				for(int i=0;i<a_show_keys.Length;i++)
 				{
 					
-					CQueryShowPara a_para=(CQueryShowPara)ParaDescription.GetShowPara(a_show_keys[i]);
+					CQueryShowPara a_para=ParaDescription.GetShowPara(a_show_keys[i]);
 					a_sql.Append(a_para.ColumName.Name+" as "+a_para.ShowColumName+",");
 					
 				}
@@ -451,7 +451,7 @@ namespace PelteVio.Product
 			{
 				for(int i=0;i<a_where_keys.Length;i++)
 				{
-					CQueryWherePara a_para=(CQueryWherePara)ParaDescription.GetWherePara(a_where_keys[i]);
+					CQueryWherePara a_para=ParaDescription.GetWherePara(a_where_keys[i]);
 					a_wherestr.Append(a_para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(a_para.Operation)+" "+a_para.ColumValue+" and ");
 					
 				}

@@ -244,7 +244,7 @@ namespace PelteVio.Product
                 showsb.Append("select ");
                 for (i = 0; i < showkeys.Length; i++)
                 {
-                    v_c = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+                    v_c = ParaDescription.GetShowPara(showkeys[i]);
                     showsb.Append(v_c.ColumName.Name + " as " + v_c.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
@@ -260,7 +260,7 @@ namespace PelteVio.Product
                 wheresb.Append(" where ");
                 for (i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_n = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+                    CQueryWherePara v_n = ParaDescription.GetWherePara(wherekeys[i]);
                     wheresb.Append(v_n.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_n.Operation) + " " + v_n.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
@@ -314,7 +314,7 @@ namespace PelteVio.Product
             {
                 for (i = 0; i < (showkeys.Length); i++)
                 {
-                    v_c = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+                    v_c = ParaDescription.GetShowPara(showkeys[i]);
                     showsb.Append(v_c.ColumName.Name + " as " + v_c.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
@@ -328,7 +328,7 @@ namespace PelteVio.Product
             {
                 for (i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_n = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[i]);
+                    CQueryWherePara v_n = ParaDescription.GetWherePara(wherekeys[i]);
                     wheresb.Append(v_n.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_n.Operation) + " " + v_n.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);

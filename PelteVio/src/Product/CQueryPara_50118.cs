@@ -116,7 +116,7 @@ namespace PelteVio.Product
                 v_builer.Append("select ");
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
                     v_builer.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_builer.Remove(v_builer.Length - 1, 1);
@@ -131,7 +131,7 @@ namespace PelteVio.Product
                 v_builer_1.Append(" where ");
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_builer_1.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_builer_1.Remove(v_builer_1.Length - 4, 4);
@@ -188,7 +188,7 @@ namespace PelteVio.Product
             {
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
                     v_builer.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_builer.Remove(v_builer.Length - 1, 1);
@@ -201,7 +201,7 @@ namespace PelteVio.Product
             {
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_builer_1.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_builer_1.Remove(v_builer_1.Length - 4, 4);

@@ -158,7 +158,7 @@ namespace PelteVio.Product
                 v_sql.Append("select ");
                 for(int v_i = 0 ;v_i <v_showkeys.Length;v_i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara v_showpara = (EvlaRa.DataLib.CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[v_i]);
+                    EvlaRa.DataLib.CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[v_i]);
                     v_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName +",");
                 }
                 v_sql.Remove(v_sql.Length - 1,1);
@@ -173,7 +173,7 @@ namespace PelteVio.Product
 				v_where_sql.Append(" where " );
                 for(int v_i = 0 ;v_i <v_wherekeys.Length ;v_i ++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara v_showpara = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[v_i]);
+                    EvlaRa.DataLib.CQueryWherePara v_showpara = ParaDescription.GetWherePara(v_wherekeys[v_i]);
                     v_where_sql.Append(v_showpara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_showpara.Operation) + " " + v_showpara.ColumValue  + " and ");
                 }
                 v_where_sql.Remove(v_where_sql.Length - 4 ,4);
@@ -221,7 +221,7 @@ namespace PelteVio.Product
             {
                 for(int v_i = 0 ;v_i <v_showkeys.Length;v_i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara v_showpara = (EvlaRa.DataLib.CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[v_i]);
+                    EvlaRa.DataLib.CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[v_i]);
                     v_show_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName +",");
                 }
                 v_show_sql.Remove(v_show_sql.Length - 1,1);
@@ -233,7 +233,7 @@ namespace PelteVio.Product
             {
                 for(int v_i = 0 ;v_i <v_wherekeys.Length ;v_i ++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara v_showpara = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[v_i]);
+                    EvlaRa.DataLib.CQueryWherePara v_showpara = ParaDescription.GetWherePara(v_wherekeys[v_i]);
                     v_where_sql.Append(v_showpara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_showpara.Operation) + " " + v_showpara.ColumValue  + " and ");
                 }
                 v_where_sql.Remove(v_where_sql.Length - 4 ,4);

@@ -116,7 +116,7 @@ namespace PelteVio.Product
                 v_where.Append(" where ");
                 for (int i = 0; i < v_where_.Length; i++)
                 {
-                    CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_where_[i]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_where_[i]);
                     v_where.Append(v_wherepara.ColumName.Name + " " +EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_where.Remove(v_where.Length - 4, 4);
@@ -194,7 +194,7 @@ namespace PelteVio.Product
             {
                 for (int i = 0; i < v_where_.Length; i++)
                 {
-                    CQueryWherePara v_wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_where_[i]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_where_[i]);
                     v_where.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 v_where.Remove(v_where.Length - 4, 4);

@@ -618,7 +618,7 @@ namespace PelteVio.Product
 				showcolumn.Append("select ");
 				for(int i=0;i<ShowKeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryShowPara sp=(EvlaRa.DataLib.CQueryShowPara)this.ParaDescription.GetShowPara(ShowKeys[i]);
+					EvlaRa.DataLib.CQueryShowPara sp=this.ParaDescription.GetShowPara(ShowKeys[i]);
 					showcolumn.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
 				}
 				showcolumn.Remove(showcolumn.Length-1,1);
@@ -634,7 +634,7 @@ namespace PelteVio.Product
 				wherecondition.Append(" where ");
 				for(int i=0;i<WhereKeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryWherePara wp=(EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(WhereKeys[i]);
+					EvlaRa.DataLib.CQueryWherePara wp=this.ParaDescription.GetWherePara(WhereKeys[i]);
 					wherecondition.Append(wp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wp.Operation) + " " + wp.ColumValue + " and ");
 				}
 				wherecondition.Remove(wherecondition.Length-4,4) ;
@@ -692,7 +692,7 @@ namespace PelteVio.Product
 			{
 				for(int i=0;i<ShowKeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryShowPara sp=(EvlaRa.DataLib.CQueryShowPara)this.ParaDescription.GetShowPara(ShowKeys[i]);
+					EvlaRa.DataLib.CQueryShowPara sp=this.ParaDescription.GetShowPara(ShowKeys[i]);
 					showcolumn.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
 				}
 				showcolumn.Remove(showcolumn.Length-1,1);
@@ -706,7 +706,7 @@ namespace PelteVio.Product
 			{
 				for(int i=0;i<WhereKeys.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryWherePara wp=(EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(WhereKeys[i]);
+					EvlaRa.DataLib.CQueryWherePara wp=this.ParaDescription.GetWherePara(WhereKeys[i]);
 					wherecondition.Append(wp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wp.Operation) + " " + wp.ColumValue + " and ");
 				}
 				wherecondition.Remove(wherecondition.Length-4,4) ;

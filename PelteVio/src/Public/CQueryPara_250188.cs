@@ -191,7 +191,7 @@ namespace PelteVio.Public
                 sb.Append("select ");
                 for (int i = 0; i < strShowKeys.Length; i += 1)
                 {
-                    CQueryShowPara para_show = ((CQueryShowPara)this.ParaDescription.GetShowPara(strShowKeys[i]));
+                    CQueryShowPara para_show = this.ParaDescription.GetShowPara(strShowKeys[i]);
                     sb.Append(para_show.ColumName.Name + " as " + para_show.ShowColumName + ",");
                 }		
                 sb.Remove(sb.Length - 1, 1);
@@ -207,7 +207,7 @@ namespace PelteVio.Public
                 sbWhere.Append(" where ");
                 for (int i = 0; i < strWhereKeys.Length; i += 1)
                 {
-                    CQueryWherePara para_where = ((CQueryWherePara)this.ParaDescription.GetWherePara(strWhereKeys[i]));
+                    CQueryWherePara para_where = this.ParaDescription.GetWherePara(strWhereKeys[i]);
                     sbWhere.Append(para_where.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para_where.Operation) + " " + para_where.ColumValue + " and ");
                 }	
                 sbWhere.Remove(sbWhere.Length - 4, 4);
@@ -261,7 +261,7 @@ namespace PelteVio.Public
             {
                 for (int i = 0; i < strShowKeys.Length; i += 1)
                 {
-                    CQueryShowPara para_show = ((CQueryShowPara)this.ParaDescription.GetShowPara(strShowKeys[i]));
+                    CQueryShowPara para_show = this.ParaDescription.GetShowPara(strShowKeys[i]);
                     sb.Append(para_show.ColumName.Name + " as " + para_show.ShowColumName + ",");
                 }
                 sb.Remove(sb.Length - 1, 1);
@@ -275,7 +275,7 @@ namespace PelteVio.Public
             {
                 for (int i = 0; i < strWhereKeys.Length; i += 1)
                 {
-                    CQueryWherePara para_where = ((CQueryWherePara)this.ParaDescription.GetWherePara(strWhereKeys[i]));
+                    CQueryWherePara para_where = this.ParaDescription.GetWherePara(strWhereKeys[i]);
                     sbWhere.Append(para_where.ColumName.Name + " " + ConvertClass.ConvertOperationMark(para_where.Operation) + " " + para_where.ColumValue + " and ");
                 }
                 sbWhere.Remove(sbWhere.Length - 4, 4);

@@ -212,7 +212,7 @@ namespace PelteVio.Public
                 v_sqlwhere.Append(" where ");
 				for(int i=0;i<wherekey.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryWherePara obj_wherepara = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(wherekey[i].ToString());
+					EvlaRa.DataLib.CQueryWherePara obj_wherepara = ParaDescription.GetWherePara(wherekey[i].ToString());
                     v_sqlwhere.Append(obj_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(obj_wherepara.Operation) + " " + obj_wherepara.ColumValue + " and ");
 				}
                 v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);
@@ -301,7 +301,7 @@ namespace PelteVio.Public
             {
                 for (int i = 0; i < wherekey.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara obj_wherepara = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(wherekey[i].ToString());
+                    EvlaRa.DataLib.CQueryWherePara obj_wherepara = ParaDescription.GetWherePara(wherekey[i].ToString());
                     v_sqlwhere.Append(obj_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(obj_wherepara.Operation) + " " + obj_wherepara.ColumValue + " and ");
                 }
                 v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);
@@ -481,7 +481,7 @@ namespace PelteVio.Public
                 v_sqlwhere.Append(" where ");
 				for(int i=0;i<wherekey.Length;i++)
 				{
-					EvlaRa.DataLib.CQueryWherePara obj_wherepara = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(wherekey[i].ToString());
+					EvlaRa.DataLib.CQueryWherePara obj_wherepara = ParaDescription.GetWherePara(wherekey[i].ToString());
                     v_sqlwhere.Append(obj_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(obj_wherepara.Operation) + " " + obj_wherepara.ColumValue + " and ");
 				}
                 v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);
@@ -570,7 +570,7 @@ namespace PelteVio.Public
             {
                 for (int i = 0; i < wherekey.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara obj_wherepara = (EvlaRa.DataLib.CQueryWherePara)ParaDescription.GetWherePara(wherekey[i].ToString());
+                    EvlaRa.DataLib.CQueryWherePara obj_wherepara = ParaDescription.GetWherePara(wherekey[i].ToString());
                     v_sqlwhere.Append(obj_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(obj_wherepara.Operation) + " " + obj_wherepara.ColumValue + " and ");
                 }
                 v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);

@@ -314,7 +314,7 @@ namespace PelteVio.Quoted
                 queryString.Append("select ");
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
                     queryString.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 queryString.Remove(queryString.Length - 1, 1);
@@ -331,7 +331,7 @@ namespace PelteVio.Quoted
                 whereString.Append(" where ");
                 for (int j = 0; j < wherekeys.Length; j++)
                 {
-                    CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[j]);
+                    CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[j]);
 
                     whereString.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
@@ -389,7 +389,7 @@ namespace PelteVio.Quoted
             {
                 for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara showpara = (CQueryShowPara)ParaDescription.GetShowPara(showkeys[i]);
+                    CQueryShowPara showpara = ParaDescription.GetShowPara(showkeys[i]);
                     queryString.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 queryString.Remove(queryString.Length - 1, 1);
@@ -403,7 +403,7 @@ namespace PelteVio.Quoted
             {
                 for (int j = 0; j < wherekeys.Length; j++)
                 {
-                    CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(wherekeys[j]);
+                    CQueryWherePara wherepara = ParaDescription.GetWherePara(wherekeys[j]);
 
                     whereString.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }

@@ -892,7 +892,7 @@ namespace PelteVio.Quoted
 				v_showstr.Append("select ");
 				for (int i = 0;i < key1s.Length;i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(key1s[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(key1s[i]);
 					
 					v_showstr.Append(v_showpara.ColumName.Name+" as "+v_showpara.ShowColumName+",");
 				}
@@ -911,7 +911,7 @@ namespace PelteVio.Quoted
 				v_wherestr.Append(" where ");
 				for (int i = 0;i < key2s.Length;i++)
 				{
-					CQueryWherePara v_showpara = (CQueryWherePara)ParaDescription.GetWherePara(key2s[i]);
+					CQueryWherePara v_showpara = ParaDescription.GetWherePara(key2s[i]);
 					
 					v_wherestr.Append(v_showpara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_showpara.Operation)+" "+v_showpara.ColumValue+" and ");
 				}
@@ -969,7 +969,7 @@ namespace PelteVio.Quoted
 			{
 				for (int i = 0;i < key1s.Length;i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(key1s[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(key1s[i]);
 					v_showstr.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 				}
 				v_showstr.Remove(v_showstr.Length - 1,1);
@@ -984,7 +984,7 @@ namespace PelteVio.Quoted
 			{
 				for (int i = 0;i < key2s.Length;i++)
 				{
-					CQueryWherePara v_showpara = (CQueryWherePara)ParaDescription.GetWherePara(key2s[i]);
+					CQueryWherePara v_showpara = ParaDescription.GetWherePara(key2s[i]);
 					v_wherestr.Append(v_showpara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_showpara.Operation)+" "+v_showpara.ColumValue+" and ");
 				}
 				v_wherestr.Remove(v_wherestr.Length - 4,4);

@@ -110,7 +110,7 @@ namespace PelteVio.Quoted{
 			if(v_showkeys.Length>0){
 				sbShow.Append("select ");
 				for(int j=0;j<v_showkeys.Length;j++){
-					CQueryShowPara showpara=(CQueryShowPara)this.ParaDescription.GetShowPara(v_showkeys[j]);
+					CQueryShowPara showpara=this.ParaDescription.GetShowPara(v_showkeys[j]);
 					sbShow.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				sbShow.Remove(sbShow.Length-1,1);
@@ -122,7 +122,7 @@ namespace PelteVio.Quoted{
 			if(v_wherekeys.Length>0){
 				sbWhere.Append(" where ");
 				for(int k=0;k<v_wherekeys.Length;k++){
-					CQueryWherePara para=(CQueryWherePara)this.ParaDescription.GetWherePara(v_wherekeys[k]);
+					CQueryWherePara para=this.ParaDescription.GetWherePara(v_wherekeys[k]);
 					sbWhere.Append(para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
 				}
 				sbWhere.Remove(sbWhere.Length-4,4);
@@ -166,7 +166,7 @@ namespace PelteVio.Quoted{
 			v_wherekeys=this.ParaDescription.WhereKeys;
 			if(v_showkeys.Length>0){
 				for(int j=0;j<v_showkeys.Length;j++){
-					CQueryShowPara showpara=(CQueryShowPara)this.ParaDescription.GetShowPara(v_showkeys[j]);
+					CQueryShowPara showpara=this.ParaDescription.GetShowPara(v_showkeys[j]);
 					sbShow.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				sbShow.Remove(sbShow.Length-1,1);
@@ -175,7 +175,7 @@ namespace PelteVio.Quoted{
 			}
 			if(v_wherekeys.Length>0){
 				for(int k=0;k<v_wherekeys.Length;k++){
-					CQueryWherePara para=(CQueryWherePara)this.ParaDescription.GetWherePara(v_wherekeys[k]);
+					CQueryWherePara para=this.ParaDescription.GetWherePara(v_wherekeys[k]);
 					sbWhere.Append(para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
 				}
 				sbWhere.Remove(sbWhere.Length-4,4);

@@ -245,7 +245,7 @@ namespace PelteVio.Soon {
 				showsql.Append("select ");
 				for(int i=0;i<_displaykeys.Length;i++) 
 				{
-					CQueryShowPara _tempshowpara=(CQueryShowPara)ParaDescription.GetShowPara(_displaykeys[i]);
+					CQueryShowPara _tempshowpara=ParaDescription.GetShowPara(_displaykeys[i]);
 					showsql.Append(_tempshowpara.ColumName.Name+" as "+_tempshowpara.ShowColumName+",");
 				}
 				showsql.Remove(showsql.Length-1,1);
@@ -264,7 +264,7 @@ namespace PelteVio.Soon {
 				wheresql.Append(" where ");
 				for(int i=0;i<_keys.Length;i++) 
 				{
-					CQueryWherePara _tempwherepara=(CQueryWherePara)ParaDescription.GetWherePara(_keys[i]);
+					CQueryWherePara _tempwherepara=ParaDescription.GetWherePara(_keys[i]);
 					wheresql.Append(_tempwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(_tempwherepara.Operation)+" "+_tempwherepara.ColumValue+" and ");
 				}
 				wheresql.Remove(wheresql.Length-4,4);
@@ -345,7 +345,7 @@ namespace PelteVio.Soon {
 			{
 				for(int i=0;i<_displaykeys.Length;i++) 
 				{
-					CQueryShowPara _tempshowpara=(CQueryShowPara)ParaDescription.GetShowPara(_displaykeys[i]);
+					CQueryShowPara _tempshowpara=ParaDescription.GetShowPara(_displaykeys[i]);
 					showsql.Append(_tempshowpara.ColumName.Name+" as "+_tempshowpara.ShowColumName+",");
 				}
 				showsql.Remove(showsql.Length-1,1);
@@ -362,7 +362,7 @@ namespace PelteVio.Soon {
 			{
 				for(int i=0;i<_keys.Length;i++) 
 				{
-					CQueryWherePara _tempwherepara=(CQueryWherePara)ParaDescription.GetWherePara(_keys[i]);
+					CQueryWherePara _tempwherepara=ParaDescription.GetWherePara(_keys[i]);
 					wheresql.Append(_tempwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(_tempwherepara.Operation)+" "+_tempwherepara.ColumValue+" and ");
 				}
 				wheresql.Remove(wheresql.Length-4,4);

@@ -181,7 +181,7 @@ namespace PelteVio.Soon
                 o_table.Append("select ");
                 for (int i = 0; i < keys_show.Length; i++)
                 {
-                    CQueryShowPara tempshowpara = (CQueryShowPara)ParaDescription.GetShowPara(keys_show[i]);
+                    CQueryShowPara tempshowpara = ParaDescription.GetShowPara(keys_show[i]);
                     o_table.Append(tempshowpara.ColumName.Name + " as " + tempshowpara.ShowColumName + ",");
                 }
                 o_table.Remove(o_table.Length - 1, 1);
@@ -197,7 +197,7 @@ namespace PelteVio.Soon
                 o_where.Append(" where ");
                 for (int i = 0; i < keys_where.Length; i++)
                 {
-                    CQueryWherePara tempwherepara = (CQueryWherePara)ParaDescription.GetWherePara(keys_where[i]);
+                    CQueryWherePara tempwherepara = ParaDescription.GetWherePara(keys_where[i]);
                     o_where.Append(tempwherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(tempwherepara.Operation) + " " + tempwherepara.ColumValue + " and ");
                 }
                 o_where.Remove(o_where.Length - 4, 4);
@@ -255,7 +255,7 @@ namespace PelteVio.Soon
             {
                 for (int i = 0; i < keys_show.Length; i++)
                 {
-                    CQueryShowPara tempshowpara = (CQueryShowPara)ParaDescription.GetShowPara(keys_show[i]);
+                    CQueryShowPara tempshowpara = ParaDescription.GetShowPara(keys_show[i]);
                     o_column.Append(tempshowpara.ColumName.Name + " as " + tempshowpara.ShowColumName + ",");
                 }
                 o_column.Remove(o_column.Length - 1, 1);
@@ -269,7 +269,7 @@ namespace PelteVio.Soon
             {
                 for (int i = 0; i < keys_where.Length; i++)
                 {
-                    CQueryWherePara tempwherepara = (CQueryWherePara)ParaDescription.GetWherePara(keys_where[i]);
+                    CQueryWherePara tempwherepara = ParaDescription.GetWherePara(keys_where[i]);
                     o_where.Append(tempwherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(tempwherepara.Operation) + " " + tempwherepara.ColumValue + " and ");
                 }
                 o_where.Remove(o_where.Length - 4, 4);

@@ -585,7 +585,7 @@ namespace PelteVio.Stock
                 CurrentSql.Append("select ");
                 for (int i = 0; i < ShowKeys.Length; i++)
                 {
-                    CQueryShowPara currentpara = (CQueryShowPara)ParaDescription.GetShowPara(ShowKeys[i]);
+                    CQueryShowPara currentpara = ParaDescription.GetShowPara(ShowKeys[i]);
                     CurrentSql.Append(currentpara.ColumName.Name + " as " + currentpara.ShowColumName + ",");
                 }
                 CurrentSql.Remove(CurrentSql.Length - 1, 1);
@@ -600,7 +600,7 @@ namespace PelteVio.Stock
                 CurrentSqlWhere.Append(" where ");
                 for (int j = 0; j < WhereKeys.Length; j++)
                 {
-                    CQueryWherePara currentpara = (CQueryWherePara)ParaDescription.GetWherePara(WhereKeys[j]);
+                    CQueryWherePara currentpara = ParaDescription.GetWherePara(WhereKeys[j]);
                     CurrentSqlWhere.Append(currentpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(currentpara.Operation) + " " + currentpara.ColumValue  + " and ");
                 }
                 CurrentSqlWhere.Remove(CurrentSqlWhere.Length - 4, 4);
@@ -652,7 +652,7 @@ namespace PelteVio.Stock
             {
                 for (int i = 0; i < ShowKeys.Length; i++)
                 {
-                    CQueryShowPara currentpara = (CQueryShowPara)ParaDescription.GetShowPara(ShowKeys[i]);
+                    CQueryShowPara currentpara = ParaDescription.GetShowPara(ShowKeys[i]);
                     CurrentSql.Append(currentpara.ColumName.Name + " as " + currentpara.ShowColumName + ",");
                 }
                 CurrentSql.Remove(CurrentSql.Length - 1, 1);
@@ -665,7 +665,7 @@ namespace PelteVio.Stock
             {
                 for (int j = 0; j < WhereKeys.Length; j++)
                 {
-                    CQueryWherePara currentpara = (CQueryWherePara)ParaDescription.GetWherePara(WhereKeys[j]);
+                    CQueryWherePara currentpara = ParaDescription.GetWherePara(WhereKeys[j]);
                     CurrentSqlWhere.Append(currentpara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(currentpara.Operation) + " " + currentpara.ColumValue + " and ");
                 }
                 CurrentSqlWhere.Remove(CurrentSqlWhere.Length - 4, 4);

@@ -1254,7 +1254,7 @@ namespace PelteVio.Stock
 				str.Append ("select ");
 				for (int i = 0 ; i < v_show.Length; i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_show[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_show[i]);
 					str.Append (v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 				}
 				str.Remove (str.Length -1,1); 
@@ -1270,7 +1270,7 @@ namespace PelteVio.Stock
 				strwhere.Append (" where ");
 				for (int i = 0 ; i < v_where.Length; i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_where[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(v_where[i]);
 					strwhere.Append (wherepara.ColumName.Name  + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
 				strwhere.Remove (strwhere.Length - 4 , 4);
@@ -1324,7 +1324,7 @@ namespace PelteVio.Stock
 			{
 				for (int i = 0 ; i < v_show.Length; i++)
 				{
-					CQueryShowPara v_showpara = (CQueryShowPara)ParaDescription.GetShowPara(v_show[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_show[i]);
 					str.Append (v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ","); 
 				} 
 				str.Remove (str.Length -1,1); 
@@ -1338,7 +1338,7 @@ namespace PelteVio.Stock
 			{ 
 				for (int i = 0 ; i < v_where.Length; i++)
 				{
-					CQueryWherePara wherepara = (CQueryWherePara)ParaDescription.GetWherePara(v_where[i]);
+					CQueryWherePara wherepara = ParaDescription.GetWherePara(v_where[i]);
 					strwhere.Append (wherepara.ColumName.Name  + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
 				strwhere.Remove (strwhere.Length - 4 , 4);

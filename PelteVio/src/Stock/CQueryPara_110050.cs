@@ -296,7 +296,7 @@ namespace PelteVio.Stock
                 CQueryShowPara showpara;
                 for (int i = 0; i < showKeys.Length; i++)
                 {
-                    showpara = (CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]);
+                    showpara = ParaDescription.GetShowPara(showKeys[i]);
 
                     query.Append(
                         showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
@@ -315,7 +315,7 @@ namespace PelteVio.Stock
                 CQueryWherePara wherepara;
                 for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    wherepara = (CQueryWherePara)ParaDescription.GetWherePara(whereKeys[i]);
+                    wherepara = ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(
                         wherepara.ColumName.Name + " " +
                         ConvertClass.ConvertOperationMark(wherepara.Operation) + " " +
@@ -378,7 +378,7 @@ namespace PelteVio.Stock
                 CQueryShowPara showpara;
                 for (int i = 0; i < showKeys.Length; i++)
                 {
-                    showpara = (CQueryShowPara)ParaDescription.GetShowPara(showKeys[i]);
+                    showpara = ParaDescription.GetShowPara(showKeys[i]);
 
                     query.Append(
                         showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
@@ -395,7 +395,7 @@ namespace PelteVio.Stock
                 CQueryWherePara wherepara;
                 for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    wherepara = (CQueryWherePara)ParaDescription.GetWherePara(whereKeys[i]);
+                    wherepara = ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(
                         wherepara.ColumName.Name + " " +
                         ConvertClass.ConvertOperationMark(wherepara.Operation) + " " +

@@ -433,7 +433,7 @@ namespace PelteVio.Stock
                 sql.Append("select ");
                 for (int i = 0; i < show_keys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara showpara = (EvlaRa.DataLib.CQueryShowPara)this.ParaDescription.GetShowPara(show_keys[i]);
+                    EvlaRa.DataLib.CQueryShowPara showpara = this.ParaDescription.GetShowPara(show_keys[i]);
                     sql.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -449,7 +449,7 @@ namespace PelteVio.Stock
                 sqlwhere.Append(" where ");
                 for (int i = 0; i < where_keys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara wherepara = (EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(where_keys[i]);
+                    EvlaRa.DataLib.CQueryWherePara wherepara = this.ParaDescription.GetWherePara(where_keys[i]);
                     sqlwhere.Append(wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherepara.Operation) + " '" + (wherepara.ColumValue ?? "").Replace("'", "''") + "' and ");
                 }
                 sqlwhere.Remove(sqlwhere.Length - 4, 4);
@@ -525,7 +525,7 @@ namespace PelteVio.Stock
             {
                 for (int i = 0; i < show_keys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara showpara = (EvlaRa.DataLib.CQueryShowPara)this.ParaDescription.GetShowPara(show_keys[i]);
+                    EvlaRa.DataLib.CQueryShowPara showpara = this.ParaDescription.GetShowPara(show_keys[i]);
                     sqlshow.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 sqlshow.Remove(sqlshow.Length - 1, 1);
@@ -540,7 +540,7 @@ namespace PelteVio.Stock
             {
                 for (int i = 0; i < where_keys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara wherepara = (EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(where_keys[i]);
+                    EvlaRa.DataLib.CQueryWherePara wherepara = this.ParaDescription.GetWherePara(where_keys[i]);
                     sqlwhere.Append(wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherepara.Operation) + " '" + (wherepara.ColumValue ?? "").Replace("'", "''") + "' and ");
                 }
                 sqlwhere.Remove(sqlwhere.Length - 4, 4);

@@ -262,7 +262,7 @@ namespace PelteVio.Stock
 				v_showstr.Append("select ");
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para = ParaDescription.GetShowPara(v_showkeys[i]);
 					v_showstr.Append(v_para.ColumName.Name + " as " + v_para.ShowColumName+",");
 				}
 				v_showstr.Remove(v_showstr.Length-1,1);
@@ -277,7 +277,7 @@ namespace PelteVio.Stock
 				v_wherestr.Append(" where ");
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para = ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_wherestr.Append(v_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_para.Operation) +" " +v_para.ColumValue+" and ");
 				}
 				v_wherestr.Remove(v_wherestr.Length - 4,4);
@@ -334,7 +334,7 @@ namespace PelteVio.Stock
 				
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para = ParaDescription.GetShowPara(v_showkeys[i]);
 					v_showstr.Append(v_para.ColumName.Name + " as " + v_para.ShowColumName+",");
 				}
 				v_showstr.Remove(v_showstr.Length - 1,1);
@@ -347,7 +347,7 @@ namespace PelteVio.Stock
 			{
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para = ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_wherestr.Append(v_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_para.Operation) +" " +v_para.ColumValue+" and ");
 				}
 				v_wherestr.Remove(v_wherestr.Length - 4,4);

@@ -452,7 +452,7 @@ namespace PelteVio.Stock {
 				selectString.Append("select ");
 				for(int i=0;i<v_show_ary.Length;i++)
 				{
-					CQueryShowPara v_queryShowPara=(CQueryShowPara) ParaDescription.GetShowPara(v_show_ary[i]);
+					CQueryShowPara v_queryShowPara=ParaDescription.GetShowPara(v_show_ary[i]);
 					selectString.Append(v_queryShowPara.ColumName.Name+" as "+v_queryShowPara.ShowColumName+",");
 				}
 				selectString.Remove(selectString.Length-1,1);
@@ -470,7 +470,7 @@ namespace PelteVio.Stock {
 				whereString.Append(" where ");
 				for(int i=0;i<v_where_ary.Length;i++)
 				{
-					CQueryWherePara v_queryWherePara=(CQueryWherePara) ParaDescription.GetWherePara(v_where_ary[i]);
+					CQueryWherePara v_queryWherePara=ParaDescription.GetWherePara(v_where_ary[i]);
 					whereString.Append(v_queryWherePara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_queryWherePara.Operation)+" "+v_queryWherePara.ColumValue+" and ");
 				}
 				whereString.Remove(whereString.Length-4,4);
@@ -530,7 +530,7 @@ namespace PelteVio.Stock {
 			{
 				for(int i=0;i<v_show_ary.Length;i++)
 				{
-					CQueryShowPara v_queryShowPara=(CQueryShowPara) ParaDescription.GetShowPara(v_show_ary[i]);
+					CQueryShowPara v_queryShowPara=ParaDescription.GetShowPara(v_show_ary[i]);
 					selectString.Append(v_queryShowPara.ColumName.Name+" as "+v_queryShowPara.ShowColumName+",");
 				}		
 				selectString.Remove(selectString.Length-1,1);
@@ -545,7 +545,7 @@ namespace PelteVio.Stock {
 			{
 				for(int i=0;i<v_where_ary.Length;i++)
 				{
-					CQueryWherePara v_queryWherePara=(CQueryWherePara) ParaDescription.GetWherePara(v_where_ary[i]);
+					CQueryWherePara v_queryWherePara=ParaDescription.GetWherePara(v_where_ary[i]);
 					whereString.Append(v_queryWherePara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_queryWherePara.Operation)+" "+v_queryWherePara.ColumValue+" and ");
 				}
 				whereString.Remove(whereString.Length-4,4);

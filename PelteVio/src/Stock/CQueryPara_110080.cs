@@ -364,7 +364,7 @@ using EvlaRa.DataLib;
 						sb.Append("select ");
 						for(int i=0;i<showarray.Length;i++)
 						{
-				            CQueryShowPara q_showpara=(CQueryShowPara)ParaDescription.GetShowPara(showarray[i]);
+				            CQueryShowPara q_showpara=ParaDescription.GetShowPara(showarray[i]);
 							sb.Append(q_showpara.ColumName.Name + " as " + q_showpara.ShowColumName + ",");
 						}
 		                sb.Remove(sb.Length-1,1);
@@ -381,7 +381,7 @@ using EvlaRa.DataLib;
 					   sb2.Append(" where ");
 					   for(int i=0;i<wherearray.Length;i++)
 					   {
-				            CQueryWherePara q_wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherearray[i]);
+				            CQueryWherePara q_wherepara=ParaDescription.GetWherePara(wherearray[i]);
 							
 							sb2.Append(q_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(q_wherepara.Operation) + " " + q_wherepara.ColumValue +" and ");	
 					   }
@@ -448,7 +448,7 @@ using EvlaRa.DataLib;
 				   {
 						for(int i=0;i<showarray.Length;i++)
 						{
-				            CQueryShowPara q_showpara=(CQueryShowPara)ParaDescription.GetShowPara(showarray[i]);
+				            CQueryShowPara q_showpara=ParaDescription.GetShowPara(showarray[i]);
 							sb.Append(q_showpara.ColumName.Name + " as " + q_showpara.ShowColumName + ",");
 						}
 		                sb.Remove(sb.Length-1,1);
@@ -462,7 +462,7 @@ using EvlaRa.DataLib;
 				   {
 					   for(int i=0;i<wherearray.Length;i++)
 					   {
-				            CQueryWherePara q_wherepara=(CQueryWherePara)ParaDescription.GetWherePara(wherearray[i]);
+				            CQueryWherePara q_wherepara=ParaDescription.GetWherePara(wherearray[i]);
 							
 							sb2.Append(q_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(q_wherepara.Operation) + " " + q_wherepara.ColumValue +" and ");	
 					   }

@@ -421,7 +421,7 @@ namespace PelteVio.Task
                 v_query_sql.Append("select ");
                 for (i = 0; i < v_showkeys.Length; i++)
                 {
-                    v_showpara = (EvlaRa.DataLib.CQueryShowPara)this.ParaDescription.GetShowPara(v_showkeys[i]);                    
+                    v_showpara = this.ParaDescription.GetShowPara(v_showkeys[i]);                    
                     v_query_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_query_sql.Remove(v_query_sql.Length - 1, 1);
@@ -437,7 +437,7 @@ namespace PelteVio.Task
                 v_where_sql.Append(" where ");
                 for (i = 0; i < v_wherekeys.Length; i++)
                 {
-                    v_wherepara = (EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(v_wherekeys[i]);                  
+                    v_wherepara = this.ParaDescription.GetWherePara(v_wherekeys[i]);                  
                     v_where_sql.Append(v_wherepara.ColumName.Name + " " 
                         + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) 
                         + " " + v_wherepara.ColumValue + " and ");
@@ -508,7 +508,7 @@ namespace PelteVio.Task
             {              
                 for (i = 0; i < v_showkeys.Length; i++)
                 {
-                    v_showpara = (EvlaRa.DataLib.CQueryShowPara)this.ParaDescription.GetShowPara(v_showkeys[i]);
+                    v_showpara = this.ParaDescription.GetShowPara(v_showkeys[i]);
                     v_query_sql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 v_query_sql.Remove(v_query_sql.Length - 1, 1);               
@@ -523,7 +523,7 @@ namespace PelteVio.Task
                
                 for (i = 0; i < v_wherekeys.Length; i++)
                 {
-                    v_wherepara = (EvlaRa.DataLib.CQueryWherePara)this.ParaDescription.GetWherePara(v_wherekeys[i]);
+                    v_wherepara = this.ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_where_sql.Append(v_wherepara.ColumName.Name + " "
                         + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation)
                         + " " + v_wherepara.ColumValue + " and ");
