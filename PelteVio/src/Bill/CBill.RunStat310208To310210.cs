@@ -164,7 +164,7 @@ namespace PelteVio.Bill
 					spms[ 0 ] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
 					spms[ 0 ].Direction = ParameterDirection.ReturnValue;
 					
-					table = (DataTable)queryAcess.Run( "FTSP_310208", spms, v_connection, v_transaction, ref returnPara );
+					table = queryAcess.Run( "FTSP_310208", spms, v_connection, v_transaction, ref returnPara );
 				}
 				catch( Exception ex )
 				{
@@ -348,7 +348,7 @@ namespace PelteVio.Bill
 					spms[ 0 ] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
 					spms[ 0 ].Direction = ParameterDirection.ReturnValue;
 					
-					table = (DataTable)queryAcess.Run( "FTSP_310209", spms, v_connection, v_transaction, ref returnPara );
+					table = queryAcess.Run( "FTSP_310209", spms, v_connection, v_transaction, ref returnPara );
 				}
 				catch( Exception ex )
 				{
@@ -527,7 +527,7 @@ namespace PelteVio.Bill
 					spms[ 0 ] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
 					spms[ 0 ].Direction = ParameterDirection.ReturnValue;
 					
-					table = (DataTable)queryAcess.Run( "FTSP_310210", spms, v_connection, v_transaction, ref returnPara );
+					table = queryAcess.Run( "FTSP_310210", spms, v_connection, v_transaction, ref returnPara );
 				}
 				catch( Exception ex )
 				{

@@ -175,7 +175,7 @@ public class CQueryPara_200145:CQueryParaBase
 
 			System.Diagnostics.Debug.WriteLine("select:");
 			System.Diagnostics.Debug.WriteLine(showbuilder.ToString() + wherebuilder.ToString() + " " + v_sort);
-			DataTable dt=(DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showbuilder.ToString() + wherebuilder.ToString() + " " + v_sort,v_connection);
+			DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showbuilder.ToString() + wherebuilder.ToString() + " " + v_sort,v_connection);
 			return dt;
 		}
 

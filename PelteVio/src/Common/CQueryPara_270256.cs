@@ -551,7 +551,7 @@ namespace PelteVio.Common
 				}
 			}
 			
-			DataTable lcl_Rtn = (DataTable)CSqlServerDataQueryAcess.Instance().Run((v_sql.ToString()+v_where.ToString()+" "+v_sort), v_connection);
+			DataTable lcl_Rtn = CSqlServerDataQueryAcess.Instance().Run((v_sql.ToString()+v_where.ToString()+" "+v_sort), v_connection);
 			return lcl_Rtn;
 		}
 		
@@ -623,7 +623,7 @@ namespace PelteVio.Common
 				}
 			}
 
-			DataTable lcl_Rtn = (DataTable)CSqlServerDataQueryAcess.Instance().Run(@"vs_SizeSchedule_Detail",v_where.ToString(), v_tables.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			DataTable lcl_Rtn = CSqlServerDataQueryAcess.Instance().Run(@"vs_SizeSchedule_Detail",v_where.ToString(), v_tables.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			
 			return lcl_Rtn;
 		}

@@ -93,7 +93,7 @@ namespace PelteVio.Dict
 				// added after the copy and sits first in the list.
 				param[0] = new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 				param[0].Direction = ParameterDirection.ReturnValue;
-                _dt = (DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_2045", param, v_connection, v_transaction, ref _ht);
+                _dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_2045", param, v_connection, v_transaction, ref _ht);
 			}
 			catch (Exception ex)
 			{
@@ -113,7 +113,7 @@ namespace PelteVio.Dict
 
 			try
 			{
-                _ht = (Hashtable)CSqlServerDataEditAcess.Instance().Run("FTSP_2045", param, v_connection, v_transaction);
+                _ht = CSqlServerDataEditAcess.Instance().Run("FTSP_2045", param, v_connection, v_transaction);
 			}
 			catch (Exception ex)
 			{
@@ -246,7 +246,7 @@ namespace PelteVio.Dict
 				}
 				param[0] = new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 				param[0].Direction = ParameterDirection.ReturnValue;
-                _dt = (DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_2047", param, v_connection, v_transaction, ref _ht);
+                _dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_2047", param, v_connection, v_transaction, ref _ht);
 			}
 			catch (Exception ex)
 			{
@@ -266,7 +266,7 @@ namespace PelteVio.Dict
 
 			try
 			{
-                _ht = (Hashtable)CSqlServerDataEditAcess.Instance().Run("FTSP_2047", param, v_connection, v_transaction);
+                _ht = CSqlServerDataEditAcess.Instance().Run("FTSP_2047", param, v_connection, v_transaction);
 			}
 			catch (Exception ex)
 			{
@@ -360,7 +360,7 @@ namespace PelteVio.Dict
 				}
 				param[0] = new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 				param[0].Direction = ParameterDirection.ReturnValue;
-                _dt = (DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_2048", param, v_connection, v_transaction, ref _ht);
+                _dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_2048", param, v_connection, v_transaction, ref _ht);
 			}
 			catch (Exception ex)
 			{
@@ -380,7 +380,7 @@ namespace PelteVio.Dict
 
 			try
 			{
-                _ht = (Hashtable)CSqlServerDataEditAcess.Instance().Run("FTSP_2048", param, v_connection, v_transaction);
+                _ht = CSqlServerDataEditAcess.Instance().Run("FTSP_2048", param, v_connection, v_transaction);
 			}
 			catch (Exception ex)
 			{
@@ -444,7 +444,7 @@ namespace PelteVio.Dict
 				}
 				param[0] = new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 				param[0].Direction = ParameterDirection.ReturnValue;
-                _dt = (DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_2050", param, v_connection, v_transaction, ref _ht);
+                _dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_2050", param, v_connection, v_transaction, ref _ht);
 			}
 			catch (Exception ex)
 			{
@@ -464,7 +464,7 @@ namespace PelteVio.Dict
 
 			try
 			{
-                _ht = (Hashtable)CSqlServerDataEditAcess.Instance().Run("FTSP_2050", param, v_connection, v_transaction);
+                _ht = CSqlServerDataEditAcess.Instance().Run("FTSP_2050", param, v_connection, v_transaction);
 			}
 			catch (Exception ex)
 			{
@@ -568,7 +568,7 @@ namespace PelteVio.Dict
 				}
 				param[0] = new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 				param[0].Direction = ParameterDirection.ReturnValue;
-                _dt = (DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_2051", param, v_connection, v_transaction, ref _ht);
+                _dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_2051", param, v_connection, v_transaction, ref _ht);
 			}
 			catch (Exception ex)
 			{
@@ -588,7 +588,7 @@ namespace PelteVio.Dict
 
 			try
 			{
-                _ht = (Hashtable)CSqlServerDataEditAcess.Instance().Run("FTSP_2051", param, v_connection, v_transaction);
+                _ht = CSqlServerDataEditAcess.Instance().Run("FTSP_2051", param, v_connection, v_transaction);
 			}
 			catch (Exception ex)
 			{
@@ -667,7 +667,7 @@ namespace PelteVio.Dict
 				}
 				param[0] = new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 				param[0].Direction = ParameterDirection.ReturnValue;
-                _dt = (DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_2053", param, v_connection, v_transaction, ref _ht);
+                _dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_2053", param, v_connection, v_transaction, ref _ht);
 			}
 			catch (Exception ex)
 			{
@@ -687,7 +687,7 @@ namespace PelteVio.Dict
 
 			try
 			{
-                _ht = (Hashtable)CSqlServerDataEditAcess.Instance().Run("FTSP_2053", param, v_connection, v_transaction);
+                _ht = CSqlServerDataEditAcess.Instance().Run("FTSP_2053", param, v_connection, v_transaction);
 			}
 			catch (Exception ex)
 			{

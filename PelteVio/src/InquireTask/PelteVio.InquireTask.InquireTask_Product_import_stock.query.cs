@@ -886,8 +886,8 @@ namespace PelteVio.InquireTask
 		{
 			System.Text.StringBuilder stbProperty = new System.Text.StringBuilder();
 			System.Text.StringBuilder stbWhere = new System.Text.StringBuilder();
-		    string[] arrShowKeys = (string[])ParaDescription.ShowKeys; 
-			string[] arrWhereKeys = (string[])ParaDescription.WhereKeys; 
+		    string[] arrShowKeys = ParaDescription.ShowKeys; 
+			string[] arrWhereKeys = ParaDescription.WhereKeys; 
 
 			//返回列
 			if (arrShowKeys.Length > 0) 
@@ -978,8 +978,8 @@ namespace PelteVio.InquireTask
 
 			System.Text.StringBuilder stbProperty = new System.Text.StringBuilder();
 			System.Text.StringBuilder stbWhere = new System.Text.StringBuilder();
-		    string[] arrShowKeys = (string[])ParaDescription.ShowKeys; 
-			string[] arrWhereKeys = (string[])ParaDescription.WhereKeys; 
+		    string[] arrShowKeys = ParaDescription.ShowKeys; 
+			string[] arrWhereKeys = ParaDescription.WhereKeys; 
 
 			//返回列
 			if (arrShowKeys.Length > 0) 

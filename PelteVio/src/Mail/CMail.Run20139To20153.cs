@@ -24,7 +24,7 @@ namespace PelteVio.Mail {
             // The type and direction come from ParaDescription, looked up by name together with
             // the direction. The direction in the key must match how the parameter class registers
             // it, or the lookup does not find the entry.
-            v_SqlParameters[0] = new SqlParameter("@SmtpID", ((SqlDbType)(v_para.ParaDescription["SmtpID", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@SmtpID", v_para.ParaDescription["SmtpID", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["SmtpID", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.SmtpID;
             if (v_bReader) {
@@ -111,24 +111,24 @@ namespace PelteVio.Mail {
             if ((v_para.EditMode == 0)) {
                 v_bReader = true;
             }
-            v_SqlParameters[0] = new SqlParameter("@EditMode", ((SqlDbType)(v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@EditMode", v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["EditMode", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.EditMode;
             // @ID is looked up as InputOutput, so the procedure can write an ID back. That value
             // is returned in v_htReturn, not stored in v_para.
-            v_SqlParameters[1] = new SqlParameter("@ID", ((SqlDbType)(v_para.ParaDescription["ID", ParameterDirection.InputOutput].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@ID", v_para.ParaDescription["ID", ParameterDirection.InputOutput].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["ID", ParameterDirection.InputOutput].IoType;
             v_SqlParameters[1].Value = v_para.ID;
-            v_SqlParameters[2] = new SqlParameter("@IsShare", ((SqlDbType)(v_para.ParaDescription["IsShare", ParameterDirection.Input].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@IsShare", v_para.ParaDescription["IsShare", ParameterDirection.Input].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["IsShare", ParameterDirection.Input].IoType;
             v_SqlParameters[2].Value = v_para.IsShare;
-            v_SqlParameters[3] = new SqlParameter("@Sample", ((SqlDbType)(v_para.ParaDescription["Sample", ParameterDirection.Input].DataType)));
+            v_SqlParameters[3] = new SqlParameter("@Sample", v_para.ParaDescription["Sample", ParameterDirection.Input].DataType);
             v_SqlParameters[3].Direction = v_para.ParaDescription["Sample", ParameterDirection.Input].IoType;
             v_SqlParameters[3].Value = v_para.Sample;
-            v_SqlParameters[4] = new SqlParameter("@Sortid", ((SqlDbType)(v_para.ParaDescription["Sortid", ParameterDirection.Input].DataType)));
+            v_SqlParameters[4] = new SqlParameter("@Sortid", v_para.ParaDescription["Sortid", ParameterDirection.Input].DataType);
             v_SqlParameters[4].Direction = v_para.ParaDescription["Sortid", ParameterDirection.Input].IoType;
             v_SqlParameters[4].Value = v_para.Sortid;
-            v_SqlParameters[5] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[5] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[5].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[5].Value = v_para.OpCode;
             if (v_bReader) {
@@ -203,33 +203,33 @@ namespace PelteVio.Mail {
             
             SqlParameter[] v_SqlParameters = new SqlParameter[9];
             
-            v_SqlParameters[0] = new SqlParameter("@ID", ((SqlDbType)(v_para.ParaDescription["ID", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@ID", v_para.ParaDescription["ID", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["ID", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.ID;
-            v_SqlParameters[1] = new SqlParameter("@OrgID", ((SqlDbType)(v_para.ParaDescription["OrgID", ParameterDirection.Input].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@OrgID", v_para.ParaDescription["OrgID", ParameterDirection.Input].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["OrgID", ParameterDirection.Input].IoType;
             v_SqlParameters[1].Value = v_para.OrgID;
-            v_SqlParameters[2] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[2].Value = v_para.OpCode;
-            v_SqlParameters[3] = new SqlParameter("@MailID", ((SqlDbType)(v_para.ParaDescription["MailID", ParameterDirection.Input].DataType)));
+            v_SqlParameters[3] = new SqlParameter("@MailID", v_para.ParaDescription["MailID", ParameterDirection.Input].DataType);
             v_SqlParameters[3].Direction = v_para.ParaDescription["MailID", ParameterDirection.Input].IoType;
             v_SqlParameters[3].Value = v_para.MailID;
-            v_SqlParameters[4] = new SqlParameter("@IsRead", ((SqlDbType)(v_para.ParaDescription["IsRead", ParameterDirection.Input].DataType)));
+            v_SqlParameters[4] = new SqlParameter("@IsRead", v_para.ParaDescription["IsRead", ParameterDirection.Input].DataType);
             v_SqlParameters[4].Direction = v_para.ParaDescription["IsRead", ParameterDirection.Input].IoType;
             v_SqlParameters[4].Value = v_para.IsRead;
-            v_SqlParameters[5] = new SqlParameter("@IsReply", ((SqlDbType)(v_para.ParaDescription["IsReply", ParameterDirection.Input].DataType)));
+            v_SqlParameters[5] = new SqlParameter("@IsReply", v_para.ParaDescription["IsReply", ParameterDirection.Input].DataType);
             v_SqlParameters[5].Direction = v_para.ParaDescription["IsReply", ParameterDirection.Input].IoType;
             v_SqlParameters[5].Value = v_para.IsReply;
-            v_SqlParameters[6] = new SqlParameter("@IsFw", ((SqlDbType)(v_para.ParaDescription["IsFw", ParameterDirection.Input].DataType)));
+            v_SqlParameters[6] = new SqlParameter("@IsFw", v_para.ParaDescription["IsFw", ParameterDirection.Input].DataType);
             v_SqlParameters[6].Direction = v_para.ParaDescription["IsFw", ParameterDirection.Input].IoType;
             v_SqlParameters[6].Value = v_para.IsFw;
-            v_SqlParameters[7] = new SqlParameter("@HasContent", ((SqlDbType)(v_para.ParaDescription["HasContent", ParameterDirection.Input].DataType)));
+            v_SqlParameters[7] = new SqlParameter("@HasContent", v_para.ParaDescription["HasContent", ParameterDirection.Input].DataType);
             v_SqlParameters[7].Direction = v_para.ParaDescription["HasContent", ParameterDirection.Input].IoType;
             v_SqlParameters[7].Value = v_para.HasContent;
             // The lowercase name must match the key in ParaDescription and the procedure's
             // parameter name exactly as written.
-            v_SqlParameters[8] = new SqlParameter("@notecontent", ((SqlDbType)(v_para.ParaDescription["notecontent", ParameterDirection.Input].DataType)));
+            v_SqlParameters[8] = new SqlParameter("@notecontent", v_para.ParaDescription["notecontent", ParameterDirection.Input].DataType);
             v_SqlParameters[8].Direction = v_para.ParaDescription["notecontent", ParameterDirection.Input].IoType;
             v_SqlParameters[8].Value = v_para.notecontent;
             if (v_bReader) {
@@ -298,17 +298,17 @@ namespace PelteVio.Mail {
             
             SqlParameter[] v_SqlParameters = new SqlParameter[4];
             
-            v_SqlParameters[0] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.OpCode;
             // @TotNum, @UnReadNum and @InnerOpCode are looked up with ReturnValue as the key and
             // are given no Value. Their results are read back from v_htReturn. If a direction were
             // changed to Input, these parameters would send no value.
-            v_SqlParameters[1] = new SqlParameter("@TotNum", ((SqlDbType)(v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@TotNum", v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].IoType;
-            v_SqlParameters[2] = new SqlParameter("@UnReadNum", ((SqlDbType)(v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@UnReadNum", v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].IoType;
-            v_SqlParameters[3] = new SqlParameter("@InnerOpCode", ((SqlDbType)(v_para.ParaDescription["InnerOpCode", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[3] = new SqlParameter("@InnerOpCode", v_para.ParaDescription["InnerOpCode", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[3].Direction = v_para.ParaDescription["InnerOpCode", ParameterDirection.ReturnValue].IoType;
             if (v_bReader) {
                 try {
@@ -379,16 +379,16 @@ namespace PelteVio.Mail {
             
             SqlParameter[] v_SqlParameters = new SqlParameter[3];
             
-            v_SqlParameters[0] = new SqlParameter("@groupID", ((SqlDbType)(v_para.ParaDescription["groupID", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@groupID", v_para.ParaDescription["groupID", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["groupID", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.groupID;
-            v_SqlParameters[1] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[1].Value = v_para.OpCode;
             // @TotNum is InputOutput here, unlike the ReturnValue key used in the 20147, 20151 and
             // 20152 calls. It is sent with v_para.TotNum, and the updated value comes back in
             // v_htReturn.
-            v_SqlParameters[2] = new SqlParameter("@TotNum", ((SqlDbType)(v_para.ParaDescription["TotNum", ParameterDirection.InputOutput].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@TotNum", v_para.ParaDescription["TotNum", ParameterDirection.InputOutput].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["TotNum", ParameterDirection.InputOutput].IoType;
             v_SqlParameters[2].Value = v_para.TotNum;
             if (v_bReader) {
@@ -459,17 +459,17 @@ namespace PelteVio.Mail {
             
             SqlParameter[] v_SqlParameters = new SqlParameter[4];
             
-            v_SqlParameters[0] = new SqlParameter("@LogType", ((SqlDbType)(v_para.ParaDescription["LogType", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@LogType", v_para.ParaDescription["LogType", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["LogType", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.LogType;
-            v_SqlParameters[1] = new SqlParameter("@MailID", ((SqlDbType)(v_para.ParaDescription["MailID", ParameterDirection.Input].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@MailID", v_para.ParaDescription["MailID", ParameterDirection.Input].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["MailID", ParameterDirection.Input].IoType;
             v_SqlParameters[1].Value = v_para.MailID;
-            v_SqlParameters[2] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[2].Value = v_para.OpCode;
             // The lowercase key "summary" must match the name registered in ParaDescription.
-            v_SqlParameters[3] = new SqlParameter("@summary", ((SqlDbType)(v_para.ParaDescription["summary", ParameterDirection.Input].DataType)));
+            v_SqlParameters[3] = new SqlParameter("@summary", v_para.ParaDescription["summary", ParameterDirection.Input].DataType);
             v_SqlParameters[3].Direction = v_para.ParaDescription["summary", ParameterDirection.Input].IoType;
             v_SqlParameters[3].Value = v_para.summary;
             if (v_bReader) {
@@ -537,16 +537,16 @@ namespace PelteVio.Mail {
             
             SqlParameter[] v_SqlParameters = new SqlParameter[4];
             
-            v_SqlParameters[0] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.OpCode;
             // Result parameters are keyed by ReturnValue and carry no Value. Read them from
             // v_htReturn after the call.
-            v_SqlParameters[1] = new SqlParameter("@TotNum", ((SqlDbType)(v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@TotNum", v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].IoType;
-            v_SqlParameters[2] = new SqlParameter("@UnReadNum", ((SqlDbType)(v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@UnReadNum", v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].IoType;
-            v_SqlParameters[3] = new SqlParameter("@GroupID", ((SqlDbType)(v_para.ParaDescription["GroupID", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[3] = new SqlParameter("@GroupID", v_para.ParaDescription["GroupID", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[3].Direction = v_para.ParaDescription["GroupID", ParameterDirection.ReturnValue].IoType;
             if (v_bReader) {
                 try {
@@ -613,14 +613,14 @@ namespace PelteVio.Mail {
             
             SqlParameter[] v_SqlParameters = new SqlParameter[3];
             
-            v_SqlParameters[0] = new SqlParameter("@OpCode", ((SqlDbType)(v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType)));
+            v_SqlParameters[0] = new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.Input].DataType);
             v_SqlParameters[0].Direction = v_para.ParaDescription["OpCode", ParameterDirection.Input].IoType;
             v_SqlParameters[0].Value = v_para.OpCode;
             // Result parameters are keyed by ReturnValue and carry no Value. Their results arrive
             // in v_htReturn.
-            v_SqlParameters[1] = new SqlParameter("@TotNum", ((SqlDbType)(v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[1] = new SqlParameter("@TotNum", v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[1].Direction = v_para.ParaDescription["TotNum", ParameterDirection.ReturnValue].IoType;
-            v_SqlParameters[2] = new SqlParameter("@UnReadNum", ((SqlDbType)(v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].DataType)));
+            v_SqlParameters[2] = new SqlParameter("@UnReadNum", v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].DataType);
             v_SqlParameters[2].Direction = v_para.ParaDescription["UnReadNum", ParameterDirection.ReturnValue].IoType;
             if (v_bReader) {
                 try {

@@ -106,7 +106,7 @@ namespace PelteVio.Mail
 					v_para2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);	
 					v_para2[0].Direction = ParameterDirection.ReturnValue;
 
-					v_data= (System.Data.DataTable)CSqlServerDataQueryAcess.Instance().Run("FTSP_20056" ,v_para2,v_connection,v_transaction,ref v_hashtable);
+					v_data= CSqlServerDataQueryAcess.Instance().Run("FTSP_20056" ,v_para2,v_connection,v_transaction,ref v_hashtable);
 				}
 				catch(Exception e) 
 				{

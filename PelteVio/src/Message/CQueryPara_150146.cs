@@ -266,7 +266,7 @@ namespace PelteVio.Message
             }
             #endregion
 
-            DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(this._viewname, v_wherestr.ToString(), v_querystr.ToString(), v_sort, (int)v_pagesize, (int)v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(this._viewname, v_wherestr.ToString(), v_querystr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return v_dt;
         
         }

@@ -587,7 +587,7 @@ namespace PelteVio.Order
                     _mywhere.Append(" where "+OtherWhere);
                 }
             }
-            DataTable _mydata = (DataTable)CSqlServerDataQueryAcess.Instance().Run(_mysql.ToString() + _mywhere.ToString() + " " + v_sort, v_connection);
+            DataTable _mydata = CSqlServerDataQueryAcess.Instance().Run(_mysql.ToString() + _mywhere.ToString() + " " + v_sort, v_connection);
             return _mydata;
         }
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
@@ -654,7 +654,7 @@ namespace PelteVio.Order
                    _mywhere.Append(OtherWhere);
                }
            }
-            DataTable _mydata = (DataTable)CSqlServerDataQueryAcess.Instance().Run("vs_Order_Product", _mywhere.ToString(), _mysql.ToString(), v_sort, v_pagesize, v_pageindex,v_connection, ref o_allrecord_cnt);
+            DataTable _mydata = CSqlServerDataQueryAcess.Instance().Run("vs_Order_Product", _mywhere.ToString(), _mysql.ToString(), v_sort, v_pagesize, v_pageindex,v_connection, ref o_allrecord_cnt);
             return _mydata;
         }
         #endregion

@@ -742,7 +742,7 @@ namespace PelteVio.Order
 					v_where.Append(" where " + OtherWhere);
 				}
 			}
-			DataTable o_t = (DataTable)CSqlServerDataQueryAcess.Instance().Run ((v_sql.ToString()+v_where.ToString()+" "+v_sort),v_connection);
+			DataTable o_t = CSqlServerDataQueryAcess.Instance().Run ((v_sql.ToString()+v_where.ToString()+" "+v_sort),v_connection);
 			return o_t;
 
 		}
@@ -824,7 +824,7 @@ namespace PelteVio.Order
 					v_where.Append(OtherWhere);
 				}
 			}
-			DataTable o_t = (DataTable)CSqlServerDataQueryAcess.Instance().Run(_viewname,v_where.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			DataTable o_t = CSqlServerDataQueryAcess.Instance().Run(_viewname,v_where.ToString(),v_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return o_t;
 
 		}

@@ -17,10 +17,10 @@ namespace PelteVio.Pay
 		/// <summary>
 		/// Amount fields start at zero, so an amount left unset is sent as 0 and not as null.
 		/// </summary>
-		private decimal _FYgFgAmt = ((decimal)(0m));
-		private decimal _FygAmt = ((decimal)(0m));
-		private decimal _FSjFgAmt = ((decimal)(0m));
-		private decimal _FSjAmt = ((decimal)(0m));
+		private decimal _FYgFgAmt = 0m;
+		private decimal _FygAmt = 0m;
+		private decimal _FSjFgAmt = 0m;
+		private decimal _FSjAmt = 0m;
 
 		/// <summary>
 		/// String fields start empty rather than null, so every input parameter has a value even

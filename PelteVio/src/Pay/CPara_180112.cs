@@ -18,10 +18,10 @@ namespace PelteVio.Pay
 		/// These spellings differ in case from the matching fields of CPara_180110. Callers address
 		/// fields by these exact names, so the two classes are not interchangeable by key.
 		/// </summary>
-		private decimal _FYGFGAmt = ((decimal)(0m));
-		private decimal _FYGAmt = ((decimal)(0m));
-		private decimal _FSjFgAmt = ((decimal)(0m));
-		private decimal _FSjAmt = ((decimal)(0m));
+		private decimal _FYGFGAmt = 0m;
+		private decimal _FYGAmt = 0m;
+		private decimal _FSjFgAmt = 0m;
+		private decimal _FSjAmt = 0m;
 
 		/// <summary>
 		/// InvNo takes the place that ContractNo holds in CPara_180110. This class has no date

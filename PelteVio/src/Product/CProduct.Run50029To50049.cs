@@ -138,7 +138,7 @@ namespace PelteVio.Product
                     // The transaction must be passed along with the connection. A command on a
                     // connection that has an open local transaction has to be enlisted in that
                     // transaction.
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50029", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50029", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -170,7 +170,7 @@ namespace PelteVio.Product
                     // The edit path replaces the collection with the one returned by the call, and
                     // the DataTable stays empty. On an exception, the empty collection created
                     // above is kept.
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50029", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50029", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -284,7 +284,7 @@ namespace PelteVio.Product
                     v_inoutParamArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     v_inoutParamArray[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50033", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50033", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -313,7 +313,7 @@ namespace PelteVio.Product
 
                     // The collection returned here replaces the initial empty one. The caller
                     // reads TableID, OldGuid and NewGuid from it.
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50033", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50033", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -414,7 +414,7 @@ namespace PelteVio.Product
                     v_inoutParamArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     v_inoutParamArray[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50034", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50034", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -441,7 +441,7 @@ namespace PelteVio.Product
                 try
                 {
 
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50034", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50034", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -545,7 +545,7 @@ namespace PelteVio.Product
                     v_inoutParamArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     v_inoutParamArray[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50036", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50036", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -572,7 +572,7 @@ namespace PelteVio.Product
 
                     // The returned collection holds the output value of Success, with
                     // @tradesysreturn at index 0 of the parameter array.
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50036", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50036", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -673,7 +673,7 @@ namespace PelteVio.Product
                     v_inoutParamArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     v_inoutParamArray[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50044", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50044", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -698,7 +698,7 @@ namespace PelteVio.Product
                 try
                 {
 
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50044", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50044", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -794,7 +794,7 @@ namespace PelteVio.Product
                     v_inoutParamArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                     v_inoutParamArray[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50045", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50045", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -819,7 +819,7 @@ namespace PelteVio.Product
                 try
                 {
 
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50045", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50045", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -916,7 +916,7 @@ namespace PelteVio.Product
 
                     // The rows come back in the DataTable, and the two filled slots come back in
                     // the collection passed by reference.
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50046", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50046", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -941,7 +941,7 @@ namespace PelteVio.Product
                 try
                 {
 
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50046", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50046", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }
@@ -1049,7 +1049,7 @@ namespace PelteVio.Product
 
                     // The template rows come back in the DataTable, and the three filled slots
                     // come back in the collection passed by reference.
-                    v_dataTable = (System.Data.DataTable)DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50048", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50048", v_inoutParamArray, v_connection, v_transaction, ref v_returnHashTable);
 
 
                 }
@@ -1074,7 +1074,7 @@ namespace PelteVio.Product
                 try
                 {
 
-                    v_returnHashTable = (System.Collections.Hashtable)DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50048", v_inoutParamArray, v_connection, v_transaction);
+                    v_returnHashTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50048", v_inoutParamArray, v_connection, v_transaction);
 
 
                 }

@@ -19,182 +19,182 @@ namespace PelteVio.Quoted
         /// </summary>
         public static CTableColumn ID
 		{
-		    get{return new CTableColumn("ID","",(string)"Int",1);}
+		    get{return new CTableColumn("ID","","Int",1);}
 		}
         /// <summary>
         /// 父节点
         /// </summary>
         public static CTableColumn ParentID
 		{
-		    get{return new CTableColumn("ParentID","",(string)"Int",3);}
+		    get{return new CTableColumn("ParentID","","Int",3);}
 		}
         /// <summary>
         /// 打样单号
         /// </summary>
         public static CTableColumn SampleNo
 		{
-		    get{return new CTableColumn("SampleNo","",(string)"VarChar",4);}
+		    get{return new CTableColumn("SampleNo","","VarChar",4);}
 		}
         /// <summary>
         /// 客户ID
         /// </summary>
         public static CTableColumn CustID
 		{
-		    get{return new CTableColumn("CustID","",(string)"Int",5);}
+		    get{return new CTableColumn("CustID","","Int",5);}
 		}
         /// <summary>
         /// 客户名称
         /// </summary>
         public static CTableColumn CustName
 		{
-		    get{return new CTableColumn("CustName","",(string)"VarChar",6);}
+		    get{return new CTableColumn("CustName","","VarChar",6);}
 		}
         /// <summary>
         /// 执行单位
         /// </summary>
         public static CTableColumn CompanyID
 		{
-		    get{return new CTableColumn("CompanyID","",(string)"Int",7);}
+		    get{return new CTableColumn("CompanyID","","Int",7);}
 		}
         /// <summary>
         /// 打样日期
         /// </summary>
         public static CTableColumn SampleDate
 		{
-		    get{return new CTableColumn("SampleDate","",(string)"DateTime",8);}
+		    get{return new CTableColumn("SampleDate","","DateTime",8);}
 		}
         /// <summary>
         /// 要求完成日期
         /// </summary>
         public static CTableColumn FinishDate
 		{
-		    get{return new CTableColumn("FinishDate","",(string)"DateTime",9);}
+		    get{return new CTableColumn("FinishDate","","DateTime",9);}
 		}
         /// <summary>
         /// 执行人
         /// </summary>
         public static CTableColumn ExecOpCode
 		{
-		    get{return new CTableColumn("ExecOpCode","",(string)"VarChar",10);}
+		    get{return new CTableColumn("ExecOpCode","","VarChar",10);}
 		}
         /// <summary>
         /// 执行人
         /// </summary>
         public static CTableColumn ExecOpName
 		{
-		    get{return new CTableColumn("ExecOpName","",(string)"VarChar",11);}
+		    get{return new CTableColumn("ExecOpName","","VarChar",11);}
 		}
         /// <summary>
         /// 业务员
         /// </summary>
         public static CTableColumn CustOpCode
 		{
-		    get{return new CTableColumn("CustOpCode","",(string)"VarChar",12);}
+		    get{return new CTableColumn("CustOpCode","","VarChar",12);}
 		}
         /// <summary>
         /// 业务员
         /// </summary>
         public static CTableColumn CustOpName
 		{
-		    get{return new CTableColumn("CustOpName","",(string)"VarChar",13);}
+		    get{return new CTableColumn("CustOpName","","VarChar",13);}
 		}
         /// <summary>
         /// 业务员
         /// </summary>
         public static CTableColumn CurrOpCode
 		{
-		    get{return new CTableColumn("CurrOpCode","",(string)"VarChar",13);}
+		    get{return new CTableColumn("CurrOpCode","","VarChar",13);}
 		}
         /// <summary>
         /// 当前业务员
         /// </summary>
         public static CTableColumn NowCustOpCode
 		{
-		    get{return new CTableColumn("NowCustOpCode","",(string)"VarChar",14);}
+		    get{return new CTableColumn("NowCustOpCode","","VarChar",14);}
 		}
         /// <summary>
         /// 打样工厂ID
         /// </summary>
         public static CTableColumn SampleCustID
 		{
-		    get{return new CTableColumn("SampleCustID","",(string)"Int",15);}
+		    get{return new CTableColumn("SampleCustID","","Int",15);}
 		}
         /// <summary>
         /// 打样工厂
         /// </summary>
         public static CTableColumn SampleCustName
 		{
-		    get{return new CTableColumn("SampleCustName","",(string)"VarChar",16);}
+		    get{return new CTableColumn("SampleCustName","","VarChar",16);}
 		}
         /// <summary>
         /// 打样要求
         /// </summary>
         public static CTableColumn SampleRequest
 		{
-		    get{return new CTableColumn("SampleRequest","",(string)"VarChar",17);}
+		    get{return new CTableColumn("SampleRequest","","VarChar",17);}
 		}
         /// <summary>
         /// 客户货号
         /// </summary>
         public static CTableColumn CustGoodsCode
 		{
-		    get{return new CTableColumn("CustGoodsCode","",(string)"VarChar",18);}
+		    get{return new CTableColumn("CustGoodsCode","","VarChar",18);}
 		}
         /// <summary>
         /// 工厂货号
         /// </summary>
         public static CTableColumn FactoryNo
 		{
-		    get{return new CTableColumn("FactoryNo","",(string)"VarChar",19);}
+		    get{return new CTableColumn("FactoryNo","","VarChar",19);}
 		}
         /// <summary>
         /// 产品条码
         /// </summary>
         public static CTableColumn BarCode
 		{
-		    get{return new CTableColumn("BarCode","",(string)"VarChar",20);}
+		    get{return new CTableColumn("BarCode","","VarChar",20);}
 		}
         /// <summary>
         /// 操作员
         /// </summary>
         public static CTableColumn OpCode
 		{
-		    get{return new CTableColumn("OpCode","",(string)"VarChar",21);}
+		    get{return new CTableColumn("OpCode","","VarChar",21);}
 		}
         /// <summary>
         /// 操作员
         /// </summary>
         public static CTableColumn OpName
 		{
-		    get{return new CTableColumn("OpName","",(string)"VarChar",22);}
+		    get{return new CTableColumn("OpName","","VarChar",22);}
 		}
         /// <summary>
         /// 状态
         /// </summary>
         public static CTableColumn Status
 		{
-		    get{return new CTableColumn("Status","",(string)"Char",23);}
+		    get{return new CTableColumn("Status","","Char",23);}
 		}
         /// <summary>
         /// 审批状态
         /// </summary>
         public static CTableColumn ApproveStatus
 		{
-		    get{return new CTableColumn("ApproveStatus","DictApproveStatus",(string)"Char",24);}
+		    get{return new CTableColumn("ApproveStatus","DictApproveStatus","Char",24);}
 		}
         /// <summary>
         /// 执行状态
         /// </summary>
         public static CTableColumn ExecStatus
 		{
-		    get{return new CTableColumn("ExecStatus","",(string)"Char",25);}
+		    get{return new CTableColumn("ExecStatus","","Char",25);}
 		}
         /// <summary>
         /// 重打次数
         /// </summary>
         public static CTableColumn EditNum
 		{
-		    get{return new CTableColumn("EditNum","",(string)"Int",26);}
+		    get{return new CTableColumn("EditNum","","Int",26);}
 		}
         #endregion
         

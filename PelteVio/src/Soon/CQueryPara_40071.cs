@@ -16,37 +16,37 @@ namespace PelteVio.Soon
         /// <summary >快件ID </summary>
         public static CTableColumn ID
         {
-            get { return new CTableColumn("ID", (string)"", (string)"Int", 1) ; }
+            get { return new CTableColumn("ID", "", "Int", 1) ; }
         }
 
         /// <summary >发生费用 </summary>
         public static CTableColumn OccurFee
         {
-            get { return new CTableColumn("OccurFee", (string)"", (string)"Decimal", 2) ; }
+            get { return new CTableColumn("OccurFee", "", "Decimal", 2) ; }
         }
 
         /// <summary >费用名称 </summary>
         public static CTableColumn FeeName
         {
-            get { return new CTableColumn("FeeName", (string)"DictPaySub", (string)"Int", 3) ; }
+            get { return new CTableColumn("FeeName", "DictPaySub", "Int", 3) ; }
         }
 
         /// <summary >未付费用 </summary>
         public static CTableColumn NoPayMoney
         {
-            get { return new CTableColumn("NoPayMoney", (string)"", (string)"Decimal", 4) ; }
+            get { return new CTableColumn("NoPayMoney", "", "Decimal", 4) ; }
         }
 
         /// <summary >快件主表ID </summary>
         public static CTableColumn SoonID
         {
-            get { return new CTableColumn("SoonID", (string)"", (string)"Int", 5) ; }
+            get { return new CTableColumn("SoonID", "", "Int", 5) ; }
         }
 
         /// <summary >快件单号 </summary>
         public static CTableColumn SoonBillNo
         {
-            get { return new CTableColumn("SoonBillNo", (string)"", (string)"VarChar", 6) ; }
+            get { return new CTableColumn("SoonBillNo", "", "VarChar", 6) ; }
         }
 
 
@@ -61,22 +61,22 @@ namespace PelteVio.Soon
 			_viewname = "vo_SoonFee";
 _arraylist.Add("ID");
 _column_list.Add("ID","快件ID");
-_list.Add("ID", new CTableColumn("ID", (string)"", (string)"Int", 1));
+_list.Add("ID", new CTableColumn("ID", "", "Int", 1));
 _arraylist.Add("OccurFee");
 _column_list.Add("OccurFee","发生费用");
-_list.Add("OccurFee", new CTableColumn("OccurFee", (string)"", (string)"Decimal", 2));
+_list.Add("OccurFee", new CTableColumn("OccurFee", "", "Decimal", 2));
 _arraylist.Add("FeeName");
 _column_list.Add("FeeName","费用名称");
-_list.Add("FeeName", new CTableColumn("FeeName", (string)"DictPaySub", (string)"Int", 3));
+_list.Add("FeeName", new CTableColumn("FeeName", "DictPaySub", "Int", 3));
 _arraylist.Add("NoPayMoney");
 _column_list.Add("NoPayMoney","未付费用");
-_list.Add("NoPayMoney", new CTableColumn("NoPayMoney", (string)"", (string)"Decimal", 4));
+_list.Add("NoPayMoney", new CTableColumn("NoPayMoney", "", "Decimal", 4));
 _arraylist.Add("SoonID");
 _column_list.Add("SoonID","快件主表ID");
-_list.Add("SoonID", new CTableColumn("SoonID", (string)"", (string)"Int", 5));
+_list.Add("SoonID", new CTableColumn("SoonID", "", "Int", 5));
 _arraylist.Add("SoonBillNo");
 _column_list.Add("SoonBillNo","快件单号");
-_list.Add("SoonBillNo", new CTableColumn("SoonBillNo", (string)"", (string)"VarChar", 6));
+_list.Add("SoonBillNo", new CTableColumn("SoonBillNo", "", "VarChar", 6));
 
         }
 

@@ -993,7 +993,7 @@ namespace PelteVio.Soon
                 m_sql.Append("select ");
                 for(i=0;i<m_showkeys.Length;i++)
                 {
-                    m_queryshowpara =ParaDescription.GetShowPara((string)m_showkeys[i]);
+                    m_queryshowpara =ParaDescription.GetShowPara(m_showkeys[i]);
                     m_sql.Append(m_queryshowpara.ColumName.Name + " as "+ m_queryshowpara.ShowColumName +",");
                 }
                 m_sql.Remove(m_sql.Length-1,1);
@@ -1010,7 +1010,7 @@ namespace PelteVio.Soon
                 m_where.Append(" where ");
                 for (j=0;j<m_wherekeys.Length;j++)
                 {
-                    m_querywherepara=ParaDescription.GetWherePara((string)m_wherekeys[j]);
+                    m_querywherepara=ParaDescription.GetWherePara(m_wherekeys[j]);
                     m_where.Append(m_querywherepara.ColumName.Name +" "+ConvertClass.ConvertOperationMark(m_querywherepara.Operation)+" "+m_querywherepara.ColumValue +" and ");
                 }
                 m_where.Remove(m_where.Length-4,4);
@@ -1065,7 +1065,7 @@ namespace PelteVio.Soon
             {
                 for(i=0;i<m_showkeys.Length;i++)
                 {
-                    m_queryshowpara =ParaDescription.GetShowPara((string)m_showkeys[i]);
+                    m_queryshowpara =ParaDescription.GetShowPara(m_showkeys[i]);
                     m_sql.Append(m_queryshowpara.ColumName.Name + " as "+ m_queryshowpara.ShowColumName +",");
                 }
                m_sql.Remove(m_sql.Length-1,1);
@@ -1080,7 +1080,7 @@ namespace PelteVio.Soon
             {
                 for (k=0;k<m_wherekeys.Length;k++)
                 {
-                    m_querywherepara=ParaDescription.GetWherePara((string)m_wherekeys[k]);
+                    m_querywherepara=ParaDescription.GetWherePara(m_wherekeys[k]);
                     m_where.Append(m_querywherepara.ColumName.Name +" "+ConvertClass.ConvertOperationMark(m_querywherepara.Operation) +" "+m_querywherepara.ColumValue +" and ");
                 }
                 m_where.Remove(m_where.Length-4,4);

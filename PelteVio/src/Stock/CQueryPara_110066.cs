@@ -254,8 +254,8 @@ namespace PelteVio.Stock
 			StringBuilder v_showstr = new StringBuilder();
 			StringBuilder v_wherestr = new StringBuilder();
 
-			string[] v_showkeys = (string[])ParaDescription.ShowKeys;
-			string[] v_wherekeys = (string[])ParaDescription.WhereKeys;
+			string[] v_showkeys = ParaDescription.ShowKeys;
+			string[] v_wherekeys = ParaDescription.WhereKeys;
 
 			if(v_showkeys.Length > 0)
 			{
@@ -326,8 +326,8 @@ namespace PelteVio.Stock
 			StringBuilder v_showstr = new StringBuilder();
 			StringBuilder v_wherestr = new StringBuilder();
 
-			string[] v_showkeys = (string[])ParaDescription.ShowKeys;
-			string[] v_wherekeys = (string[])ParaDescription.WhereKeys;
+			string[] v_showkeys = ParaDescription.ShowKeys;
+			string[] v_wherekeys = ParaDescription.WhereKeys;
 
 			if(v_showkeys.Length > 0)
 			{

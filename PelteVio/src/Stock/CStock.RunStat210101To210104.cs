@@ -49,7 +49,7 @@ namespace PelteVio.Stock
 						  // Each Direction comes from the parameter description's IoType rather
 						  // than being fixed here, so the description decides how the procedure
 						  // sees the parameter.
-						  v_sqPara[0].Direction = (ParameterDirection)v_para.ParaDescription["SignDateBegin",ParameterDirection.Input].IoType;
+						  v_sqPara[0].Direction = v_para.ParaDescription["SignDateBegin",ParameterDirection.Input].IoType;
 							// A blank date or any text containing 1900-01-01 (for example
 							// "1900-01-01 00:00:00") is sent as SQL NULL, so the procedure treats
 							// the bound as absent instead of filtering on that date. Trim is
@@ -63,7 +63,7 @@ namespace PelteVio.Stock
 							  v_sqPara[0].Value =v_para.SignDateBegin;
 							}
 
-						  v_sqPara[1].Direction = (ParameterDirection)v_para.ParaDescription["SignDateEnd",ParameterDirection.Input].IoType;
+						  v_sqPara[1].Direction = v_para.ParaDescription["SignDateEnd",ParameterDirection.Input].IoType;
 							if(v_para.SignDateEnd.Trim()==""||v_para.SignDateEnd.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[1].Value=System.DBNull.Value;
@@ -73,13 +73,13 @@ namespace PelteVio.Stock
 							  v_sqPara[1].Value =v_para.SignDateEnd;
 							}
 
-						  v_sqPara[2].Direction = (ParameterDirection)v_para.ParaDescription["CustOpCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[2].Direction = v_para.ParaDescription["CustOpCodes",ParameterDirection.Input].IoType;
 							  // Code lists, currency, company and customer are passed through
 							  // unchanged; unlike the dates, an empty string here is sent as an
 							  // empty string, not NULL.
 							  v_sqPara[2].Value = v_para.CustOpCodes;
 
-						  v_sqPara[3].Direction = (ParameterDirection)v_para.ParaDescription["DeliverDateBegin",ParameterDirection.Input].IoType;
+						  v_sqPara[3].Direction = v_para.ParaDescription["DeliverDateBegin",ParameterDirection.Input].IoType;
 							if(v_para.DeliverDateBegin.Trim()==""||v_para.DeliverDateBegin.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[3].Value=System.DBNull.Value;
@@ -89,7 +89,7 @@ namespace PelteVio.Stock
 							  v_sqPara[3].Value =v_para.DeliverDateBegin;
 							}
 
-						  v_sqPara[4].Direction = (ParameterDirection)v_para.ParaDescription["DeliverDateEnd",ParameterDirection.Input].IoType;
+						  v_sqPara[4].Direction = v_para.ParaDescription["DeliverDateEnd",ParameterDirection.Input].IoType;
 							if(v_para.DeliverDateEnd.Trim()==""||v_para.DeliverDateEnd.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[4].Value=System.DBNull.Value;
@@ -99,40 +99,40 @@ namespace PelteVio.Stock
 							  v_sqPara[4].Value =v_para.DeliverDateEnd;
 							}
 
-						  v_sqPara[5].Direction = (ParameterDirection)v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[5].Direction = v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[5].Value = v_para.OpCodes;
 
-						  v_sqPara[6].Direction = (ParameterDirection)v_para.ParaDescription["MoneyKind",ParameterDirection.Input].IoType;
+						  v_sqPara[6].Direction = v_para.ParaDescription["MoneyKind",ParameterDirection.Input].IoType;
 							  v_sqPara[6].Value = v_para.MoneyKind;
 
-						  v_sqPara[7].Direction = (ParameterDirection)v_para.ParaDescription["CompanyID",ParameterDirection.Input].IoType;
+						  v_sqPara[7].Direction = v_para.ParaDescription["CompanyID",ParameterDirection.Input].IoType;
 							  v_sqPara[7].Value = v_para.CompanyID;
 
-						  v_sqPara[8].Direction = (ParameterDirection)v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
+						  v_sqPara[8].Direction = v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
 							  v_sqPara[8].Value = v_para.CustID;
 
-						  v_sqPara[9].Direction = (ParameterDirection)v_para.ParaDescription["GoodsCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[9].Direction = v_para.ParaDescription["GoodsCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[9].Value = v_para.GoodsCodes;
 
-						  v_sqPara[10].Direction = (ParameterDirection)v_para.ParaDescription["StatRange",ParameterDirection.Input].IoType;
+						  v_sqPara[10].Direction = v_para.ParaDescription["StatRange",ParameterDirection.Input].IoType;
 							  v_sqPara[10].Value = v_para.StatRange;
 
-						  v_sqPara[11].Direction = (ParameterDirection)v_para.ParaDescription["ExecRange",ParameterDirection.Input].IoType;
+						  v_sqPara[11].Direction = v_para.ParaDescription["ExecRange",ParameterDirection.Input].IoType;
 							  v_sqPara[11].Value = v_para.ExecRange;
 
 						  // The trailing entries get a Direction but no Value; whatever the
 						  // procedure sends back lands in them after the call.
-						  v_sqPara[12].Direction = (ParameterDirection)v_para.ParaDescription["CustOpCode",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[12].Direction = v_para.ParaDescription["CustOpCode",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[13].Direction = (ParameterDirection)v_para.ParaDescription["StockCount",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[13].Direction = v_para.ParaDescription["StockCount",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[14].Direction = (ParameterDirection)v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[14].Direction = v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[15].Direction = (ParameterDirection)v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[15].Direction = v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[16].Direction = (ParameterDirection)v_para.ParaDescription["TotalMoneyRMB",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[16].Direction = v_para.ParaDescription["TotalMoneyRMB",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[17].Direction = (ParameterDirection)v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[17].Direction = v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].IoType;
 
 				if(v_bReadonly)
 				{
@@ -253,7 +253,7 @@ namespace PelteVio.Stock
 						  new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType),
 						  new SqlParameter("@OpCodeRate",v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].DataType)
 				};
-						  v_sqPara[0].Direction = (ParameterDirection)v_para.ParaDescription["SignDateBegin",ParameterDirection.Input].IoType;
+						  v_sqPara[0].Direction = v_para.ParaDescription["SignDateBegin",ParameterDirection.Input].IoType;
 							// A blank date or one containing 1900-01-01 becomes SQL NULL, meaning
 							// no bound on that date. The value must not be null because Trim is
 							// called on it.
@@ -266,7 +266,7 @@ namespace PelteVio.Stock
 							  v_sqPara[0].Value =v_para.SignDateBegin;
 							}
 
-						  v_sqPara[1].Direction = (ParameterDirection)v_para.ParaDescription["SignDateEnd",ParameterDirection.Input].IoType;
+						  v_sqPara[1].Direction = v_para.ParaDescription["SignDateEnd",ParameterDirection.Input].IoType;
 							if(v_para.SignDateEnd.Trim()==""||v_para.SignDateEnd.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[1].Value=System.DBNull.Value;
@@ -276,10 +276,10 @@ namespace PelteVio.Stock
 							  v_sqPara[1].Value =v_para.SignDateEnd;
 							}
 
-						  v_sqPara[2].Direction = (ParameterDirection)v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[2].Direction = v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[2].Value = v_para.OpCodes;
 
-						  v_sqPara[3].Direction = (ParameterDirection)v_para.ParaDescription["DeliverDateBegin",ParameterDirection.Input].IoType;
+						  v_sqPara[3].Direction = v_para.ParaDescription["DeliverDateBegin",ParameterDirection.Input].IoType;
 							if(v_para.DeliverDateBegin.Trim()==""||v_para.DeliverDateBegin.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[3].Value=System.DBNull.Value;
@@ -289,7 +289,7 @@ namespace PelteVio.Stock
 							  v_sqPara[3].Value =v_para.DeliverDateBegin;
 							}
 
-						  v_sqPara[4].Direction = (ParameterDirection)v_para.ParaDescription["DeliverDateEnd",ParameterDirection.Input].IoType;
+						  v_sqPara[4].Direction = v_para.ParaDescription["DeliverDateEnd",ParameterDirection.Input].IoType;
 							if(v_para.DeliverDateEnd.Trim()==""||v_para.DeliverDateEnd.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[4].Value=System.DBNull.Value;
@@ -299,44 +299,44 @@ namespace PelteVio.Stock
 							  v_sqPara[4].Value =v_para.DeliverDateEnd;
 							}
 
-						  v_sqPara[5].Direction = (ParameterDirection)v_para.ParaDescription["CustOpCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[5].Direction = v_para.ParaDescription["CustOpCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[5].Value = v_para.CustOpCodes;
 
-						  v_sqPara[6].Direction = (ParameterDirection)v_para.ParaDescription["MoneyKind",ParameterDirection.Input].IoType;
+						  v_sqPara[6].Direction = v_para.ParaDescription["MoneyKind",ParameterDirection.Input].IoType;
 							  v_sqPara[6].Value = v_para.MoneyKind;
 
-						  v_sqPara[7].Direction = (ParameterDirection)v_para.ParaDescription["CompanyID",ParameterDirection.Input].IoType;
+						  v_sqPara[7].Direction = v_para.ParaDescription["CompanyID",ParameterDirection.Input].IoType;
 							  v_sqPara[7].Value = v_para.CompanyID;
 
-						  v_sqPara[8].Direction = (ParameterDirection)v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
+						  v_sqPara[8].Direction = v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
 							  v_sqPara[8].Value = v_para.CustID;
 
-						  v_sqPara[9].Direction = (ParameterDirection)v_para.ParaDescription["GoodsCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[9].Direction = v_para.ParaDescription["GoodsCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[9].Value = v_para.GoodsCodes;
 
-						  v_sqPara[10].Direction = (ParameterDirection)v_para.ParaDescription["StatRange",ParameterDirection.Input].IoType;
+						  v_sqPara[10].Direction = v_para.ParaDescription["StatRange",ParameterDirection.Input].IoType;
 							  v_sqPara[10].Value = v_para.StatRange;
 
-						  v_sqPara[11].Direction = (ParameterDirection)v_para.ParaDescription["ExecRange",ParameterDirection.Input].IoType;
+						  v_sqPara[11].Direction = v_para.ParaDescription["ExecRange",ParameterDirection.Input].IoType;
 							  v_sqPara[11].Value = v_para.ExecRange;
 
-						  v_sqPara[12].Direction = (ParameterDirection)v_para.ParaDescription["CustID",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[12].Direction = v_para.ParaDescription["CustID",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[13].Direction = (ParameterDirection)v_para.ParaDescription["CustNo",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[13].Direction = v_para.ParaDescription["CustNo",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[14].Direction = (ParameterDirection)v_para.ParaDescription["CustName",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[14].Direction = v_para.ParaDescription["CustName",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[15].Direction = (ParameterDirection)v_para.ParaDescription["CustOpCode",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[15].Direction = v_para.ParaDescription["CustOpCode",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[16].Direction = (ParameterDirection)v_para.ParaDescription["SumGoodsNum",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[16].Direction = v_para.ParaDescription["SumGoodsNum",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[17].Direction = (ParameterDirection)v_para.ParaDescription["StockCount",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[17].Direction = v_para.ParaDescription["StockCount",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[18].Direction = (ParameterDirection)v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[18].Direction = v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[19].Direction = (ParameterDirection)v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[19].Direction = v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[20].Direction = (ParameterDirection)v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[20].Direction = v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].IoType;
 
 				if(v_bReadonly)
 				{
@@ -435,7 +435,7 @@ namespace PelteVio.Stock
 						  new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType),
 						  new SqlParameter("@OpCodeRate",v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].DataType)
 				};
-						  v_sqPara[0].Direction = (ParameterDirection)v_para.ParaDescription["SignDateBegin",ParameterDirection.Input].IoType;
+						  v_sqPara[0].Direction = v_para.ParaDescription["SignDateBegin",ParameterDirection.Input].IoType;
 							// A blank date or one containing 1900-01-01 is sent as NULL. A null
 							// string would throw at Trim.
 							if(v_para.SignDateBegin.Trim()==""||v_para.SignDateBegin.Trim().IndexOf("1900-01-01")!=-1)
@@ -447,7 +447,7 @@ namespace PelteVio.Stock
 							  v_sqPara[0].Value =v_para.SignDateBegin;
 							}
 
-						  v_sqPara[1].Direction = (ParameterDirection)v_para.ParaDescription["SignDateEnd",ParameterDirection.Input].IoType;
+						  v_sqPara[1].Direction = v_para.ParaDescription["SignDateEnd",ParameterDirection.Input].IoType;
 							if(v_para.SignDateEnd.Trim()==""||v_para.SignDateEnd.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[1].Value=System.DBNull.Value;
@@ -457,10 +457,10 @@ namespace PelteVio.Stock
 							  v_sqPara[1].Value =v_para.SignDateEnd;
 							}
 
-						  v_sqPara[2].Direction = (ParameterDirection)v_para.ParaDescription["CustOpCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[2].Direction = v_para.ParaDescription["CustOpCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[2].Value = v_para.CustOpCodes;
 
-						  v_sqPara[3].Direction = (ParameterDirection)v_para.ParaDescription["DeliverDateBegin",ParameterDirection.Input].IoType;
+						  v_sqPara[3].Direction = v_para.ParaDescription["DeliverDateBegin",ParameterDirection.Input].IoType;
 							if(v_para.DeliverDateBegin.Trim()==""||v_para.DeliverDateBegin.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[3].Value=System.DBNull.Value;
@@ -470,7 +470,7 @@ namespace PelteVio.Stock
 							  v_sqPara[3].Value =v_para.DeliverDateBegin;
 							}
 
-						  v_sqPara[4].Direction = (ParameterDirection)v_para.ParaDescription["DeliverDateEnd",ParameterDirection.Input].IoType;
+						  v_sqPara[4].Direction = v_para.ParaDescription["DeliverDateEnd",ParameterDirection.Input].IoType;
 							if(v_para.DeliverDateEnd.Trim()==""||v_para.DeliverDateEnd.Trim().IndexOf("1900-01-01")!=-1)
 							{
 							  v_sqPara[4].Value=System.DBNull.Value;
@@ -480,36 +480,36 @@ namespace PelteVio.Stock
 							  v_sqPara[4].Value =v_para.DeliverDateEnd;
 							}
 
-						  v_sqPara[5].Direction = (ParameterDirection)v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[5].Direction = v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[5].Value = v_para.OpCodes;
 
-						  v_sqPara[6].Direction = (ParameterDirection)v_para.ParaDescription["MoneyKind",ParameterDirection.Input].IoType;
+						  v_sqPara[6].Direction = v_para.ParaDescription["MoneyKind",ParameterDirection.Input].IoType;
 							  v_sqPara[6].Value = v_para.MoneyKind;
 
-						  v_sqPara[7].Direction = (ParameterDirection)v_para.ParaDescription["CompanyID",ParameterDirection.Input].IoType;
+						  v_sqPara[7].Direction = v_para.ParaDescription["CompanyID",ParameterDirection.Input].IoType;
 							  v_sqPara[7].Value = v_para.CompanyID;
 
-						  v_sqPara[8].Direction = (ParameterDirection)v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
+						  v_sqPara[8].Direction = v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
 							  v_sqPara[8].Value = v_para.CustID;
 
-						  v_sqPara[9].Direction = (ParameterDirection)v_para.ParaDescription["GoodsCodes",ParameterDirection.Input].IoType;
+						  v_sqPara[9].Direction = v_para.ParaDescription["GoodsCodes",ParameterDirection.Input].IoType;
 							  v_sqPara[9].Value = v_para.GoodsCodes;
 
-						  v_sqPara[10].Direction = (ParameterDirection)v_para.ParaDescription["StatRange",ParameterDirection.Input].IoType;
+						  v_sqPara[10].Direction = v_para.ParaDescription["StatRange",ParameterDirection.Input].IoType;
 							  v_sqPara[10].Value = v_para.StatRange;
 
-						  v_sqPara[11].Direction = (ParameterDirection)v_para.ParaDescription["ExecRange",ParameterDirection.Input].IoType;
+						  v_sqPara[11].Direction = v_para.ParaDescription["ExecRange",ParameterDirection.Input].IoType;
 							  v_sqPara[11].Value = v_para.ExecRange;
 
-						  v_sqPara[12].Direction = (ParameterDirection)v_para.ParaDescription["CompanyID",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[12].Direction = v_para.ParaDescription["CompanyID",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[13].Direction = (ParameterDirection)v_para.ParaDescription["StockCount",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[13].Direction = v_para.ParaDescription["StockCount",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[14].Direction = (ParameterDirection)v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[14].Direction = v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[15].Direction = (ParameterDirection)v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[15].Direction = v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
 
-						  v_sqPara[16].Direction = (ParameterDirection)v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].IoType;
+						  v_sqPara[16].Direction = v_para.ParaDescription["OpCodeRate",ParameterDirection.ReturnValue].IoType;
 
 				if(v_bReadonly)
 				{
