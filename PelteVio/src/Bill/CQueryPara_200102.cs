@@ -518,47 +518,47 @@ namespace PelteVio.Bill
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from V_Credit with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from V_Credit with (nolock) ");
             }
             else
             {
-                builder.Append("select * from V_Credit with (nolock) ");
+                showSql.Append("select * from V_Credit with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -586,8 +586,8 @@ namespace PelteVio.Bill
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -595,35 +595,35 @@ namespace PelteVio.Bill
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (whereKeys.Length > 0)
             {
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    whereSql.Append(this.OtherWhere);
                 }
             }
-            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("V_Credit", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("V_Credit", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
 
         public static CTableColumn ShippingDate

@@ -749,47 +749,47 @@ namespace PelteVio.Carry
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int showIndex = 0; showIndex < showKeys.Length; showIndex++)
                 {
                     CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[showIndex]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from vo_CarryDetail_Product_Import_Store with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from vo_CarryDetail_Product_Import_Store with (nolock) ");
             }
             else
             {
-                builder.Append("select * from vo_CarryDetail_Product_Import_Store with (nolock) ");
+                showSql.Append("select * from vo_CarryDetail_Product_Import_Store with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int whereIndex = 0; whereIndex < whereKeys.Length; whereIndex++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[whereIndex]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -815,8 +815,8 @@ namespace PelteVio.Carry
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -824,35 +824,35 @@ namespace PelteVio.Carry
                 for (int showIndex = 0; showIndex < showKeys.Length; showIndex++)
                 {
                     CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[showIndex]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (whereKeys.Length > 0)
             {
                 for (int whereIndex = 0; whereIndex < whereKeys.Length; whereIndex++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[whereIndex]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    whereSql.Append(this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("vo_CarryDetail_Product_Import_Store", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("vo_CarryDetail_Product_Import_Store", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
     }
 }

@@ -125,7 +125,7 @@ namespace PelteVio.Common
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
             StringBuilder sb = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -145,26 +145,26 @@ namespace PelteVio.Common
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    whereSql.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + base.OtherWhere);
+                    whereSql.Append(" where " + base.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -191,7 +191,7 @@ namespace PelteVio.Common
                 }
             }
             StringBuilder sb = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -212,22 +212,22 @@ namespace PelteVio.Common
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    whereSql.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(base.OtherWhere);
+                    whereSql.Append(base.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("v_Bill_LinkSet", builder2.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("v_Bill_LinkSet", whereSql.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
 
         public static CTableColumn bIsAuto

@@ -193,52 +193,52 @@ namespace PelteVio.Common
 		/// <returns>DataTable结果集</returns>
 		public override DataTable Query(String v_sort,SqlConnection v_connection)
 		{
-			StringBuilder builder1 = new StringBuilder();
-			StringBuilder builder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] shownames=ParaDescription.ShowKeys;
 			string[] wherenames=ParaDescription.WhereKeys;
 			CQueryShowPara showpara;
 			if(shownames.Length>0)
 			{				
-				builder1.Append("select ");
+				showSql.Append("select ");
 				for(int i=0;i<shownames.Length;i++)
 				{
 					showpara=ParaDescription.GetShowPara(shownames[i]);
-					builder1.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");	
+					showSql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");	
 				}
-				builder1.Remove(builder1.Length-1,1);
-				builder1.Append(" from SizeCode_Scheme with (nolock) ");
+				showSql.Remove(showSql.Length-1,1);
+				showSql.Append(" from SizeCode_Scheme with (nolock) ");
 			}
 			else
 			{
-				builder1.Append("select * from SizeCode_Scheme with (nolock) ");
+				showSql.Append("select * from SizeCode_Scheme with (nolock) ");
 			}
 
 			if(wherenames.Length>0)
 			{
-				builder2.Append(" where ");
+				whereSql.Append(" where ");
 			CQueryWherePara wherepara;
 				for(int i=0;i<wherenames.Length;i++)
 				{
 					wherepara=ParaDescription.GetWherePara(wherenames[i]);
-					builder2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
+					whereSql.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
-				builder2.Remove(builder2.Length-4,4);
+				whereSql.Remove(whereSql.Length-4,4);
 			}
 
             if (OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + OtherWhere);
+                    whereSql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + OtherWhere);
+                    whereSql.Append(" where " + OtherWhere);
                 }
             }
 			//获取信息
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(builder1.ToString()+builder2.ToString()+" "+v_sort,v_connection);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(showSql.ToString()+whereSql.ToString()+" "+v_sort,v_connection);
 
 			return dt;
 
@@ -289,8 +289,8 @@ namespace PelteVio.Common
 					v_sort=v_sort+(" asc");					
 				}
 			}
-			StringBuilder builder1 = new StringBuilder();
-			StringBuilder builder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] shownames=ParaDescription.ShowKeys;
 			string[] wherenames=ParaDescription.WhereKeys;
 			CQueryShowPara showpara;
@@ -299,14 +299,14 @@ namespace PelteVio.Common
 				for(int i=0;i<shownames.Length;i++)
 				{
 					showpara=ParaDescription.GetShowPara(shownames[i]);
-					builder1.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
+					showSql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
 				
-					 builder1.Remove(builder1.Length-1,1);				
+					 showSql.Remove(showSql.Length-1,1);				
 			}
 			else
 			{
-				builder1.Append("*");
+				showSql.Append("*");
 			}
 
 			if(wherenames.Length>0)
@@ -315,24 +315,24 @@ namespace PelteVio.Common
 				for(int i=0;i<wherenames.Length;i++)
 				{
 					wherepara=ParaDescription.GetWherePara(wherenames[i]);
-					builder2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
+					whereSql.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
-				builder2.Remove(builder2.Length-4,4);
+				whereSql.Remove(whereSql.Length-4,4);
 			}
 
             if (OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + OtherWhere);
+                    whereSql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(OtherWhere);
+                    whereSql.Append(OtherWhere);
                 }
             }
 			//分页获得查询数据
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("SizeCode_Scheme",builder2.ToString(),builder1.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("SizeCode_Scheme",whereSql.ToString(),showSql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return dt;
 

@@ -396,47 +396,47 @@ namespace PelteVio.Common
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from vs_Packing_SizeCodeDetail with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from vs_Packing_SizeCodeDetail with (nolock) ");
             }
             else
             {
-                builder.Append("select * from vs_Packing_SizeCodeDetail with (nolock) ");
+                showSql.Append("select * from vs_Packing_SizeCodeDetail with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    whereSql.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + base.OtherWhere);
+                    whereSql.Append(" where " + base.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -462,8 +462,8 @@ namespace PelteVio.Common
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -471,35 +471,35 @@ namespace PelteVio.Common
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (whereKeys.Length > 0)
             {
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    whereSql.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(base.OtherWhere);
+                    whereSql.Append(base.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("vs_Packing_SizeCodeDetail", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("vs_Packing_SizeCodeDetail", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
     }
 }

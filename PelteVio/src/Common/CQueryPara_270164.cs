@@ -106,47 +106,47 @@ namespace PelteVio.Common
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int j = 0; j < showKeys.Length; j++)
                 {
                     CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[j]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from V_BillHeadInfo with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from V_BillHeadInfo with (nolock) ");
             }
             else
             {
-                builder.Append("select * from V_BillHeadInfo with (nolock) ");
+                showSql.Append("select * from V_BillHeadInfo with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int k = 0; k < whereKeys.Length; k++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[k]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    whereSql.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + base.OtherWhere);
+                    whereSql.Append(" where " + base.OtherWhere);
                 }
             }
-            DataTable table = CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            DataTable table = CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
             if (showKeys.Length > 0)
             {
                 for (int i = 0; i < showKeys.Length; i++)
@@ -184,8 +184,8 @@ namespace PelteVio.Common
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -193,35 +193,35 @@ namespace PelteVio.Common
                 for (int m = 0; m < showKeys.Length; m++)
                 {
                     CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[m]);
-                    builder.Append(string.Concat(new object[] { showPara.ColumName.Name, " as ", showPara.ShowColumName, "," }));
+                    showSql.Append(string.Concat(new object[] { showPara.ColumName.Name, " as ", showPara.ShowColumName, "," }));
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (whereKeys.Length > 0)
             {
                 for (int n = 0; n < whereKeys.Length; n++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[n]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    whereSql.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(base.OtherWhere);
+                    whereSql.Append(base.OtherWhere);
                 }
             }
-            DataTable table = CSqlServerDataQueryAcess.Instance().Run("V_BillHeadInfo", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable table = CSqlServerDataQueryAcess.Instance().Run("V_BillHeadInfo", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             if (showKeys.Length > 0)
             {
                 for (int i = 0; i < showKeys.Length; i++)

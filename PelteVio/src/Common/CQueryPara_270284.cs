@@ -455,47 +455,47 @@ namespace PelteVio.Common
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             if (ParaDescription.ShowKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int i = 0; i < ParaDescription.ShowKeys.Length; i++)
                 {
                     CQueryShowPara para = ParaDescription.GetShowPara(ParaDescription.ShowKeys[i]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    showSql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from vs_SizeGroup_Detail_BillDeclare_From_Settle with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from vs_SizeGroup_Detail_BillDeclare_From_Settle with (nolock) ");
             }
             else
             {
-                builder.Append("select * from vs_SizeGroup_Detail_BillDeclare_From_Settle with (nolock) ");
+                showSql.Append("select * from vs_SizeGroup_Detail_BillDeclare_From_Settle with (nolock) ");
             }
             if (ParaDescription.WhereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < ParaDescription.WhereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = ParaDescription.GetWherePara(ParaDescription.WhereKeys[j]);
-                    StringBuilder builder3 = builder2;
+                    StringBuilder builder3 = whereSql;
                     string[] strArray = new string[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " };
                     builder3.Append(string.Concat(strArray));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
             return table;
         }
 
@@ -525,45 +525,45 @@ namespace PelteVio.Common
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
 
             if (ParaDescription.ShowKeys.Length > 0)
             {
                 for (int i = 0; i < ParaDescription.ShowKeys.Length; i++)
                 {
                     CQueryShowPara para = ParaDescription.GetShowPara(ParaDescription.ShowKeys[i]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    showSql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (ParaDescription.WhereKeys.Length > 0)
             {
                 for (int j = 0; j < ParaDescription.WhereKeys.Length; j++)
                 {
                     CQueryWherePara para2 = ParaDescription.GetWherePara(ParaDescription.WhereKeys[j]);
-                    StringBuilder builder3 = builder2;
+                    StringBuilder builder3 = whereSql;
                     string[] strArray = new string[] { para2.ColumName.Name, " ", ConvertClass.ConvertOperationMark(para2.Operation), " ", para2.ColumValue, " and " };
                     builder3.Append(string.Concat(strArray));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    whereSql.Append(this.OtherWhere);
                 }
             }
-            DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_SizeGroup_Detail_BillDeclare_From_Settle", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_SizeGroup_Detail_BillDeclare_From_Settle", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return table;
         }
     }

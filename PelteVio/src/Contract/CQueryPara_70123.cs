@@ -251,8 +251,8 @@ namespace PelteVio.Contract
                     v_sort = v_sort + " asc";
                 }
             }
-            System.Text.StringBuilder builder = new System.Text.StringBuilder();
-            System.Text.StringBuilder builder2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder showSql = new System.Text.StringBuilder();
+            System.Text.StringBuilder whereSql = new System.Text.StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -260,35 +260,35 @@ namespace PelteVio.Contract
                 for (int j = 0; j < showKeys.Length; j++)
                 {
                     EvlaRa.DataLib.CQueryShowPara para = this.ParaDescription.GetShowPara(showKeys[j]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    showSql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (whereKeys.Length > 0)
             {
                 for (int k = 0; k < whereKeys.Length; k++)
                 {
                     EvlaRa.DataLib.CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[k]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    whereSql.Append(this.OtherWhere);
                 }
             }
-            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_Contract_Plan", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_Contract_Plan", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
 
         public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, EvlaRa.DataLib.OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -332,47 +332,47 @@ namespace PelteVio.Contract
 
         public override System.Data.DataTable Query(string v_sort, System.Data.SqlClient.SqlConnection v_connection)
         {
-            System.Text.StringBuilder builder = new System.Text.StringBuilder();
-            System.Text.StringBuilder builder2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder showSql = new System.Text.StringBuilder();
+            System.Text.StringBuilder whereSql = new System.Text.StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int j = 0; j < showKeys.Length; j++)
                 {
                     EvlaRa.DataLib.CQueryShowPara para = this.ParaDescription.GetShowPara(showKeys[j]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    showSql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from vs_Contract_Plan with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from vs_Contract_Plan with (nolock) ");
             }
             else
             {
-                builder.Append("select * from vs_Contract_Plan with (nolock) ");
+                showSql.Append("select * from vs_Contract_Plan with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int k = 0; k < whereKeys.Length; k++)
                 {
                     EvlaRa.DataLib.CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[k]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    whereSql.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public static EvlaRa.DataLib.CTableColumn BankID

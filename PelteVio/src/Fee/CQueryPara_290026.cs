@@ -406,7 +406,7 @@ namespace PelteVio.Fee
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
             StringBuilder sb = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -426,26 +426,26 @@ namespace PelteVio.Fee
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out  int  o_allrecord_cnt)
@@ -472,7 +472,7 @@ namespace PelteVio.Fee
                 }
             }
             StringBuilder sb = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -493,22 +493,22 @@ namespace PelteVio.Fee
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    whereSql.Append(this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle_LinkFee", builder2.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle_LinkFee", whereSql.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
 
         public static CTableColumn InvoiceDate

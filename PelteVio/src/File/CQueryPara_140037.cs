@@ -230,47 +230,47 @@ namespace PelteVio.File
 		}
 		public override System.Data.DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection)
 		{
-			StringBuilder  builder=new StringBuilder ();
-			StringBuilder  builder1=new StringBuilder ();
+			StringBuilder  v_showsql=new StringBuilder ();
+			StringBuilder  v_wheresql=new StringBuilder ();
 			string[] v_showkeys=ParaDescription.ShowKeys;
 			string[] v_wherekeys=ParaDescription.WhereKeys;
 			if(v_showkeys.Length>0)
 			{
-				builder.Append("select ");
+				v_showsql.Append("select ");
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
 					CQueryShowPara cshowpara=ParaDescription.GetShowPara(v_showkeys[i]);
-					builder.Append(cshowpara.ColumName.Name+" as "+cshowpara.ShowColumName+",");
+					v_showsql.Append(cshowpara.ColumName.Name+" as "+cshowpara.ShowColumName+",");
 				}
-				builder.Remove(builder.Length-1,1);
-				builder.Append(" from File_MainInfo with (nolock) ");
+				v_showsql.Remove(v_showsql.Length-1,1);
+				v_showsql.Append(" from File_MainInfo with (nolock) ");
 			}
 			else
 			{
-				builder.Append("select * from File_MainInfo with (nolock) ");
+				v_showsql.Append("select * from File_MainInfo with (nolock) ");
 			}
 			if(v_wherekeys.Length>0)
 			{
-				builder1.Append(" where ");
+				v_wheresql.Append(" where ");
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
 					CQueryWherePara  cwherepara=ParaDescription.GetWherePara(v_wherekeys[i]);
-					builder1.Append(cwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwherepara.Operation)+"'"+(cwherepara.ColumValue ?? "").Replace("'","''")+"' and ");
+					v_wheresql.Append(cwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwherepara.Operation)+"'"+(cwherepara.ColumValue ?? "").Replace("'","''")+"' and ");
 				}
-				builder1.Remove(builder1.Length-4,4);
+				v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(builder1.Length>0)
+				if(v_wheresql.Length>0)
 				{
-					builder1.Append(" and " + this.OtherWhere);
+					v_wheresql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					builder1.Append(" where " + this.OtherWhere);
+					v_wheresql.Append(" where " + this.OtherWhere);
 				}
 			}
-			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run(builder.ToString()+builder1.ToString()+" "+v_sort ,v_connection);
+			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString()+v_wheresql.ToString()+" "+v_sort ,v_connection);
 			return dataTable;
 
 		}
@@ -295,8 +295,8 @@ namespace PelteVio.File
 					v_sort+=" asc";
 				}
 			}
-			StringBuilder  builder=new StringBuilder ();
-			StringBuilder  builder1=new StringBuilder ();
+			StringBuilder  v_showsql=new StringBuilder ();
+			StringBuilder  v_wheresql=new StringBuilder ();
 			string[] v_showkeys=ParaDescription.ShowKeys;
 			string[] v_wherekeys=ParaDescription.WhereKeys;
 			if(v_showkeys.Length>0)
@@ -304,13 +304,13 @@ namespace PelteVio.File
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
 					CQueryShowPara cshowpara=ParaDescription.GetShowPara(v_showkeys[i]);
-					builder.Append(cshowpara.ColumName.Name+" as "+cshowpara.ShowColumName+",");
+					v_showsql.Append(cshowpara.ColumName.Name+" as "+cshowpara.ShowColumName+",");
 				}
-				builder.Remove(builder.Length-1,1);
+				v_showsql.Remove(v_showsql.Length-1,1);
 			}
 			else
 			{
-				builder.Append("*");
+				v_showsql.Append("*");
 			}
 
 			if(v_wherekeys.Length>0)
@@ -318,22 +318,22 @@ namespace PelteVio.File
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
 					CQueryWherePara  cwherepara=ParaDescription.GetWherePara(v_wherekeys[i]);
-					builder1.Append(cwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwherepara.Operation)+"'"+(cwherepara.ColumValue ?? "").Replace("'","''")+"' and ");
+					v_wheresql.Append(cwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(cwherepara.Operation)+"'"+(cwherepara.ColumValue ?? "").Replace("'","''")+"' and ");
 				}
-				builder1.Remove(builder1.Length-4,4);
+				v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(builder1.Length>0)
+				if(v_wheresql.Length>0)
 				{
-					builder1.Append(" and " + this.OtherWhere);
+					v_wheresql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					builder1.Append(this.OtherWhere);
+					v_wheresql.Append(this.OtherWhere);
 				}
 			}
-			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run("File_MainInfo" ,builder1.ToString() ,builder.ToString() ,v_sort ,v_pagesize ,v_pageindex ,v_connection ,ref o_allrecord_cnt);
+			DataTable dataTable=CSqlServerDataQueryAcess.Instance().Run("File_MainInfo" ,v_wheresql.ToString() ,v_showsql.ToString() ,v_sort ,v_pagesize ,v_pageindex ,v_connection ,ref o_allrecord_cnt);
 
 			return dataTable;
 

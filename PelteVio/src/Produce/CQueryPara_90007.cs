@@ -289,37 +289,37 @@ namespace PelteVio.Produce
 		}
 		public override System.Data.DataTable Query(string v_sort, System.Data.SqlClient.SqlConnection v_connection)
 		{
-			System.Text.StringBuilder builder = new System.Text.StringBuilder();
-			System.Text.StringBuilder builder2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder showSql = new System.Text.StringBuilder();
+			System.Text.StringBuilder whereSql = new System.Text.StringBuilder();
 			string[] showKeys = ParaDescription.ShowKeys;
 			string[] whereKeys = ParaDescription.WhereKeys;
 			int i;
             EvlaRa.DataLib.CQueryShowPara pShowPara;
 			if (showKeys.Length > 0)
 			{
-				builder.Append("select ");
+				showSql.Append("select ");
 				for (i = 0; i < showKeys.Length; i++)
 				{
 					pShowPara = ParaDescription.GetShowPara(showKeys[i]);
-					builder.Append(pShowPara.ColumName.Name + " as " + pShowPara.ShowColumName + ",");
+					showSql.Append(pShowPara.ColumName.Name + " as " + pShowPara.ShowColumName + ",");
 				}
-				builder.Remove(builder.Length - 1, 1);
-				builder.Append(" from vo_Task_Stock with (nolock) ");
+				showSql.Remove(showSql.Length - 1, 1);
+				showSql.Append(" from vo_Task_Stock with (nolock) ");
 			}
 			else
 			{
-				builder.Append("select * from vo_Task_Stock with (nolock) ");
+				showSql.Append("select * from vo_Task_Stock with (nolock) ");
 			}
 			int j;
             EvlaRa.DataLib.CQueryWherePara pWherePara;
             System.Data.DataTable dt;
 			if (whereKeys.Length > 0)
 			{
-				builder2.Append(" where ");
+				whereSql.Append(" where ");
 				for (j = 0; j < whereKeys.Length; j++)
 				{
 					pWherePara = ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(string.Concat(new string[]
+                    whereSql.Append(string.Concat(new string[]
 					{
 						pWherePara.ColumName.Name, 
 						" ", 
@@ -329,20 +329,20 @@ namespace PelteVio.Produce
 						" and "
 					}));
 				}
-				builder2.Remove(builder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (builder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					builder2.Append(" and " + this.OtherWhere);
+					whereSql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					builder2.Append(" where " + this.OtherWhere);
+					whereSql.Append(" where " + this.OtherWhere);
 				}
 			}
-			dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+			dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
 			return dt;
 		}
 		public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, EvlaRa.DataLib.OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -367,8 +367,8 @@ namespace PelteVio.Produce
 					v_sort += " asc";
 				}
 			}
-			System.Text.StringBuilder builder = new System.Text.StringBuilder();
-			System.Text.StringBuilder builder2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder showSql = new System.Text.StringBuilder();
+			System.Text.StringBuilder whereSql = new System.Text.StringBuilder();
 			string[] showKeys = ParaDescription.ShowKeys;
 			string[] whereKeys = ParaDescription.WhereKeys;
 			int i;
@@ -378,13 +378,13 @@ namespace PelteVio.Produce
 				for (i = 0; i < showKeys.Length; i++)
 				{
 					pShowPara = ParaDescription.GetShowPara(showKeys[i]);
-					builder.Append(pShowPara.ColumName.Name + " as " + pShowPara.ShowColumName + ",");
+					showSql.Append(pShowPara.ColumName.Name + " as " + pShowPara.ShowColumName + ",");
 				}
-				builder.Remove(builder.Length - 1, 1);
+				showSql.Remove(showSql.Length - 1, 1);
 			}
 			else
 			{
-				builder.Append("*");
+				showSql.Append("*");
 			}
 			int j;
             EvlaRa.DataLib.CQueryWherePara pWherePara;
@@ -394,7 +394,7 @@ namespace PelteVio.Produce
 				for (j = 0; j < whereKeys.Length; j++)
 				{
 					pWherePara = ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(string.Concat(new string[]
+                    whereSql.Append(string.Concat(new string[]
 					{
 						pWherePara.ColumName.Name, 
 						" ", 
@@ -404,20 +404,20 @@ namespace PelteVio.Produce
 						" and "
 					}));
 				}
-				builder2.Remove(builder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (builder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					builder2.Append(" and " + this.OtherWhere);
+					whereSql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					builder2.Append(this.OtherWhere);
+					whereSql.Append(this.OtherWhere);
 				}
 			}
-			dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Task_Stock", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_Task_Stock", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return dt;
 		}
 	}

@@ -84,47 +84,47 @@ namespace PelteVio.Product
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = this.ParaDescription.ShowKeys;
             string[] whereKeys = this.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from v_ProductImage_ForSelect with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from v_ProductImage_ForSelect with (nolock) ");
             }
             else
             {
-                builder.Append("select * from v_ProductImage_ForSelect with (nolock) ");
+                showSql.Append("select * from v_ProductImage_ForSelect with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-                    builder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+                    whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)

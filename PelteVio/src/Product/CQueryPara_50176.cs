@@ -242,48 +242,48 @@ namespace PelteVio.Product
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                builder.Append("select ");
+                showSql.Append("select ");
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from v_ProductImage_ForImport3 with (nolock) ");
+                showSql.Remove(showSql.Length - 1, 1);
+                showSql.Append(" from v_ProductImage_ForImport3 with (nolock) ");
             }
             else
             {
-                builder.Append("select * from v_ProductImage_ForImport3 with (nolock) ");
+                showSql.Append("select * from v_ProductImage_ForImport3 with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
-                builder2.Append(" where ");
+                whereSql.Append(" where ");
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
-                    StringBuilder builder3 = builder2;
+                    StringBuilder builder3 = whereSql;
                     builder3.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + this.OtherWhere);
+                    whereSql.Append(" where " + this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -309,8 +309,8 @@ namespace PelteVio.Product
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
             string[] showKeys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
@@ -318,36 +318,36 @@ namespace PelteVio.Product
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara showPara = base.ParaDescription.GetShowPara(showKeys[i]);
-                    builder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+                    showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
                 }
-                builder.Remove(builder.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
             }
             else
             {
-                builder.Append("*");
+                showSql.Append("*");
             }
             if (whereKeys.Length > 0)
             {
                 for (int j = 0; j < whereKeys.Length; j++)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[j]);
-                    StringBuilder builder3 = builder2;
+                    StringBuilder builder3 = whereSql;
                     builder3.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder2.Append(" and " + this.OtherWhere);
+                    whereSql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(this.OtherWhere);
+                    whereSql.Append(this.OtherWhere);
                 }
             }
-            return CSqlServerDataQueryAcess.Instance().Run("v_ProductImage_ForImport3", builder2.ToString(), builder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            return CSqlServerDataQueryAcess.Instance().Run("v_ProductImage_ForImport3", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
         }
     }
 }

@@ -357,53 +357,53 @@ namespace PelteVio.Quoted
 		// 自定义Connection查询
 		public override DataTable Query(string v_sort,SqlConnection v_connection)
 		{
-			StringBuilder builder1=new StringBuilder();
-			StringBuilder builder2=new StringBuilder();
+			StringBuilder showSql=new StringBuilder();
+			StringBuilder whereSql=new StringBuilder();
 			string[] showkeys=ParaDescription.ShowKeys;
 			string[] wherekeys=ParaDescription.WhereKeys;
 			if(showkeys.Length>0)
 			{
-				builder1.Append("select ");
+				showSql.Append("select ");
 				for(int showkeyindex=0;showkeyindex<showkeys.Length;showkeyindex++)
 				{
 					CQueryShowPara cqueryshowpara=ParaDescription.GetShowPara(showkeys[showkeyindex]);
-					builder1.Append(cqueryshowpara.ColumName.Name+" as "+cqueryshowpara.ShowColumName+(",")); 
+					showSql.Append(cqueryshowpara.ColumName.Name+" as "+cqueryshowpara.ShowColumName+(",")); 
 				}
-				builder1.Remove(builder1.Length-1,1);
-				builder1.Append(" from "+this._viewname+" with (nolock) ");
+				showSql.Remove(showSql.Length-1,1);
+				showSql.Append(" from "+this._viewname+" with (nolock) ");
 			}
 			else
 			{
-				builder1.Append("select * from "+this._viewname+" with (nolock) ");
+				showSql.Append("select * from "+this._viewname+" with (nolock) ");
 			}
 			
 			if(wherekeys.Length>0)
 			{
-				builder2.Append(" where ");
+				whereSql.Append(" where ");
 				for(int wherekeyindex=0;wherekeyindex<wherekeys.Length;wherekeyindex++)
 				{
 					CQueryWherePara cquerywhereparas=ParaDescription.GetWherePara(wherekeys[wherekeyindex]);
-					builder2.Append(cquerywhereparas.ColumName.Name+" "+
+					whereSql.Append(cquerywhereparas.ColumName.Name+" "+
 						ConvertClass.ConvertOperationMark(cquerywhereparas.Operation)+" "+cquerywhereparas.ColumValue+ " and "); 
 				}
 
-				builder2.Remove(builder2.Length-4,4);				
+				whereSql.Remove(whereSql.Length-4,4);				
 			}
 
 			if(OtherWhere.Trim()!="")
 			{
-				if(builder2.Length>0)
+				if(whereSql.Length>0)
 				{
-					builder2.Append(" and "+OtherWhere);
+					whereSql.Append(" and "+OtherWhere);
 				}
 				else
 				{
-					builder2.Append(" where "+OtherWhere);
+					whereSql.Append(" where "+OtherWhere);
 				}
 			}
 
 			// 加上With (nolock)配合SqlProfiler工具使用
-			String msSql = builder1.ToString()+builder2.ToString()+" "+v_sort;
+			String msSql = showSql.ToString()+whereSql.ToString()+" "+v_sort;
 			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(msSql, v_connection);
 			return dt;
 		}
@@ -433,8 +433,8 @@ namespace PelteVio.Quoted
 					v_sort=v_sort+" asc";
 				}
 			}
-			StringBuilder builder1=new StringBuilder();
-			StringBuilder builder2=new StringBuilder();
+			StringBuilder showSql=new StringBuilder();
+			StringBuilder whereSql=new StringBuilder();
 			string[] showkeys=ParaDescription.ShowKeys;
 			string[] wherekeys=ParaDescription.WhereKeys;
 			if(showkeys.Length>0)
@@ -442,13 +442,13 @@ namespace PelteVio.Quoted
 				for(int showkeyindex=0;showkeyindex<showkeys.Length;showkeyindex++)
 				{
 					CQueryShowPara cqueryshowpara=ParaDescription.GetShowPara(showkeys[showkeyindex]);
-					builder1.Append(cqueryshowpara.ColumName.Name+" as "+cqueryshowpara.ShowColumName+(",")); 
+					showSql.Append(cqueryshowpara.ColumName.Name+" as "+cqueryshowpara.ShowColumName+(",")); 
 				}
-				builder1.Remove(builder1.Length-1,1);
+				showSql.Remove(showSql.Length-1,1);
 			}
 			else
 			{
-				builder1.Append("*");
+				showSql.Append("*");
 			}
 			
 			if(wherekeys.Length>0)
@@ -456,26 +456,26 @@ namespace PelteVio.Quoted
 				for(int wherekeyindex=0;wherekeyindex<wherekeys.Length;wherekeyindex++)
 				{
 					CQueryWherePara cquerywhereparas=ParaDescription.GetWherePara(wherekeys[wherekeyindex]);
-					builder2.Append(cquerywhereparas.ColumName.Name+" "+
+					whereSql.Append(cquerywhereparas.ColumName.Name+" "+
 						ConvertClass.ConvertOperationMark(cquerywhereparas.Operation)+" "+cquerywhereparas.ColumValue+ " and "); 
 				}
 
-				builder2.Remove(builder2.Length-4,4);
+				whereSql.Remove(whereSql.Length-4,4);
 			}			
 
 			if(OtherWhere.Trim()!="")
 			{
-				if(builder2.Length>0)
+				if(whereSql.Length>0)
 				{
-					builder2.Append(" and "+OtherWhere);
+					whereSql.Append(" and "+OtherWhere);
 				}
 				else
 				{
-					builder2.Append(OtherWhere);
+					whereSql.Append(OtherWhere);
 				}
 			}
 
-			DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_Materials",builder2.ToString(), builder1.ToString(), v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
+			DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_Materials",whereSql.ToString(), showSql.ToString(), v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
 			return dt;
 		}
 	}

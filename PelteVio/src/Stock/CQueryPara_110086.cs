@@ -482,51 +482,51 @@ namespace PelteVio.Stock
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder shows = new StringBuilder();
+            StringBuilder wheres = new StringBuilder();
             string[] keys = base.ParaDescription.ShowKeys;
             string[] whereKeys = base.ParaDescription.WhereKeys;
             if (keys.Length > 0)
             {
                 int index = 0;
-                builder.Append("select ");
+                shows.Append("select ");
                 while (index < keys.Length)
                 {
                     CQueryShowPara para = base.ParaDescription.GetShowPara(keys[index]);
-                    builder.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    shows.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                     index++;
                 }
-                builder.Remove(builder.Length - 1, 1);
-                builder.Append(" from vo_StockPlanDetail with (nolock) ");
+                shows.Remove(shows.Length - 1, 1);
+                shows.Append(" from vo_StockPlanDetail with (nolock) ");
             }
             else
             {
-                builder.Append("select * from vo_StockPlanDetail with (nolock) ");
+                shows.Append("select * from vo_StockPlanDetail with (nolock) ");
             }
             if (whereKeys.Length > 0)
             {
                 int whereIndex = 0;
-                builder2.Append(" where ");
+                wheres.Append(" where ");
                 while (whereIndex < whereKeys.Length)
                 {
                     CQueryWherePara wherePara = base.ParaDescription.GetWherePara(whereKeys[whereIndex]);
-                    builder2.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
+                    wheres.Append(string.Concat(new object[] { wherePara.ColumName.Name, " ", ConvertClass.ConvertOperationMark(wherePara.Operation), " ", wherePara.ColumValue, " and " }));
                     whereIndex++;
                 }
-                builder2.Remove(builder2.Length - 4, 4);
+                wheres.Remove(wheres.Length - 4, 4);
             }
             if (base.OtherWhere.Trim() != "")
             {
-                if (builder2.Length > 0)
+                if (wheres.Length > 0)
                 {
-                    builder2.Append(" and " + base.OtherWhere);
+                    wheres.Append(" and " + base.OtherWhere);
                 }
                 else
                 {
-                    builder2.Append(" where " + base.OtherWhere);
+                    wheres.Append(" where " + base.OtherWhere);
                 }
             }
-            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(builder.ToString() + builder2.ToString() + " " + v_sort, v_connection);
+            return DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(shows.ToString() + wheres.ToString() + " " + v_sort, v_connection);
         }
 
         public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
