@@ -133,37 +133,37 @@ using EvlaRa.DataLib;
 		
 		public override System.Data.DataTable Query(string v_sort, System.Data.SqlClient.SqlConnection v_connection)
 		{			
-			System.Text.StringBuilder sql_1 = new System.Text.StringBuilder();
-			System.Text.StringBuilder sql_2 = new System.Text.StringBuilder();
-			string[] keys = ParaDescription.ShowKeys;
-			string[] keys2 = ParaDescription.WhereKeys;
-			if (keys.Length > 0){
-				sql_1.Append("select ");
-				for (int i = 0; i < keys.Length; i++){
-					CQueryShowPara para = ParaDescription.GetShowPara(keys[i]);
-					sql_1.Append(para.ColumName.Name + " as " + para.ShowColumName+",");
+			System.Text.StringBuilder show_sql = new System.Text.StringBuilder();
+			System.Text.StringBuilder where_sql = new System.Text.StringBuilder();
+			string[] show_keys = ParaDescription.ShowKeys;
+			string[] where_keys = ParaDescription.WhereKeys;
+			if (show_keys.Length > 0){
+				show_sql.Append("select ");
+				for (int i = 0; i < show_keys.Length; i++){
+					CQueryShowPara para = ParaDescription.GetShowPara(show_keys[i]);
+					show_sql.Append(para.ColumName.Name + " as " + para.ShowColumName+",");
 				} 
-				sql_1.Remove(sql_1.Length-1,1);
-				sql_1.Append(" from v_Form_Design_Main with (nolock) ");
+				show_sql.Remove(show_sql.Length-1,1);
+				show_sql.Append(" from v_Form_Design_Main with (nolock) ");
 			}else {
-				sql_1.Append("select * from v_Form_Design_Main with (nolock) ");
+				show_sql.Append("select * from v_Form_Design_Main with (nolock) ");
 			}
-			if (keys2.Length > 0){
-				sql_2.Append(" where ");
-				for (int i = 0; i < keys2.Length; i++){
-					CQueryWherePara para = ParaDescription.GetWherePara(keys2[i]);
-					sql_2.Append(para.ColumName.Name + " "+ ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
+			if (where_keys.Length > 0){
+				where_sql.Append(" where ");
+				for (int i = 0; i < where_keys.Length; i++){
+					CQueryWherePara para = ParaDescription.GetWherePara(where_keys[i]);
+					where_sql.Append(para.ColumName.Name + " "+ ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
 				} 
-				sql_2.Remove(sql_2.Length-4,4);
+				where_sql.Remove(where_sql.Length-4,4);
 			}
 			if(OtherWhere.Trim()!=""){				
-				if(sql_2.Length>0){
-					sql_2.Append(" and "+ OtherWhere);
+				if(where_sql.Length>0){
+					where_sql.Append(" and "+ OtherWhere);
 				}else{ 
-					sql_2.Append(" where "+OtherWhere);
+					where_sql.Append(" where "+OtherWhere);
 				}
 			}
-			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sql_1.ToString()+sql_2.ToString()+" "+v_sort,v_connection);
+			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run(show_sql.ToString()+where_sql.ToString()+" "+v_sort,v_connection);
 			return dt;
 		}		
 		
@@ -190,35 +190,35 @@ using EvlaRa.DataLib;
 					v_sort=v_sort+" asc";
 				}
 			}			
-			System.Text.StringBuilder sql_1 = new System.Text.StringBuilder();
-			System.Text.StringBuilder sql_2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder show_sql = new System.Text.StringBuilder();
+			System.Text.StringBuilder where_sql = new System.Text.StringBuilder();
 			
-			string[] keys = ParaDescription.ShowKeys;
-			string[] keys2 = ParaDescription.WhereKeys;
-			if (keys.Length > 0){
-				for (int i = 0; i < keys.Length; i++){
-					CQueryShowPara para = ParaDescription.GetShowPara(keys[i]);
-					sql_1.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+			string[] show_keys = ParaDescription.ShowKeys;
+			string[] where_keys = ParaDescription.WhereKeys;
+			if (show_keys.Length > 0){
+				for (int i = 0; i < show_keys.Length; i++){
+					CQueryShowPara para = ParaDescription.GetShowPara(show_keys[i]);
+					show_sql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
 				} 
-				sql_1.Remove(sql_1.Length - 1, 1);
+				show_sql.Remove(show_sql.Length - 1, 1);
 			}else {
-				sql_1.Append("*");
+				show_sql.Append("*");
 			}
-			if (keys2.Length > 0){
-				for (int i = 0; i < keys2.Length; i++){
-					CQueryWherePara para = ParaDescription.GetWherePara(keys2[i]);
-					sql_2.Append(para.ColumName.Name + " "+ ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
+			if (where_keys.Length > 0){
+				for (int i = 0; i < where_keys.Length; i++){
+					CQueryWherePara para = ParaDescription.GetWherePara(where_keys[i]);
+					where_sql.Append(para.ColumName.Name + " "+ ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
 				} 
-				sql_2.Remove(sql_2.Length-4,4);
+				where_sql.Remove(where_sql.Length-4,4);
 			}
 			if(OtherWhere.Trim()!=""){
-				if(sql_2.Length>0){
-					sql_2.Append(" and "+ OtherWhere);
+				if(where_sql.Length>0){
+					where_sql.Append(" and "+ OtherWhere);
 				}else{
-					sql_2.Append(OtherWhere);
+					where_sql.Append(OtherWhere);
 				}
 			}
-			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run("v_Form_Design_Main",sql_2.ToString(),sql_1.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			System.Data.DataTable dt = CSqlServerDataQueryAcess.Instance().Run("v_Form_Design_Main",where_sql.ToString(),show_sql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}		
 	}

@@ -201,48 +201,48 @@ namespace PelteVio.Bill
         }
         public override System.Data.DataTable Query(string v_sort, System.Data.SqlClient.SqlConnection v_connection)
         {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            System.Text.StringBuilder sb2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder showsql = new System.Text.StringBuilder();
+            System.Text.StringBuilder wheresql = new System.Text.StringBuilder();
             string[] showkeys = this.ParaDescription.ShowKeys;
             string[] wherekeys = this.ParaDescription.WhereKeys;
             if(showkeys.Length > 0)
             {
-                sb.Append("select ");
+                showsql.Append("select ");
                 for(int i = 0; i < showkeys.Length; i++)
                 {
                     EvlaRa.DataLib.CQueryShowPara para = this.ParaDescription.GetShowPara(showkeys[i]);
-                    sb.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    showsql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
-                sb.Remove(sb.Length - 1, 1);
-                sb.Append(" from v_QueryChargeInfo with (nolock) ");
+                showsql.Remove(showsql.Length - 1, 1);
+                showsql.Append(" from v_QueryChargeInfo with (nolock) ");
             }
             else
             {
-                sb.Append("select * from v_QueryChargeInfo with (nolock) ");
+                showsql.Append("select * from v_QueryChargeInfo with (nolock) ");
             }
 
             if(wherekeys.Length > 0)
             {
-                sb2.Append(" where ");
+                wheresql.Append(" where ");
                 for(int i = 0; i < wherekeys.Length; i++)
                 {
                     EvlaRa.DataLib.CQueryWherePara para = this.ParaDescription.GetWherePara(wherekeys[i]);
-                    sb2.Append(para.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
+                    wheresql.Append(para.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
-                sb2.Remove(sb2.Length - 4, 4);
+                wheresql.Remove(wheresql.Length - 4, 4);
             }
             if(OtherWhere.Trim() != "")
             {
-                if(sb2.Length > 0)
+                if(wheresql.Length > 0)
                 {
-                    sb2.Append(" and " + OtherWhere);
+                    wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    sb2.Append(" where " + OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
-            System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb2.ToString() + " " + v_sort, v_connection);
+            System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() + " " + v_sort, v_connection);
             return dt;
         }
         public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, EvlaRa.DataLib.OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -267,8 +267,8 @@ namespace PelteVio.Bill
                     v_sort += " asc";
                 }
             }
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            System.Text.StringBuilder sb2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder showsql = new System.Text.StringBuilder();
+            System.Text.StringBuilder wheresql = new System.Text.StringBuilder();
             string[] showkeys = this.ParaDescription.ShowKeys;
             string[] wherekeys = this.ParaDescription.WhereKeys;
             if(showkeys.Length > 0)
@@ -276,13 +276,13 @@ namespace PelteVio.Bill
                 for(int i = 0; i < showkeys.Length; i++)
                 {
                     EvlaRa.DataLib.CQueryShowPara para = this.ParaDescription.GetShowPara(showkeys[i]);
-                    sb.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
+                    showsql.Append(para.ColumName.Name + " as " + para.ShowColumName + ",");
                 }
-                sb.Remove(sb.Length - 1, 1);
+                showsql.Remove(showsql.Length - 1, 1);
             }
             else
             {
-                sb.Append("*");
+                showsql.Append("*");
             }
 
             if(wherekeys.Length > 0)
@@ -290,22 +290,22 @@ namespace PelteVio.Bill
                 for(int i = 0; i < wherekeys.Length; i++)
                 {
                     EvlaRa.DataLib.CQueryWherePara para = this.ParaDescription.GetWherePara(wherekeys[i]);
-                    sb2.Append(para.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
+                    wheresql.Append(para.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(para.Operation) + " " + para.ColumValue + " and ");
                 }
-                sb2.Remove(sb2.Length - 4, 4);
+                wheresql.Remove(wheresql.Length - 4, 4);
             }
             if(OtherWhere.Trim() != "")
             {
-                if(sb2.Length > 0)
+                if(wheresql.Length > 0)
                 {
-                    sb2.Append(" and " + OtherWhere);
+                    wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    sb2.Append(OtherWhere);
+                    wheresql.Append(OtherWhere);
                 }
             }
-            System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_QueryChargeInfo", sb2.ToString(), sb.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            System.Data.DataTable dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_QueryChargeInfo", wheresql.ToString(), showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return dt;
         }
     }

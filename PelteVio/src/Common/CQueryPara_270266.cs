@@ -249,15 +249,15 @@ namespace PelteVio.Common
         {
 			 System.Text.StringBuilder  v_showstr=new System.Text.StringBuilder();
 			 System.Text.StringBuilder  v_wherestr=new System.Text.StringBuilder();
-             string[] keys = ParaDescription.ShowKeys;
-			 string[] keys1 = ParaDescription.WhereKeys;
+             string[] v_showkeys = ParaDescription.ShowKeys;
+			 string[] v_wherekeys = ParaDescription.WhereKeys;
 			 //返回列str拼装
-             if (keys.Length>0)
+             if (v_showkeys.Length>0)
              {
                 v_showstr.Append("select ");
-                for (int i = 0; i < keys.Length; i++)
+                for (int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara cqc = ParaDescription.GetShowPara(keys[i]);
+                    CQueryShowPara cqc = ParaDescription.GetShowPara(v_showkeys[i]);
                     v_showstr.Append(cqc.ColumName.Name + " as " + cqc.ShowColumName+",");
                 }
                 v_showstr.Remove(v_showstr.Length - 1, 1);
@@ -269,12 +269,12 @@ namespace PelteVio.Common
                 v_showstr.Append("select * from V_FORWADER_INFO with (nolock) ");
             }
 			 //where str拼装
-			if (keys1.Length>0)
+			if (v_wherekeys.Length>0)
             {
                 v_wherestr.Append(" where ");
-                for(int i = 0; i < keys1.Length; i++)
+                for(int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara cqc = ParaDescription.GetWherePara(keys1[i]);
+                    CQueryWherePara cqc = ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_wherestr.Append(cqc.ColumName.Name + " " + ConvertClass.ConvertOperationMark(cqc.Operation)+" "+cqc.ColumValue + " and ");
                 }
                 v_wherestr.Remove(v_wherestr.Length - 4, 4);
@@ -322,14 +322,14 @@ namespace PelteVio.Common
             }
 			 System.Text.StringBuilder  v_showstr=new System.Text.StringBuilder();
 			 System.Text.StringBuilder  v_wherestr=new System.Text.StringBuilder();
-             string[] keys = ParaDescription.ShowKeys;
-			 string[] keys1 = ParaDescription.WhereKeys;
+             string[] v_showkeys = ParaDescription.ShowKeys;
+			 string[] v_wherekeys = ParaDescription.WhereKeys;
 			 //返回列str拼装
-			if (keys.Length>0)
+			if (v_showkeys.Length>0)
             {
-                for(int i = 0; i < keys.Length; i++)
+                for(int i = 0; i < v_showkeys.Length; i++)
                 {
-                    CQueryShowPara cqc = ParaDescription.GetShowPara(keys[i]);
+                    CQueryShowPara cqc = ParaDescription.GetShowPara(v_showkeys[i]);
                     v_showstr.Append(cqc.ColumName.Name+" as "+cqc.ShowColumName + ",");
                 }
                 v_showstr.Remove(v_showstr.Length - 1, 1);
@@ -340,11 +340,11 @@ namespace PelteVio.Common
                 v_showstr.Append( "*" );
             }
 			 //where str拼装
-			if (keys1.Length>0)
+			if (v_wherekeys.Length>0)
             {
-                for(int i = 0; i < keys1.Length; i++)
+                for(int i = 0; i < v_wherekeys.Length; i++)
                 {
-                    CQueryWherePara cqc = ParaDescription.GetWherePara(keys1[i]);
+                    CQueryWherePara cqc = ParaDescription.GetWherePara(v_wherekeys[i]);
                     v_wherestr.Append(cqc.ColumName.Name + " " + ConvertClass.ConvertOperationMark(cqc.Operation) + " " + cqc.ColumValue + " and ");
                 }
                 v_wherestr.Remove(v_wherestr.Length - 4, 4);

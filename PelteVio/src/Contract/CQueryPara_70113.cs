@@ -706,50 +706,50 @@ namespace PelteVio.Contract
 		
 			public override  DataTable Query(string v_sort,SqlConnection v_connection)
 		{
-			StringBuilder sb=new StringBuilder();
-			StringBuilder sb2=new StringBuilder();
+			StringBuilder showsql=new StringBuilder();
+			StringBuilder wheresql=new StringBuilder();
 			string[] showkeys=ParaDescription.ShowKeys;
 			string[] wherekeys=ParaDescription.WhereKeys;
 
 			if(showkeys.Length>0)
 			{
-				sb.Append("select ");
+				showsql.Append("select ");
 				for(int i=0;i<showkeys.Length;i++)
 				{
 					CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
-					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
+					showsql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
-				sb.Remove(sb.Length-1,1);
-				sb.Append(" from vo_Stock_Product_Contract with (nolock) ");
+				showsql.Remove(showsql.Length-1,1);
+				showsql.Append(" from vo_Stock_Product_Contract with (nolock) ");
 			}
 			else
 			{
-				sb.Append("select * from vo_Stock_Product_Contract with (nolock) ");
+				showsql.Append("select * from vo_Stock_Product_Contract with (nolock) ");
 			}
 
 			if(wherekeys.Length>0)
 			{
-				sb2.Append(" where ");
+				wheresql.Append(" where ");
 				for(int i=0;i<wherekeys.Length;i++)
 				{
 					CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
-					sb2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
+					wheresql.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
-				sb2.Remove(sb2.Length-4,4);
+				wheresql.Remove(wheresql.Length-4,4);
 			}
 			
 			if (OtherWhere.Trim() != "")
 			{
-				if (sb2.Length>0)
+				if (wheresql.Length>0)
 				{
-					sb2.Append(" and " + OtherWhere);
+					wheresql.Append(" and " + OtherWhere);
 				}
 				else
 				{
-					sb2.Append(" where " + OtherWhere);
+					wheresql.Append(" where " + OtherWhere);
 				}
 			}
-			DataTable v_rtntable=CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb2.ToString() + " " + v_sort, v_connection);
+			DataTable v_rtntable=CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() + " " + v_sort, v_connection);
 			return v_rtntable;
 		}
 
@@ -778,8 +778,8 @@ namespace PelteVio.Contract
 				}
 			}
 			
-			StringBuilder sb=new StringBuilder();
-			StringBuilder sb2=new StringBuilder();
+			StringBuilder showsql=new StringBuilder();
+			StringBuilder wheresql=new StringBuilder();
 			string[] showkeys=ParaDescription.ShowKeys;
 			string[] wherekeys=ParaDescription.WhereKeys;
 
@@ -788,13 +788,13 @@ namespace PelteVio.Contract
 				for(int i=0;i<showkeys.Length;i++)
 				{
 					CQueryShowPara showpara=ParaDescription.GetShowPara(showkeys[i]);
-					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
+					showsql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName+",");
 				}
-				sb.Remove(sb.Length-1,1);
+				showsql.Remove(showsql.Length-1,1);
 			}
 			else
 			{
-				sb.Append("*");
+				showsql.Append("*");
 			}
 
 			if(wherekeys.Length>0)
@@ -802,23 +802,23 @@ namespace PelteVio.Contract
 				for(int i=0;i<wherekeys.Length;i++)
 				{
 					CQueryWherePara wherepara=ParaDescription.GetWherePara(wherekeys[i]);
-					sb2.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
+					wheresql.Append(wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherepara.Operation)+" "+wherepara.ColumValue+" and ");
 				}
-				sb2.Remove(sb2.Length-4,4);
+				wheresql.Remove(wheresql.Length-4,4);
 			}
 			
 			if (OtherWhere.Trim() != "")
 			{
-				if (sb2.Length>0)
+				if (wheresql.Length>0)
 				{
-					sb2.Append(" and " + OtherWhere);
+					wheresql.Append(" and " + OtherWhere);
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					wheresql.Append(OtherWhere);
 				}
 			}
-			DataTable v_rtntable=CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_Contract",sb2.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
+			DataTable v_rtntable=CSqlServerDataQueryAcess.Instance().Run("vo_Stock_Product_Contract",wheresql.ToString(),showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection, ref o_allrecord_cnt);
 			return v_rtntable;
 		}
 		#endregion

@@ -649,47 +649,47 @@ namespace PelteVio.Contract
 		}
 		public override DataTable Query(string v_sort, SqlConnection v_connection)
 		{
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = this.ParaDescription.ShowKeys;
 			string[] whereKeys = this.ParaDescription.WhereKeys;
 			if (showKeys.Length > 0)
 			{
-				stringBuilder.Append("select ");
+				showSql.Append("select ");
 				for (int i = 0; i < showKeys.Length; i++)
 				{
 					CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-					stringBuilder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder.Remove(stringBuilder.Length - 1, 1);
-				stringBuilder.Append(" from vo_Contract_XSCKProduct with (nolock) ");
+				showSql.Remove(showSql.Length - 1, 1);
+				showSql.Append(" from vo_Contract_XSCKProduct with (nolock) ");
 			}
 			else
 			{
-				stringBuilder.Append("select * from vo_Contract_XSCKProduct with (nolock) ");
+				showSql.Append("select * from vo_Contract_XSCKProduct with (nolock) ");
 			}
 			if (whereKeys.Length > 0)
 			{
-				stringBuilder2.Append(" where ");
+				whereSql.Append(" where ");
 				for (int i = 0; i < whereKeys.Length; i++)
 				{
 					CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[i]);
-					stringBuilder2.Append(wherePara.ColumName.Name+ " "+ConvertClass.ConvertOperationMark(wherePara.Operation)+" "+wherePara.ColumValue+" and ");
+					whereSql.Append(wherePara.ColumName.Name+ " "+ConvertClass.ConvertOperationMark(wherePara.Operation)+" "+wherePara.ColumValue+" and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					stringBuilder2.Append(" and "+this.OtherWhere);
+					whereSql.Append(" and "+this.OtherWhere);
 				}
 				else
 				{
-					stringBuilder2.Append(" where "+this.OtherWhere);
+					whereSql.Append(" where "+this.OtherWhere);
 				}
 			}
-			DataTable result=CSqlServerDataQueryAcess.Instance().Run(stringBuilder.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);
+			DataTable result=CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
 			return result;
 		}
 		public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -716,8 +716,8 @@ namespace PelteVio.Contract
 					v_sort += " asc";
 				}
 			}
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = this.ParaDescription.ShowKeys;
 			string[] whereKeys = this.ParaDescription.WhereKeys;
 			if (showKeys.Length > 0)
@@ -725,35 +725,35 @@ namespace PelteVio.Contract
 				for (int i = 0; i < showKeys.Length; i++)
 				{
 					CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-					stringBuilder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder.Remove(stringBuilder.Length - 1, 1);
+				showSql.Remove(showSql.Length - 1, 1);
 			}
 			else
 			{
-				stringBuilder.Append("*");
+				showSql.Append("*");
 			}
 			if (whereKeys.Length > 0)
 			{
 				for (int i = 0; i < whereKeys.Length; i++)
 				{
 					CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[i]);
-					stringBuilder2.Append(wherePara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherePara.Operation)+" "+wherePara.ColumValue+" and ");
+					whereSql.Append(wherePara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(wherePara.Operation)+" "+wherePara.ColumValue+" and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					stringBuilder2.Append(" and " + this.OtherWhere);
+					whereSql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					stringBuilder2.Append(this.OtherWhere);
+					whereSql.Append(this.OtherWhere);
 				}
 			}
-			DataTable result=CSqlServerDataQueryAcess.Instance().Run("vo_Contract_XSCKProduct", stringBuilder2.ToString(), stringBuilder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			DataTable result=CSqlServerDataQueryAcess.Instance().Run("vo_Contract_XSCKProduct", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return result;
 		}
 	}

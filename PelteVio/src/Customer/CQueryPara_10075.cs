@@ -65,48 +65,48 @@ public override DataTable Query(string v_sort)
 }
 public override  DataTable Query(string v_sort, SqlConnection v_connection)
 {
-    StringBuilder Sb1 = new StringBuilder();
-    StringBuilder Sb2 = new StringBuilder();
+    StringBuilder t_showsql = new StringBuilder();
+    StringBuilder t_wheresql = new StringBuilder();
 
     string[] t_showkeys = ParaDescription.ShowKeys;
     string[] t_wherekeys = ParaDescription.WhereKeys;
     if (t_showkeys.Length > 0)
     {
-        Sb1.Append("select ");
+        t_showsql.Append("select ");
         for (int t_loop = 0; t_loop < t_showkeys.Length; t_loop++)
         {
             CQueryShowPara t_para = ParaDescription.GetShowPara(t_showkeys[t_loop]);
-            Sb1.Append(t_para.ColumName.Name + " as " + t_para.ShowColumName + ",");
+            t_showsql.Append(t_para.ColumName.Name + " as " + t_para.ShowColumName + ",");
         }
-        Sb1.Remove(Sb1.Length - 1, 1);
-        Sb1.Append(" from Cust_Shipping with (nolock) ");
+        t_showsql.Remove(t_showsql.Length - 1, 1);
+        t_showsql.Append(" from Cust_Shipping with (nolock) ");
     }
     else
     {
-        Sb1.Append("select * from Cust_Shipping with (nolock) ");
+        t_showsql.Append("select * from Cust_Shipping with (nolock) ");
     }
     if (t_wherekeys.Length > 0)
     {
-        Sb2.Append(" where ");
+        t_wheresql.Append(" where ");
         for (int t_loop = 0; t_loop < t_wherekeys.Length; t_loop++)
         {
             CQueryWherePara t_para = ParaDescription.GetWherePara(t_wherekeys[t_loop]);
-            Sb2.Append(t_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(t_para.Operation) + " " + t_para.ColumValue + " and ");
+            t_wheresql.Append(t_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(t_para.Operation) + " " + t_para.ColumValue + " and ");
         }
-        Sb2.Remove(Sb2.Length - 4, 4);
+        t_wheresql.Remove(t_wheresql.Length - 4, 4);
     }
     if (OtherWhere.Trim() != "")
     {
-        if (Sb2.Length > 0)
+        if (t_wheresql.Length > 0)
         {
-            Sb2.Append(" and " + OtherWhere);
+            t_wheresql.Append(" and " + OtherWhere);
         }
         else
         {
-            Sb2.Append(" where " + OtherWhere);
+            t_wheresql.Append(" where " + OtherWhere);
         }
     }
-    System.Data.DataTable t_table = CSqlServerDataQueryAcess.Instance().Run(Sb1.ToString() + Sb2.ToString() + " " + v_sort,v_connection);
+    System.Data.DataTable t_table = CSqlServerDataQueryAcess.Instance().Run(t_showsql.ToString() + t_wheresql.ToString() + " " + v_sort,v_connection);
     return t_table;
 }
 public override  DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -131,8 +131,8 @@ public override  DataTable Query(int v_pagesize, int v_pageindex, string v_sort,
             v_sort += " asc";
         }
     }
-    StringBuilder Sb1 = new StringBuilder();
-    StringBuilder Sb2 = new StringBuilder();
+    StringBuilder t_showsql = new StringBuilder();
+    StringBuilder t_wheresql = new StringBuilder();
     string[] t_showkeys = ParaDescription.ShowKeys;
     string[] t_wherekeys = ParaDescription.WhereKeys;
     if (t_showkeys.Length > 0)
@@ -140,35 +140,35 @@ public override  DataTable Query(int v_pagesize, int v_pageindex, string v_sort,
         for (int t_loop = 0; t_loop < t_showkeys.Length; t_loop++)
         {
             CQueryShowPara t_para = ParaDescription.GetShowPara(t_showkeys[t_loop]);
-            Sb1.Append(t_para.ColumName.Name + " as " + t_para.ShowColumName + ",");
+            t_showsql.Append(t_para.ColumName.Name + " as " + t_para.ShowColumName + ",");
         }
-        Sb1.Remove(Sb1.Length - 1, 1);
+        t_showsql.Remove(t_showsql.Length - 1, 1);
     }
     else
     {
-        Sb1.Append("*");
+        t_showsql.Append("*");
     }
     if (t_wherekeys.Length > 0)
     {
         for (int t_loop = 0; t_loop < t_wherekeys.Length; t_loop++)
         {
             CQueryWherePara t_para = ParaDescription.GetWherePara(t_wherekeys[t_loop]);
-            Sb2.Append(t_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(t_para.Operation) + " " + t_para.ColumValue + " and ");
+            t_wheresql.Append(t_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(t_para.Operation) + " " + t_para.ColumValue + " and ");
         }
-        Sb2.Remove(Sb2.Length - 4, 4);
+        t_wheresql.Remove(t_wheresql.Length - 4, 4);
     }
     if (OtherWhere.Trim() != "")
     {
-        if (Sb2.Length > 0)
+        if (t_wheresql.Length > 0)
         {
-            Sb2.Append(" and " + OtherWhere);
+            t_wheresql.Append(" and " + OtherWhere);
         }
         else
         {
-            Sb2.Append(OtherWhere);
+            t_wheresql.Append(OtherWhere);
         }
     }
-    System.Data.DataTable t_table = CSqlServerDataQueryAcess.Instance().Run("Cust_Shipping", Sb2.ToString(), Sb1.ToString(), v_sort, v_pagesize, v_pageindex,v_connection,ref o_allrecord_cnt);
+    System.Data.DataTable t_table = CSqlServerDataQueryAcess.Instance().Run("Cust_Shipping", t_wheresql.ToString(), t_showsql.ToString(), v_sort, v_pagesize, v_pageindex,v_connection,ref o_allrecord_cnt);
     return t_table;
 }
 }

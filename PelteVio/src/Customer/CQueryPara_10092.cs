@@ -334,43 +334,43 @@ namespace PelteVio.Customer
 		/// </summary>
 		/// <param name="v_sort">等同 Order by name</param>
 		public override DataTable Query(string v_sort, SqlConnection v_connection) {
-			StringBuilder sb1 = new StringBuilder();
-			StringBuilder sb2 = new StringBuilder();
+			StringBuilder showsql = new StringBuilder();
+			StringBuilder wheresql = new StringBuilder();
 
 			string[] showkeyarray = ParaDescription.ShowKeys;
 			string[] wherekeyarray = ParaDescription.WhereKeys;
 
 			if (showkeyarray.Length > 0) {
-				sb1.Append("select ");
+				showsql.Append("select ");
 				for (int i = 0; i < showkeyarray.Length; i++) {
 					CQueryShowPara spara = ParaDescription.GetShowPara(showkeyarray[i]);
-					sb1.Append(spara.ColumName.Name + " as " + spara.ShowColumName + ",");
+					showsql.Append(spara.ColumName.Name + " as " + spara.ShowColumName + ",");
 				}
-				sb1.Remove(sb1.Length - 1, 1);
+				showsql.Remove(showsql.Length - 1, 1);
 
-                sb1.Append(" from vs_Quoted_History with (nolock) ");
+                showsql.Append(" from vs_Quoted_History with (nolock) ");
 			} else {
 
-                sb1.Append("select * from vs_Quoted_History with (nolock) ");
+                showsql.Append("select * from vs_Quoted_History with (nolock) ");
 			}
 
 			if (wherekeyarray.Length > 0) {
-				sb2.Append(" where ");
+				wheresql.Append(" where ");
 				for (int i = 0; i < wherekeyarray.Length; i++) {
 					CQueryWherePara wpara = ParaDescription.GetWherePara(wherekeyarray[i]);
-					sb2.Append(wpara.ColumName.Name + " " +
+					wheresql.Append(wpara.ColumName.Name + " " +
 						ConvertClass.ConvertOperationMark(wpara.Operation) + " " + wpara.ColumValue + " and ");
 				}
-				sb2.Remove(sb2.Length - 4, 4);
+				wheresql.Remove(wheresql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "") {
-				if (sb2.Length > 0) {
-					sb2.Append(" and " + this.OtherWhere);
+				if (wheresql.Length > 0) {
+					wheresql.Append(" and " + this.OtherWhere);
 				} else {
-					sb2.Append(" where " + this.OtherWhere);
+					wheresql.Append(" where " + this.OtherWhere);
 				}
 			}
-			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(sb1.ToString() + sb2.ToString() + " " + v_sort, v_connection);
+			DataTable dt = CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() + " " + v_sort, v_connection);
 			return dt;
 		}
 
@@ -407,8 +407,8 @@ namespace PelteVio.Customer
 				}
 			}
 
-			StringBuilder sb1 = new StringBuilder();
-			StringBuilder sb2 = new StringBuilder();
+			StringBuilder showsql = new StringBuilder();
+			StringBuilder wheresql = new StringBuilder();
 
 			string[] showkeyarray = ParaDescription.ShowKeys;
 			string[] wherekeyarray = ParaDescription.WhereKeys;
@@ -416,30 +416,30 @@ namespace PelteVio.Customer
 			if (showkeyarray.Length > 0) {
 				for (int i = 0; i < showkeyarray.Length; i++) {
 					CQueryShowPara spara = ParaDescription.GetShowPara(showkeyarray[i]);
-					sb1.Append(spara.ColumName.Name + " as " + spara.ShowColumName + ",");
+					showsql.Append(spara.ColumName.Name + " as " + spara.ShowColumName + ",");
 				}
-				sb1.Remove(sb1.Length - 1, 1);
+				showsql.Remove(showsql.Length - 1, 1);
 			} else {
-				sb1.Append("*");
+				showsql.Append("*");
 			}
 
 			if (wherekeyarray.Length > 0) {
 				for (int i = 0; i < wherekeyarray.Length; i++) {
 					CQueryWherePara wpara = ParaDescription.GetWherePara(wherekeyarray[i]);
-					sb2.Append(wpara.ColumName.Name + " " +
+					wheresql.Append(wpara.ColumName.Name + " " +
 						ConvertClass.ConvertOperationMark(wpara.Operation) + " " + wpara.ColumValue + " and ");
 				}
-				sb2.Remove(sb2.Length - 4, 4);
+				wheresql.Remove(wheresql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "") {
-				if (sb2.Length > 0) {
-					sb2.Append(" and " + this.OtherWhere);
+				if (wheresql.Length > 0) {
+					wheresql.Append(" and " + this.OtherWhere);
 				} else {
-					sb2.Append(this.OtherWhere);
+					wheresql.Append(this.OtherWhere);
 				}
 			}
 
-			DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_History", sb2.ToString(), sb1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_History", wheresql.ToString(), showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return dt;
 		}
 

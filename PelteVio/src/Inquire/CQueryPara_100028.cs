@@ -498,50 +498,50 @@ _arraylist=new ArrayList();
 		public override DataTable  Query(string v_sort,SqlConnection v_connection)
 		{
 			
-			StringBuilder sb=new StringBuilder();
-			StringBuilder sb1=new StringBuilder();
+			StringBuilder showsql=new StringBuilder();
+			StringBuilder wheresql=new StringBuilder();
 			 string[] showkeys = ParaDescription.ShowKeys;
 			 string[] wherekeys = ParaDescription.WhereKeys;
 			if(showkeys.Length>0)
 			{
-				sb.Append ("select ");
+				showsql.Append ("select ");
 				for (int i=0;i<showkeys.Length;i++)
 				{
 					CQueryShowPara para = ParaDescription.GetShowPara(showkeys[i]) ;
-					sb.Append (para.ColumName.Name+" as "+para.ShowColumName+",");
+					showsql.Append (para.ColumName.Name+" as "+para.ShowColumName+",");
 				}
-				sb.Remove(sb.Length-1,1);
-				sb.Append(" from InquireTask_Product_Import with (nolock) ");
+				showsql.Remove(showsql.Length-1,1);
+				showsql.Append(" from InquireTask_Product_Import with (nolock) ");
 
 			}
 			else
 			{
-				sb.Append("select * from InquireTask_Product_Import with (nolock) ");
+				showsql.Append("select * from InquireTask_Product_Import with (nolock) ");
 			}
 			
 			if(wherekeys.Length>0)
 			{
-				sb1.Append(" where ");
+				wheresql.Append(" where ");
 				for (int i=0;i<wherekeys.Length;i++)
 				{
 					CQueryWherePara para=ParaDescription.GetWherePara(wherekeys[i]);
-					sb1.Append (para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
+					wheresql.Append (para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
 				}
-				sb1.Remove(sb1.Length-4,4);
+				wheresql.Remove(wheresql.Length-4,4);
 			}
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(sb1.Length>0)
+				if(wheresql.Length>0)
 				{
-					sb1.Append(" and "+this.OtherWhere);
+					wheresql.Append(" and "+this.OtherWhere);
 				}
 				else
 				{
-					sb1.Append(" where "+this.OtherWhere);
+					wheresql.Append(" where "+this.OtherWhere);
 				}
 			}
 			
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb1.ToString()+" "+v_sort,v_connection);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(showsql.ToString()+wheresql.ToString()+" "+v_sort,v_connection);
 			return dt;
 		}
 		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
@@ -567,8 +567,8 @@ _arraylist=new ArrayList();
 				}
 			}
 			
-			StringBuilder sb=new StringBuilder();
-			StringBuilder sb1=new StringBuilder();
+			StringBuilder showsql=new StringBuilder();
+			StringBuilder wheresql=new StringBuilder();
 			string[] showkeys = ParaDescription.ShowKeys;
 			string[] wherekeys = ParaDescription.WhereKeys;
 			if(showkeys.Length>0)
@@ -576,36 +576,36 @@ _arraylist=new ArrayList();
 				for (int i=0;i<showkeys.Length;i++)
 				{
 					CQueryShowPara para = ParaDescription.GetShowPara(showkeys[i]) ;
-					sb.Append (para.ColumName.Name+" as "+para.ShowColumName+",");
+					showsql.Append (para.ColumName.Name+" as "+para.ShowColumName+",");
 				}
-				sb.Remove(sb.Length-1,1);
+				showsql.Remove(showsql.Length-1,1);
 			}
 			else
 			{
-				sb.Append("*");
+				showsql.Append("*");
 			}
 			if(wherekeys.Length>0)
 			{
 				for (int i=0;i<wherekeys.Length;i++)
 				{
 					CQueryWherePara para=ParaDescription.GetWherePara(wherekeys[i]);
-					sb1.Append (para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
+					wheresql.Append (para.ColumName.Name+" "+ConvertClass.ConvertOperationMark(para.Operation)+" "+para.ColumValue+" and ");
 				}
-				sb1.Remove(sb1.Length-4,4);
+				wheresql.Remove(wheresql.Length-4,4);
 			}
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(sb1.Length>0)
+				if(wheresql.Length>0)
 				{
-					sb1.Append(" and "+this.OtherWhere);
+					wheresql.Append(" and "+this.OtherWhere);
 				}
 				else
 				{
-					sb1.Append(this.OtherWhere);
+					wheresql.Append(this.OtherWhere);
 				}
 			}
 			
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("InquireTask_Product_Import",sb1.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("InquireTask_Product_Import",wheresql.ToString(),showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}
 		#endregion

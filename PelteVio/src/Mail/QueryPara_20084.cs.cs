@@ -151,52 +151,52 @@ namespace PelteVio.Mail
 		/// </summary>
 		public override DataTable Query(string v_sort,SqlConnection v_connection)
 		{
-			StringBuilder sb=new StringBuilder();
-			StringBuilder sb2=new StringBuilder();
+			StringBuilder showsql=new StringBuilder();
+			StringBuilder wheresql=new StringBuilder();
 			string[] shows = ParaDescription.ShowKeys;
 			string[] wheres = ParaDescription.WhereKeys;
 			DataTable dt=null;
 			
 			if (shows.Length>0)
 			{
-				sb.Append("select ");
+				showsql.Append("select ");
 				for (int i=0;i<shows.Length;i++)
 				{
 					CQueryShowPara showpara=ParaDescription.GetShowPara(shows[i]);
-					sb.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName + ",");
+					showsql.Append(showpara.ColumName.Name+" as "+showpara.ShowColumName + ",");
 				}
-				sb.Remove(sb.Length-1,1);
-				sb.Append(" from Email_Audit(nolock) ");
+				showsql.Remove(showsql.Length-1,1);
+				showsql.Append(" from Email_Audit(nolock) ");
 			}
 			else
 			{
-				sb.Append("select * from Email_Audit(nolock) ");
+				showsql.Append("select * from Email_Audit(nolock) ");
 			}
 			
 			if (wheres.Length>0)
 			{
-			    sb2.Append(" where ");
+			    wheresql.Append(" where ");
 			    for (int i=0;i<wheres.Length;i++)
 			    {
 			        CQueryWherePara wherepara=ParaDescription.GetWherePara(wheres[i]);
-			        sb2.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+			        wheresql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 			    }
-			    sb2.Remove(sb2.Length-4,4);
+			    wheresql.Remove(wheresql.Length-4,4);
 			}
 
 			if(OtherWhere.Trim()!="")
 			{
-				if( sb2.Length>0 )
+				if( wheresql.Length>0 )
 				{
-					sb2.Append(" and " + OtherWhere);
+					wheresql.Append(" and " + OtherWhere);
 				}
 				else
 				{
-					sb2.Append(" where " + OtherWhere);
+					wheresql.Append(" where " + OtherWhere);
 				}
 			}
 					
-			dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb2.ToString()+" "+v_sort,v_connection);
+			dt= CSqlServerDataQueryAcess.Instance().Run(showsql.ToString()+wheresql.ToString()+" "+v_sort,v_connection);
 			return dt;
 		}
 
@@ -229,8 +229,8 @@ namespace PelteVio.Mail
 					v_sort+=" asc";
 				}
 			}
-			StringBuilder sb=new StringBuilder();
-			StringBuilder sb2=new StringBuilder();
+			StringBuilder showsql=new StringBuilder();
+			StringBuilder wheresql=new StringBuilder();
 			string[] shows = ParaDescription.ShowKeys;
 			string[] wheres = ParaDescription.WhereKeys;
 			DataTable dt=null;
@@ -239,37 +239,37 @@ namespace PelteVio.Mail
 				for (int i=0;i<shows.Length;i++)
 				{
 					CQueryShowPara showpara=ParaDescription.GetShowPara(shows[i]);
-					sb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName +",");
+					showsql.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName +",");
 				}
-				sb.Remove(sb.Length-1,1);
+				showsql.Remove(showsql.Length-1,1);
 			}
 			else
 			{
-				sb.Append("*");
+				showsql.Append("*");
 			}
 			if (wheres.Length>0)
 			{
 				for (int i=0;i<wheres.Length;i++)
 				{
 					CQueryWherePara wherepara=ParaDescription.GetWherePara(wheres[i]);
-					sb2.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
+					wheresql.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
 				}
-				sb2.Remove(sb2.Length-4,4);
+				wheresql.Remove(wheresql.Length-4,4);
 			}
 
 			if(OtherWhere.Trim()!="")
 			{
-				if( sb2.Length>0 )
+				if( wheresql.Length>0 )
 				{
-					sb2.Append(" and " + OtherWhere);
+					wheresql.Append(" and " + OtherWhere);
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					wheresql.Append(OtherWhere);
 				}
 			}
 						
-			dt= CSqlServerDataQueryAcess.Instance().Run("Email_Audit",sb2.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			dt= CSqlServerDataQueryAcess.Instance().Run("Email_Audit",wheresql.ToString(),showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		} 
 		#endregion

@@ -323,16 +323,16 @@ namespace PelteVio.Pay
             StringBuilder showbuilder = new StringBuilder();
             StringBuilder wherebuilder = new StringBuilder();
 
-            string[] keys = ParaDescription.ShowKeys;
+            string[] showkeys = ParaDescription.ShowKeys;
 
-            string[] keys2 = ParaDescription.WhereKeys;
+            string[] wherekeys = ParaDescription.WhereKeys;
 
-            if (keys.Length > 0)
+            if (showkeys.Length > 0)
             {
                 showbuilder.Append("select ");
-                for (int i = 0; i < keys.Length; i++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara colum = ParaDescription.GetShowPara(keys[i]);
+                    CQueryShowPara colum = ParaDescription.GetShowPara(showkeys[i]);
                     showbuilder.Append(colum.ColumName.Name + " as " + colum.ShowColumName + ",");
                 }
                 showbuilder.Remove(showbuilder.Length - 1, 1);
@@ -343,12 +343,12 @@ namespace PelteVio.Pay
                 showbuilder.Append("select * from V_PaymentReq with (nolock) ");
             }
 
-            if (keys2.Length > 0)
+            if (wherekeys.Length > 0)
             {
                 wherebuilder.Append(" where ");
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara colum = ParaDescription.GetWherePara(keys2[i]);
+                    CQueryWherePara colum = ParaDescription.GetWherePara(wherekeys[i]);
                     wherebuilder.Append(colum.ColumName.Name + " " + ConvertClass.ConvertOperationMark(colum.Operation)
                         + " " + colum.ColumValue + " and ");
                 }
@@ -401,15 +401,15 @@ namespace PelteVio.Pay
             StringBuilder showbuilder = new StringBuilder();
             StringBuilder wherebuilder = new StringBuilder();
 
-            string[] keys = ParaDescription.ShowKeys;
+            string[] showkeys = ParaDescription.ShowKeys;
 
-            string[] keys2 = ParaDescription.WhereKeys;
+            string[] wherekeys = ParaDescription.WhereKeys;
 
-            if (keys.Length > 0)
+            if (showkeys.Length > 0)
             {
-                for (int i = 0; i < keys.Length; i++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara colum = ParaDescription.GetShowPara(keys[i]);
+                    CQueryShowPara colum = ParaDescription.GetShowPara(showkeys[i]);
                     showbuilder.Append(colum.ColumName.Name + " as " + colum.ShowColumName+",");
                 }
                 showbuilder.Remove(showbuilder.Length - 1, 1);
@@ -419,11 +419,11 @@ namespace PelteVio.Pay
                 showbuilder.Append("*");
             }
 
-            if (keys2.Length > 0)
+            if (wherekeys.Length > 0)
             {
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara colum = ParaDescription.GetWherePara(keys2[i]);
+                    CQueryWherePara colum = ParaDescription.GetWherePara(wherekeys[i]);
                     wherebuilder.Append(colum.ColumName.Name + " " + ConvertClass.ConvertOperationMark(colum.Operation)
                         + " " + colum.ColumValue + " and ");
                 }

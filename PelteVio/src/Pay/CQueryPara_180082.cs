@@ -387,15 +387,15 @@ namespace PelteVio.Pay
             StringBuilder sql_prefix = new StringBuilder();
             StringBuilder sql_suffix = new StringBuilder();
 
-            string[] keys1 = ParaDescription.ShowKeys;
-            string[] keys2 = ParaDescription.WhereKeys;
+            string[] showkeys = ParaDescription.ShowKeys;
+            string[] wherekeys = ParaDescription.WhereKeys;
 
-            if (keys1.Length > 0)
+            if (showkeys.Length > 0)
             {
 				sql_prefix.Append("select ");
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(keys1[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(showkeys[i]);
                     sql_prefix.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 			    }
                 sql_prefix.Remove(sql_prefix.Length - 1, 1);
@@ -406,12 +406,12 @@ namespace PelteVio.Pay
                 sql_prefix.Append("select * from V_SettleCenter with (nolock) ");
             }
 
-			if (keys2.Length > 0)
+			if (wherekeys.Length > 0)
 			{
 				sql_suffix.Append(" where ");
-				for (int j = 0; j < keys2.Length; j++)
+				for (int j = 0; j < wherekeys.Length; j++)
 				{
-					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(keys2[j]);
+					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(wherekeys[j]);
 					sql_suffix.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
 				}
 				sql_suffix.Remove(sql_suffix.Length - 4, 4);
@@ -464,14 +464,14 @@ namespace PelteVio.Pay
             StringBuilder sql_column = new StringBuilder();
 			StringBuilder sql_where = new StringBuilder();
 
-			string[] keys1 = ParaDescription.ShowKeys;
-			string[] keys2 = ParaDescription.WhereKeys;
+			string[] showkeys = ParaDescription.ShowKeys;
+			string[] wherekeys = ParaDescription.WhereKeys;
 
-			if (keys1.Length > 0)
+			if (showkeys.Length > 0)
 			{
-				for (int i = 0; i < keys1.Length; i++)
+				for (int i = 0; i < showkeys.Length; i++)
 				{
-					CQueryShowPara v_showpara = ParaDescription.GetShowPara(keys1[i]);
+					CQueryShowPara v_showpara = ParaDescription.GetShowPara(showkeys[i]);
                     sql_column.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 sql_column.Remove(sql_column.Length - 1, 1);
@@ -481,11 +481,11 @@ namespace PelteVio.Pay
                 sql_column.Append("*");
             }
 
-			if (keys2.Length > 0)
+			if (wherekeys.Length > 0)
 			{
-				for (int j = 0; j < keys2.Length; j++)
+				for (int j = 0; j < wherekeys.Length; j++)
 				{
-					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(keys2[j]);
+					CQueryWherePara v_wherepara = ParaDescription.GetWherePara(wherekeys[j]);
 					sql_where.Append(v_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
 				}
 				sql_where.Remove(sql_where.Length - 4, 4);

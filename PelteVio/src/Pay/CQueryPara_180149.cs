@@ -394,43 +394,43 @@ namespace PelteVio.Pay
 
 		public override DataTable Query(string v_sort, SqlConnection v_connection)
 		{
-			StringBuilder stringBuilder1 = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = this.ParaDescription.ShowKeys;
 			string[] whereKeys = this.ParaDescription.WhereKeys;
 							if (showKeys.Length > 0)
 			{
-				stringBuilder1.Append("select ");
+				showSql.Append("select ");
 				for (int index = 0; index < showKeys.Length; ++index)
 				{
 					CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[index]);
-					stringBuilder1.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder1.Remove(stringBuilder1.Length - 1, 1);
-				stringBuilder1.Append(" from vs_FeeMain with (nolock) ");
+				showSql.Remove(showSql.Length - 1, 1);
+				showSql.Append(" from vs_FeeMain with (nolock) ");
 			}
 			else
-				stringBuilder1.Append("select * from vs_FeeMain with (nolock) ");
+				showSql.Append("select * from vs_FeeMain with (nolock) ");
 
 			if (whereKeys.Length > 0)
 			{
-				stringBuilder2.Append(" where ");
+				whereSql.Append(" where ");
 				for (int index = 0; index < whereKeys.Length; ++index)
 				{
 					CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[index]);
-					stringBuilder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+					whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
-					stringBuilder2.Append(" and " + this.OtherWhere);
+				if (whereSql.Length > 0)
+					whereSql.Append(" and " + this.OtherWhere);
 				else
-					stringBuilder2.Append(" where " + this.OtherWhere);
+					whereSql.Append(" where " + this.OtherWhere);
 			}
-			return CSqlServerDataQueryAcess.Instance().Run(stringBuilder1.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);
+			return CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
 		}
 
 		public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -450,8 +450,8 @@ namespace PelteVio.Pay
 				else
 					v_sort += " asc";
 			}
-			StringBuilder stringBuilder1 = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = this.ParaDescription.ShowKeys;
 			string[] whereKeys = this.ParaDescription.WhereKeys;
 							if (showKeys.Length > 0)
@@ -459,31 +459,31 @@ namespace PelteVio.Pay
 				for (int index = 0; index < showKeys.Length; ++index)
 				{
 					CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[index]);
-					stringBuilder1.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder1.Remove(stringBuilder1.Length - 1, 1);
+				showSql.Remove(showSql.Length - 1, 1);
 			}
 			else
-				stringBuilder1.Append("*");
+				showSql.Append("*");
 
 			if (whereKeys.Length > 0)
 			{
 				for (int index = 0; index < whereKeys.Length; ++index)
 				{
 					CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[index]);
-					stringBuilder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+					whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
-					stringBuilder2.Append(" and " + this.OtherWhere);
+				if (whereSql.Length > 0)
+					whereSql.Append(" and " + this.OtherWhere);
 				else
-					stringBuilder2.Append(this.OtherWhere);
+					whereSql.Append(this.OtherWhere);
 			}
-			return CSqlServerDataQueryAcess.Instance().Run("vs_FeeMain", stringBuilder2.ToString(), stringBuilder1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			return CSqlServerDataQueryAcess.Instance().Run("vs_FeeMain", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 		}
 	}
 }

@@ -837,47 +837,47 @@ namespace PelteVio.PayCent
 
 		public override DataTable Query(string v_sort, SqlConnection v_connection)
 		{
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = this.ParaDescription.ShowKeys;
 			string[] whereKeys = this.ParaDescription.WhereKeys;
 			if (showKeys.Length > 0)
 			{
-				stringBuilder.Append("select ");
+				showSql.Append("select ");
 				for (int i = 0; i < showKeys.Length; i++)
 				{
 					CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-					stringBuilder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder.Remove(stringBuilder.Length - 1, 1);
-				stringBuilder.Append(" from vs_BillSettle with (nolock) ");
+				showSql.Remove(showSql.Length - 1, 1);
+				showSql.Append(" from vs_BillSettle with (nolock) ");
 			}
 			else
 			{
-				stringBuilder.Append("select * from vs_BillSettle with (nolock) ");
+				showSql.Append("select * from vs_BillSettle with (nolock) ");
 			}
 			if (whereKeys.Length > 0)
 			{
-				stringBuilder2.Append(" where ");
+				whereSql.Append(" where ");
 				for (int j = 0; j < whereKeys.Length; j++)
 				{
 					CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-					stringBuilder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+					whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					stringBuilder2.Append(" and " + this.OtherWhere);
+					whereSql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					stringBuilder2.Append(" where " + this.OtherWhere);
+					whereSql.Append(" where " + this.OtherWhere);
 				}
 			}
-			DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(stringBuilder.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);
+			DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
 			return result;
 		}
 
@@ -906,8 +906,8 @@ namespace PelteVio.PayCent
 					v_sort += " asc";
 				}
 			}
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = this.ParaDescription.ShowKeys;
 			string[] whereKeys = this.ParaDescription.WhereKeys;
 			if (showKeys.Length > 0)
@@ -915,35 +915,35 @@ namespace PelteVio.PayCent
 				for (int i = 0; i < showKeys.Length; i++)
 				{
 					CQueryShowPara showPara = this.ParaDescription.GetShowPara(showKeys[i]);
-					stringBuilder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder.Remove(stringBuilder.Length - 1, 1);
+				showSql.Remove(showSql.Length - 1, 1);
 			}
 			else
 			{
-				stringBuilder.Append("*");
+				showSql.Append("*");
 			}
 			if (whereKeys.Length > 0)
 			{
 				for (int j = 0; j < whereKeys.Length; j++)
 				{
 					CQueryWherePara wherePara = this.ParaDescription.GetWherePara(whereKeys[j]);
-					stringBuilder2.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
+					whereSql.Append(wherePara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherePara.Operation) + " " + wherePara.ColumValue + " and ");
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (this.OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					stringBuilder2.Append(" and " + this.OtherWhere);
+					whereSql.Append(" and " + this.OtherWhere);
 				}
 				else
 				{
-					stringBuilder2.Append(this.OtherWhere);
+					whereSql.Append(this.OtherWhere);
 				}
 			}
-			DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_BillSettle", stringBuilder2.ToString(), stringBuilder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			DataTable result = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vs_BillSettle", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return result;
 		}
 	}

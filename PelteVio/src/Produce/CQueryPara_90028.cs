@@ -209,32 +209,32 @@ namespace PelteVio.Produce
 
 		public override DataTable Query(string v_sort, SqlConnection v_connection)
 		{
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = ParaDescription.ShowKeys;
 			string[] whereKeys = ParaDescription.WhereKeys;
 			if (showKeys.Length > 0)
 			{
-				stringBuilder.Append("select ");
+				showSql.Append("select ");
 				for (int i = 0; i < showKeys.Length; i++)
 				{
 					CQueryShowPara showPara = ParaDescription.GetShowPara(showKeys[i]);
-					stringBuilder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder.Remove(stringBuilder.Length - 1, 1);
-				stringBuilder.Append(" from vo_ProducePlanMain with (nolock) ");
+				showSql.Remove(showSql.Length - 1, 1);
+				showSql.Append(" from vo_ProducePlanMain with (nolock) ");
 			}
 			else
 			{
-				stringBuilder.Append("select * from vo_ProducePlanMain with (nolock) ");
+				showSql.Append("select * from vo_ProducePlanMain with (nolock) ");
 			}
 			if (whereKeys.Length > 0)
 			{
-				stringBuilder2.Append(" where ");
+				whereSql.Append(" where ");
 				for (int j = 0; j < whereKeys.Length; j++)
 				{
 					CQueryWherePara wherePara = ParaDescription.GetWherePara(whereKeys[j]);
-					StringBuilder stringBuilder3 = stringBuilder2;
+					StringBuilder stringBuilder3 = whereSql;
 					string[] obj = new string[6]
 					{
 						wherePara.ColumName.Name,
@@ -250,20 +250,20 @@ namespace PelteVio.Produce
 					obj[5] = " and ";
 					stringBuilder3.Append(string.Concat(obj));
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					stringBuilder2.Append(" and " + OtherWhere);
+					whereSql.Append(" and " + OtherWhere);
 				}
 				else
 				{
-					stringBuilder2.Append(" where " + OtherWhere);
+					whereSql.Append(" where " + OtherWhere);
 				}
 			}
-			return CSqlServerDataQueryAcess.Instance().Run(stringBuilder.ToString() + stringBuilder2.ToString() + " " + v_sort, v_connection);
+			return CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
 		}
 
 		public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -289,8 +289,8 @@ namespace PelteVio.Produce
 					v_sort += " asc";
 				}
 			}
-			StringBuilder stringBuilder = new StringBuilder();
-			StringBuilder stringBuilder2 = new StringBuilder();
+			StringBuilder showSql = new StringBuilder();
+			StringBuilder whereSql = new StringBuilder();
 			string[] showKeys = ParaDescription.ShowKeys;
 			string[] whereKeys = ParaDescription.WhereKeys;
 			if (showKeys.Length > 0)
@@ -298,20 +298,20 @@ namespace PelteVio.Produce
 				for (int i = 0; i < showKeys.Length; i++)
 				{
 					CQueryShowPara showPara = ParaDescription.GetShowPara(showKeys[i]);
-					stringBuilder.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
+					showSql.Append(showPara.ColumName.Name + " as " + showPara.ShowColumName + ",");
 				}
-				stringBuilder.Remove(stringBuilder.Length - 1, 1);
+				showSql.Remove(showSql.Length - 1, 1);
 			}
 			else
 			{
-				stringBuilder.Append("*");
+				showSql.Append("*");
 			}
 			if (whereKeys.Length > 0)
 			{
 				for (int j = 0; j < whereKeys.Length; j++)
 				{
 					CQueryWherePara wherePara = ParaDescription.GetWherePara(whereKeys[j]);
-					StringBuilder stringBuilder3 = stringBuilder2;
+					StringBuilder stringBuilder3 = whereSql;
 					string[] obj = new string[6]
 					{
 						wherePara.ColumName.Name,
@@ -327,20 +327,20 @@ namespace PelteVio.Produce
 					obj[5] = " and ";
 					stringBuilder3.Append(string.Concat(obj));
 				}
-				stringBuilder2.Remove(stringBuilder2.Length - 4, 4);
+				whereSql.Remove(whereSql.Length - 4, 4);
 			}
 			if (OtherWhere.Trim() != "")
 			{
-				if (stringBuilder2.Length > 0)
+				if (whereSql.Length > 0)
 				{
-					stringBuilder2.Append(" and " + OtherWhere);
+					whereSql.Append(" and " + OtherWhere);
 				}
 				else
 				{
-					stringBuilder2.Append(OtherWhere);
+					whereSql.Append(OtherWhere);
 				}
 			}
-			return CSqlServerDataQueryAcess.Instance().Run("vo_ProducePlanMain", stringBuilder2.ToString(), stringBuilder.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			return CSqlServerDataQueryAcess.Instance().Run("vo_ProducePlanMain", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 		}
 	}
 }

@@ -309,16 +309,16 @@ namespace PelteVio.Product
 			StringBuilder prevsql=new StringBuilder();
 			StringBuilder aftersql=new StringBuilder();
 
-			string[] keys1=ParaDescription.ShowKeys; 
-			string[] keys2=ParaDescription.WhereKeys; 
+			string[] showkeys=ParaDescription.ShowKeys; 
+			string[] wherekeys=ParaDescription.WhereKeys; 
 			  		
-			if(keys1.Length>0)
+			if(showkeys.Length>0)
 			{
 				prevsql.Append("select ");
 
-				for(int i=0;i<keys1.Length;i++)
+				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara p=ParaDescription.GetShowPara(keys1[i]);
+					CQueryShowPara p=ParaDescription.GetShowPara(showkeys[i]);
 					prevsql.Append(p.ColumName.Name+" as "+p.ShowColumName+",");
 				}
 				prevsql.Remove(prevsql.Length-1,1);
@@ -330,12 +330,12 @@ namespace PelteVio.Product
 			}
 
 
-			if(keys2.Length>0)
+			if(wherekeys.Length>0)
 			{
 				aftersql.Append(" where ");
-				for(int i=0;i<keys2.Length;i++)
+				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara p=ParaDescription.GetWherePara(keys2[i]);
+					CQueryWherePara p=ParaDescription.GetWherePara(wherekeys[i]);
 					aftersql.Append(p.ColumName.Name+" "+ConvertClass.ConvertOperationMark(p.Operation)+" "+p.ColumValue+" and ");
 				}
 				aftersql.Remove(aftersql.Length-4,4);
@@ -383,15 +383,15 @@ namespace PelteVio.Product
 			StringBuilder singlesql=new StringBuilder();
 			StringBuilder aftersql=new StringBuilder();
 
-			string[] keys1=ParaDescription.ShowKeys; 
-			string[] keys2=ParaDescription.WhereKeys; 
+			string[] showkeys=ParaDescription.ShowKeys; 
+			string[] wherekeys=ParaDescription.WhereKeys; 
 			  
 			
-			if(keys1.Length>0)
+			if(showkeys.Length>0)
 			{
-				for(int i=0;i<keys1.Length;i++)
+				for(int i=0;i<showkeys.Length;i++)
 				{
-					CQueryShowPara p=ParaDescription.GetShowPara(keys1[i]);
+					CQueryShowPara p=ParaDescription.GetShowPara(showkeys[i]);
 					singlesql.Append(p.ColumName.Name+" as "+p.ShowColumName+",");
 				}
 				singlesql.Remove(singlesql.Length-1,1);
@@ -403,11 +403,11 @@ namespace PelteVio.Product
 
 			 
 			 
-			if(keys2.Length>0)
+			if(wherekeys.Length>0)
 			{ 
-				for(int i=0;i<keys2.Length;i++)
+				for(int i=0;i<wherekeys.Length;i++)
 				{
-					CQueryWherePara p=ParaDescription.GetWherePara(keys2[i]);
+					CQueryWherePara p=ParaDescription.GetWherePara(wherekeys[i]);
 					aftersql.Append(p.ColumName.Name+" "+ConvertClass.ConvertOperationMark(p.Operation)+" "+p.ColumValue+" and ");
 				}
 				aftersql.Remove(aftersql.Length-4,4);

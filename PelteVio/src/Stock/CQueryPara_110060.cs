@@ -560,49 +560,49 @@ namespace PelteVio.Stock
 		///
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder sb1 = new StringBuilder();
-            StringBuilder sb2 = new StringBuilder();
+            StringBuilder v_showsql = new StringBuilder();
+            StringBuilder v_wheresql = new StringBuilder();
             String[] v_showkeys = ParaDescription.ShowKeys;
             String[] v_wherekeys = ParaDescription.WhereKeys;
 
             if (v_showkeys.Length > 0)
             {
-                sb1.Append("select ");
+                v_showsql.Append("select ");
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
                     CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
-                    sb1.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
+                    v_showsql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
-                sb1.Remove(sb1.Length - 1, 1);
-                sb1.Append(" from vo_Contract_TaskEx with (nolock) ");
+                v_showsql.Remove(v_showsql.Length - 1, 1);
+                v_showsql.Append(" from vo_Contract_TaskEx with (nolock) ");
             }
             else
             {
-                sb1.Append("select * from vo_Contract_TaskEx with (nolock) ");
+                v_showsql.Append("select * from vo_Contract_TaskEx with (nolock) ");
             }
             if (v_wherekeys.Length > 0)
             {
-                sb2.Append(" where ");
+                v_wheresql.Append(" where ");
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
                     CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
-                    sb2.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
+                    v_wheresql.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
-                sb2.Remove(sb2.Length - 4, 4);
+                v_wheresql.Remove(v_wheresql.Length - 4, 4);
             }
 			if(OtherWhere.Trim() != "")
 			{
-				if(sb2.Length > 0)
+				if(v_wheresql.Length > 0)
 				{
-					sb2.Append(" and "+OtherWhere);
+					v_wheresql.Append(" and "+OtherWhere);
 				}
 				else
 				{
-					sb2.Append(" where "+OtherWhere);
+					v_wheresql.Append(" where "+OtherWhere);
 				}
 			}
 			//执行SQL
-            DataTable v_data = CSqlServerDataQueryAcess.Instance().Run(sb1.ToString() + sb2.ToString() + " " + v_sort, v_connection);
+            DataTable v_data = CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString() + " " + v_sort, v_connection);
             return v_data;
         }
 		///
@@ -633,8 +633,8 @@ namespace PelteVio.Stock
 					v_sort+=" asc";
 				}
 			}
-            StringBuilder sb1 = new StringBuilder();
-            StringBuilder sb2 = new StringBuilder();
+            StringBuilder v_showsql = new StringBuilder();
+            StringBuilder v_wheresql = new StringBuilder();
             String[] v_showkeys = ParaDescription.ShowKeys;
             String[] v_wherekeys = ParaDescription.WhereKeys;
 
@@ -643,35 +643,35 @@ namespace PelteVio.Stock
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
                     CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
-                    sb1.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
+                    v_showsql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
-                sb1.Remove(sb1.Length - 1, 1);
+                v_showsql.Remove(v_showsql.Length - 1, 1);
             }
             else
             {
-                sb1.Append("*");
+                v_showsql.Append("*");
             }
             if (v_wherekeys.Length > 0)
             {
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
                     CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
-                    sb2.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
+                    v_wheresql.Append(v_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
-                sb2.Remove(sb2.Length - 4, 4);
+                v_wheresql.Remove(v_wheresql.Length - 4, 4);
             }
 			if(OtherWhere.Trim() != "")
 			{
-				if(sb2.Length > 0)
+				if(v_wheresql.Length > 0)
 				{
-					sb2.Append(" and "+OtherWhere);
+					v_wheresql.Append(" and "+OtherWhere);
 				}
 				else
 				{
-					sb2.Append(OtherWhere);
+					v_wheresql.Append(OtherWhere);
 				}
 			}
-			DataTable v_data = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_TaskEx", sb2.ToString(), sb1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);
+			DataTable v_data = CSqlServerDataQueryAcess.Instance().Run("vo_Contract_TaskEx", v_wheresql.ToString(), v_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection,ref o_allrecord_cnt);
 			return v_data;
 		}
     }

@@ -353,50 +353,50 @@ using EvlaRa.DataLib;
 		{
 							#region  构造sql语句
 
-				   StringBuilder sb=new StringBuilder();
-				   StringBuilder sb2=new StringBuilder();
+				   StringBuilder showsql=new StringBuilder();
+				   StringBuilder wheresql=new StringBuilder();
 
 				           string[] showarray=ParaDescription.ShowKeys;
 				   string[] wherearray=ParaDescription.WhereKeys;
 
 				   if(showarray.Length>0) //加入查询字段显示
 				   {
-						sb.Append("select ");
+						showsql.Append("select ");
 						for(int i=0;i<showarray.Length;i++)
 						{
 				            CQueryShowPara q_showpara=ParaDescription.GetShowPara(showarray[i]);
-							sb.Append(q_showpara.ColumName.Name + " as " + q_showpara.ShowColumName + ",");
+							showsql.Append(q_showpara.ColumName.Name + " as " + q_showpara.ShowColumName + ",");
 						}
-		                sb.Remove(sb.Length-1,1);
+		                showsql.Remove(showsql.Length-1,1);
 
-						sb.Append(" from vo_TaskMaterialPlan_OtherModule with (nolock) ");
+						showsql.Append(" from vo_TaskMaterialPlan_OtherModule with (nolock) ");
 				   }
 				   else
 				   {
-					   sb.Append("select * from vo_TaskMaterialPlan_OtherModule with (nolock) ");
+					   showsql.Append("select * from vo_TaskMaterialPlan_OtherModule with (nolock) ");
 				   }
 
 				   if(wherearray.Length>0) //加入查询条件
 				   {
-					   sb2.Append(" where ");
+					   wheresql.Append(" where ");
 					   for(int i=0;i<wherearray.Length;i++)
 					   {
 				            CQueryWherePara q_wherepara=ParaDescription.GetWherePara(wherearray[i]);
 							
-							sb2.Append(q_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(q_wherepara.Operation) + " " + q_wherepara.ColumValue +" and ");	
+							wheresql.Append(q_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(q_wherepara.Operation) + " " + q_wherepara.ColumValue +" and ");	
 					   }
-		                sb2.Remove(sb2.Length-4,4);
+		                wheresql.Remove(wheresql.Length-4,4);
 				   }
 				   
 				   if(OtherWhere.Trim() != "")
                    {
-                       if(sb2.Length>0)
-                        sb2.Append(" and " + OtherWhere);
+                       if(wheresql.Length>0)
+                        wheresql.Append(" and " + OtherWhere);
                        else
-                        sb2.Append(" where " + OtherWhere);
+                        wheresql.Append(" where " + OtherWhere);
                    }
 				   //开始执行查询语句,返回记录
-				DataTable r_datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(sb.ToString() + sb2.ToString() + " " + v_sort,v_connection);  //执行查询//
+				DataTable r_datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() + " " + v_sort,v_connection);  //执行查询//
 				return r_datatable;
 
 			#endregion
@@ -438,8 +438,8 @@ using EvlaRa.DataLib;
 
 			#region  构造sql语句
 
-				   StringBuilder sb=new StringBuilder();
-				   StringBuilder sb2=new StringBuilder();
+				   StringBuilder showsql=new StringBuilder();
+				   StringBuilder wheresql=new StringBuilder();
 
 				           string[] showarray=ParaDescription.ShowKeys;
 				   string[] wherearray=ParaDescription.WhereKeys;
@@ -449,13 +449,13 @@ using EvlaRa.DataLib;
 						for(int i=0;i<showarray.Length;i++)
 						{
 				            CQueryShowPara q_showpara=ParaDescription.GetShowPara(showarray[i]);
-							sb.Append(q_showpara.ColumName.Name + " as " + q_showpara.ShowColumName + ",");
+							showsql.Append(q_showpara.ColumName.Name + " as " + q_showpara.ShowColumName + ",");
 						}
-		                sb.Remove(sb.Length-1,1);
+		                showsql.Remove(showsql.Length-1,1);
 				   }
 				   else
 				   {
-					   sb.Append("*");
+					   showsql.Append("*");
 				   }
 
 				   if(wherearray.Length>0) //加入查询条件
@@ -464,22 +464,22 @@ using EvlaRa.DataLib;
 					   {
 				            CQueryWherePara q_wherepara=ParaDescription.GetWherePara(wherearray[i]);
 							
-							sb2.Append(q_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(q_wherepara.Operation) + " " + q_wherepara.ColumValue +" and ");	
+							wheresql.Append(q_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(q_wherepara.Operation) + " " + q_wherepara.ColumValue +" and ");	
 					   }
-		                sb2.Remove(sb2.Length-4,4);
+		                wheresql.Remove(wheresql.Length-4,4);
 				   }
 				   
 				   if(OtherWhere.Trim() != "")
                    {
-                       if(sb2.Length>0)
-                        sb2.Append(" and " + OtherWhere);
+                       if(wheresql.Length>0)
+                        wheresql.Append(" and " + OtherWhere);
                        else
-                        sb2.Append(OtherWhere);
+                        wheresql.Append(OtherWhere);
                    }
 
 
 				   //开始执行查询语句,返回记录
-				DataTable r_datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_TaskMaterialPlan_OtherModule",sb2.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);  //执行查询//
+				DataTable r_datatable=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_TaskMaterialPlan_OtherModule",wheresql.ToString(),showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);  //执行查询//
 
 				return r_datatable;
 

@@ -156,15 +156,15 @@ namespace PelteVio.Stock
         {
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             System.Text.StringBuilder where = new System.Text.StringBuilder();
-            string[] keys1 = this.ParaDescription.ShowKeys;
-            string[] keys2 = this.ParaDescription.WhereKeys;
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
 
-            if (keys1.Length > 0)
+            if (showKeys.Length > 0)
             {
                 sql.Append("select ");
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(keys1[i]);
+                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(showKeys[i]);
                     sql.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -175,12 +175,12 @@ namespace PelteVio.Stock
                 sql.Append("select * from v_UnitGroup_JoinUnit with (nolock) ");
             }
 
-            if (keys2.Length > 0)
+            if (whereKeys.Length > 0)
             {
                 where.Append(" where ");
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(keys2[i]);
+                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(sp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(sp.Operation) + " " + sp.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
@@ -250,15 +250,15 @@ namespace PelteVio.Stock
 
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             System.Text.StringBuilder where = new System.Text.StringBuilder();
-            string[] keys1 = this.ParaDescription.ShowKeys;
-            string[] keys2 = this.ParaDescription.WhereKeys;
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
 
             //拼列
-            if (keys1.Length > 0)
+            if (showKeys.Length > 0)
             {
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(keys1[i]);
+                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(showKeys[i]);
                     sql.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -269,11 +269,11 @@ namespace PelteVio.Stock
             }
 
             //拼查询条件
-            if (keys2.Length > 0)
+            if (whereKeys.Length > 0)
             {
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(keys2[i]);
+                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(sp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(sp.Operation) + " " + sp.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
@@ -560,15 +560,15 @@ namespace PelteVio.Stock
         {
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             System.Text.StringBuilder where = new System.Text.StringBuilder();
-            string[] keys1 = this.ParaDescription.ShowKeys;
-            string[] keys2 = this.ParaDescription.WhereKeys;
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
 
-            if (keys1.Length > 0)
+            if (showKeys.Length > 0)
             {
                 sql.Append("select ");
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(keys1[i]);
+                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(showKeys[i]);
                     sql.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -579,12 +579,12 @@ namespace PelteVio.Stock
                 sql.Append("select * from v_MaterialExtend with (nolock) ");
             }
 
-            if (keys2.Length > 0)
+            if (whereKeys.Length > 0)
             {
                 where.Append(" where ");
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(keys2[i]);
+                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(sp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(sp.Operation) + " " + sp.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
@@ -654,15 +654,15 @@ namespace PelteVio.Stock
 
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             System.Text.StringBuilder where = new System.Text.StringBuilder();
-            string[] keys1 = this.ParaDescription.ShowKeys;
-            string[] keys2 = this.ParaDescription.WhereKeys;
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
 
             //拼列
-            if (keys1.Length > 0)
+            if (showKeys.Length > 0)
             {
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(keys1[i]);
+                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(showKeys[i]);
                     sql.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -673,11 +673,11 @@ namespace PelteVio.Stock
             }
 
             //拼查询条件
-            if (keys2.Length > 0)
+            if (whereKeys.Length > 0)
             {
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(keys2[i]);
+                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(sp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(sp.Operation) + " " + sp.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
@@ -791,15 +791,15 @@ namespace PelteVio.Stock
         {
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             System.Text.StringBuilder where = new System.Text.StringBuilder();
-            string[] keys1 = this.ParaDescription.ShowKeys;
-            string[] keys2 = this.ParaDescription.WhereKeys;
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
 
-            if (keys1.Length > 0)
+            if (showKeys.Length > 0)
             {
                 sql.Append("select ");
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(keys1[i]);
+                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(showKeys[i]);
                     sql.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -810,12 +810,12 @@ namespace PelteVio.Stock
                 sql.Append("select * from  with (nolock) ");
             }
 
-            if (keys2.Length > 0)
+            if (whereKeys.Length > 0)
             {
                 where.Append(" where ");
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(keys2[i]);
+                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(sp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(sp.Operation) + " " + sp.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
@@ -885,15 +885,15 @@ namespace PelteVio.Stock
 
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             System.Text.StringBuilder where = new System.Text.StringBuilder();
-            string[] keys1 = this.ParaDescription.ShowKeys;
-            string[] keys2 = this.ParaDescription.WhereKeys;
+            string[] showKeys = this.ParaDescription.ShowKeys;
+            string[] whereKeys = this.ParaDescription.WhereKeys;
 
             //拼列
-            if (keys1.Length > 0)
+            if (showKeys.Length > 0)
             {
-                for (int i = 0; i < keys1.Length; i++)
+                for (int i = 0; i < showKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(keys1[i]);
+                    EvlaRa.DataLib.CQueryShowPara sp = this.ParaDescription.GetShowPara(showKeys[i]);
                     sql.Append(sp.ColumName.Name + " as " + sp.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -904,11 +904,11 @@ namespace PelteVio.Stock
             }
 
             //拼查询条件
-            if (keys2.Length > 0)
+            if (whereKeys.Length > 0)
             {
-                for (int i = 0; i < keys2.Length; i++)
+                for (int i = 0; i < whereKeys.Length; i++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(keys2[i]);
+                    EvlaRa.DataLib.CQueryWherePara sp = this.ParaDescription.GetWherePara(whereKeys[i]);
                     where.Append(sp.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(sp.Operation) + " " + sp.ColumValue + " and ");
                 }
                 where.Remove(where.Length - 4, 4);
