@@ -183,39 +183,39 @@ using CDataBelonging = EvlaRa.DataLib.CTableColumn; namespace PelteVio.InquireTa
         }
 
         public override DataTable Query(string v_sort, SqlConnection v_connection){		
-            System.Text.StringBuilder _strbuilder_0=new System.Text.StringBuilder();
-            System.Text.StringBuilder _strbuilder_1=new System.Text.StringBuilder();
+            System.Text.StringBuilder _showsql=new System.Text.StringBuilder();
+            System.Text.StringBuilder _wheresql=new System.Text.StringBuilder();
 
             string[] _showkeys=ParaDescription.ShowKeys;
             string[] _wherekeys=ParaDescription.WhereKeys;
 
             if(_showkeys.Length>0){
-		_strbuilder_0.Append("select " );
+		_showsql.Append("select " );
                 for(int _i=0;_i<_showkeys.Length;_i++){
                     EvlaRa.DataLib.CQueryShowPara _showpara=ParaDescription.GetShowPara(_showkeys[_i]);
-                    _strbuilder_0.Append(_showpara.ColumName.Name+" as "+_showpara.ShowColumName+",");
+                    _showsql.Append(_showpara.ColumName.Name+" as "+_showpara.ShowColumName+",");
                 }
-                _strbuilder_0.Remove(_strbuilder_0.Length-1,1); 
-                _strbuilder_0.Append(" from VS_TaskInquireCheck_Product with (nolock) ");
+                _showsql.Remove(_showsql.Length-1,1); 
+                _showsql.Append(" from VS_TaskInquireCheck_Product with (nolock) ");
             }else{	
-                _strbuilder_0.Append("select * from VS_TaskInquireCheck_Product with (nolock) "); 		
+                _showsql.Append("select * from VS_TaskInquireCheck_Product with (nolock) "); 		
             }
             if(_wherekeys.Length>0){
-                _strbuilder_1.Append(" where " );
+                _wheresql.Append(" where " );
                 for(int _i=0;_i<_wherekeys.Length;_i++){
                     EvlaRa.DataLib.CQueryWherePara _wherepara=ParaDescription.GetWherePara(_wherekeys[_i]);
-                    _strbuilder_1.Append(_wherepara.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(_wherepara.Operation) +" "+_wherepara.ColumValue+" and ");
+                    _wheresql.Append(_wherepara.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(_wherepara.Operation) +" "+_wherepara.ColumValue+" and ");
                 }
-                _strbuilder_1.Remove(_strbuilder_1.Length-4,4);
+                _wheresql.Remove(_wheresql.Length-4,4);
             } 
             if(OtherWhere.Trim()!=""){
-                if(_strbuilder_1.Length>0){
-                    _strbuilder_1.Append(" and "+OtherWhere);
+                if(_wheresql.Length>0){
+                    _wheresql.Append(" and "+OtherWhere);
                 }else{
-                    _strbuilder_1.Append(" where "+OtherWhere); 
+                    _wheresql.Append(" where "+OtherWhere); 
                 }
             }	
-            DataTable _tb=CSqlServerDataQueryAcess.Instance().Run(_strbuilder_0.ToString()+_strbuilder_1.ToString()+" "+v_sort,v_connection);	
+            DataTable _tb=CSqlServerDataQueryAcess.Instance().Run(_showsql.ToString()+_wheresql.ToString()+" "+v_sort,v_connection);	
             return _tb;
         }
 
@@ -235,8 +235,8 @@ using CDataBelonging = EvlaRa.DataLib.CTableColumn; namespace PelteVio.InquireTa
                     v_sort+=" asc";
                 }
             }
-            System.Text.StringBuilder _strbuilder_0=new System.Text.StringBuilder();
-            System.Text.StringBuilder _strbuilder_1=new System.Text.StringBuilder();
+            System.Text.StringBuilder _showsql=new System.Text.StringBuilder();
+            System.Text.StringBuilder _wheresql=new System.Text.StringBuilder();
 
             string[] _showkeys=ParaDescription.ShowKeys;
             string[] _wherekeys=ParaDescription.WhereKeys;
@@ -244,27 +244,27 @@ using CDataBelonging = EvlaRa.DataLib.CTableColumn; namespace PelteVio.InquireTa
             if(_showkeys.Length>0){
                 for(int _i=0;_i<_showkeys.Length;_i++){
                     EvlaRa.DataLib.CQueryShowPara _showpara=ParaDescription.GetShowPara(_showkeys[_i]);
-                    _strbuilder_0.Append(_showpara.ColumName.Name +" as "+_showpara.ShowColumName+",");
+                    _showsql.Append(_showpara.ColumName.Name +" as "+_showpara.ShowColumName+",");
                 }
-                _strbuilder_0.Remove(_strbuilder_0.Length-1,1); 
+                _showsql.Remove(_showsql.Length-1,1); 
             }else{
-                _strbuilder_0.Append("*");	
+                _showsql.Append("*");	
             }	
             if(_wherekeys.Length>0){
                 for(int _i=0;_i<_wherekeys.Length;_i++){
                     EvlaRa.DataLib.CQueryWherePara _wherepara=ParaDescription.GetWherePara(_wherekeys[_i]);
-                    _strbuilder_1.Append(_wherepara.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(_wherepara.Operation) +" "+_wherepara.ColumValue+" and ");
+                    _wheresql.Append(_wherepara.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(_wherepara.Operation) +" "+_wherepara.ColumValue+" and ");
                 }
-                _strbuilder_1.Remove(_strbuilder_1.Length-4,4);
+                _wheresql.Remove(_wheresql.Length-4,4);
             }
             if(OtherWhere.Trim()!=""){
-                if(_strbuilder_1.Length>0){
-                    _strbuilder_1.Append(" and "+OtherWhere);
+                if(_wheresql.Length>0){
+                    _wheresql.Append(" and "+OtherWhere);
                 }else{
-                    _strbuilder_1.Append(OtherWhere);
+                    _wheresql.Append(OtherWhere);
                 }
             }
-            DataTable _tb=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("VS_TaskInquireCheck_Product",_strbuilder_1.ToString(),_strbuilder_0.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+            DataTable _tb=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("VS_TaskInquireCheck_Product",_wheresql.ToString(),_showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
             return _tb;
         }
     }

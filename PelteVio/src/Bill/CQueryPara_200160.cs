@@ -435,43 +435,43 @@ namespace PelteVio.Bill
 
 		//对函数的实现,指定数据库连接
 		public override System.Data.DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection){
-			System.Text.StringBuilder v_sqlstr1 = new System.Text.StringBuilder();
-			System.Text.StringBuilder v_sqlstr2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_showsql = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_wheresql = new System.Text.StringBuilder();
 			string[] allshowkeys = ParaDescription.ShowKeys;
 			string[] allwherekeys = ParaDescription.WhereKeys;
 
 			//拼接select部分
 			if(allshowkeys.Length>0){
-				v_sqlstr1.Append("select ");
+				v_showsql.Append("select ");
 				for(int i=0;i<allshowkeys.Length;i++){
 					EvlaRa.DataLib.CQueryShowPara showkey = ParaDescription.GetShowPara(allshowkeys[i]);
-					v_sqlstr1.Append(showkey.ColumName.Name+" as "+showkey.ShowColumName+",");
+					v_showsql.Append(showkey.ColumName.Name+" as "+showkey.ShowColumName+",");
 				}
-				v_sqlstr1.Remove(v_sqlstr1.Length -1, 1);
-				v_sqlstr1.Append(" from vo_BillSettle_PartsEx with (nolock) ");
+				v_showsql.Remove(v_showsql.Length -1, 1);
+				v_showsql.Append(" from vo_BillSettle_PartsEx with (nolock) ");
 			}else{
-				v_sqlstr1.Append("select * from vo_BillSettle_PartsEx with (nolock) ");
+				v_showsql.Append("select * from vo_BillSettle_PartsEx with (nolock) ");
 			}
 
 			//拼接where部分
 			if(allwherekeys.Length>0){
-				v_sqlstr2.Append(" where ");
+				v_wheresql.Append(" where ");
 				for(int i=0;i<allwherekeys.Length;i++){
 					EvlaRa.DataLib.CQueryWherePara wherekey = ParaDescription.GetWherePara(allwherekeys[i]);
-					v_sqlstr2.Append(wherekey.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherekey.Operation) + " " + wherekey.ColumValue + " and ");
+					v_wheresql.Append(wherekey.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherekey.Operation) + " " + wherekey.ColumValue + " and ");
 				}
-				v_sqlstr2.Remove(v_sqlstr2.Length - 4, 4);
+				v_wheresql.Remove(v_wheresql.Length - 4, 4);
 			}
 			//增加自定义的where
 			if(this.OtherWhere.Trim()!=""){
-				if(v_sqlstr2.Length>0){
-					v_sqlstr2.Append(" and "+this.OtherWhere);
+				if(v_wheresql.Length>0){
+					v_wheresql.Append(" and "+this.OtherWhere);
 				}else{
-					v_sqlstr2.Append(" where "+this.OtherWhere);
+					v_wheresql.Append(" where "+this.OtherWhere);
 				}
 			}
 
-			System.Data.DataTable return_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_sqlstr1.ToString() + v_sqlstr2.ToString() + " " + v_sort,v_connection);
+			System.Data.DataTable return_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString() + " " + v_sort,v_connection);
 			return return_table;
 		}
 
@@ -494,8 +494,8 @@ namespace PelteVio.Bill
 				}
 			}
 
-			System.Text.StringBuilder v_sqlstr1 = new System.Text.StringBuilder();
-			System.Text.StringBuilder v_sqlstr2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_showsql = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_wheresql = new System.Text.StringBuilder();
 			string[] allshowkeys = ParaDescription.ShowKeys;
 			string[] allwherekeys = ParaDescription.WhereKeys;
 
@@ -503,31 +503,31 @@ namespace PelteVio.Bill
 			if(allshowkeys.Length>0){
 				for(int i=0;i<allshowkeys.Length;i++){
 					EvlaRa.DataLib.CQueryShowPara showkey = ParaDescription.GetShowPara(allshowkeys[i]);
-					v_sqlstr1.Append(showkey.ColumName.Name+" as "+showkey.ShowColumName+",");
+					v_showsql.Append(showkey.ColumName.Name+" as "+showkey.ShowColumName+",");
 				}
-				v_sqlstr1.Remove(v_sqlstr1.Length -1, 1);
+				v_showsql.Remove(v_showsql.Length -1, 1);
 			}else{
-				v_sqlstr1.Append("*");
+				v_showsql.Append("*");
 			}
 
 			//拼接where部分
 			if(allwherekeys.Length>0){
 				for(int i=0;i<allwherekeys.Length;i++){
 					EvlaRa.DataLib.CQueryWherePara wherekey = ParaDescription.GetWherePara(allwherekeys[i]);
-					v_sqlstr2.Append(wherekey.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherekey.Operation) + " " + wherekey.ColumValue + " and ");
+					v_wheresql.Append(wherekey.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(wherekey.Operation) + " " + wherekey.ColumValue + " and ");
 				}
-				v_sqlstr2.Remove(v_sqlstr2.Length - 4, 4);
+				v_wheresql.Remove(v_wheresql.Length - 4, 4);
 			}
 			//增加自定义的where
 			if(this.OtherWhere.Trim()!=""){
-				if(v_sqlstr2.Length>0){
-					v_sqlstr2.Append(" and "+this.OtherWhere);
+				if(v_wheresql.Length>0){
+					v_wheresql.Append(" and "+this.OtherWhere);
 				}else{
-					v_sqlstr2.Append(this.OtherWhere);
+					v_wheresql.Append(this.OtherWhere);
 				}
 			}
 
-			System.Data.DataTable return_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle_PartsEx",v_sqlstr2.ToString() ,v_sqlstr1.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			System.Data.DataTable return_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle_PartsEx",v_wheresql.ToString() ,v_showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return return_table;
 		}

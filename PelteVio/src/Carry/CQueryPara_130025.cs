@@ -167,12 +167,12 @@ namespace PelteVio.Carry{using EvlaRa ;using System.Data;using System.Data.SqlCl
    //拼写sql语句
    StringBuilder sql=new StringBuilder();
    StringBuilder where_sql=new StringBuilder();
-   string[] tmpkeys=ParaDescription.ShowKeys;
-   string[] tmpkeys1=ParaDescription.WhereKeys;
-   if (tmpkeys.Length>0){
+   string[] show_keys=ParaDescription.ShowKeys;
+   string[] where_keys=ParaDescription.WhereKeys;
+   if (show_keys.Length>0){
     sql.Append("select ");
-    for (int i=0;i<tmpkeys.Length;i++){
-     CQueryShowPara tmpshowpara=ParaDescription.GetShowPara(tmpkeys[i]);
+    for (int i=0;i<show_keys.Length;i++){
+     CQueryShowPara tmpshowpara=ParaDescription.GetShowPara(show_keys[i]);
      sql.Append(tmpshowpara.ColumName.Name+" as "+tmpshowpara.ShowColumName+",");
     }
     sql.Remove(sql.Length-1,1);
@@ -181,10 +181,10 @@ namespace PelteVio.Carry{using EvlaRa ;using System.Data;using System.Data.SqlCl
    else{
     sql.Append("select * from vs_CarryPlan_Product with (nolock) ");
    }
-   if (tmpkeys1.Length>0){
+   if (where_keys.Length>0){
     where_sql.Append(" where ");
-    for (int i=0;i<tmpkeys1.Length;i++){
-     CQueryWherePara tmpwherepara=ParaDescription.GetWherePara(tmpkeys1[i]);
+    for (int i=0;i<where_keys.Length;i++){
+     CQueryWherePara tmpwherepara=ParaDescription.GetWherePara(where_keys[i]);
      where_sql.Append(tmpwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmpwherepara.Operation)+" "+tmpwherepara.ColumValue+" and ");
     }
     where_sql.Remove(where_sql.Length-4,4);
@@ -224,11 +224,11 @@ namespace PelteVio.Carry{using EvlaRa ;using System.Data;using System.Data.SqlCl
    }
    StringBuilder sql=new StringBuilder();
    StringBuilder where_sql=new StringBuilder();
-   string[] tmpkeys=ParaDescription.ShowKeys;
-   string[] tmpkeys1=ParaDescription.WhereKeys;
-    if (tmpkeys.Length>0){
-     for (int i=0;i<tmpkeys.Length;i++){
-      CQueryShowPara tmpshowpara=ParaDescription.GetShowPara(tmpkeys[i]);
+   string[] show_keys=ParaDescription.ShowKeys;
+   string[] where_keys=ParaDescription.WhereKeys;
+    if (show_keys.Length>0){
+     for (int i=0;i<show_keys.Length;i++){
+      CQueryShowPara tmpshowpara=ParaDescription.GetShowPara(show_keys[i]);
       sql.Append(tmpshowpara.ColumName.Name+" as "+tmpshowpara.ShowColumName+",");
      }
      sql.Remove(sql.Length-1,1);
@@ -236,9 +236,9 @@ namespace PelteVio.Carry{using EvlaRa ;using System.Data;using System.Data.SqlCl
     else{
      sql.Append("*");
     }
-    if (tmpkeys1.Length>0){
-     for (int i=0;i<tmpkeys1.Length;i++){
-      CQueryWherePara tmpwherepara=ParaDescription.GetWherePara(tmpkeys1[i]);
+    if (where_keys.Length>0){
+     for (int i=0;i<where_keys.Length;i++){
+      CQueryWherePara tmpwherepara=ParaDescription.GetWherePara(where_keys[i]);
       where_sql.Append(tmpwherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmpwherepara.Operation)+" "+tmpwherepara.ColumValue+" and ");
      }
      where_sql.Remove(where_sql.Length-4,4);

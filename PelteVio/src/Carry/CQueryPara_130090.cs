@@ -669,47 +669,47 @@ namespace  PelteVio.Carry
 		public override System.Data.DataTable Query(string v_sort, SqlConnection v_connection )
 		{
 
-			StringBuilder v_sql1=new StringBuilder();
-			StringBuilder v_sql2=new StringBuilder();
+			StringBuilder v_showsql=new StringBuilder();
+			StringBuilder v_wheresql=new StringBuilder();
 			string[] v_show_keys=ParaDescription.ShowKeys;
 			string[] v_where_keys=ParaDescription.WhereKeys;
 			int v_i;
 			CQueryShowPara v_showpara;
 			if(v_show_keys.Length>0)
 			{
-				v_sql1.Append("select ");
+				v_showsql.Append("select ");
 				for(v_i=0;v_i<v_show_keys.Length;v_i++)
 				{
 					v_showpara=ParaDescription.GetShowPara( v_show_keys[v_i]);
-					v_sql1.Append(v_showpara.ColumName.Name +" as " + v_showpara.ShowColumName + ",");	
+					v_showsql.Append(v_showpara.ColumName.Name +" as " + v_showpara.ShowColumName + ",");	
 				}
-				v_sql1.Remove(v_sql1.Length-1,1);
-				v_sql1.Append(" from vo_CarryDetail_ToInquireTask with (nolock) ");
+				v_showsql.Remove(v_showsql.Length-1,1);
+				v_showsql.Append(" from vo_CarryDetail_ToInquireTask with (nolock) ");
 			}
 			else
 			{
-				v_sql1.Append("select * from vo_CarryDetail_ToInquireTask with (nolock) ");
+				v_showsql.Append("select * from vo_CarryDetail_ToInquireTask with (nolock) ");
 			}
 			int v_w;
 			CQueryWherePara v_wherepara;
 			if(v_where_keys.Length>0)
 			{
-				v_sql2.Append(" where " );
+				v_wheresql.Append(" where " );
 				for(v_w=0;v_w<v_where_keys.Length;v_w++)
 				{
 					v_wherepara=ParaDescription.GetWherePara( v_where_keys[v_w]);
-					v_sql2.Append(v_wherepara.ColumName.Name+ " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " '" + EscapeLiteral(v_wherepara.ColumValue) + "' and ");
+					v_wheresql.Append(v_wherepara.ColumName.Name+ " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " '" + EscapeLiteral(v_wherepara.ColumValue) + "' and ");
 				}
-				v_sql2.Remove(v_sql2.Length-4,4);
+				v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(v_sql2.Length>0)
-					v_sql2.Append(" and " + OtherWhere);
+				if(v_wheresql.Length>0)
+					v_wheresql.Append(" and " + OtherWhere);
 				else
-					v_sql2.Append(" where " + OtherWhere);
+					v_wheresql.Append(" where " + OtherWhere);
 			}
-			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_sql1.ToString() +  v_sql2.ToString()+" " + v_sort,v_connection);
+			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() +  v_wheresql.ToString()+" " + v_sort,v_connection);
 			return v_result;
 		}
 		public override System.Data.DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
@@ -735,8 +735,8 @@ namespace  PelteVio.Carry
 					v_sort+=" asc";
 				}
 			}		
-			StringBuilder v_sql1=new StringBuilder();
-			StringBuilder v_sql2=new StringBuilder();
+			StringBuilder v_showsql=new StringBuilder();
+			StringBuilder v_wheresql=new StringBuilder();
 			string[] v_show_keys=ParaDescription.ShowKeys;
 			string[] v_where_keys=ParaDescription.WhereKeys;
 			int v_i;
@@ -746,14 +746,14 @@ namespace  PelteVio.Carry
 				for(v_i=0;v_i<v_show_keys.Length;v_i++)
 				{
 					v_showpara=ParaDescription.GetShowPara( v_show_keys[v_i]);
-					v_sql1.Append(v_showpara.ColumName.Name +" as " + v_showpara.ShowColumName + ",");	
+					v_showsql.Append(v_showpara.ColumName.Name +" as " + v_showpara.ShowColumName + ",");	
 				}
-				v_sql1.Remove(v_sql1.Length-1,1);
+				v_showsql.Remove(v_showsql.Length-1,1);
 
 			}
 			else
 			{
-				v_sql1.Append("*");	
+				v_showsql.Append("*");	
 			}
 			int v_w;
 			CQueryWherePara v_wherepara;
@@ -762,18 +762,18 @@ namespace  PelteVio.Carry
 				for(v_w=0;v_w<v_where_keys.Length;v_w++)
 				{
 					v_wherepara=ParaDescription.GetWherePara( v_where_keys[v_w]);
-					v_sql2.Append(v_wherepara.ColumName.Name+ " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " '" + EscapeLiteral(v_wherepara.ColumValue) + "' and ");
+					v_wheresql.Append(v_wherepara.ColumName.Name+ " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " '" + EscapeLiteral(v_wherepara.ColumValue) + "' and ");
 				}
-				v_sql2.Remove(v_sql2.Length-4,4);
+				v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 			if( this.OtherWhere.Trim()!="")
 			{
-				if(v_sql2.Length>0)
-					v_sql2.Append(" and " + OtherWhere);
+				if(v_wheresql.Length>0)
+					v_wheresql.Append(" and " + OtherWhere);
 				else
-					v_sql2.Append(OtherWhere);
+					v_wheresql.Append(OtherWhere);
 			}
-			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run("vo_CarryDetail_ToInquireTask",v_sql2.ToString(),v_sql1.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			DataTable v_result=CSqlServerDataQueryAcess.Instance().Run("vo_CarryDetail_ToInquireTask",v_wheresql.ToString(),v_showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return v_result;
 		}
 	}

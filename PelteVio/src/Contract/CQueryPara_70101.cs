@@ -678,50 +678,50 @@ namespace PelteVio.Contract
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder _stringbuilder_1 = new StringBuilder();
-            StringBuilder _stringbuilder_2 = new StringBuilder();
+            StringBuilder _showsql = new StringBuilder();
+            StringBuilder _wheresql = new StringBuilder();
 
             string[] _showparakeylist = ParaDescription.ShowKeys;
             string[] _whereparakeylist = ParaDescription.WhereKeys;
             
             if (_showparakeylist.Length > 0)
             {
-                _stringbuilder_1.Append("select ");
+                _showsql.Append("select ");
                 for (int _cnt = 0; _cnt < _showparakeylist.Length; _cnt++)
                 {
                     CQueryShowPara _showpara = ParaDescription.GetShowPara(_showparakeylist[_cnt]);
-                    _stringbuilder_1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
+                    _showsql.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
                 }
-                _stringbuilder_1.Remove(_stringbuilder_1.Length - 1, 1);
-                _stringbuilder_1.Append(" from v_PaymentReqDetail_Join_PaymentReq with (nolock) ");
+                _showsql.Remove(_showsql.Length - 1, 1);
+                _showsql.Append(" from v_PaymentReqDetail_Join_PaymentReq with (nolock) ");
             }
             else
             {
-                _stringbuilder_1.Append("select * from v_PaymentReqDetail_Join_PaymentReq with (nolock) ");
+                _showsql.Append("select * from v_PaymentReqDetail_Join_PaymentReq with (nolock) ");
             }
             if (_whereparakeylist.Length > 0)
             {
-                _stringbuilder_2.Append(" where ");
+                _wheresql.Append(" where ");
                 for (int _cnt = 0; _cnt < _whereparakeylist.Length; _cnt++)
                 {
                     CQueryWherePara _wherepara = ParaDescription.GetWherePara(_whereparakeylist[_cnt]);
-                    _stringbuilder_2.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
+                    _wheresql.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
-                _stringbuilder_2.Remove(_stringbuilder_2.Length - 4, 4);
+                _wheresql.Remove(_wheresql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (_stringbuilder_2.Length > 0)
+                if (_wheresql.Length > 0)
                 {
-                    _stringbuilder_2.Append(" and " + this.OtherWhere);
+                    _wheresql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    _stringbuilder_2.Append(" where " + this.OtherWhere);
+                    _wheresql.Append(" where " + this.OtherWhere);
                 }
             }
 
-            DataTable _dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_stringbuilder_1.ToString() + _stringbuilder_2.ToString() + " " + v_sort, v_connection);
+            DataTable _dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(_showsql.ToString() + _wheresql.ToString() + " " + v_sort, v_connection);
             return _dt; 
         }
 
@@ -748,8 +748,8 @@ namespace PelteVio.Contract
                     v_sort = v_sort + " asc";
                 }
             }
-            StringBuilder _stringbuilder_1 = new StringBuilder();
-            StringBuilder _stringbuilder_2 = new StringBuilder();
+            StringBuilder _showsql = new StringBuilder();
+            StringBuilder _wheresql = new StringBuilder();
 
             string[] _showparakeylist = ParaDescription.ShowKeys;
             string[] _whereparakeylist = ParaDescription.WhereKeys;
@@ -759,38 +759,38 @@ namespace PelteVio.Contract
                 for (int _cnt = 0; _cnt < _showparakeylist.Length; _cnt++)
                 {
                     CQueryShowPara _showpara = ParaDescription.GetShowPara(_showparakeylist[_cnt]);
-                    _stringbuilder_1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
+                    _showsql.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
                 }
-                _stringbuilder_1.Remove(_stringbuilder_1.Length - 1, 1);
+                _showsql.Remove(_showsql.Length - 1, 1);
             }
             else
             {
-                _stringbuilder_1.Append("*");
+                _showsql.Append("*");
             }
             if (_whereparakeylist.Length > 0)
             {
                 for (int _cnt = 0; _cnt < _whereparakeylist.Length; _cnt++)
                 {
                     CQueryWherePara _wherepara = ParaDescription.GetWherePara(_whereparakeylist[_cnt]);
-                    _stringbuilder_2.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
+                    _wheresql.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
-                _stringbuilder_2.Remove(_stringbuilder_2.Length - 4, 4);
+                _wheresql.Remove(_wheresql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (_stringbuilder_2.Length > 0)
+                if (_wheresql.Length > 0)
                 {
-                    _stringbuilder_2.Append(" and " + this.OtherWhere);
+                    _wheresql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    _stringbuilder_2.Append(this.OtherWhere);
+                    _wheresql.Append(this.OtherWhere);
                 }
             }
 
             DataTable _dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("v_PaymentReqDetail_Join_PaymentReq", 
-_stringbuilder_2.ToString(),
-_stringbuilder_1.ToString(),
+_wheresql.ToString(),
+_showsql.ToString(),
 v_sort, 
 v_pagesize, 
 v_pageindex, 

@@ -425,53 +425,53 @@ namespace PelteVio.Inquire
         }
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder builder_1 = new StringBuilder();
-            StringBuilder builder_2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
 
             String[] strArr_Show = this.ParaDescription.ShowKeys;
             String[] strArr_Where = this.ParaDescription.WhereKeys;
 
             if (strArr_Show.Length > 0)
             {
-                builder_1.Append("select ");
+                showSql.Append("select ");
                 for (Int32 i = 0; i < strArr_Show.Length; i++)
                 {
                     CQueryShowPara cqsp = this.ParaDescription.GetShowPara(strArr_Show[i]);
-                    builder_1.Append(cqsp.ColumName.Name + " as " + cqsp.ShowColumName + ",");
+                    showSql.Append(cqsp.ColumName.Name + " as " + cqsp.ShowColumName + ",");
                 }
-                builder_1.Remove(builder_1.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
 
-                builder_1.Append(" from vs_Inquire_Product with (nolock) ");
+                showSql.Append(" from vs_Inquire_Product with (nolock) ");
             }
             else
             {
-                builder_1.Append("select * from vs_Inquire_Product with (nolock) ");
+                showSql.Append("select * from vs_Inquire_Product with (nolock) ");
             }
 
             if (strArr_Where.Length > 0)
             {
-                builder_2.Append(" where ");
+                whereSql.Append(" where ");
                 for (Int32 i = 0; i < strArr_Where.Length; i++)
                 {
                     CQueryWherePara cqwp = this.ParaDescription.GetWherePara(strArr_Where[i]);
-                    builder_2.Append(cqwp.ColumName.Name + " " + ConvertClass.ConvertOperationMark(cqwp.Operation) + " " + cqwp.ColumValue + " and ");
+                    whereSql.Append(cqwp.ColumName.Name + " " + ConvertClass.ConvertOperationMark(cqwp.Operation) + " " + cqwp.ColumValue + " and ");
                 }
-                builder_2.Remove(builder_2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
 
             if (OtherWhere.Trim() != "")
             {
-                if (builder_2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder_2.Append(" and " + OtherWhere);
+                    whereSql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    builder_2.Append(" where " + OtherWhere);
+                    whereSql.Append(" where " + OtherWhere);
                 }
             }
 
-            DataTable datatable_return = CSqlServerDataQueryAcess.Instance().Run(builder_1.ToString() + builder_2.ToString() + " " + v_sort, v_connection);
+            DataTable datatable_return = CSqlServerDataQueryAcess.Instance().Run(showSql.ToString() + whereSql.ToString() + " " + v_sort, v_connection);
             return datatable_return;
         }
 
@@ -500,8 +500,8 @@ namespace PelteVio.Inquire
             }
 
 
-            StringBuilder builder_1 = new StringBuilder();
-            StringBuilder builder_2 = new StringBuilder();
+            StringBuilder showSql = new StringBuilder();
+            StringBuilder whereSql = new StringBuilder();
 
             String[] strArr_Show = this.ParaDescription.ShowKeys;
             String[] strArr_Where = this.ParaDescription.WhereKeys;
@@ -511,14 +511,14 @@ namespace PelteVio.Inquire
                 for (Int32 i = 0; i < strArr_Show.Length; i++)
                 {
                     CQueryShowPara cqsp = this.ParaDescription.GetShowPara(strArr_Show[i]);
-                    builder_1.Append(cqsp.ColumName.Name + " as " + cqsp.ShowColumName + ",");
+                    showSql.Append(cqsp.ColumName.Name + " as " + cqsp.ShowColumName + ",");
                 }
-                builder_1.Remove(builder_1.Length - 1, 1);
+                showSql.Remove(showSql.Length - 1, 1);
 
             }
             else
             {
-                builder_1.Append("*");
+                showSql.Append("*");
             }
 
             if (strArr_Where.Length > 0)
@@ -526,24 +526,24 @@ namespace PelteVio.Inquire
                 for (Int32 i = 0; i < strArr_Where.Length; i++)
                 {
                     CQueryWherePara cqwp = this.ParaDescription.GetWherePara(strArr_Where[i]);
-                    builder_2.Append(cqwp.ColumName.Name + " " + ConvertClass.ConvertOperationMark(cqwp.Operation) + " " + cqwp.ColumValue + " and ");
+                    whereSql.Append(cqwp.ColumName.Name + " " + ConvertClass.ConvertOperationMark(cqwp.Operation) + " " + cqwp.ColumValue + " and ");
                 }
-                builder_2.Remove(builder_2.Length - 4, 4);
+                whereSql.Remove(whereSql.Length - 4, 4);
             }
 
             if (OtherWhere.Trim() != "")
             {
-                if (builder_2.Length > 0)
+                if (whereSql.Length > 0)
                 {
-                    builder_2.Append(" and " + OtherWhere);
+                    whereSql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    builder_2.Append(OtherWhere);
+                    whereSql.Append(OtherWhere);
                 }
             }
 
-            DataTable datatable_return = CSqlServerDataQueryAcess.Instance().Run("vs_Inquire_Product", builder_2.ToString(), builder_1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable datatable_return = CSqlServerDataQueryAcess.Instance().Run("vs_Inquire_Product", whereSql.ToString(), showSql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return datatable_return;
         }
     }

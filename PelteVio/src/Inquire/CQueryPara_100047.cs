@@ -453,49 +453,49 @@ namespace PelteVio.Inquire
 
 		public override DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection)
 		{
-			System.Text.StringBuilder v_sb = new System.Text.StringBuilder();
-			System.Text.StringBuilder v_sb2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_showsql = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_wheresql = new System.Text.StringBuilder();
 			this.ParaDescription.CheckHavingShowColumn(new CQueryShowPara[]{CQueryShowPara.Instance(new CTableColumn("ID","","Int",1)),CQueryShowPara.Instance(new CTableColumn("ProductID","","Int",2)),CQueryShowPara.Instance(new CTableColumn("SpecID","","Int",3)),CQueryShowPara.Instance(new CTableColumn("PriceType","","VarChar",4)),CQueryShowPara.Instance(new CTableColumn("MoneyType","DictCurrency","Int",5)),CQueryShowPara.Instance(new CTableColumn("Memo","","VarChar",6)),CQueryShowPara.Instance(new CTableColumn("MinOrderQty","","Decimal",7)),CQueryShowPara.Instance(new CTableColumn("ProviderPrice","","Decimal",8)),CQueryShowPara.Instance(new CTableColumn("CheckMoneyType","DictCurrency","Int",9)),CQueryShowPara.Instance(new CTableColumn("CheckPrice","","Decimal",10)),CQueryShowPara.Instance(new CTableColumn("IsDefault","DictBoolean","Char",11)),CQueryShowPara.Instance(new CTableColumn("ReturnApproveStatus","DictInqRetApprove","Int",12)),CQueryShowPara.Instance(new CTableColumn("GoodsUnit","DictNumUnt","VarChar",13)),CQueryShowPara.Instance(new CTableColumn("GoodsCode","","VarChar",14)),CQueryShowPara.Instance(new CTableColumn("SpecNo","","VarChar",15)),CQueryShowPara.Instance(new CTableColumn("CustGoodsCode","","VarChar",16)),CQueryShowPara.Instance(new CTableColumn("GoodsCName","","VarChar",17)),CQueryShowPara.Instance(new CTableColumn("GoodsEName","","VarChar",18)),CQueryShowPara.Instance(new CTableColumn("GoodsCDesc","","VarChar",19)),CQueryShowPara.Instance(new CTableColumn("GoodsEDesc","","VarChar",20)),CQueryShowPara.Instance(new CTableColumn("GoodsSpec","","VarChar",21)),CQueryShowPara.Instance(new CTableColumn("RecGuid","","Char",22)),CQueryShowPara.Instance(new CTableColumn("SpecGuid","","Char",23)),CQueryShowPara.Instance(new CTableColumn("ProviderName","","VarChar",24)),CQueryShowPara.Instance(new CTableColumn("ProviderID","","Int",25)),CQueryShowPara.Instance(new CTableColumn("ReturnDate","","DateTime",26)),CQueryShowPara.Instance(new CTableColumn("OpCode","","VarChar",27)),CQueryShowPara.Instance(new CTableColumn("OpName","","VarChar",28)),CQueryShowPara.Instance(new CTableColumn("TaskInquireID","","Int",29)),CQueryShowPara.Instance(new CTableColumn("SourceID","","Int",30)),CQueryShowPara.Instance(new CTableColumn("InquireDate","","DateTime",31)),CQueryShowPara.Instance(new CTableColumn("InquireNo","","VarChar",32)),CQueryShowPara.Instance(new CTableColumn("SortID","","Int",33)),CQueryShowPara.Instance(new CTableColumn("InquireID","","Int",34)),CQueryShowPara.Instance(new CTableColumn("InquireType","","Int",35)),CQueryShowPara.Instance(new CTableColumn("bImported","","Char",36))});
 
 			string[] v_showkeys=ParaDescription.ShowKeys;
 			string[] v_wherekeys=ParaDescription.WhereKeys;
 			if (v_showkeys.Length > 0)
 			{
-				v_sb.Append("select ");
+				v_showsql.Append("select ");
 				for (int i=0;i < v_showkeys.Length;i++)
 				{
 					CQueryShowPara sp=ParaDescription.GetShowPara(v_showkeys[i]);
-					v_sb.Append(sp.ColumName.Name+" as "+sp.ShowColumName+",");
+					v_showsql.Append(sp.ColumName.Name+" as "+sp.ShowColumName+",");
 				}
-				v_sb.Remove(v_sb.Length-1,1);
-				v_sb.Append(" from vo_InquireInfo_ToQuote with (nolock) ");
+				v_showsql.Remove(v_showsql.Length-1,1);
+				v_showsql.Append(" from vo_InquireInfo_ToQuote with (nolock) ");
 			}
 			else
 			{
-				v_sb.Append("select * from vo_InquireInfo_ToQuote with (nolock) ");
+				v_showsql.Append("select * from vo_InquireInfo_ToQuote with (nolock) ");
 			}
 			if (v_wherekeys.Length > 0)
 			{
-				v_sb2.Append(" where ");
+				v_wheresql.Append(" where ");
 				for (int i=0;i < v_wherekeys.Length;i++)
 				{
 					CQueryWherePara sp=ParaDescription.GetWherePara(v_wherekeys[i]);
-					v_sb2.Append(sp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(sp.Operation)+" "+sp.ColumValue+" and ");
+					v_wheresql.Append(sp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(sp.Operation)+" "+sp.ColumValue+" and ");
 				}
-				v_sb2.Remove(v_sb2.Length-4,4);
+				v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 			if (base.OtherWhere.Trim() != "")
 			{
-				if (v_sb2.Length > 0)
+				if (v_wheresql.Length > 0)
 				{
-					v_sb2.Append(" and "+OtherWhere);
+					v_wheresql.Append(" and "+OtherWhere);
 				}
 				else
 				{
-					v_sb2.Append(" where "+OtherWhere);
+					v_wheresql.Append(" where "+OtherWhere);
 				}
 			}
-			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run(v_sb.ToString()+v_sb2.ToString()+" "+v_sort,v_connection);
+			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString()+v_wheresql.ToString()+" "+v_sort,v_connection);
 			return c_table;
 		}
 
@@ -518,8 +518,8 @@ namespace PelteVio.Inquire
 				else
 					v_sort+=" asc";
 			}
-			System.Text.StringBuilder v_sb = new System.Text.StringBuilder();
-			System.Text.StringBuilder v_sb2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_showsql = new System.Text.StringBuilder();
+			System.Text.StringBuilder v_wheresql = new System.Text.StringBuilder();
 			string[] v_showkeys=ParaDescription.ShowKeys;
 			string[] v_wherekeys=ParaDescription.WhereKeys;
 			if (v_showkeys.Length > 0)
@@ -527,35 +527,35 @@ namespace PelteVio.Inquire
 				for (int i=0;i < v_showkeys.Length;i++)
 				{
 					CQueryShowPara sp=ParaDescription.GetShowPara(v_showkeys[i]);
-					v_sb.Append(sp.ColumName.Name+" as "+sp.ShowColumName+",");
+					v_showsql.Append(sp.ColumName.Name+" as "+sp.ShowColumName+",");
 				}
-				v_sb.Remove(v_sb.Length-1,1);
+				v_showsql.Remove(v_showsql.Length-1,1);
 			}
 			else
 			{
-				v_sb.Append("*");
+				v_showsql.Append("*");
 			}
 			if (v_wherekeys.Length > 0)
 			{
 				for (int i=0;i < v_wherekeys.Length;i++)
 				{
 					CQueryWherePara sp=ParaDescription.GetWherePara(v_wherekeys[i]);
-					v_sb2.Append(sp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(sp.Operation)+" "+sp.ColumValue+" and ");
+					v_wheresql.Append(sp.ColumName.Name+" "+ConvertClass.ConvertOperationMark(sp.Operation)+" "+sp.ColumValue+" and ");
 				}
-				v_sb2.Remove(v_sb2.Length-4,4);
+				v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 			if (base.OtherWhere.Trim() != "")
 			{
-				if (v_sb2.Length > 0)
+				if (v_wheresql.Length > 0)
 				{
-					v_sb2.Append(" and "+OtherWhere);
+					v_wheresql.Append(" and "+OtherWhere);
 				}
 				else
 				{
-					v_sb2.Append(OtherWhere);
+					v_wheresql.Append(OtherWhere);
 				}
 			}
-			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run("vo_InquireInfo_ToQuote",v_sb2.ToString(),v_sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			DataTable c_table=CSqlServerDataQueryAcess.Instance().Run("vo_InquireInfo_ToQuote",v_wheresql.ToString(),v_showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return c_table;
 		}
 	}

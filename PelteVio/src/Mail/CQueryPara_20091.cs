@@ -200,53 +200,53 @@ public override DataTable Query(string v_sort)
 /// <returns>返回表scm.dbo.emailatta数据集表</returns>
 public override DataTable Query(string v_sort,SqlConnection v_connection)
 {
-	StringBuilder tmpsb1=new StringBuilder();
-	StringBuilder tmpsb2=new StringBuilder();
+	StringBuilder showsql=new StringBuilder();
+	StringBuilder wheresql=new StringBuilder();
 	string[] showkeys=ParaDescription.ShowKeys;
 	string[] wherekeys=ParaDescription.WhereKeys;
 	int i;
 	if(showkeys.Length>0)
 	{
-		tmpsb1.Append("select ");
+		showsql.Append("select ");
 
 		for(i=0;i<showkeys.Length;i++)
 		{
 			CQueryShowPara tmppara=ParaDescription.GetShowPara(showkeys[i]);
-			tmpsb1.Append(tmppara.ColumName.Name+" as "+tmppara.ShowColumName+",");
+			showsql.Append(tmppara.ColumName.Name+" as "+tmppara.ShowColumName+",");
 		}
-		tmpsb1.Remove(tmpsb1.Length-1,1);
-		tmpsb1.Append(" from vEmailAtta with (nolock) ");
+		showsql.Remove(showsql.Length-1,1);
+		showsql.Append(" from vEmailAtta with (nolock) ");
 	
 	}
 	else
 	{
-		tmpsb1.Append("select * from vEmailAtta with (nolock) ");
+		showsql.Append("select * from vEmailAtta with (nolock) ");
 	};
 
 	if(wherekeys.Length>0)
 	{
-		tmpsb2.Append(" where ");
+		wheresql.Append(" where ");
 		for(i=0;i<wherekeys.Length;i++)
 		{
 			CQueryWherePara tmppara=ParaDescription.GetWherePara(wherekeys[i]);
-			tmpsb2.Append(tmppara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmppara.Operation)+" "+tmppara.ColumValue+" and ");
+			wheresql.Append(tmppara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmppara.Operation)+" "+tmppara.ColumValue+" and ");
 		}
-		tmpsb2.Remove(tmpsb2.Length-4,4);
+		wheresql.Remove(wheresql.Length-4,4);
 	}
 
 	if(this.OtherWhere.Trim()!="")
 	{
-		if(tmpsb2.Length>0)
+		if(wheresql.Length>0)
 		{
-			tmpsb2.Append(" and "+this.OtherWhere);
+			wheresql.Append(" and "+this.OtherWhere);
 		}
 		else
 		{
-			tmpsb2.Append(" where "+this.OtherWhere);
+			wheresql.Append(" where "+this.OtherWhere);
 		}
 	}
 
-	DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(tmpsb1.ToString()+tmpsb2.ToString()+" "+v_sort,v_connection);
+	DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(showsql.ToString()+wheresql.ToString()+" "+v_sort,v_connection);
 	return dt;
 }
 
@@ -296,8 +296,8 @@ public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,Ord
 		}
 	}
 	
-	StringBuilder tmpsb1=new StringBuilder();
-	StringBuilder tmpsb2=new StringBuilder();
+	StringBuilder showsql=new StringBuilder();
+	StringBuilder wheresql=new StringBuilder();
 	string[] showkeys=ParaDescription.ShowKeys;
 	string[] wherekeys=ParaDescription.WhereKeys;
 	int i;
@@ -306,13 +306,13 @@ public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,Ord
 		for(i=0;i<showkeys.Length;i++)
 		{
 			CQueryShowPara tmppara=ParaDescription.GetShowPara(showkeys[i]);
-			tmpsb1.Append(tmppara.ColumName.Name+" as "+tmppara.ShowColumName+",");
+			showsql.Append(tmppara.ColumName.Name+" as "+tmppara.ShowColumName+",");
 		}
-		tmpsb1.Remove(tmpsb1.Length-1,1);
+		showsql.Remove(showsql.Length-1,1);
 	}
 	else
 	{
-		tmpsb1.Append("*");
+		showsql.Append("*");
 	}
 
 	if(wherekeys.Length>0)
@@ -320,24 +320,24 @@ public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,Ord
 		for(i=0;i<wherekeys.Length;i++)
 		{
 			CQueryWherePara tmppara=ParaDescription.GetWherePara(wherekeys[i]);
-			tmpsb2.Append(tmppara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmppara.Operation)+" "+tmppara.ColumValue+" and ");
+			wheresql.Append(tmppara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(tmppara.Operation)+" "+tmppara.ColumValue+" and ");
 		}
-		tmpsb2.Remove(tmpsb2.Length-4,4);
+		wheresql.Remove(wheresql.Length-4,4);
 	}
 
 	if(this.OtherWhere.Trim()!="")
 	{
-		if(tmpsb2.Length>0)
+		if(wheresql.Length>0)
 		{
-			tmpsb2.Append(" and "+this.OtherWhere);
+			wheresql.Append(" and "+this.OtherWhere);
 		}
 		else
 		{
-			tmpsb2.Append(this.OtherWhere);
+			wheresql.Append(this.OtherWhere);
 		}
 	}
 	
-	DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vEmailAtta",tmpsb2.ToString(),tmpsb1.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+	DataTable dt=DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vEmailAtta",wheresql.ToString(),showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 	return dt;
 }
 }

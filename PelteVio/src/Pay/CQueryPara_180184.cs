@@ -148,47 +148,47 @@ namespace PelteVio.Pay
         }
         public override System.Data.DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            System.Text.StringBuilder _stringbuilder1 = new System.Text.StringBuilder();
-            System.Text.StringBuilder _stringbuilder2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder _showsql = new System.Text.StringBuilder();
+            System.Text.StringBuilder _wheresql = new System.Text.StringBuilder();
             string[] _showkeys = ParaDescription.ShowKeys;
             string[] _wherekeys = ParaDescription.WhereKeys;
             if (_showkeys.Length > 0)
             {
-                _stringbuilder1.Append("select ");
+                _showsql.Append("select ");
                 for (int i = 0; i < _showkeys.Length; i++)
                 {
                     CQueryShowPara _showpara = ParaDescription.GetShowPara(_showkeys[i]);
-                    _stringbuilder1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
+                    _showsql.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
                 }
-                _stringbuilder1.Remove(_stringbuilder1.Length - 1, 1);
-                _stringbuilder1.Append(" from vb_Payable_PayIn with (nolock) ");
+                _showsql.Remove(_showsql.Length - 1, 1);
+                _showsql.Append(" from vb_Payable_PayIn with (nolock) ");
             }
             else
             {
-                _stringbuilder1.Append("select * from vb_Payable_PayIn with (nolock) ");
+                _showsql.Append("select * from vb_Payable_PayIn with (nolock) ");
             }
             if (_wherekeys.Length > 0)
             {
-                _stringbuilder2.Append(" where ");
+                _wheresql.Append(" where ");
                 for (int i = 0; i < _wherekeys.Length; i++)
                 {
                     CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
-                    _stringbuilder2.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
+                    _wheresql.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
-                _stringbuilder2.Remove(_stringbuilder2.Length - 4, 4);
+                _wheresql.Remove(_wheresql.Length - 4, 4);
             }
             if (this.OtherWhere.Trim() != "")
             {
-                if (_stringbuilder2.Length > 0)
+                if (_wheresql.Length > 0)
                 {
-                    _stringbuilder2.Append(" and " + this.OtherWhere);
+                    _wheresql.Append(" and " + this.OtherWhere);
                 }
                 else
                 {
-                    _stringbuilder2.Append(" where " + this.OtherWhere);
+                    _wheresql.Append(" where " + this.OtherWhere);
                 }
             }
-            System.Data.DataTable _datatable = CSqlServerDataQueryAcess.Instance().Run(_stringbuilder1.ToString() + _stringbuilder2.ToString() + " " + v_sort, v_connection);
+            System.Data.DataTable _datatable = CSqlServerDataQueryAcess.Instance().Run(_showsql.ToString() + _wheresql.ToString() + " " + v_sort, v_connection);
             return _datatable;
         }
         public override System.Data.DataTable Query(int v_pagesize, int v_pageindex, string v_sort, OrderDirection v_orderdirection, out int o_allrecord_cnt)
@@ -213,8 +213,8 @@ namespace PelteVio.Pay
                     v_sort = v_sort + " asc";
                 }
             }
-            System.Text.StringBuilder _stringbuilder1 = new System.Text.StringBuilder();
-            System.Text.StringBuilder _stringbuilder2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder _showsql = new System.Text.StringBuilder();
+            System.Text.StringBuilder _wheresql = new System.Text.StringBuilder();
             string[] _showkeys = ParaDescription.ShowKeys;
             string[] _wherekeys = ParaDescription.WhereKeys;
             if (_showkeys.Length > 0)
@@ -222,35 +222,35 @@ namespace PelteVio.Pay
                 for (int i = 0; i < _showkeys.Length; i++)
                 {
                     CQueryShowPara _showpara = ParaDescription.GetShowPara(_showkeys[i]);
-                    _stringbuilder1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName+",");
+                    _showsql.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName+",");
                 }
-                _stringbuilder1.Remove(_stringbuilder1.Length - 1, 1);
+                _showsql.Remove(_showsql.Length - 1, 1);
             }
             else
             {
-                _stringbuilder1.Append("*");
+                _showsql.Append("*");
             }
             if (_wherekeys.Length > 0)
             {
                 for (int i = 0; i < _wherekeys.Length; i++)
                 {
                     CQueryWherePara _wherepara = ParaDescription.GetWherePara(_wherekeys[i]);
-                    _stringbuilder2.Append(_wherepara.ColumName.Name + " "+ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
+                    _wheresql.Append(_wherepara.ColumName.Name + " "+ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
-                _stringbuilder2.Remove(_stringbuilder2.Length - 4, 4);
+                _wheresql.Remove(_wheresql.Length - 4, 4);
             }
             if(this.OtherWhere.Trim()!="")
             {
-                if(_stringbuilder2.Length>0)
+                if(_wheresql.Length>0)
                 {
-                    _stringbuilder2.Append(" and "+this.OtherWhere);
+                    _wheresql.Append(" and "+this.OtherWhere);
                 }
                 else
                 {
-                    _stringbuilder2.Append(this.OtherWhere);
+                    _wheresql.Append(this.OtherWhere);
                 }
             }
-            System.Data.DataTable _datatable = CSqlServerDataQueryAcess.Instance().Run("vb_Payable_PayIn", _stringbuilder2.ToString(), _stringbuilder1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            System.Data.DataTable _datatable = CSqlServerDataQueryAcess.Instance().Run("vb_Payable_PayIn", _wheresql.ToString(), _showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return _datatable;
         }
     }

@@ -648,14 +648,14 @@ namespace PelteVio.Produce
         {
              StringBuilder sb = new StringBuilder();
              StringBuilder sb_Constraint = new StringBuilder();
-             string[] s_key = ParaDescription.ShowKeys;
-             string[] s_key2 = ParaDescription.WhereKeys;
-             if (s_key.Length > 0)
+             string[] s_showkeys = ParaDescription.ShowKeys;
+             string[] s_wherekeys = ParaDescription.WhereKeys;
+             if (s_showkeys.Length > 0)
              {
                 sb.Append("select ");
-                for (int i = 0; i < s_key.Length; i++)
+                for (int i = 0; i < s_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(s_key[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(s_showkeys[i]);
                     sb.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 sb.Remove(sb.Length - 1, 1);
@@ -666,12 +666,12 @@ namespace PelteVio.Produce
                 sb.Append("select * from V_ProduceProduct_Info with (nolock) ");
              }
                    
-             if (s_key2.Length > 0)
+             if (s_wherekeys.Length > 0)
              {
                 sb_Constraint.Append(" where ");
-                for (int i = 0; i < s_key2.Length; i++)
+                for (int i = 0; i < s_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(s_key2[i]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(s_wherekeys[i]);
                     sb_Constraint.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 sb_Constraint.Remove(sb_Constraint.Length - 4, 4);
@@ -734,13 +734,13 @@ namespace PelteVio.Produce
             }
              StringBuilder sb = new StringBuilder();
              StringBuilder sb_Constraint = new StringBuilder();
-             string[] s_key = ParaDescription.ShowKeys;
-             string[] s_key2 = ParaDescription.WhereKeys;
-             if (s_key.Length > 0)
+             string[] s_showkeys = ParaDescription.ShowKeys;
+             string[] s_wherekeys = ParaDescription.WhereKeys;
+             if (s_showkeys.Length > 0)
              {
-                for (int i = 0; i < s_key.Length; i++)
+                for (int i = 0; i < s_showkeys.Length; i++)
                 {
-                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(s_key[i]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(s_showkeys[i]);
                     sb.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
                 sb.Remove(sb.Length - 1, 1);
@@ -749,11 +749,11 @@ namespace PelteVio.Produce
              {
                 sb.Append("*");
              }         
-             if (s_key2.Length > 0)
+             if (s_wherekeys.Length > 0)
              {                
-                for (int i = 0; i < s_key2.Length; i++)
+                for (int i = 0; i < s_wherekeys.Length; i++)
                 {
-                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(s_key2[i]);
+                    CQueryWherePara v_wherepara = ParaDescription.GetWherePara(s_wherekeys[i]);
                     sb_Constraint.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
                 sb_Constraint.Remove(sb_Constraint.Length - 4, 4);

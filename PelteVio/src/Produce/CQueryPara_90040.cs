@@ -215,8 +215,8 @@ namespace PelteVio.Produce
 		public override DataTable Query(string v_sort,SqlConnection v_connection)
 		{
 
-			StringBuilder v_sb1 = new StringBuilder();
-			StringBuilder v_sb2 = new StringBuilder();
+			StringBuilder v_showsql = new StringBuilder();
+			StringBuilder v_wheresql = new StringBuilder();
 
 			//查询显示列
 			string[] v_showkey = this.ParaDescription.ShowKeys ;
@@ -224,53 +224,53 @@ namespace PelteVio.Produce
 	
 			if (v_showkey.Length>0)
 			{
-				v_sb1.Append("select ");
+				v_showsql.Append("select ");
 	
 				for (int v_i=0;v_i<v_showkey.Length;v_i++)
 				{
 					CQueryShowPara v_colum = this.ParaDescription.GetShowPara(v_showkey[v_i]);
 
-					v_sb1.Append(v_colum.ColumName.Name + " as " + v_colum.ShowColumName + ",");
+					v_showsql.Append(v_colum.ColumName.Name + " as " + v_colum.ShowColumName + ",");
 				}
 
-				v_sb1.Remove(v_sb1.Length-1,1);
+				v_showsql.Remove(v_showsql.Length-1,1);
 
-				v_sb1.Append(" from Process_Mode with (nolock) ");
+				v_showsql.Append(" from Process_Mode with (nolock) ");
 			}
 			else
 			{
-				v_sb1.Append("select * from Process_Mode with (nolock) ");
+				v_showsql.Append("select * from Process_Mode with (nolock) ");
 			}
 
 			//查询显示条件
 			
 			if (v_wherekey.Length>0)
 			{
-				v_sb2.Append(" where ");
+				v_wheresql.Append(" where ");
 	
 				for (int v_i=0;v_i<v_wherekey.Length;v_i++)
 				{
 					CQueryWherePara v_colum = this.ParaDescription.GetWherePara(v_wherekey[v_i]);
 
-					v_sb2.Append(v_colum.ColumName.Name + " " +  ConvertClass.ConvertOperationMark(v_colum.Operation) +" " +  v_colum.ColumValue + " and " );
+					v_wheresql.Append(v_colum.ColumName.Name + " " +  ConvertClass.ConvertOperationMark(v_colum.Operation) +" " +  v_colum.ColumValue + " and " );
 				}
 				
-					v_sb2.Remove(v_sb2.Length-4,4);
+					v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(v_sb2.Length>0)
+				if(v_wheresql.Length>0)
 				{
-					v_sb2.Append(" and "+this.OtherWhere);
+					v_wheresql.Append(" and "+this.OtherWhere);
 				}
 				else
 				{
-					v_sb2.Append(" where "+this.OtherWhere);
+					v_wheresql.Append(" where "+this.OtherWhere);
 				}
 			}
 			
-			DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_sb1.ToString() + v_sb2.ToString() + " " + v_sort,v_connection);
+			DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString() + " " + v_sort,v_connection);
 
 			return v_dt;
 		}
@@ -327,8 +327,8 @@ namespace PelteVio.Produce
 				}
 			}
 
-			StringBuilder v_sb1 = new StringBuilder();
-			StringBuilder v_sb2 = new StringBuilder();
+			StringBuilder v_showsql = new StringBuilder();
+			StringBuilder v_wheresql = new StringBuilder();
 
 			//查询显示列
 			string[] v_showkey = this.ParaDescription.ShowKeys ;
@@ -341,15 +341,15 @@ namespace PelteVio.Produce
 				{
 					CQueryShowPara v_colum = this.ParaDescription.GetShowPara(v_showkey[v_i]);
 
-					v_sb1.Append(v_colum.ColumName.Name + " as " + v_colum.ShowColumName + ",");
+					v_showsql.Append(v_colum.ColumName.Name + " as " + v_colum.ShowColumName + ",");
 				}
 
-				v_sb1.Remove(v_sb1.Length-1,1);
+				v_showsql.Remove(v_showsql.Length-1,1);
 
 			}
 			else 
 			{
-				v_sb1.Append("*");
+				v_showsql.Append("*");
 			}
 			//查询显示条件
 			
@@ -360,25 +360,25 @@ namespace PelteVio.Produce
 				{
 					CQueryWherePara v_colum = this.ParaDescription.GetWherePara(v_wherekey[v_i]);
 
-					v_sb2.Append(v_colum.ColumName.Name + " " +  ConvertClass.ConvertOperationMark(v_colum.Operation) +" " +  v_colum.ColumValue + " and " );
+					v_wheresql.Append(v_colum.ColumName.Name + " " +  ConvertClass.ConvertOperationMark(v_colum.Operation) +" " +  v_colum.ColumValue + " and " );
 				}
 				
-					v_sb2.Remove(v_sb2.Length-4,4);
+					v_wheresql.Remove(v_wheresql.Length-4,4);
 			}
 
 			if(this.OtherWhere.Trim()!="")
 			{
-				if(v_sb2.Length>0)
+				if(v_wheresql.Length>0)
 				{
-					v_sb2.Append(" and "+this.OtherWhere);
+					v_wheresql.Append(" and "+this.OtherWhere);
 				}
 				else
 				{
-					v_sb2.Append(this.OtherWhere);
+					v_wheresql.Append(this.OtherWhere);
 				}
 			}
 
-			DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run("Process_Mode",v_sb2.ToString(),v_sb1.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			DataTable v_dt = CSqlServerDataQueryAcess.Instance().Run("Process_Mode",v_wheresql.ToString(),v_showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
 			return v_dt;
 		}

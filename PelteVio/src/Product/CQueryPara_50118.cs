@@ -107,43 +107,43 @@ namespace PelteVio.Product
         /// <param name="v_connection">连接</param>
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder v_builer = new StringBuilder();
-            StringBuilder v_builer_1 = new StringBuilder();
+            StringBuilder v_showsql = new StringBuilder();
+            StringBuilder v_wheresql = new StringBuilder();
             string[] v_showkeys = ParaDescription.ShowKeys;
             string[] v_wherekeys = ParaDescription.WhereKeys;
             if (v_showkeys.Length > 0)
             {
-                v_builer.Append("select ");
+                v_showsql.Append("select ");
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
                     CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
-                    v_builer.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
+                    v_showsql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
-                v_builer.Remove(v_builer.Length - 1, 1);
-                v_builer.Append(" from v_Product_Supply_Link with (nolock) ");
+                v_showsql.Remove(v_showsql.Length - 1, 1);
+                v_showsql.Append(" from v_Product_Supply_Link with (nolock) ");
             }
             else
             {
-                v_builer.Append("select * from v_Product_Supply_Link with (nolock) ");
+                v_showsql.Append("select * from v_Product_Supply_Link with (nolock) ");
             }
             if (v_wherekeys.Length > 0)
             {
-                v_builer_1.Append(" where ");
+                v_wheresql.Append(" where ");
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
                     CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
-                    v_builer_1.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
+                    v_wheresql.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
-                v_builer_1.Remove(v_builer_1.Length - 4, 4);
+                v_wheresql.Remove(v_wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (v_builer_1.Length > 0)
-                    v_builer_1.Append(" and " + OtherWhere);
+                if (v_wheresql.Length > 0)
+                    v_wheresql.Append(" and " + OtherWhere);
                 else
-                    v_builer_1.Append(" where " + OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
             }
-            DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run(v_builer.ToString() + v_builer_1.ToString() + " " + v_sort, v_connection);
+            DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString() + " " + v_sort, v_connection);
             return v_datatable;
         }
         /// <param name="v_pagesize">每页显示记录数</param>
@@ -180,8 +180,8 @@ namespace PelteVio.Product
                 }
             }
 
-            StringBuilder v_builer = new StringBuilder();
-            StringBuilder v_builer_1 = new StringBuilder();
+            StringBuilder v_showsql = new StringBuilder();
+            StringBuilder v_wheresql = new StringBuilder();
             string[] v_showkeys = ParaDescription.ShowKeys;
             string[] v_wherekeys = ParaDescription.WhereKeys;
             if (v_showkeys.Length > 0)
@@ -189,31 +189,31 @@ namespace PelteVio.Product
                 for (int i = 0; i < v_showkeys.Length; i++)
                 {
                     CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[i]);
-                    v_builer.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
+                    v_showsql.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
                 }
-                v_builer.Remove(v_builer.Length - 1, 1);
+                v_showsql.Remove(v_showsql.Length - 1, 1);
             }
             else
             {
-                v_builer.Append("*");
+                v_showsql.Append("*");
             }
             if (v_wherekeys.Length > 0)
             {
                 for (int i = 0; i < v_wherekeys.Length; i++)
                 {
                     CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[i]);
-                    v_builer_1.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
+                    v_wheresql.Append(v_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_wherepara.Operation) + " " + v_wherepara.ColumValue + " and ");
                 }
-                v_builer_1.Remove(v_builer_1.Length - 4, 4);
+                v_wheresql.Remove(v_wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (v_builer_1.Length > 0)
-                    v_builer_1.Append(" and " + OtherWhere);
+                if (v_wheresql.Length > 0)
+                    v_wheresql.Append(" and " + OtherWhere);
                 else
-                    v_builer_1.Append(OtherWhere);
+                    v_wheresql.Append(OtherWhere);
             }
-            DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run("v_Product_Supply_Link", v_builer_1.ToString(), v_builer.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable v_datatable = CSqlServerDataQueryAcess.Instance().Run("v_Product_Supply_Link", v_wheresql.ToString(), v_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return v_datatable;
         }
     }

@@ -441,8 +441,8 @@ namespace PelteVio.Quoted
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder _sqlpart1 = new StringBuilder();
-            StringBuilder _sqlpart2 = new StringBuilder();
+            StringBuilder _showsql = new StringBuilder();
+            StringBuilder _wheresql = new StringBuilder();
 
             string[] _arrayshows = ParaDescription.ShowKeys;
             string[] _arraywhere = ParaDescription.WhereKeys;
@@ -452,44 +452,44 @@ namespace PelteVio.Quoted
 
             if (_arrayshows.Length > 0)
             {
-                _sqlpart1.Append("select ");
+                _showsql.Append("select ");
                 for (_i = 0; _i < _arrayshows.Length; _i++)
                 {
                     _showpara = ParaDescription.GetShowPara(_arrayshows[_i]);
-                    _sqlpart1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
+                    _showsql.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
                 }
-                _sqlpart1.Remove(_sqlpart1.Length - 1, 1);
-                _sqlpart1.Append(" from vs_Sample with (nolock) ");
+                _showsql.Remove(_showsql.Length - 1, 1);
+                _showsql.Append(" from vs_Sample with (nolock) ");
             }
             else
             {
-                _sqlpart1.Append("select * from vs_Sample with (nolock) ");
+                _showsql.Append("select * from vs_Sample with (nolock) ");
             }
             int _j;
             CQueryWherePara _wherepara;
             if (_arraywhere.Length > 0)
             {
-                _sqlpart2.Append(" where ");
+                _wheresql.Append(" where ");
                 for (_j = 0; _j < _arraywhere.Length; _j++)
                 {
                     _wherepara = ParaDescription.GetWherePara(_arraywhere[_j]);
-                    _sqlpart2.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
+                    _wheresql.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
-                _sqlpart2.Remove(_sqlpart2.Length - 4, 4);
+                _wheresql.Remove(_wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (_sqlpart2.Length > 0)
+                if (_wheresql.Length > 0)
                 {
-                    _sqlpart2.Append(" and " + OtherWhere);
+                    _wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    _sqlpart2.Append(" where " + OtherWhere);
+                    _wheresql.Append(" where " + OtherWhere);
                 }
             }
 
-            DataTable _table = CSqlServerDataQueryAcess.Instance().Run(_sqlpart1.ToString() + _sqlpart2.ToString() + " " + v_sort, v_connection);
+            DataTable _table = CSqlServerDataQueryAcess.Instance().Run(_showsql.ToString() + _wheresql.ToString() + " " + v_sort, v_connection);
             return _table;
         }
 
@@ -517,8 +517,8 @@ namespace PelteVio.Quoted
                     break;
             }
 
-            StringBuilder _sqlpart1 = new StringBuilder();
-            StringBuilder _sqlpart2 = new StringBuilder();
+            StringBuilder _showsql = new StringBuilder();
+            StringBuilder _wheresql = new StringBuilder();
 
             string[] _arrayshows = ParaDescription.ShowKeys;
             string[] _arraywhere = ParaDescription.WhereKeys;
@@ -531,13 +531,13 @@ namespace PelteVio.Quoted
                 for (_i = 0; _i < _arrayshows.Length; _i++)
                 {
                     _showpara = ParaDescription.GetShowPara(_arrayshows[_i]);
-                    _sqlpart1.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
+                    _showsql.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");
                 }
-                _sqlpart1.Remove(_sqlpart1.Length - 1, 1);
+                _showsql.Remove(_showsql.Length - 1, 1);
             }
             else
             {
-                _sqlpart1.Append("*");
+                _showsql.Append("*");
             }
             int _j = 0;
             CQueryWherePara _wherepara;
@@ -546,24 +546,24 @@ namespace PelteVio.Quoted
                 for (_j = 0; _j < _arraywhere.Length; _j++)
                 {
                     _wherepara = ParaDescription.GetWherePara(_arraywhere[_j]);
-                    _sqlpart2.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
+                    _wheresql.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
                 }
-                _sqlpart2.Remove(_sqlpart2.Length - 4, 4);
+                _wheresql.Remove(_wheresql.Length - 4, 4);
             }
 
             if (OtherWhere.Trim() != "")
             {
-                if (_sqlpart2.Length > 0)
+                if (_wheresql.Length > 0)
                 {
-                    _sqlpart2.Append(" and " + OtherWhere);
+                    _wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    _sqlpart2.Append(OtherWhere);
+                    _wheresql.Append(OtherWhere);
                 }
             }
 
-            DataTable _table = CSqlServerDataQueryAcess.Instance().Run("vs_Sample", _sqlpart2.ToString(), _sqlpart1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable _table = CSqlServerDataQueryAcess.Instance().Run("vs_Sample", _wheresql.ToString(), _showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return _table;
 
 

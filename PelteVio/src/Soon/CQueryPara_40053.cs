@@ -791,55 +791,55 @@ namespace PelteVio.Soon
         /// <returns>查询结果集</returns>
         public override System.Data.DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection)
         {            
-            StringBuilder strsql = new StringBuilder();
-            StringBuilder strsql2 = new StringBuilder();
+            StringBuilder n_showsql = new StringBuilder();
+            StringBuilder n_wheresql = new StringBuilder();
 
             string[] n_showkeys = ParaDescription.ShowKeys;
             string[] n_wherekeys = ParaDescription.WhereKeys;
 
             if (n_showkeys.Length > 0)
             {               
-                strsql.Append("select ");
+                n_showsql.Append("select ");
                 for(int i = 0;i < n_showkeys.Length;i++)
                 {
                     CQueryShowPara n_showpara = ParaDescription.GetShowPara(n_showkeys[i]);
-                    strsql.Append(n_showpara.ColumName.Name + " as " + n_showpara.ShowColumName + ",");
+                    n_showsql.Append(n_showpara.ColumName.Name + " as " + n_showpara.ShowColumName + ",");
                 }
-                strsql.Remove(strsql.Length - 1,1);
-                strsql.Append(" from vo_Contract with (nolock) ");
+                n_showsql.Remove(n_showsql.Length - 1,1);
+                n_showsql.Append(" from vo_Contract with (nolock) ");
 
             }
             else
             {
-                strsql.Append("select * from vo_Contract with (nolock) ");
+                n_showsql.Append("select * from vo_Contract with (nolock) ");
             }
 
             if (n_wherekeys.Length > 0)
             {
-                strsql2.Append(" where ");
+                n_wheresql.Append(" where ");
                 for(int i = 0;i < n_wherekeys.Length;i++)
                 {
                     CQueryWherePara n_wherepara = ParaDescription.GetWherePara(n_wherekeys[i]);
                     
-                    strsql2.Append(n_wherepara.ColumName.Name + " " + 
+                    n_wheresql.Append(n_wherepara.ColumName.Name + " " + 
                         ConvertClass.ConvertOperationMark(n_wherepara.Operation) + " " + n_wherepara.ColumValue + " and ");
                 }
-                strsql2.Remove(strsql2.Length - 4,4);
+                n_wheresql.Remove(n_wheresql.Length - 4,4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (strsql2.Length > 0)
+                if (n_wheresql.Length > 0)
                 {
-                    strsql2.Append(" and " + OtherWhere);                    
+                    n_wheresql.Append(" and " + OtherWhere);                    
                 }
                 else
                 {
-                    strsql2.Append(" where " + OtherWhere);
+                    n_wheresql.Append(" where " + OtherWhere);
                 }
             }
 
              
-            DataTable dt = CSqlServerDataQueryAcess.Instance().Run(strsql.ToString() + strsql2.ToString() + " " + v_sort, v_connection);
+            DataTable dt = CSqlServerDataQueryAcess.Instance().Run(n_showsql.ToString() + n_wheresql.ToString() + " " + v_sort, v_connection);
 
             return dt;
 
@@ -893,8 +893,8 @@ namespace PelteVio.Soon
             }
 
             
-            StringBuilder strsql = new StringBuilder();
-            StringBuilder strsql2 = new StringBuilder();
+            StringBuilder n_showsql = new StringBuilder();
+            StringBuilder n_wheresql = new StringBuilder();
 
 
             string[] n_showkeys = ParaDescription.ShowKeys;
@@ -905,13 +905,13 @@ namespace PelteVio.Soon
                 for(int i = 0;i < n_showkeys.Length;i++)
                 {
                     CQueryShowPara n_showpara = ParaDescription.GetShowPara(n_showkeys[i]);
-                    strsql.Append(n_showpara.ColumName.Name + " as " + n_showpara.ShowColumName + ",");
+                    n_showsql.Append(n_showpara.ColumName.Name + " as " + n_showpara.ShowColumName + ",");
                 }
-                strsql.Remove(strsql.Length - 1,1);
+                n_showsql.Remove(n_showsql.Length - 1,1);
             }
             else
             {
-                strsql.Append("*");
+                n_showsql.Append("*");
             }
 
 
@@ -921,24 +921,24 @@ namespace PelteVio.Soon
                 {
                     CQueryWherePara n_wherepara = ParaDescription.GetWherePara(n_wherekeys[i]);
                     
-                    strsql2.Append(n_wherepara.ColumName.Name + " " + 
+                    n_wheresql.Append(n_wherepara.ColumName.Name + " " + 
                         ConvertClass.ConvertOperationMark(n_wherepara.Operation) + " " + n_wherepara.ColumValue + " and ");
                 }
-                strsql2.Remove(strsql2.Length - 4,4);
+                n_wheresql.Remove(n_wheresql.Length - 4,4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (strsql2.Length > 0)
+                if (n_wheresql.Length > 0)
                 {
-                    strsql2.Append(" and " + OtherWhere);                    
+                    n_wheresql.Append(" and " + OtherWhere);                    
                 }
                 else
                 {
-                    strsql2.Append(OtherWhere);
+                    n_wheresql.Append(OtherWhere);
                 }
             }
 
-            DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vo_Contract",strsql2.ToString(),strsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+            DataTable dt = CSqlServerDataQueryAcess.Instance().Run("vo_Contract",n_wheresql.ToString(),n_showsql.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 
             return dt;
 

@@ -407,8 +407,8 @@ namespace PelteVio.Stock
             }
 
             DataTable RtnData;
-            string strsql1 = sb_select.ToString() + sb_where.ToString() + " " + v_sort;
-            RtnData = CSqlServerDataQueryAcess.Instance().Run(strsql1, v_connection);
+            string strsql = sb_select.ToString() + sb_where.ToString() + " " + v_sort;
+            RtnData = CSqlServerDataQueryAcess.Instance().Run(strsql, v_connection);
 
             return RtnData;
 		}

@@ -354,52 +354,52 @@ namespace PelteVio.Stock
         /// </summary>
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder tmp_sql = new StringBuilder();
-            StringBuilder tmp_sql1 = new StringBuilder();
+            StringBuilder tmp_showsql = new StringBuilder();
+            StringBuilder tmp_wheresql = new StringBuilder();
 
             string[] tmp_showkeys = ParaDescription.ShowKeys;
             string[] tmp_wherekeys = ParaDescription.WhereKeys;
 
             if (tmp_showkeys.Length > 0)
             {
-                tmp_sql.Append(@"select ");
+                tmp_showsql.Append(@"select ");
                 for (int j = 0; j < tmp_showkeys.Length; j++)
                 {
                     CQueryShowPara tmp_show = ParaDescription.GetShowPara(tmp_showkeys[j]);
-                    tmp_sql.Append(tmp_show.ColumName.Name + @" as " + tmp_show.ShowColumName + @",");
+                    tmp_showsql.Append(tmp_show.ColumName.Name + @" as " + tmp_show.ShowColumName + @",");
                 }
-                tmp_sql.Remove(tmp_sql.Length - 1, 1);
-                tmp_sql.Append(@" from V_OutStoreSituation with (nolock) ");
+                tmp_showsql.Remove(tmp_showsql.Length - 1, 1);
+                tmp_showsql.Append(@" from V_OutStoreSituation with (nolock) ");
             }
             else
             {
-                tmp_sql.Append(@"select * from V_OutStoreSituation with (nolock) ");
+                tmp_showsql.Append(@"select * from V_OutStoreSituation with (nolock) ");
             }
 
             if (tmp_wherekeys.Length > 0)
             {
-                tmp_sql1.Append(@" where ");
+                tmp_wheresql.Append(@" where ");
                 for (int i = 0; i < tmp_wherekeys.Length; i++)
                 {
                     CQueryWherePara tmp_where = ParaDescription.GetWherePara(tmp_wherekeys[i]);
-                    tmp_sql1.Append(tmp_where.ColumName.Name + @" " + ConvertClass.ConvertOperationMark(tmp_where.Operation) + @" " + tmp_where.ColumValue + @" and ");
+                    tmp_wheresql.Append(tmp_where.ColumName.Name + @" " + ConvertClass.ConvertOperationMark(tmp_where.Operation) + @" " + tmp_where.ColumValue + @" and ");
                 }
-                tmp_sql1.Remove(tmp_sql1.Length - 4, 4);
+                tmp_wheresql.Remove(tmp_wheresql.Length - 4, 4);
             }
 
             if (OtherWhere.Trim() != "")
             {
-                if (tmp_sql1.Length > 0)
+                if (tmp_wheresql.Length > 0)
                 {
-                    tmp_sql1.Append(@" and " + OtherWhere);
+                    tmp_wheresql.Append(@" and " + OtherWhere);
                 }
                 else
                 {
-                    tmp_sql1.Append(" where " + OtherWhere);
+                    tmp_wheresql.Append(" where " + OtherWhere);
                 }
             }
 
-            System.Data.DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(tmp_sql.ToString() + tmp_sql1.ToString() + @" " + v_sort, v_connection);
+            System.Data.DataTable v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(tmp_showsql.ToString() + tmp_wheresql.ToString() + @" " + v_sort, v_connection);
             return v_dt;
         }
 

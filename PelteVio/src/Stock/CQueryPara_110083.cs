@@ -662,48 +662,48 @@ namespace PelteVio.Stock
 
         public override DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            System.Text.StringBuilder showsql1 = new System.Text.StringBuilder();
-            System.Text.StringBuilder showsql2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder showsql = new System.Text.StringBuilder();
+            System.Text.StringBuilder wheresql = new System.Text.StringBuilder();
             String[] showkeys = ParaDescription.ShowKeys;
             String[] keys = ParaDescription.WhereKeys;
             if (showkeys.Length > 0)
             {
-                showsql1.Append("select ");
+                showsql.Append("select ");
                 for (int i = 0; i < showkeys.Length; i++)
                 {
                     var item = ParaDescription.GetShowPara(showkeys[i]);
-                    showsql1.Append(item.ColumName.Name + " as " + item.ShowColumName + ",");
+                    showsql.Append(item.ColumName.Name + " as " + item.ShowColumName + ",");
                 }
-                showsql1.Remove(showsql1.Length - 1, 1);
-                showsql1.Append(" from vi_StockToDeliveryProduct with (nolock) ");
+                showsql.Remove(showsql.Length - 1, 1);
+                showsql.Append(" from vi_StockToDeliveryProduct with (nolock) ");
             }
             else
             {
-                showsql1.Append("select * from vi_StockToDeliveryProduct with (nolock) ");
+                showsql.Append("select * from vi_StockToDeliveryProduct with (nolock) ");
             }
             if (keys.Length > 0)
             {
-                showsql2.Append(" where ");
+                wheresql.Append(" where ");
                 for (int i = 0; i < keys.Length; i++)
                 {
                     var item = ParaDescription.GetWherePara(keys[i]);
-					showsql2.Append(item.ColumName.Name + " " + ConvertClass.ConvertOperationMark(item.Operation) + " " +
+					wheresql.Append(item.ColumName.Name + " " + ConvertClass.ConvertOperationMark(item.Operation) + " " +
                         item.ColumValue + " and ");
                 }
-                showsql2.Remove(showsql2.Length - 4, 4);
+                wheresql.Remove(wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (showsql2.Length > 0)
+                if (wheresql.Length > 0)
                 {
-                    showsql2.Append(" and " + OtherWhere);
+                    wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    showsql2.Append(" where " + OtherWhere);
+                    wheresql.Append(" where " + OtherWhere);
                 }
             }
-			var v_objectdata = CSqlServerDataQueryAcess.Instance().Run(showsql1.ToString() + showsql2.ToString() +" "+ v_sort, v_connection);
+			var v_objectdata = CSqlServerDataQueryAcess.Instance().Run(showsql.ToString() + wheresql.ToString() +" "+ v_sort, v_connection);
 			return v_objectdata;
         }
 
@@ -736,8 +736,8 @@ namespace PelteVio.Stock
                     v_sort += " asc";
                 }
             }
-            System.Text.StringBuilder showsql1 = new System.Text.StringBuilder();
-            System.Text.StringBuilder showsql2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder showsql = new System.Text.StringBuilder();
+            System.Text.StringBuilder wheresql = new System.Text.StringBuilder();
             String[] showkeys = ParaDescription.ShowKeys;
             String[] keys = ParaDescription.WhereKeys;
             if (showkeys.Length > 0)
@@ -745,36 +745,36 @@ namespace PelteVio.Stock
                 for (int i = 0; i < showkeys.Length; i++)
                 {
                     var item = ParaDescription.GetShowPara(showkeys[i]);
-                    showsql1.Append(item.ColumName.Name + " as " + item.ShowColumName + ",");
+                    showsql.Append(item.ColumName.Name + " as " + item.ShowColumName + ",");
                 }
-                showsql1.Remove(showsql1.Length - 1, 1);
+                showsql.Remove(showsql.Length - 1, 1);
             }
             else
             {
-                showsql1.Append("*");
+                showsql.Append("*");
             }
             if (keys.Length > 0)
             {
                 for (int i = 0; i < keys.Length; i++)
                 {
                     var item = ParaDescription.GetWherePara(keys[i]);
-					showsql2.Append(item.ColumName.Name + " " + ConvertClass.ConvertOperationMark(item.Operation) + " " +
+					wheresql.Append(item.ColumName.Name + " " + ConvertClass.ConvertOperationMark(item.Operation) + " " +
                                     item.ColumValue + " and ");
                 }
-                showsql2.Remove(showsql2.Length - 4, 4);
+                wheresql.Remove(wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (showsql2.Length > 0)
+                if (wheresql.Length > 0)
                 {
-                    showsql2.Append(" and " + OtherWhere);
+                    wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    showsql2.Append(OtherWhere);
+                    wheresql.Append(OtherWhere);
                 }
             }
-			var v_objectdata = CSqlServerDataQueryAcess.Instance().Run("vi_StockToDeliveryProduct", showsql2.ToString(), showsql1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			var v_objectdata = CSqlServerDataQueryAcess.Instance().Run("vi_StockToDeliveryProduct", wheresql.ToString(), showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return v_objectdata;
         }
 		#endregion

@@ -60,14 +60,14 @@ namespace PelteVio.Stock
             StringBuilder sql = new StringBuilder();
             StringBuilder wheresql = new StringBuilder();
 
-            string[] key = this.ParaDescription.ShowKeys;
-            string[] key1 = this.ParaDescription.WhereKeys;
-            if (key.Length > 0)
+            string[] showkeys = this.ParaDescription.ShowKeys;
+            string[] wherekeys = this.ParaDescription.WhereKeys;
+            if (showkeys.Length > 0)
             {
                 sql.Append("select ");
-                for (int i = 0; i < key.Length; i++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara show = ParaDescription.GetShowPara(key[i]);
+                    CQueryShowPara show = ParaDescription.GetShowPara(showkeys[i]);
                     sql.Append(show.ColumName.Name + " as " + show.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -77,12 +77,12 @@ namespace PelteVio.Stock
             {
                 sql.Append("select * from  with (nolock) ");
             }
-            if (key1.Length > 0)
+            if (wherekeys.Length > 0)
             {
                 wheresql.Append(" where ");
-                for (int i = 0; i < key1.Length; i++)
+                for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara where = ParaDescription.GetWherePara(key1[i]);
+                    CQueryWherePara where = ParaDescription.GetWherePara(wherekeys[i]);
 
                     wheresql.Append(where.ColumName.Name + " " + ConvertClass.ConvertOperationMark(where.Operation) + " " + where.ColumValue + " and ");
                 }
@@ -126,13 +126,13 @@ namespace PelteVio.Stock
             StringBuilder sql = new StringBuilder();
             StringBuilder wheresql = new StringBuilder();
 
-            string[] key = this.ParaDescription.ShowKeys;
-            string[] key1 = this.ParaDescription.WhereKeys;
-            if (key.Length > 0)
+            string[] showkeys = this.ParaDescription.ShowKeys;
+            string[] wherekeys = this.ParaDescription.WhereKeys;
+            if (showkeys.Length > 0)
             {
-                for (int i = 0; i < key.Length; i++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara show = ParaDescription.GetShowPara(key[i]);
+                    CQueryShowPara show = ParaDescription.GetShowPara(showkeys[i]);
                     sql.Append(show.ColumName.Name + " as " + show.ShowColumName + ",");
                 }
                 sql.Remove(sql.Length - 1, 1);
@@ -141,11 +141,11 @@ namespace PelteVio.Stock
             {
                 sql.Append("*");
             }
-            if (key1.Length > 0)
+            if (wherekeys.Length > 0)
             {
-                for (int i = 0; i < key1.Length; i++)
+                for (int i = 0; i < wherekeys.Length; i++)
                 {
-                    CQueryWherePara where = ParaDescription.GetWherePara(key1[i]);
+                    CQueryWherePara where = ParaDescription.GetWherePara(wherekeys[i]);
 
                     wheresql.Append(where.ColumName.Name + " " + ConvertClass.ConvertOperationMark(where.Operation) + " " + where.ColumValue + " and ");
                 }

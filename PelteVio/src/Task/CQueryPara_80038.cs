@@ -368,49 +368,49 @@ namespace PelteVio.Task
         /// </summary>
         public override  DataTable Query(string v_sort, SqlConnection v_connection)
         {
-            StringBuilder v_sql1 = new StringBuilder();
-            StringBuilder v_sql2 = new StringBuilder();
+            StringBuilder v_showsql = new StringBuilder();
+            StringBuilder v_wheresql = new StringBuilder();
             string[] showKeys=ParaDescription.ShowKeys;
             string[] whereKeys=ParaDescription.WhereKeys;
             if (showKeys.Length > 0)
             {
-                v_sql1.Append("select ");
+                v_showsql.Append("select ");
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara v = ParaDescription.GetShowPara(showKeys[i]);
-                    v_sql1.Append(v.ColumName.Name + " as " + v.ShowColumName + ",");
+                    v_showsql.Append(v.ColumName.Name + " as " + v.ShowColumName + ",");
                 }
-                v_sql1.Remove(v_sql1.Length - 1, 1);
-                v_sql1.Append(" from vo_Task_Materials_Plan with (nolock) ");
+                v_showsql.Remove(v_showsql.Length - 1, 1);
+                v_showsql.Append(" from vo_Task_Materials_Plan with (nolock) ");
 
             }
             else
             {
-                v_sql1.Append("select * from vo_Task_Materials_Plan with (nolock) ");
+                v_showsql.Append("select * from vo_Task_Materials_Plan with (nolock) ");
             }
             //处理whereKeys 条件
             if (whereKeys.Length > 0)
             {
-                v_sql2.Append(" where ");
+                v_wheresql.Append(" where ");
                 for (int i = 0; i < whereKeys.Length; i++)
                 {
                     CQueryWherePara v = ParaDescription.GetWherePara(whereKeys[i]);
-                    v_sql2.Append(v.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v.Operation) + " " + v.ColumValue + " and ");
+                    v_wheresql.Append(v.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v.Operation) + " " + v.ColumValue + " and ");
                 }
-                v_sql2.Remove(v_sql2.Length - 4, 4);
+                v_wheresql.Remove(v_wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (v_sql2.Length > 0)
+                if (v_wheresql.Length > 0)
                 {
-                    v_sql2.Append(" and " + OtherWhere);
+                    v_wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    v_sql2.Append(" where " + OtherWhere);
+                    v_wheresql.Append(" where " + OtherWhere);
                 }
             }
-            DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(v_sql1.ToString() + v_sql2.ToString() + " " + v_sort, v_connection);
+            DataTable v_table = CSqlServerDataQueryAcess.Instance().Run(v_showsql.ToString() + v_wheresql.ToString() + " " + v_sort, v_connection);
             return v_table;
         }
 
@@ -443,21 +443,21 @@ namespace PelteVio.Task
                     v_sort += " asc";
                 }
             }
-            StringBuilder v_sql1 = new StringBuilder();
-            StringBuilder v_sql2 = new StringBuilder();
+            StringBuilder v_showsql = new StringBuilder();
+            StringBuilder v_wheresql = new StringBuilder();
             string[] showKeys=ParaDescription.ShowKeys;
             if (showKeys.Length > 0)
             {
                 for (int i = 0; i < showKeys.Length; i++)
                 {
                     CQueryShowPara v = ParaDescription.GetShowPara(showKeys[i]);
-                    v_sql1.Append(v.ColumName.Name + " as " + v.ShowColumName + ",");
+                    v_showsql.Append(v.ColumName.Name + " as " + v.ShowColumName + ",");
                 }
-                v_sql1.Remove(v_sql1.Length - 1, 1);
+                v_showsql.Remove(v_showsql.Length - 1, 1);
             }
             else
             {
-                v_sql1.Append("*");
+                v_showsql.Append("*");
             }
 
             string[] whereKeys=ParaDescription.WhereKeys;
@@ -466,22 +466,22 @@ namespace PelteVio.Task
                 for (int i = 0; i < whereKeys.Length; i++)
                 {
                     CQueryWherePara v = ParaDescription.GetWherePara(whereKeys[i]);
-                    v_sql2.Append(v.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v.Operation) + " " + v.ColumValue + " and ");
+                    v_wheresql.Append(v.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v.Operation) + " " + v.ColumValue + " and ");
                 }
-                v_sql2.Remove(v_sql2.Length - 4, 4);
+                v_wheresql.Remove(v_wheresql.Length - 4, 4);
             }
             if (OtherWhere.Trim() != "")
             {
-                if (v_sql2.Length > 0)
+                if (v_wheresql.Length > 0)
                 {
-                    v_sql2.Append(" and " + OtherWhere);
+                    v_wheresql.Append(" and " + OtherWhere);
                 }
                 else
                 {
-                    v_sql2.Append(OtherWhere);
+                    v_wheresql.Append(OtherWhere);
                 }
             }
-            DataTable v_table = CSqlServerDataQueryAcess.Instance().Run("vo_Task_Materials_Plan", v_sql2.ToString(), v_sql1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+            DataTable v_table = CSqlServerDataQueryAcess.Instance().Run("vo_Task_Materials_Plan", v_wheresql.ToString(), v_showsql.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
             return v_table;
         }
         #endregion
