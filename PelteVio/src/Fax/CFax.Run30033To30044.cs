@@ -25,7 +25,7 @@ namespace PelteVio.Fax
 			// Stays false, so this procedure always goes through the edit path and the returned
 			// DataTable is always empty.
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -66,7 +66,7 @@ namespace PelteVio.Fax
 						prams1.CopyTo(prams , 1);												
 					}					
 
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30033",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30033",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -95,7 +95,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				// Once a SqlTransaction has been committed or rolled back, its Connection is null,
 				// so this test keeps a finished transaction from being rolled back a second time.
@@ -142,7 +142,7 @@ namespace PelteVio.Fax
 		public CRunReturn Run( CPara_30036 v_para,  SqlConnection v_connection, SqlTransaction v_transaction ) 
 		{
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -249,7 +249,7 @@ namespace PelteVio.Fax
 						prams1.CopyTo(prams , 1);												
 					}					
 
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30036",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30036",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -278,7 +278,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				if(rtn.IsSuccess==false && v_transaction != null && v_transaction.Connection != null)
 				{
@@ -314,7 +314,7 @@ namespace PelteVio.Fax
 		public CRunReturn Run( CPara_30039 v_para,  SqlConnection v_connection, SqlTransaction v_transaction ) 
 		{
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -348,7 +348,7 @@ namespace PelteVio.Fax
 						prams1.CopyTo(prams , 1);												
 					}					
 
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30039",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30039",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -377,7 +377,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				if(rtn.IsSuccess==false && v_transaction != null && v_transaction.Connection != null)
 				{
@@ -413,7 +413,7 @@ namespace PelteVio.Fax
 		public CRunReturn Run( CPara_30040 v_para,  SqlConnection v_connection, SqlTransaction v_transaction ) 
 		{
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -459,7 +459,7 @@ namespace PelteVio.Fax
 
 					// The query executor fills returnTable by reference, so after a read, output
 					// values such as newID are found there as well.
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30040",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30040",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -488,7 +488,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				if(rtn.IsSuccess==false && v_transaction != null && v_transaction.Connection != null)
 				{
@@ -524,7 +524,7 @@ namespace PelteVio.Fax
 		public CRunReturn Run( CPara_30042 v_para,  SqlConnection v_connection, SqlTransaction v_transaction ) 
 		{
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -552,7 +552,7 @@ namespace PelteVio.Fax
 						prams1.CopyTo(prams , 1);												
 					}					
 
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30042",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30042",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -581,7 +581,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				if(rtn.IsSuccess==false && v_transaction != null && v_transaction.Connection != null)
 				{
@@ -617,7 +617,7 @@ namespace PelteVio.Fax
 		public CRunReturn Run( CPara_30043 v_para,  SqlConnection v_connection, SqlTransaction v_transaction ) 
 		{
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -660,7 +660,7 @@ namespace PelteVio.Fax
 						prams1.CopyTo(prams , 1);												
 					}					
 
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30043",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30043",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -689,7 +689,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				if(rtn.IsSuccess==false && v_transaction != null && v_transaction.Connection != null)
 				{
@@ -726,7 +726,7 @@ namespace PelteVio.Fax
 		public CRunReturn Run( CPara_30044 v_para,  SqlConnection v_connection, SqlTransaction v_transaction ) 
 		{
 			bool isQuery=false;
-			DataTable dataTable1 = new DataTable();
+			DataTable dataTable = new DataTable();
 			Hashtable returnTable=new Hashtable();
 
 			bool runFlag=true;
@@ -766,7 +766,7 @@ namespace PelteVio.Fax
 						prams1.CopyTo(prams , 1);												
 					}					
 
-					dataTable1 = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30044",  prams  , v_connection,v_transaction,ref returnTable );
+					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30044",  prams  , v_connection,v_transaction,ref returnTable );
 				}
 				catch(Exception ex)
 				{					
@@ -795,7 +795,7 @@ namespace PelteVio.Fax
 					message=ex.Message;
 				}
 			}				
-			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable1,returnTable);		
+			  CRunReturn rtn = new CRunReturn(runFlag,message,dataTable,returnTable);		
 
 				// Same rule as the other overloads: roll back only a live transaction that was
 				// passed in, then return the failed result.

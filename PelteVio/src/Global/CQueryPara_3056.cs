@@ -145,16 +145,16 @@ namespace PelteVio.Global
                 v_showcolumn.Append( "select * from sys_plugins with (nolock) "); 
             }
             
-            int v_index2;
+            int v_whereindex;
             CQueryWherePara v_wherepara;
 
             if ( v_wherekeys.Length > 0 )
             {
                 v_wherecolumn.Append( " where ");
                  
-                for ( v_index2 =0 ;v_index2 < v_wherekeys.Length;v_index2++)
+                for ( v_whereindex =0 ;v_whereindex < v_wherekeys.Length;v_whereindex++)
                 {
-                    v_wherepara = ParaDescription.GetWherePara( v_wherekeys[v_index2]);
+                    v_wherepara = ParaDescription.GetWherePara( v_wherekeys[v_whereindex]);
                     v_wherecolumn.Append( v_wherepara.ColumName.Name 
                                           + " " 
                                           + ConvertClass.ConvertOperationMark(v_wherepara.Operation)
@@ -228,14 +228,14 @@ namespace PelteVio.Global
                 v_showcolumn.Append( "*"); 
             }
             
-            int v_index2;
+            int v_whereindex;
             CQueryWherePara v_wherepara;
 
             if ( v_wherekeys.Length > 0 )
             {                
-                for ( v_index2 =0 ;v_index2 < v_wherekeys.Length;v_index2++)
+                for ( v_whereindex =0 ;v_whereindex < v_wherekeys.Length;v_whereindex++)
                 {
-                    v_wherepara = ParaDescription.GetWherePara( v_wherekeys[v_index2]);
+                    v_wherepara = ParaDescription.GetWherePara( v_wherekeys[v_whereindex]);
                     v_wherecolumn.Append( v_wherepara.ColumName.Name 
                                           + " " 
                                           + ConvertClass.ConvertOperationMark(v_wherepara.Operation)

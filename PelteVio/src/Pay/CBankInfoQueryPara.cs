@@ -232,9 +232,9 @@ namespace PelteVio.Pay
 			if(v_wherekeys.Length>0)
 			{
 				v_sqlwhere.Append(" where ");
-				for(int i1=0;i1<v_wherekeys.Length;i1++)
+				for(int j=0;j<v_wherekeys.Length;j++)
 				{
-					EvlaRa.DataLib.CQueryWherePara v_para= ParaDescription.GetWherePara(v_wherekeys[i1]);
+					EvlaRa.DataLib.CQueryWherePara v_para= ParaDescription.GetWherePara(v_wherekeys[j]);
 					v_sqlwhere.Append(v_para.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+ " and ");			
 				}
 				v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);
@@ -302,9 +302,9 @@ namespace PelteVio.Pay
 
 		    if(v_wherekeys.Length>0)
 		    {
-				for(int i1=0;i1<v_wherekeys.Length;i1++)
+				for(int j=0;j<v_wherekeys.Length;j++)
 				{
-					EvlaRa.DataLib.CQueryWherePara v_para= ParaDescription.GetWherePara(v_wherekeys[i1]);
+					EvlaRa.DataLib.CQueryWherePara v_para= ParaDescription.GetWherePara(v_wherekeys[j]);
 					v_sqlwhere.Append(v_para.ColumName.Name+" "+EvlaRa.DataLib.ConvertClass.ConvertOperationMark(v_para.Operation)+" "+v_para.ColumValue+ " and ");			
 				}
 				v_sqlwhere.Remove(v_sqlwhere.Length - 4, 4);

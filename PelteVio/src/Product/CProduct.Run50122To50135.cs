@@ -73,18 +73,18 @@ namespace PelteVio.Product
             {
                 try
                 {
-                    SqlParameter[] array2 = new SqlParameter[5];
-                    // Copies the inputs starting at index 1. With 4 inputs, array2 needs 4 + 1 = 5
+                    SqlParameter[] queryArray = new SqlParameter[5];
+                    // Copies the inputs starting at index 1. With 4 inputs, queryArray needs 4 + 1 = 5
                     // slots, and index 0 is left for @tradesysreturn. Changing the input count
                     // means changing both sizes.
-                    array.CopyTo(array2, 1);
+                    array.CopyTo(queryArray, 1);
                     // The procedure's integer return code is bound as a ReturnValue parameter, so
                     // it needs no name match in the procedure signature.
-                    array2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    array2[0].Direction = ParameterDirection.ReturnValue;
+                    queryArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    queryArray[0].Direction = ParameterDirection.ReturnValue;
                     // The query path returns rows as a DataTable and passes v_hashtable by ref, so
                     // both can be filled by one call.
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50122", array2, v_connection, v_transaction, ref v_hashtable);
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50122", queryArray, v_connection, v_transaction, ref v_hashtable);
                 }
                 catch (Exception ex)
                 {
@@ -96,15 +96,15 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] array3 = new SqlParameter[5];
-                array.CopyTo(array3, 1);
-                array3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                array3[0].Direction = ParameterDirection.ReturnValue;
+                SqlParameter[] editArray = new SqlParameter[5];
+                array.CopyTo(editArray, 1);
+                editArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                editArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // The edit path returns only the hashtable, so the DataTable in the result
                     // stays empty here.
-                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50122", array3, v_connection, v_transaction);
+                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50122", editArray, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -209,11 +209,11 @@ namespace PelteVio.Product
                 {
                     // Holds 13 inputs plus the return code. The sizes here and in the edit branch
                     // must stay at the input count plus one.
-                    SqlParameter[] array2 = new SqlParameter[14];
-                    array.CopyTo(array2, 1);
-                    array2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    array2[0].Direction = ParameterDirection.ReturnValue;
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50125", array2, v_connection, v_transaction, ref v_hashtable);
+                    SqlParameter[] queryArray = new SqlParameter[14];
+                    array.CopyTo(queryArray, 1);
+                    queryArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    queryArray[0].Direction = ParameterDirection.ReturnValue;
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50125", queryArray, v_connection, v_transaction, ref v_hashtable);
                 }
                 catch (Exception ex)
                 {
@@ -223,15 +223,15 @@ namespace PelteVio.Product
             }
             else
             {
-                // The edit branch builds its own copy rather than reusing array2, so each branch
+                // The edit branch builds its own copy rather than reusing queryArray, so each branch
                 // owns its parameter objects.
-                SqlParameter[] array3 = new SqlParameter[14];
-                array.CopyTo(array3, 1);
-                array3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                array3[0].Direction = ParameterDirection.ReturnValue;
+                SqlParameter[] editArray = new SqlParameter[14];
+                array.CopyTo(editArray, 1);
+                editArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                editArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50125", array3, v_connection, v_transaction);
+                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50125", editArray, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -295,11 +295,11 @@ namespace PelteVio.Product
                 try
                 {
                     // Holds 5 inputs plus the return code at index 0.
-                    SqlParameter[] array2 = new SqlParameter[6];
-                    array.CopyTo(array2, 1);
-                    array2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    array2[0].Direction = ParameterDirection.ReturnValue;
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50126", array2, v_connection, v_transaction, ref v_hashtable);
+                    SqlParameter[] queryArray = new SqlParameter[6];
+                    array.CopyTo(queryArray, 1);
+                    queryArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    queryArray[0].Direction = ParameterDirection.ReturnValue;
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50126", queryArray, v_connection, v_transaction, ref v_hashtable);
                 }
                 catch (Exception ex)
                 {
@@ -309,13 +309,13 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] array3 = new SqlParameter[6];
-                array.CopyTo(array3, 1);
-                array3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                array3[0].Direction = ParameterDirection.ReturnValue;
+                SqlParameter[] editArray = new SqlParameter[6];
+                array.CopyTo(editArray, 1);
+                editArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                editArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50126", array3, v_connection, v_transaction);
+                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50126", editArray, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -391,11 +391,11 @@ namespace PelteVio.Product
                 {
                     // Holds 7 inputs plus the return code, giving 8 slots. The same size is used
                     // in the edit branch.
-                    SqlParameter[] array2 = new SqlParameter[8];
-                    array.CopyTo(array2, 1);
-                    array2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    array2[0].Direction = ParameterDirection.ReturnValue;
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50127", array2, v_connection, v_transaction, ref v_hashtable);
+                    SqlParameter[] queryArray = new SqlParameter[8];
+                    array.CopyTo(queryArray, 1);
+                    queryArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    queryArray[0].Direction = ParameterDirection.ReturnValue;
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50127", queryArray, v_connection, v_transaction, ref v_hashtable);
                 }
                 catch (Exception ex)
                 {
@@ -405,13 +405,13 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] array3 = new SqlParameter[8];
-                array.CopyTo(array3, 1);
-                array3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                array3[0].Direction = ParameterDirection.ReturnValue;
+                SqlParameter[] editArray = new SqlParameter[8];
+                array.CopyTo(editArray, 1);
+                editArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                editArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50127", array3, v_connection, v_transaction);
+                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50127", editArray, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -496,11 +496,11 @@ namespace PelteVio.Product
                 {
                     // Holds 12 parameters (8 inputs and 4 result slots) plus @tradesysreturn,
                     // giving 13 slots.
-                    SqlParameter[] array2 = new SqlParameter[13];
-                    array.CopyTo(array2, 1);
-                    array2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    array2[0].Direction = ParameterDirection.ReturnValue;
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50131", array2, v_connection, v_transaction, ref v_hashtable);
+                    SqlParameter[] queryArray = new SqlParameter[13];
+                    array.CopyTo(queryArray, 1);
+                    queryArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    queryArray[0].Direction = ParameterDirection.ReturnValue;
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50131", queryArray, v_connection, v_transaction, ref v_hashtable);
                 }
                 catch (Exception ex)
                 {
@@ -510,13 +510,13 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] array3 = new SqlParameter[13];
-                array.CopyTo(array3, 1);
-                array3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                array3[0].Direction = ParameterDirection.ReturnValue;
+                SqlParameter[] editArray = new SqlParameter[13];
+                array.CopyTo(editArray, 1);
+                editArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                editArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50131", array3, v_connection, v_transaction);
+                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50131", editArray, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -589,11 +589,11 @@ namespace PelteVio.Product
                 try
                 {
                     // Holds 7 inputs plus the return code, giving 8 slots.
-                    SqlParameter[] array2 = new SqlParameter[8];
-                    array.CopyTo(array2, 1);
-                    array2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    array2[0].Direction = ParameterDirection.ReturnValue;
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50135", array2, v_connection, v_transaction, ref v_hashtable);
+                    SqlParameter[] queryArray = new SqlParameter[8];
+                    array.CopyTo(queryArray, 1);
+                    queryArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    queryArray[0].Direction = ParameterDirection.ReturnValue;
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50135", queryArray, v_connection, v_transaction, ref v_hashtable);
                 }
                 catch (Exception ex)
                 {
@@ -603,13 +603,13 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] array3 = new SqlParameter[8];
-                array.CopyTo(array3, 1);
-                array3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                array3[0].Direction = ParameterDirection.ReturnValue;
+                SqlParameter[] editArray = new SqlParameter[8];
+                array.CopyTo(editArray, 1);
+                editArray[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                editArray[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50135", array3, v_connection, v_transaction);
+                    v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50135", editArray, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

@@ -364,9 +364,9 @@ namespace PelteVio.Product
             if (v_showkeys.Length>0)
             {
                 sb.Append("select ");
-                for (int v_index_0 = 0; v_index_0 < v_showkeys.Length; v_index_0++)
+                for (int v_index = 0; v_index < v_showkeys.Length; v_index++)
                 {
-                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[v_index_0]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[v_index]);
                     sb.Append(v_showpara.ColumName.Name+ " as "+v_showpara.ShowColumName+ ",");
                 }
                 sb.Remove(sb.Length - 1, 1);
@@ -382,9 +382,9 @@ namespace PelteVio.Product
             {
                 sb_where.Append(" where ");
             }
-            for (int v_index_0 = 0; v_index_0 < v_wherekeys.Length; v_index_0++)
+            for (int v_index = 0; v_index < v_wherekeys.Length; v_index++)
 			{
-                CQueryWherePara v_where = ParaDescription.GetWherePara(v_wherekeys[v_index_0]);
+                CQueryWherePara v_where = ParaDescription.GetWherePara(v_wherekeys[v_index]);
                 sb_where.Append(v_where.ColumName.Name + " "
 				                + ConvertClass.ConvertOperationMark(v_where.Operation) + " "
 				                + v_where.ColumValue + " and ");
@@ -459,9 +459,9 @@ namespace PelteVio.Product
 
             if (v_showkeys.Length > 0)
             {
-                for (int v_index_0 = 0; v_index_0 < v_showkeys.Length; v_index_0++)
+                for (int v_index = 0; v_index < v_showkeys.Length; v_index++)
                 {
-                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[v_index_0]);
+                    CQueryShowPara v_showpara = ParaDescription.GetShowPara(v_showkeys[v_index]);
                     sb.Append(v_showpara.ColumName.Name + " as " + v_showpara.ShowColumName + ",");
 
                 }
@@ -474,9 +474,9 @@ namespace PelteVio.Product
 
             if (v_wherekeys.Length > 0)
             {
-                for (int v_index_0 = 0; v_index_0 < v_wherekeys.Length; v_index_0++)
+                for (int v_index = 0; v_index < v_wherekeys.Length; v_index++)
                 {
-                    CQueryWherePara v_where = ParaDescription.GetWherePara(v_wherekeys[v_index_0]);
+                    CQueryWherePara v_where = ParaDescription.GetWherePara(v_wherekeys[v_index]);
                     sb_where.Append(v_where.ColumName.Name + " "
                                     + ConvertClass.ConvertOperationMark(v_where.Operation) + " "
                                     + v_where.ColumValue + " and ");

@@ -799,9 +799,9 @@ namespace PelteVio.Stock
             if (showkeys.Length > 0)
             {
                 showsb.Append("select ");
-                for (int i1 = 0; i1 < showkeys.Length; i1++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i1]);
+                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i]);
                     showsb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
@@ -814,9 +814,9 @@ namespace PelteVio.Stock
             if (wherekeys.Length > 0)
             {
                 wheresb.Append(" where ");
-                for (int i2 = 0; i2 < wherekeys.Length; i2++)
+                for (int j = 0; j < wherekeys.Length; j++)
                 {
-                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[i2]);
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
                     wheresb.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
@@ -857,9 +857,9 @@ namespace PelteVio.Stock
             string[] wherekeys = this.ParaDescription.WhereKeys;
             if (showkeys.Length > 0)
             {
-                for (int i1 = 0; i1 < showkeys.Length; i1++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i1]);
+                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i]);
                     showsb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
@@ -870,9 +870,9 @@ namespace PelteVio.Stock
             }
             if (wherekeys.Length > 0)
             {
-                for (int i2 = 0; i2 < wherekeys.Length; i2++)
+                for (int j = 0; j < wherekeys.Length; j++)
                 {
-                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[i2]);
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
                     wheresb.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
