@@ -46,16 +46,16 @@ namespace PelteVio.Bill
 					{
 						// The array is one slot longer because the return-value parameter takes
 						// index 0. The real parameters are shifted to start at index 1.
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 						// On success, output parameters are delivered by ref into output. If the
 						// call throws, result stays empty.
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200128", oParam2, v_connection, v_transaction, ref output);
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200128", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -71,17 +71,17 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
 						// On this path, output is replaced by whatever the edit accessor returns.
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200128", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200128", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{
@@ -181,14 +181,14 @@ namespace PelteVio.Bill
 					{
 						// Index 0 is reserved for @tradesysreturn. The seven scheme parameters
 						// follow at indexes 1 to 7.
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200135", oParam2, v_connection, v_transaction, ref output);
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200135", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -202,16 +202,16 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200135", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200135", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{
@@ -303,14 +303,14 @@ namespace PelteVio.Bill
 				{
 					try
 					{
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200136", oParam2, v_connection, v_transaction, ref output);
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200136", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -324,16 +324,16 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200136", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200136", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{
@@ -411,16 +411,16 @@ namespace PelteVio.Bill
 					{
 						// The six scheme parameters land at indexes 1 to 6 behind the return
 						// value.
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 						// Both the row set and the output parameter values are captured, in result
 						// and output.
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200137", oParam2, v_connection, v_transaction, ref output);
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200137", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -434,16 +434,16 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200137", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200137", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{
@@ -544,14 +544,14 @@ namespace PelteVio.Bill
 				{
 					try
 					{
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200143", oParam2, v_connection, v_transaction, ref output);
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200143", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -565,16 +565,16 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200143", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200143", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{
@@ -646,14 +646,14 @@ namespace PelteVio.Bill
 				{
 					try
 					{
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200156", oParam2, v_connection, v_transaction, ref output);
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200156", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -667,16 +667,16 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200156", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200156", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{
@@ -743,16 +743,16 @@ namespace PelteVio.Bill
 				{
 					try
 					{
-						SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+						SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 						if (oParam.Length > 0)
 						{
-							oParam.CopyTo(oParam2, 1);
+							oParam.CopyTo(oParamWithReturn, 1);
 						}
-						oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-						oParam2[0].Direction = ParameterDirection.ReturnValue;
+						oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+						oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 						// If the procedure returns no rows, result is an empty table and the call
 						// still counts as success.
-						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200165", oParam2, v_connection, v_transaction, ref output);
+						result = CSqlServerDataQueryAcess.Instance().Run("FTSP_200165", oParamWithReturn, v_connection, v_transaction, ref output);
 
 
 
@@ -766,16 +766,16 @@ namespace PelteVio.Bill
 				}
 				else
 				{
-					SqlParameter[] oParam2 = new SqlParameter[oParam.Length + 1];
+					SqlParameter[] oParamWithReturn = new SqlParameter[oParam.Length + 1];
 					if (oParam.Length > 0)
 					{
-						oParam.CopyTo(oParam2, 1);
+						oParam.CopyTo(oParamWithReturn, 1);
 					}
-					oParam2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					oParam2[0].Direction = ParameterDirection.ReturnValue;
+					oParamWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					oParamWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					try
 					{
-						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200165", oParam2, v_connection, v_transaction);
+						output = CSqlServerDataEditAcess.Instance().Run("FTSP_200165", oParamWithReturn, v_connection, v_transaction);
 					}
 					catch (Exception ex)
 					{

@@ -97,22 +97,22 @@ namespace PelteVio.Common
 				// One extra slot at the front holds the return value parameter. For example, 13
 				// parameters become an array of 14, with the inputs copied to positions 1 through
 				// 13.
-				SqlParameter[] v_parameters_1 = new SqlParameter[v_parameters.Length + 1];
+				SqlParameter[] v_query_parameters = new SqlParameter[v_parameters.Length + 1];
 				// Only an empty array would skip the copy, and that cannot happen with a fixed
 				// size of 13.
 				if (v_parameters.Length > 0)
 				{
-					v_parameters.CopyTo(v_parameters_1, 1);
+					v_parameters.CopyTo(v_query_parameters, 1);
 				}
 				// Receives the procedure's integer return code. It must sit in slot 0 because the
 				// inputs were copied starting at slot 1.
-				v_parameters_1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_parameters_1[0].Direction = ParameterDirection.ReturnValue;
+				v_query_parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_query_parameters[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					// The hashtable is passed by ref so the accessor can fill it alongside the
 					// returned table.
-					v_RuntimeTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_270143", v_parameters_1, v_connection, v_transaction, ref v_hashtable);
+					v_RuntimeTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_270143", v_query_parameters, v_connection, v_transaction, ref v_hashtable);
 				}
 				catch (Exception v_exception)
 				{
@@ -126,18 +126,18 @@ namespace PelteVio.Common
 			else
 			{
 				// run edit sql
-				SqlParameter[] v_parameters_2 = new SqlParameter[v_parameters.Length + 1];
+				SqlParameter[] v_edit_parameters = new SqlParameter[v_parameters.Length + 1];
 				if (v_parameters.Length > 0)
 				{
-					v_parameters.CopyTo(v_parameters_2, 1);
+					v_parameters.CopyTo(v_edit_parameters, 1);
 				}
-				v_parameters_2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_parameters_2[0].Direction = ParameterDirection.ReturnValue;
+				v_edit_parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_edit_parameters[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					// On the edit path the returned hashtable replaces the empty one created
 					// above.
-					v_hashtable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_270143", v_parameters_2, v_connection, v_transaction);
+					v_hashtable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_270143", v_edit_parameters, v_connection, v_transaction);
 				}
 				catch (Exception v_exception)
 				{
@@ -406,19 +406,19 @@ namespace PelteVio.Common
 			{
 				// For example, 60 inputs plus the return value slot give 61 entries, with the
 				// inputs at positions 1 through 60.
-				SqlParameter[] v_parameters_1 = new SqlParameter[v_parameters.Length + 1];
+				SqlParameter[] v_query_parameters = new SqlParameter[v_parameters.Length + 1];
 				if (v_parameters.Length > 0)
 				{
-					v_parameters.CopyTo(v_parameters_1, 1);
+					v_parameters.CopyTo(v_query_parameters, 1);
 				}
 				// Slot 0 is reserved for the return code because CopyTo started at index 1.
-				v_parameters_1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_parameters_1[0].Direction = ParameterDirection.ReturnValue;
+				v_query_parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_query_parameters[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					// The procedure name is the only thing that ties this method to its parameter
 					// set. The names and count above must match what FTSP_270146 declares.
-					v_RuntimeTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_270146", v_parameters_1, v_connection, v_transaction, ref v_hashtable);
+					v_RuntimeTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_270146", v_query_parameters, v_connection, v_transaction, ref v_hashtable);
 				}
 				catch (Exception v_exception)
 				{
@@ -430,18 +430,18 @@ namespace PelteVio.Common
 			else
 			{
 				// run edit sql
-				SqlParameter[] v_parameters_2 = new SqlParameter[v_parameters.Length + 1];
+				SqlParameter[] v_edit_parameters = new SqlParameter[v_parameters.Length + 1];
 				if (v_parameters.Length > 0)
 				{
-					v_parameters.CopyTo(v_parameters_2, 1);
+					v_parameters.CopyTo(v_edit_parameters, 1);
 				}
-				v_parameters_2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_parameters_2[0].Direction = ParameterDirection.ReturnValue;
+				v_edit_parameters[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_edit_parameters[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					// On success the edit path returns only the hashtable, and the result table
 					// stays empty.
-					v_hashtable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_270146", v_parameters_2, v_connection, v_transaction);
+					v_hashtable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_270146", v_edit_parameters, v_connection, v_transaction);
 				}
 				catch (Exception v_exception)
 				{

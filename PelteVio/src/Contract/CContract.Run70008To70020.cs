@@ -224,22 +224,22 @@ namespace PelteVio.Contract
                 {
                     // One slot larger than v_param, because slot 0 is kept for the return value.
                     // CopyTo with offset 1 shifts every parameter up by one. For example,
-                    // @EditMode moves from v_param[0] to v_param2[1], and @LineColor moves from
-                    // v_param[57] to v_param2[58].
-                    SqlParameter[] v_param2 = new SqlParameter[59];
+                    // @EditMode moves from v_param[0] to v_paramWithReturn[1], and @LineColor moves from
+                    // v_param[57] to v_paramWithReturn[58].
+                    SqlParameter[] v_paramWithReturn = new SqlParameter[59];
                     // The array always has 58 elements, so this condition always holds.
                     if (v_param.Length > 0)
                     {
-                        v_param.CopyTo(v_param2, 1);
+                        v_param.CopyTo(v_paramWithReturn, 1);
                     }
                     // The name is only a label; a ReturnValue parameter is not bound by name. Its
                     // direction is what makes the procedure's RETURN value available after the
                     // call.
-                    v_param2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_param2[0].Direction = ParameterDirection.ReturnValue;
+                    v_paramWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_paramWithReturn[0].Direction = ParameterDirection.ReturnValue;
                     // On the add path both a result table and the output values come back. The
                     // output hashtable is filled through the ref argument.
-                    v_dtbResult = CSqlServerDataQueryAcess.Instance().Run("FTSP_70008", v_param2, v_connection, v_transaction, ref v_htbOutput);
+                    v_dtbResult = CSqlServerDataQueryAcess.Instance().Run("FTSP_70008", v_paramWithReturn, v_connection, v_transaction, ref v_htbOutput);
                 }
                 catch (System.Exception ex)
                 {
@@ -251,18 +251,18 @@ namespace PelteVio.Contract
             {
                 // On this path the array is built outside the try block. An exception while
                 // building it would propagate instead of being turned into a failed result.
-                SqlParameter[] v_param2 = new SqlParameter[59];
+                SqlParameter[] v_paramWithReturn = new SqlParameter[59];
                 if (v_param.Length > 0)
                 {
-                    v_param.CopyTo(v_param2, 1);
+                    v_param.CopyTo(v_paramWithReturn, 1);
                 }
-                v_param2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_param2[0].Direction = ParameterDirection.ReturnValue;
+                v_paramWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_paramWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // On the edit path only output values are returned. v_dtbResult stays the
                     // empty table created at the start, never null.
-                    v_htbOutput = CSqlServerDataEditAcess.Instance().Run("FTSP_70008", v_param2, v_connection, v_transaction);
+                    v_htbOutput = CSqlServerDataEditAcess.Instance().Run("FTSP_70008", v_paramWithReturn, v_connection, v_transaction);
                 }
                 catch (System.Exception ex)
                 {

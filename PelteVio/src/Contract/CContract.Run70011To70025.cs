@@ -271,7 +271,7 @@ namespace PelteVio.Contract
 		         if (TransactionSelfMaintenance)
 		         {
 			          //add ReturnValue
-			          SqlParameter[] sqlParams1 = new SqlParameter[sqlParamsIn.Length + 1];
+			          SqlParameter[] sqlParamsQuery = new SqlParameter[sqlParamsIn.Length + 1];
 			          // This guard is always true, since the array above has fifty-one entries. It
 			          // only matters if the list is ever emptied. Even then, the return value
 			          // parameter at slot 0 would still be sent.
@@ -280,18 +280,18 @@ namespace PelteVio.Contract
 			              // The inputs start at index 1, so slot 0 is left free for the return
 			              // value parameter. For fifty-one inputs, the new array holds fifty-two
 			              // entries, at indices 0 through 51.
-			              sqlParamsIn.CopyTo(sqlParams1, 1);
+			              sqlParamsIn.CopyTo(sqlParamsQuery, 1);
 			          }
 			          // The procedure's integer return value is captured under this name. Callers
 			          // read it from outputValues, so renaming it breaks them.
-			          sqlParams1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-			          sqlParams1[0].Direction = ParameterDirection.ReturnValue;
+			          sqlParamsQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+			          sqlParamsQuery[0].Direction = ParameterDirection.ReturnValue;
 
 			          try
 			          {
 			          // If this call throws, the exception is swallowed. retTable stays the empty
 			          // table created at the top, and outputValues stays empty.
-			          retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70011", sqlParams1, v_connection, v_transaction, ref outputValues);
+			          retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70011", sqlParamsQuery, v_connection, v_transaction, ref outputValues);
 			          }
 			          catch(Exception ex)
 			          {
@@ -307,16 +307,16 @@ namespace PelteVio.Contract
 		          {
 		                          		          
 			          //add ReturnValue
-			          SqlParameter[] sqlParams2 = new SqlParameter[sqlParamsIn.Length + 1];
+			          SqlParameter[] sqlParamsEdit = new SqlParameter[sqlParamsIn.Length + 1];
 			          if (sqlParamsIn.Length > 0)
 			          {
 			              // The layout matches the query branch, with inputs from index 1 and the
 			              // return value at 0. The procedure therefore sees the same parameter set
 			              // whichever path runs.
-			              sqlParamsIn.CopyTo(sqlParams2, 1);
+			              sqlParamsIn.CopyTo(sqlParamsEdit, 1);
 			          }
-			          sqlParams2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-			          sqlParams2[0].Direction = ParameterDirection.ReturnValue;
+			          sqlParamsEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+			          sqlParamsEdit[0].Direction = ParameterDirection.ReturnValue;
 			          
 			          		              
 		              //if Edit
@@ -324,7 +324,7 @@ namespace PelteVio.Contract
 			          {
 			          // On success, this replaces the empty Hashtable with the one returned by the
 			          // edit access. On the edit path, retTable stays the empty table.
-			          outputValues = CSqlServerDataEditAcess.Instance().Run("FTSP_70011", sqlParams2, v_connection, v_transaction);
+			          outputValues = CSqlServerDataEditAcess.Instance().Run("FTSP_70011", sqlParamsEdit, v_connection, v_transaction);
 			          }
 			          catch(Exception ex)
 			          {

@@ -35,15 +35,15 @@ namespace PelteVio.Contract
                 {
                     // This array is 2 + 1 = 3 entries, with slot 0 kept for the return value and
                     // the inputs shifted to 1 and 2.
-                    SqlParameter[] mySqlParameter2 = new SqlParameter[3];
+                    SqlParameter[] mySqlParameterWithReturn = new SqlParameter[3];
                     if (mySqlParameter.Length > 0)
                     {
-                        mySqlParameter.CopyTo(mySqlParameter2, 1);
+                        mySqlParameter.CopyTo(mySqlParameterWithReturn, 1);
                     }
-                    mySqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    mySqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                    mySqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    mySqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70069", mySqlParameter2, v_connection, v_transaction, ref v_paraReturn);
+                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70069", mySqlParameterWithReturn, v_connection, v_transaction, ref v_paraReturn);
                 }
                 catch (Exception ex)
                 {
@@ -55,19 +55,19 @@ namespace PelteVio.Contract
             {
                 // The CopyTo here sits outside the try, so an exception from it skips the rollback
                 // below.
-                SqlParameter[] mySqlParameter2 = new SqlParameter[3];
+                SqlParameter[] mySqlParameterWithReturn = new SqlParameter[3];
                 if (mySqlParameter.Length > 0)
                 {
-                    mySqlParameter.CopyTo(mySqlParameter2, 1);
+                    mySqlParameter.CopyTo(mySqlParameterWithReturn, 1);
                 }
-                mySqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                mySqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                mySqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                mySqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {                
                     // Failures from the procedure are turned into a false flag and the exception
                     // message, and the exception is not rethrown.
-                    v_paraReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_70069", mySqlParameter2, v_connection, v_transaction);
+                    v_paraReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_70069", mySqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -176,17 +176,17 @@ namespace PelteVio.Contract
                 {
                     // This array is 15 + 1 = 16 entries, with slot 0 holding @tradesysreturn.
                     // Adding a parameter means growing both arrays together.
-                    SqlParameter[] mySqlParameter2 = new SqlParameter[16];
+                    SqlParameter[] mySqlParameterWithReturn = new SqlParameter[16];
                     if (mySqlParameter.Length > 0)
                     {
-                        mySqlParameter.CopyTo(mySqlParameter2, 1);
+                        mySqlParameter.CopyTo(mySqlParameterWithReturn, 1);
                     }
-                    mySqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    mySqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                    mySqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    mySqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
                     // The query path passes v_paraReturn by ref, so the filled output values are
                     // returned alongside the rows.
-                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70072", mySqlParameter2, v_connection, v_transaction, ref v_paraReturn);
+                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70072", mySqlParameterWithReturn, v_connection, v_transaction, ref v_paraReturn);
                 }
                 catch (Exception ex)
                 {
@@ -196,17 +196,17 @@ namespace PelteVio.Contract
             }
             else
             {
-                SqlParameter[] mySqlParameter2 = new SqlParameter[16];
+                SqlParameter[] mySqlParameterWithReturn = new SqlParameter[16];
                 if (mySqlParameter.Length > 0)
                 {
-                    mySqlParameter.CopyTo(mySqlParameter2, 1);
+                    mySqlParameter.CopyTo(mySqlParameterWithReturn, 1);
                 }
-                mySqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                mySqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                mySqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                mySqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {                
-                    v_paraReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_70072", mySqlParameter2, v_connection, v_transaction);
+                    v_paraReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_70072", mySqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -503,19 +503,19 @@ namespace PelteVio.Contract
                     // Slot 0 is reserved for the procedure's return value, so the array holds one
                     // more entry than mySqlParameter: 54 + 1 = 55. CopyTo at offset 1 throws
                     // ArgumentException if this size is not kept in step with the parameter count.
-                    SqlParameter[] mySqlParameter2 = new SqlParameter[55];
+                    SqlParameter[] mySqlParameterWithReturn = new SqlParameter[55];
                     if (mySqlParameter.Length > 0)
                     {
-                        mySqlParameter.CopyTo(mySqlParameter2, 1);
+                        mySqlParameter.CopyTo(mySqlParameterWithReturn, 1);
                     }
                     // The return-value parameter is created after the copy, so it fills only slot
                     // 0 and overwrites nothing that was copied.
-                    mySqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    mySqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                    mySqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    mySqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
                     // On the query path the rows are returned in v_dataTable, and any output
                     // values are returned through v_paraReturn.
-                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70073", mySqlParameter2, v_connection, v_transaction, ref v_paraReturn);
+                    v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_70073", mySqlParameterWithReturn, v_connection, v_transaction, ref v_paraReturn);
                 }
                 catch (Exception ex)
                 {
@@ -527,19 +527,19 @@ namespace PelteVio.Contract
             {
                 // This array is also 54 + 1 entries. Here the CopyTo runs outside the try, so a
                 // size mismatch throws straight to the caller without a rollback.
-                SqlParameter[] mySqlParameter2 = new SqlParameter[55];
+                SqlParameter[] mySqlParameterWithReturn = new SqlParameter[55];
                 if (mySqlParameter.Length > 0)
                 {
-                    mySqlParameter.CopyTo(mySqlParameter2, 1);
+                    mySqlParameter.CopyTo(mySqlParameterWithReturn, 1);
                 }
-                mySqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                mySqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                mySqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                mySqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {                
                     // Output and return values come back in v_paraReturn. On this path v_dataTable
                     // stays as the empty table created above.
-                    v_paraReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_70073", mySqlParameter2, v_connection, v_transaction);
+                    v_paraReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_70073", mySqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

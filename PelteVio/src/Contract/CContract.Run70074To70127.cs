@@ -363,18 +363,18 @@ if ( v_isEdit == true )
 		// The 59 parameters are copied to start at index 1, which leaves index 0 free for the
 		// return value parameter. In this branch the array is built inside the try, so a failure
 		// here is reported as a failed result.
-		SqlParameter[] v_tempSqlParameters1 = new SqlParameter[60];
+		SqlParameter[] v_querySqlParameters = new SqlParameter[60];
 		if ( v_sqlParameters.Length > 0 ) 
         {
-			v_sqlParameters.CopyTo(v_tempSqlParameters1 , 1);
+			v_sqlParameters.CopyTo(v_querySqlParameters , 1);
 		}
 		// @tradesysreturn receives the procedure's integer return code. It must sit at index 0,
 		// because the copy above fills indexes 1 to 59.
-		v_tempSqlParameters1[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
-		v_tempSqlParameters1[0].Direction = ParameterDirection.ReturnValue ;
+		v_querySqlParameters[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
+		v_querySqlParameters[0].Direction = ParameterDirection.ReturnValue ;
 		// The query accessor returns the result rows as v_data. It fills v_return through ref,
 		// which carries the output and return values.
-		v_data = CSqlServerDataQueryAcess.Instance().Run( "FTSP_70074", v_tempSqlParameters1,v_connection,v_transaction, ref v_return );
+		v_data = CSqlServerDataQueryAcess.Instance().Run( "FTSP_70074", v_querySqlParameters,v_connection,v_transaction, ref v_return );
   }
   catch ( Exception e )
   {
@@ -389,18 +389,18 @@ else
 		// This is the same array layout as the query branch, with the return value at index 0 and
 		// the 59 parameters at 1 to 59. Here the array is built outside the try, so an exception
 		// while building it reaches the caller.
-		SqlParameter[] v_tempSqlParameters2 = new SqlParameter[60];
+		SqlParameter[] v_editSqlParameters = new SqlParameter[60];
 		if ( v_sqlParameters.Length > 0 ) 
         {
-			v_sqlParameters.CopyTo(v_tempSqlParameters2 , 1);
+			v_sqlParameters.CopyTo(v_editSqlParameters , 1);
 		}
-		v_tempSqlParameters2[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
-		v_tempSqlParameters2[0].Direction = ParameterDirection.ReturnValue ;
+		v_editSqlParameters[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
+		v_editSqlParameters[0].Direction = ParameterDirection.ReturnValue ;
   try 
   {
 		// The edit accessor returns only the output values. v_data stays an empty table on this
 		// path.
-		v_return = CSqlServerDataEditAcess.Instance().Run( "FTSP_70074", v_tempSqlParameters2,v_connection,v_transaction );
+		v_return = CSqlServerDataEditAcess.Instance().Run( "FTSP_70074", v_editSqlParameters,v_connection,v_transaction );
   }
   catch ( Exception e )
   {
@@ -523,16 +523,16 @@ if ( v_isEdit == true )
   {
 		// The 9 parameters move to indexes 1 to 9, and index 0 holds @tradesysreturn. Built inside
 		// the try, a failure here is reported, not thrown.
-		SqlParameter[] v_tempSqlParameters1 = new SqlParameter[10];
+		SqlParameter[] v_querySqlParameters = new SqlParameter[10];
 		if ( v_sqlParameters.Length > 0 ) 
         {
-			v_sqlParameters.CopyTo(v_tempSqlParameters1 , 1);
+			v_sqlParameters.CopyTo(v_querySqlParameters , 1);
 		}
-		v_tempSqlParameters1[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
-		v_tempSqlParameters1[0].Direction = ParameterDirection.ReturnValue ;
+		v_querySqlParameters[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
+		v_querySqlParameters[0].Direction = ParameterDirection.ReturnValue ;
 		// Rows come back as v_data, and the output and return values arrive in v_return through
 		// ref.
-		v_data = CSqlServerDataQueryAcess.Instance().Run( "FTSP_70119", v_tempSqlParameters1,v_connection,v_transaction, ref v_return );
+		v_data = CSqlServerDataQueryAcess.Instance().Run( "FTSP_70119", v_querySqlParameters,v_connection,v_transaction, ref v_return );
   }
   catch ( Exception e )
   {
@@ -544,17 +544,17 @@ else
 {
 		// This has the same layout as the query branch. It is built outside the try, so an error
 		// while building it reaches the caller.
-		SqlParameter[] v_tempSqlParameters2 = new SqlParameter[10];
+		SqlParameter[] v_editSqlParameters = new SqlParameter[10];
 		if ( v_sqlParameters.Length > 0 ) 
         {
-			v_sqlParameters.CopyTo(v_tempSqlParameters2 , 1);
+			v_sqlParameters.CopyTo(v_editSqlParameters , 1);
 		}
-		v_tempSqlParameters2[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
-		v_tempSqlParameters2[0].Direction = ParameterDirection.ReturnValue ;
+		v_editSqlParameters[0] = new SqlParameter( "@tradesysreturn", SqlDbType.Int );
+		v_editSqlParameters[0].Direction = ParameterDirection.ReturnValue ;
   try 
   {
 		// Only the output values come back on this path, and v_data stays an empty table.
-		v_return = CSqlServerDataEditAcess.Instance().Run( "FTSP_70119", v_tempSqlParameters2,v_connection,v_transaction );
+		v_return = CSqlServerDataEditAcess.Instance().Run( "FTSP_70119", v_editSqlParameters,v_connection,v_transaction );
   }
   catch ( Exception e )
   {

@@ -86,18 +86,18 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[3];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[3];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // The edit path only returns the descriptor hashtable. oReturnTable keeps the
                     // empty table created at the start.
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10041", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10041", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -208,16 +208,16 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[2];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[2];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10042", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10042", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -315,16 +315,16 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[2];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[2];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10043", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10043", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -420,16 +420,16 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[2];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[2];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10044", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10044", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -580,18 +580,18 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[7];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[7];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // In edit mode oReturnTable stays empty, so callers must read the outcome from
                     // the descriptor hashtable.
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10045", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10045", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -734,16 +734,16 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[6];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[6];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10048", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10048", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -858,16 +858,16 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[4];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[4];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10050", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10050", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -972,16 +972,16 @@ namespace PelteVio.Customer
             }
             else
             {
-                SqlParameter[] oCombileParams1 = new SqlParameter[3];
+                SqlParameter[] oCombileParamsEdit = new SqlParameter[3];
                 if (oParams.Length > 0)
                 {
-                    oParams.CopyTo(oCombileParams1, 1);
+                    oParams.CopyTo(oCombileParamsEdit, 1);
                 }
-                oCombileParams1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                oCombileParams1[0].Direction = ParameterDirection.ReturnValue;
+                oCombileParamsEdit[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                oCombileParamsEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10051", oCombileParams1, v_connection, v_transaction);
+                    oReturnTableDesc = CSqlServerDataEditAcess.Instance().Run("FTSP_10051", oCombileParamsEdit, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

@@ -38,20 +38,20 @@ public partial class CCustomer {
 				{
 					// The target array is one longer than paras so the return-value slot fits at
 					// index 0. For example, 2 inputs give an array of 3.
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                     if (paras.Length > 0)
                     {
                         // CopyTo copies the parameter references, not clones, into the array
                         // starting at index 1. Index 0 is filled on the next lines.
-                        paras.CopyTo(_param_array_1, 1);
+                        paras.CopyTo(_query_param_array, 1);
                     }
                     // Slot 0 is kept for the procedure's return value under the name
                     // @tradesysreturn. The caller's parameters start at index 1, so the declared
                     // parameters always sit one position after this slot.
-                    _param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+                    _query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10119",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -67,19 +67,19 @@ public partial class CCustomer {
 			}
 			else
 			{	
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                 if (paras.Length > 0)
                 {
-                    paras.CopyTo(_param_array_2, 1);
+                    paras.CopyTo(_edit_param_array, 1);
                 }
-                _param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                _param_array_2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                _edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                _edit_param_array[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					// In this branch the edit-access call replaces the empty hashtable with the
 					// returned parameter values, and the result table stays empty.
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10119",
-                         _param_array_2,
+                         _edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -153,15 +153,15 @@ public partial class CCustomer {
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                     if (paras.Length > 0)
                     {
-                        paras.CopyTo(_param_array_1, 1);
+                        paras.CopyTo(_query_param_array, 1);
                     }
-                    _param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+                    _query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10120",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -177,17 +177,17 @@ public partial class CCustomer {
 			{	
 				// Here the array is built outside the try. The try covers only the database call,
 				// so a failure while building parameters is not turned into a failed result.
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                 if (paras.Length > 0)
                 {
-                    paras.CopyTo(_param_array_2, 1);
+                    paras.CopyTo(_edit_param_array, 1);
                 }
-                _param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                _param_array_2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                _edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                _edit_param_array[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10120",
-                         _param_array_2,
+                         _edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -253,14 +253,14 @@ public partial class CCustomer {
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
 					// CopyTo runs here without the length guard used elsewhere. That is fine,
 					// because paras always has 3 entries in this method.
-					paras.CopyTo(_param_array_1,1);
-					_param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+					paras.CopyTo(_query_param_array,1);
+					_query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10121",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -274,14 +274,14 @@ public partial class CCustomer {
 			}
 			else
 			{	
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
-				paras.CopyTo(_param_array_2,1);
-				_param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				_param_array_2[0].Direction=System.Data.ParameterDirection.ReturnValue;
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				paras.CopyTo(_edit_param_array,1);
+				_edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				_edit_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10121",
-						_param_array_2,
+						_edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -340,14 +340,14 @@ public partial class CCustomer {
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
 					// Copying an empty array is a no-op, so this call is harmless when paras has
 					// no entries.
-					paras.CopyTo(_param_array_1,1);
-					_param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+					paras.CopyTo(_query_param_array,1);
+					_query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10122",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -361,14 +361,14 @@ public partial class CCustomer {
 			}
 			else
 			{	
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
-				paras.CopyTo(_param_array_2,1);
-				_param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				_param_array_2[0].Direction=System.Data.ParameterDirection.ReturnValue;
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				paras.CopyTo(_edit_param_array,1);
+				_edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				_edit_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10122",
-						_param_array_2,
+						_edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -450,15 +450,15 @@ public partial class CCustomer {
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                     if (paras.Length > 0)
                     {
-                        paras.CopyTo(_param_array_1, 1);
+                        paras.CopyTo(_query_param_array, 1);
                     }
-                    _param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+                    _query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10123",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -472,17 +472,17 @@ public partial class CCustomer {
 			}
 			else
 			{	
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                 if (paras.Length > 0)
                 {
-                    paras.CopyTo(_param_array_2, 1);
+                    paras.CopyTo(_edit_param_array, 1);
                 }
-                _param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                _param_array_2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                _edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                _edit_param_array[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10123",
-                         _param_array_2,
+                         _edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -543,15 +543,15 @@ public partial class CCustomer {
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                     if (paras.Length > 0)
                     {
-                        paras.CopyTo(_param_array_1, 1);
+                        paras.CopyTo(_query_param_array, 1);
                     }
-					_param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+					_query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10124",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -565,17 +565,17 @@ public partial class CCustomer {
 			}
 			else
 			{	
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                 if (paras.Length > 0)
                 {
-                    paras.CopyTo(_param_array_2, 1);
+                    paras.CopyTo(_edit_param_array, 1);
                 }
-                _param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                _param_array_2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                _edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                _edit_param_array[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10124",
-						_param_array_2,
+						_edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -636,15 +636,15 @@ public partial class CCustomer {
 			{
 				try
 				{
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                     if (paras.Length > 0)
                     {
-                        paras.CopyTo(_param_array_1, 1);
+                        paras.CopyTo(_query_param_array, 1);
                     }
-                    _param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+                    _query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10127",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -658,17 +658,17 @@ public partial class CCustomer {
 			}
 			else
 			{	
-				System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length+1];
+				System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length+1];
                 if (paras.Length > 0)
                 {
-                    paras.CopyTo(_param_array_2, 1);
+                    paras.CopyTo(_edit_param_array, 1);
                 }
-                _param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                _param_array_2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                _edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                _edit_param_array[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10127",
-						_param_array_2,
+						_edit_param_array,
 						v_connection,
 						v_transaction
 					);
@@ -790,17 +790,17 @@ public partial class CCustomer {
 				{
 					// In this branch the array is built inside the try, so any failure while
 					// building it is also reported as a failed result.
-					System.Data.SqlClient.SqlParameter[] _param_array_1 = new System.Data.SqlClient.SqlParameter[paras.Length + 1];
+					System.Data.SqlClient.SqlParameter[] _query_param_array = new System.Data.SqlClient.SqlParameter[paras.Length + 1];
                     if (paras.Length > 0)
                     {
-                        paras.CopyTo(_param_array_1, 1);
+                        paras.CopyTo(_query_param_array, 1);
                     }
-                    _param_array_1[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					_param_array_1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+                    _query_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					_query_param_array[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					// Query access takes _returnparam by ref, so output and return values are
 					// written into that table alongside the rows returned.
 					_returntable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_10128",
-						_param_array_1,
+						_query_param_array,
 						v_connection,
 						v_transaction,
 						ref _returnparam
@@ -814,17 +814,17 @@ public partial class CCustomer {
 			}
 			else
 			{	
-                System.Data.SqlClient.SqlParameter[] _param_array_2 = new System.Data.SqlClient.SqlParameter[paras.Length + 1];
+                System.Data.SqlClient.SqlParameter[] _edit_param_array = new System.Data.SqlClient.SqlParameter[paras.Length + 1];
                 if (paras.Length > 0)
                 {
-                    paras.CopyTo(_param_array_2, 1);
+                    paras.CopyTo(_edit_param_array, 1);
                 }
-                _param_array_2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                _param_array_2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                _edit_param_array[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                _edit_param_array[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{		
 					_returnparam = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_10128",
-						_param_array_2,
+						_edit_param_array,
 						v_connection,
 						v_transaction
 					);

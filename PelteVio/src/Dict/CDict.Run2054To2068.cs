@@ -96,19 +96,19 @@ namespace PelteVio.Dict
                 // This array must also be parameterIn.Length + 1. Unlike the query path, the copy
                 // here is outside the try, so a size mismatch throws to the caller instead of
                 // becoming a failed result.
-                SqlParameter[] parameter1 = new SqlParameter[10];
+                SqlParameter[] parameterEdit = new SqlParameter[10];
 
                 if (parameterIn.Length > 0)
                 {
-                    parameterIn.CopyTo(parameter1, 1);
+                    parameterIn.CopyTo(parameterEdit, 1);
                 }
-                parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameter1[0].Direction = ParameterDirection.ReturnValue;
+                parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // The edit helper replaces outPutValues and returns no rows, so runResult
                     // stays the empty DataTable created above.
-                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2054", parameter1, v_connection, v_transaction);
+                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2054", parameterEdit, v_connection, v_transaction);
                 }
                 catch (Exception exc)
                 {
@@ -253,17 +253,17 @@ namespace PelteVio.Dict
             {
                 // Same sizing rule as the query path (14). An error here is thrown, not caught,
                 // because the copy sits outside the try.
-                SqlParameter[] parameter1 = new SqlParameter[14];
+                SqlParameter[] parameterEdit = new SqlParameter[14];
 
                 if (parameterIn.Length > 0)
                 {
-                    parameterIn.CopyTo(parameter1, 1);
+                    parameterIn.CopyTo(parameterEdit, 1);
                 }
-                parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameter1[0].Direction = ParameterDirection.ReturnValue;
+                parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2056", parameter1, v_connection, v_transaction);
+                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2056", parameterEdit, v_connection, v_transaction);
                 }
                 catch (Exception exc)
                 {
@@ -375,17 +375,17 @@ namespace PelteVio.Dict
             else
             {
                 // Must match the query-path size of 8. This copy is outside the try.
-                SqlParameter[] parameter1 = new SqlParameter[8];
+                SqlParameter[] parameterEdit = new SqlParameter[8];
 
                 if (parameterIn.Length > 0)
                 {
-                    parameterIn.CopyTo(parameter1, 1);
+                    parameterIn.CopyTo(parameterEdit, 1);
                 }
-                parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameter1[0].Direction = ParameterDirection.ReturnValue;
+                parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2058", parameter1, v_connection, v_transaction);
+                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2058", parameterEdit, v_connection, v_transaction);
                 }
                 catch (Exception exc)
                 {
@@ -492,17 +492,17 @@ namespace PelteVio.Dict
             else
             {
                 // Kept equal to the query-path size of 7. A mismatch throws outside the try.
-                SqlParameter[] parameter1 = new SqlParameter[7];
+                SqlParameter[] parameterEdit = new SqlParameter[7];
 
                 if (parameterIn.Length > 0)
                 {
-                    parameterIn.CopyTo(parameter1, 1);
+                    parameterIn.CopyTo(parameterEdit, 1);
                 }
-                parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameter1[0].Direction = ParameterDirection.ReturnValue;
+                parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2059", parameter1, v_connection, v_transaction);
+                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2059", parameterEdit, v_connection, v_transaction);
                 }
                 catch (Exception exc)
                 {
@@ -611,17 +611,17 @@ namespace PelteVio.Dict
             else
             {
                 // Same size as the query path. The copy runs outside the try.
-                SqlParameter[] parameter1 = new SqlParameter[8];
+                SqlParameter[] parameterEdit = new SqlParameter[8];
 
                 if (parameterIn.Length > 0)
                 {
-                    parameterIn.CopyTo(parameter1, 1);
+                    parameterIn.CopyTo(parameterEdit, 1);
                 }
-                parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameter1[0].Direction = ParameterDirection.ReturnValue;
+                parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2064", parameter1, v_connection, v_transaction);
+                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2064", parameterEdit, v_connection, v_transaction);
                 }
                 catch (Exception exc)
                 {
@@ -730,17 +730,17 @@ namespace PelteVio.Dict
             else
             {
                 // Must stay equal to the query-path size. A mismatch throws outside the try.
-                SqlParameter[] parameter1 = new SqlParameter[8];
+                SqlParameter[] parameterEdit = new SqlParameter[8];
 
                 if (parameterIn.Length > 0)
                 {
-                    parameterIn.CopyTo(parameter1, 1);
+                    parameterIn.CopyTo(parameterEdit, 1);
                 }
-                parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                parameter1[0].Direction = ParameterDirection.ReturnValue;
+                parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                parameterEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2066", parameter1, v_connection, v_transaction);
+                    outPutValues = CSqlServerDataEditAcess.Instance().Run("FTSP_2066", parameterEdit, v_connection, v_transaction);
                 }
                 catch (Exception exc)
                 {

@@ -121,20 +121,20 @@ namespace PelteVio.File
             try
             {
                 //增加返回参数，返回值可在DataFile.Returns(0)取得
-                SqlParameter[] l_parameters1 = new SqlParameter[13];
+                SqlParameter[] l_parametersWithReturn = new SqlParameter[13];
                 if (l_parameters.Length > 0)
                 {
                     // The copy starts at slot 1 to leave slot 0 for the return-value parameter.
                     // With 12 parameters, @EditMode moves to index 1 and @guid to index 12 of the
                     // 13-slot array.
-                    l_parameters.CopyTo(l_parameters1, 1);
+                    l_parameters.CopyTo(l_parametersWithReturn, 1);
                 }
                 // The procedure's RETURN value is read through this parameter, which is why it
                 // must sit at index 0 of the array passed on.
-                l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+                l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140041", l_parameters1, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
+                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140041", l_parametersWithReturn, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
             }
             catch (Exception e)
             {
@@ -147,17 +147,17 @@ namespace PelteVio.File
         else
         {
             //增加返回参数，返回值可在DataFile.Returns(0)取得
-            SqlParameter[] l_parameters1 = new SqlParameter[13];
+            SqlParameter[] l_parametersWithReturn = new SqlParameter[13];
             if (l_parameters.Length > 0)
             {
-                l_parameters.CopyTo(l_parameters1, 1);
+                l_parameters.CopyTo(l_parametersWithReturn, 1);
             }
-            l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-            l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+            l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+            l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
             try
             {
-                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140041", l_parameters1, v_connection, v_transaction); //attach edit method.
+                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140041", l_parametersWithReturn, v_connection, v_transaction); //attach edit method.
             }
             catch (Exception e)
             {
@@ -275,17 +275,17 @@ namespace PelteVio.File
             try
             {
                 //增加返回参数，返回值可在DataFile.Returns(0)取得
-                SqlParameter[] l_parameters1 = new SqlParameter[9];
+                SqlParameter[] l_parametersWithReturn = new SqlParameter[9];
                 if (l_parameters.Length > 0)
                 {
                     // The eight parameters shift to slots 1 through 8 of the nine-slot array, and
                     // slot 0 takes the return value.
-                    l_parameters.CopyTo(l_parameters1, 1);
+                    l_parameters.CopyTo(l_parametersWithReturn, 1);
                 }
-                l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+                l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140043", l_parameters1, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
+                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140043", l_parametersWithReturn, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
             }
             catch (Exception e)
             {
@@ -296,17 +296,17 @@ namespace PelteVio.File
         else
         {
             //增加返回参数，返回值可在DataFile.Returns(0)取得
-            SqlParameter[] l_parameters1 = new SqlParameter[9];
+            SqlParameter[] l_parametersWithReturn = new SqlParameter[9];
             if (l_parameters.Length > 0)
             {
-                l_parameters.CopyTo(l_parameters1, 1);
+                l_parameters.CopyTo(l_parametersWithReturn, 1);
             }
-            l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-            l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+            l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+            l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
             try
             {
-                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140043", l_parameters1, v_connection, v_transaction); //attach edit method.
+                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140043", l_parametersWithReturn, v_connection, v_transaction); //attach edit method.
             }
             catch (Exception e)
             {
@@ -372,17 +372,17 @@ namespace PelteVio.File
             try
             {
                 //增加返回参数，返回值可在DataFile.Returns(0)取得
-                SqlParameter[] l_parameters1 = new SqlParameter[2];
+                SqlParameter[] l_parametersWithReturn = new SqlParameter[2];
                 if (l_parameters.Length > 0)
                 {
                     // The single @ID parameter moves to index 1, behind the return-value slot at
                     // index 0 of the two-slot array.
-                    l_parameters.CopyTo(l_parameters1, 1);
+                    l_parameters.CopyTo(l_parametersWithReturn, 1);
                 }
-                l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+                l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140044", l_parameters1, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
+                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140044", l_parametersWithReturn, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
             }
             catch (Exception e)
             {
@@ -393,17 +393,17 @@ namespace PelteVio.File
         else
         {
             //增加返回参数，返回值可在DataFile.Returns(0)取得
-            SqlParameter[] l_parameters1 = new SqlParameter[2];
+            SqlParameter[] l_parametersWithReturn = new SqlParameter[2];
             if (l_parameters.Length > 0)
             {
-                l_parameters.CopyTo(l_parameters1, 1);
+                l_parameters.CopyTo(l_parametersWithReturn, 1);
             }
-            l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-            l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+            l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+            l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
             try
             {
-                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140044", l_parameters1, v_connection, v_transaction); //attach edit method.
+                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140044", l_parametersWithReturn, v_connection, v_transaction); //attach edit method.
             }
             catch (Exception e)
             {
@@ -508,17 +508,17 @@ namespace PelteVio.File
             try
             {
                 //增加返回参数，返回值可在DataFile.Returns(0)取得
-                SqlParameter[] l_parameters1 = new SqlParameter[9];
+                SqlParameter[] l_parametersWithReturn = new SqlParameter[9];
                 if (l_parameters.Length > 0)
                 {
                     // The eight parameters land in slots 1 through 8, and slot 0 holds the return
                     // value.
-                    l_parameters.CopyTo(l_parameters1, 1);
+                    l_parameters.CopyTo(l_parametersWithReturn, 1);
                 }
-                l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+                l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140045", l_parameters1, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
+                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140045", l_parametersWithReturn, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
             }
             catch (Exception e)
             {
@@ -529,17 +529,17 @@ namespace PelteVio.File
         else
         {
             //增加返回参数，返回值可在DataFile.Returns(0)取得
-            SqlParameter[] l_parameters1 = new SqlParameter[9];
+            SqlParameter[] l_parametersWithReturn = new SqlParameter[9];
             if (l_parameters.Length > 0)
             {
-                l_parameters.CopyTo(l_parameters1, 1);
+                l_parameters.CopyTo(l_parametersWithReturn, 1);
             }
-            l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-            l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+            l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+            l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
             try
             {
-                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140045", l_parameters1, v_connection, v_transaction); //attach edit method.
+                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140045", l_parametersWithReturn, v_connection, v_transaction); //attach edit method.
             }
             catch (Exception e)
             {
@@ -637,17 +637,17 @@ namespace PelteVio.File
             try
             {
                 //增加返回参数，返回值可在DataFile.Returns(0)取得
-                SqlParameter[] l_parameters1 = new SqlParameter[8];
+                SqlParameter[] l_parametersWithReturn = new SqlParameter[8];
                 if (l_parameters.Length > 0)
                 {
                     // Seven parameters become slots 1 through 7 of the eight-slot array, with the
                     // return value at slot 0.
-                    l_parameters.CopyTo(l_parameters1, 1);
+                    l_parameters.CopyTo(l_parametersWithReturn, 1);
                 }
-                l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+                l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140046", l_parameters1, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
+                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140046", l_parametersWithReturn, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
             }
             catch (Exception e)
             {
@@ -658,17 +658,17 @@ namespace PelteVio.File
         else
         {
             //增加返回参数，返回值可在DataFile.Returns(0)取得
-            SqlParameter[] l_parameters1 = new SqlParameter[8];
+            SqlParameter[] l_parametersWithReturn = new SqlParameter[8];
             if (l_parameters.Length > 0)
             {
-                l_parameters.CopyTo(l_parameters1, 1);
+                l_parameters.CopyTo(l_parametersWithReturn, 1);
             }
-            l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-            l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+            l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+            l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
             try
             {
-                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140046", l_parameters1, v_connection, v_transaction); //attach edit method.
+                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140046", l_parametersWithReturn, v_connection, v_transaction); //attach edit method.
             }
             catch (Exception e)
             {
@@ -741,17 +741,17 @@ namespace PelteVio.File
             try
             {
                 //增加返回参数，返回值可在DataFile.Returns(0)取得
-                SqlParameter[] l_parameters1 = new SqlParameter[4];
+                SqlParameter[] l_parametersWithReturn = new SqlParameter[4];
                 if (l_parameters.Length > 0)
                 {
                     // The three parameters move to slots 1 through 3 so that slot 0 can hold the
                     // return value.
-                    l_parameters.CopyTo(l_parameters1, 1);
+                    l_parameters.CopyTo(l_parametersWithReturn, 1);
                 }
-                l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+                l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140047", l_parameters1, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
+                l_result = CSqlServerDataQueryAcess.Instance().Run("FTSP_140047", l_parametersWithReturn, v_connection, v_transaction, ref p_hshtResult);// attach dataview method.
             }
             catch (Exception e)
             {
@@ -762,17 +762,17 @@ namespace PelteVio.File
         else
         {
             //增加返回参数，返回值可在DataFile.Returns(0)取得
-            SqlParameter[] l_parameters1 = new SqlParameter[4];
+            SqlParameter[] l_parametersWithReturn = new SqlParameter[4];
             if (l_parameters.Length > 0)
             {
-                l_parameters.CopyTo(l_parameters1, 1);
+                l_parameters.CopyTo(l_parametersWithReturn, 1);
             }
-            l_parameters1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-            l_parameters1[0].Direction = ParameterDirection.ReturnValue;
+            l_parametersWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+            l_parametersWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
             try
             {
-                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140047", l_parameters1, v_connection, v_transaction); //attach edit method.
+                p_hshtResult = CSqlServerDataEditAcess.Instance().Run("FTSP_140047", l_parametersWithReturn, v_connection, v_transaction); //attach edit method.
             }
             catch (Exception e)
             {

@@ -41,18 +41,18 @@ namespace PelteVio.Mail
 				{
 					// Slot 0 is kept for the return value, so the array is one longer than
 					// v_prams. Here 3 inputs give 4 slots.
-					SqlParameter[] v_prams1 = new SqlParameter[4];
+					SqlParameter[] v_pramsWithReturn = new SqlParameter[4];
 					if (v_prams.Length > 0)
 					{
 						// The copy starts at index 1 so that the inputs follow the return-value
 						// parameter. Index 0 stays null until the next line fills it.
-						v_prams.CopyTo(v_prams1,1);
+						v_prams.CopyTo(v_pramsWithReturn,1);
 					}
-					v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					v_prams1[0].Direction = ParameterDirection.ReturnValue;
+					v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					// The query path fills v_rsData and passes the output variables back by
 					// reference. The edit path below returns them instead.
-					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20037",v_prams1,v_connection,v_transaction,ref v_htOutputVariables);
+					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20037",v_pramsWithReturn,v_connection,v_transaction,ref v_htOutputVariables);
 				}
 				catch(Exception e)
 				{
@@ -64,19 +64,19 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_prams1 = new SqlParameter[4];
+				SqlParameter[] v_pramsWithReturn = new SqlParameter[4];
 				if (v_prams.Length > 0)
 				{
-					v_prams.CopyTo(v_prams1,1);
+					v_prams.CopyTo(v_pramsWithReturn,1);
 				}
-				v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				v_prams1[0].Direction = ParameterDirection.ReturnValue;
+				v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					// The edit path replaces the empty Hashtable with the one returned. v_rsData
 					// stays an empty DataTable, not null, so readers of the result need no null
 					// check.
-					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20037",v_prams1,v_connection,v_transaction);
+					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20037",v_pramsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e)
 				{
@@ -164,14 +164,14 @@ namespace PelteVio.Mail
 				try
 				{
 					// Eight inputs plus the return-value slot give 9 entries.
-					SqlParameter[] v_prams1 = new SqlParameter[9];
+					SqlParameter[] v_pramsWithReturn = new SqlParameter[9];
 					if (v_prams.Length > 0)
 					{
-						v_prams.CopyTo(v_prams1,1);
+						v_prams.CopyTo(v_pramsWithReturn,1);
 					}
-					v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					v_prams1[0].Direction = ParameterDirection.ReturnValue;
-					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20056",v_prams1,v_connection,v_transaction,ref v_htOutputVariables);
+					v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
+					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20056",v_pramsWithReturn,v_connection,v_transaction,ref v_htOutputVariables);
 				}
 				catch(Exception e)
 				{
@@ -181,16 +181,16 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_prams1 = new SqlParameter[9];
+				SqlParameter[] v_pramsWithReturn = new SqlParameter[9];
 				if (v_prams.Length > 0)
 				{
-					v_prams.CopyTo(v_prams1,1);
+					v_prams.CopyTo(v_pramsWithReturn,1);
 				}
-				v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				v_prams1[0].Direction = ParameterDirection.ReturnValue;
+				v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
-					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20056",v_prams1,v_connection,v_transaction);
+					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20056",v_pramsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e)
 				{
@@ -261,14 +261,14 @@ namespace PelteVio.Mail
 				try
 				{
 					// Five parameters plus the return-value slot give 6 entries.
-					SqlParameter[] v_prams1 = new SqlParameter[6];
+					SqlParameter[] v_pramsWithReturn = new SqlParameter[6];
 					if (v_prams.Length > 0)
 					{
-						v_prams.CopyTo(v_prams1,1);
+						v_prams.CopyTo(v_pramsWithReturn,1);
 					}
-					v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					v_prams1[0].Direction = ParameterDirection.ReturnValue;
-					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20063",v_prams1,v_connection,v_transaction,ref v_htOutputVariables);
+					v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
+					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20063",v_pramsWithReturn,v_connection,v_transaction,ref v_htOutputVariables);
 				}
 				catch(Exception e)
 				{
@@ -278,18 +278,18 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_prams1 = new SqlParameter[6];
+				SqlParameter[] v_pramsWithReturn = new SqlParameter[6];
 				if (v_prams.Length > 0)
 				{
-					v_prams.CopyTo(v_prams1,1);
+					v_prams.CopyTo(v_pramsWithReturn,1);
 				}
-				v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				v_prams1[0].Direction = ParameterDirection.ReturnValue;
+				v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
 					// On the edit path the InputOutput values come back in this Hashtable, not in
 					// the v_para fields.
-					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20063",v_prams1,v_connection,v_transaction);
+					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20063",v_pramsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e)
 				{
@@ -420,14 +420,14 @@ namespace PelteVio.Mail
 				try
 				{
 					// Twenty-three parameters plus the return-value slot give 24 entries.
-					SqlParameter[] v_prams1 = new SqlParameter[24];
+					SqlParameter[] v_pramsWithReturn = new SqlParameter[24];
 					if (v_prams.Length > 0)
 					{
-						v_prams.CopyTo(v_prams1,1);
+						v_prams.CopyTo(v_pramsWithReturn,1);
 					}
-					v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					v_prams1[0].Direction = ParameterDirection.ReturnValue;
-					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20014",v_prams1,v_connection,v_transaction,ref v_htOutputVariables);
+					v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
+					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20014",v_pramsWithReturn,v_connection,v_transaction,ref v_htOutputVariables);
 				}
 				catch(Exception e)
 				{
@@ -437,16 +437,16 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_prams1 = new SqlParameter[24];
+				SqlParameter[] v_pramsWithReturn = new SqlParameter[24];
 				if (v_prams.Length > 0)
 				{
-					v_prams.CopyTo(v_prams1,1);
+					v_prams.CopyTo(v_pramsWithReturn,1);
 				}
-				v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				v_prams1[0].Direction = ParameterDirection.ReturnValue;
+				v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
-					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20014",v_prams1,v_connection,v_transaction);
+					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20014",v_pramsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e)
 				{
@@ -505,14 +505,14 @@ namespace PelteVio.Mail
 				try
 				{
 					// Three inputs plus the return-value slot give 4 entries.
-					SqlParameter[] v_prams1 = new SqlParameter[4];
+					SqlParameter[] v_pramsWithReturn = new SqlParameter[4];
 					if (v_prams.Length > 0)
 					{
-						v_prams.CopyTo(v_prams1,1);
+						v_prams.CopyTo(v_pramsWithReturn,1);
 					}
-					v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					v_prams1[0].Direction = ParameterDirection.ReturnValue;
-					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20015",v_prams1,v_connection,v_transaction,ref v_htOutputVariables);
+					v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
+					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20015",v_pramsWithReturn,v_connection,v_transaction,ref v_htOutputVariables);
 				}
 				catch(Exception e)
 				{
@@ -522,16 +522,16 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_prams1 = new SqlParameter[4];
+				SqlParameter[] v_pramsWithReturn = new SqlParameter[4];
 				if (v_prams.Length > 0)
 				{
-					v_prams.CopyTo(v_prams1,1);
+					v_prams.CopyTo(v_pramsWithReturn,1);
 				}
-				v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				v_prams1[0].Direction = ParameterDirection.ReturnValue;
+				v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
-					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20015",v_prams1,v_connection,v_transaction);
+					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20015",v_pramsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e)
 				{
@@ -616,14 +616,14 @@ namespace PelteVio.Mail
 				try
 				{
 					// Nine parameters plus the return-value slot give 10 entries.
-					SqlParameter[] v_prams1 = new SqlParameter[10];
+					SqlParameter[] v_pramsWithReturn = new SqlParameter[10];
 					if (v_prams.Length > 0)
 					{
-						v_prams.CopyTo(v_prams1,1);
+						v_prams.CopyTo(v_pramsWithReturn,1);
 					}
-					v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					v_prams1[0].Direction = ParameterDirection.ReturnValue;
-					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20006",v_prams1,v_connection,v_transaction,ref v_htOutputVariables);
+					v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
+					v_rsData = CSqlServerDataQueryAcess.Instance().Run("FTSP_20006",v_pramsWithReturn,v_connection,v_transaction,ref v_htOutputVariables);
 				}
 				catch(Exception e)
 				{
@@ -633,16 +633,16 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_prams1 = new SqlParameter[10];
+				SqlParameter[] v_pramsWithReturn = new SqlParameter[10];
 				if (v_prams.Length > 0)
 				{
-					v_prams.CopyTo(v_prams1,1);
+					v_prams.CopyTo(v_pramsWithReturn,1);
 				}
-				v_prams1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				v_prams1[0].Direction = ParameterDirection.ReturnValue;
+				v_pramsWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				v_pramsWithReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
-					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20006",v_prams1,v_connection,v_transaction);
+					v_htOutputVariables = CSqlServerDataEditAcess.Instance().Run("FTSP_20006",v_pramsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e)
 				{

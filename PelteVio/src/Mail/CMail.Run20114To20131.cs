@@ -59,20 +59,20 @@ namespace PelteVio.Mail
                 {
                     // The size is v_sp.Length plus one. Keep it in step if a parameter is added to
                     // v_sp.
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[3];
+                    SqlParameter[] v_sp_query = new SqlParameter[3];
                     if (v_sp.Length > 0)
                     {
                         // Copying at offset 1 leaves slot 0 free for the return-value parameter.
                         // The target array must be exactly one longer than v_sp, or CopyTo throws.
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
                     // With v_query fixed at false this branch is never taken, so v_dt stays an
                     // empty table and results come back only through v_para_ret.
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20114", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20114", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -83,20 +83,20 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[3];
+                SqlParameter[] v_sp_edit = new SqlParameter[3];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
                     // The edit path returns output values as a Hashtable and no rows. v_dt stays
                     // the empty table made above.
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20114", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20114", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {
@@ -199,18 +199,18 @@ namespace PelteVio.Mail
                 {
                     // There are three input parameters plus the return value in slot 0, so the
                     // array has 4 entries.
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[4];
+                    SqlParameter[] v_sp_query = new SqlParameter[4];
                     if (v_sp.Length > 0)
                     {
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
                     // The query path fills v_para_ret by ref with the output values and also
                     // returns the row set.
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20123", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20123", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -221,19 +221,19 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[4];
+                SqlParameter[] v_sp_edit = new SqlParameter[4];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
                     // The edit path replaces v_para_ret with the Hashtable returned by the call.
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20123", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20123", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {
@@ -315,16 +315,16 @@ namespace PelteVio.Mail
             {
                 try
                 {
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[4];
+                    SqlParameter[] v_sp_query = new SqlParameter[4];
                     if (v_sp.Length > 0)
                     {
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20124", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20124", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -335,18 +335,18 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[4];
+                SqlParameter[] v_sp_edit = new SqlParameter[4];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20124", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20124", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {
@@ -425,16 +425,16 @@ namespace PelteVio.Mail
             {
                 try
                 {
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[4];
+                    SqlParameter[] v_sp_query = new SqlParameter[4];
                     if (v_sp.Length > 0)
                     {
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20126", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20126", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -445,18 +445,18 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[4];
+                SqlParameter[] v_sp_edit = new SqlParameter[4];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20126", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20126", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {
@@ -536,16 +536,16 @@ namespace PelteVio.Mail
             {
                 try
                 {
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[4];
+                    SqlParameter[] v_sp_query = new SqlParameter[4];
                     if (v_sp.Length > 0)
                     {
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20127", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20127", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -556,18 +556,18 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[4];
+                SqlParameter[] v_sp_edit = new SqlParameter[4];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20127", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20127", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {
@@ -646,16 +646,16 @@ namespace PelteVio.Mail
             {
                 try
                 {
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[4];
+                    SqlParameter[] v_sp_query = new SqlParameter[4];
                     if (v_sp.Length > 0)
                     {
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20128", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20128", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -666,18 +666,18 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[4];
+                SqlParameter[] v_sp_edit = new SqlParameter[4];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20128", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20128", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {
@@ -828,18 +828,18 @@ namespace PelteVio.Mail
                 try
                 {
                     // The size is 21: the 20 entries of v_sp plus @tradesysreturn in slot 0.
-                    SqlParameter[] v_sp_demo1 = new SqlParameter[21];
+                    SqlParameter[] v_sp_query = new SqlParameter[21];
                     if (v_sp.Length > 0)
                     {
-                        v_sp.CopyTo(v_sp_demo1, 1);
+                        v_sp.CopyTo(v_sp_query, 1);
                     }
 
-                    v_sp_demo1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_sp_demo1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sp_query[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_sp_query[0].Direction = ParameterDirection.ReturnValue;
 
                     // The returned table may hold no rows. The counts are expected in v_para_ret,
                     // which is filled by ref.
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20130", v_sp_demo1, v_connection, v_transaction, ref v_para_ret);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20130", v_sp_query, v_connection, v_transaction, ref v_para_ret);
 
                 }
                 catch (Exception e)
@@ -850,18 +850,18 @@ namespace PelteVio.Mail
             }
             else
             {
-                SqlParameter[] v_sp_demo2 = new SqlParameter[21];
+                SqlParameter[] v_sp_edit = new SqlParameter[21];
                 if (v_sp.Length > 0)
                 {
-                    v_sp.CopyTo(v_sp_demo2, 1);
+                    v_sp.CopyTo(v_sp_edit, 1);
                 }
 
-                v_sp_demo2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_sp_demo2[0].Direction = ParameterDirection.ReturnValue;
+                v_sp_edit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_sp_edit[0].Direction = ParameterDirection.ReturnValue;
 
                 try
                 {
-                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20130", v_sp_demo2, v_connection, v_transaction);
+                    v_para_ret = CSqlServerDataEditAcess.Instance().Run("FTSP_20130", v_sp_edit, v_connection, v_transaction);
                 }
                 catch (Exception e)
                 {

@@ -29,18 +29,18 @@ namespace PelteVio.Mail {
             v_SqlParameters[0].Value = v_para.SmtpID;
             if (v_bReader) {
                 try {
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[2];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[2];
                     if ((v_SqlParameters.Length > 0)) {
                         // Slot 0 is kept for the return value, so the parameters are copied from
                         // index 1. The array is one longer than the parameter list: 1 parameter
                         // gives an array of 2.
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
                     // The query accessor fills v_htReturn by ref with output values and returns
                     // the result table.
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20139", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20139", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -48,17 +48,17 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[2];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[2];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
                     // The edit accessor returns only the output-value table. v_dt stays the empty
                     // DataTable created above, and if this call throws, v_htReturn stays empty as
                     // well.
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20139", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20139", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -134,13 +134,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Seven slots: the return value plus the six parameters copied from index 1.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[7];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[7];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20140", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20140", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -150,14 +150,14 @@ namespace PelteVio.Mail {
             else {
                 // This must stay the same size as the reader array, one more than v_SqlParameters.
                 // Adding a parameter without growing it makes CopyTo throw.
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[7];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[7];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20140", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20140", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -235,13 +235,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Ten slots: the return value plus nine parameters.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[10];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[10];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20143", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20143", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -249,14 +249,14 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[10];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[10];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20143", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20143", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -313,13 +313,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Five slots: the return value plus four parameters.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[5];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[5];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20147", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20147", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -327,14 +327,14 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[5];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[5];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20147", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20147", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -394,13 +394,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Four slots: the return value plus three parameters.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[4];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[4];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20149", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20149", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -408,14 +408,14 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[4];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[4];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20149", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20149", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -475,13 +475,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Five slots: the return value plus four parameters.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[5];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[5];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20150", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20150", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -489,14 +489,14 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[5];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[5];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20150", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20150", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -551,13 +551,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Five slots: the return value plus four parameters.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[5];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[5];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20151", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20151", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -565,14 +565,14 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[5];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[5];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20151", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20151", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -625,13 +625,13 @@ namespace PelteVio.Mail {
             if (v_bReader) {
                 try {
                     // Four slots: the return value plus three parameters.
-                    SqlParameter[] v_SqlParameters2 = new SqlParameter[4];
+                    SqlParameter[] v_SqlParametersQuery = new SqlParameter[4];
                     if ((v_SqlParameters.Length > 0)) {
-                        v_SqlParameters.CopyTo(v_SqlParameters2, 1);
+                        v_SqlParameters.CopyTo(v_SqlParametersQuery, 1);
                     }
-                    v_SqlParameters2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    v_SqlParameters2[0].Direction = ParameterDirection.ReturnValue;
-                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20152", v_SqlParameters2, v_connection, v_transaction, ref v_htReturn);
+                    v_SqlParametersQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    v_SqlParametersQuery[0].Direction = ParameterDirection.ReturnValue;
+                    v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_20152", v_SqlParametersQuery, v_connection, v_transaction, ref v_htReturn);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;
@@ -639,14 +639,14 @@ namespace PelteVio.Mail {
                 }
             }
             else {
-                SqlParameter[] v_SqlParameters3 = new SqlParameter[4];
+                SqlParameter[] v_SqlParametersEdit = new SqlParameter[4];
                 if ((v_SqlParameters.Length > 0)) {
-                    v_SqlParameters.CopyTo(v_SqlParameters3, 1);
+                    v_SqlParameters.CopyTo(v_SqlParametersEdit, 1);
                 }
-                v_SqlParameters3[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                v_SqlParameters3[0].Direction = ParameterDirection.ReturnValue;
+                v_SqlParametersEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                v_SqlParametersEdit[0].Direction = ParameterDirection.ReturnValue;
                 try {
-                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20152", v_SqlParameters3, v_connection, v_transaction);
+                    v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTSP_20152", v_SqlParametersEdit, v_connection, v_transaction);
                 }
                 catch (System.Exception v_e) {
                     v_bIsSuccess = false;

@@ -25,24 +25,24 @@ namespace PelteVio.Mail
                 bool v_isSuccess = true;
 				string v_resultDescription = "";  //错误信息
 				//入参准备
-				SqlParameter[] v_pSqlParams0;
+				SqlParameter[] v_pSqlParams;
 				#region  形参准备        
                 
-				v_pSqlParams0 = new SqlParameter[4];
+				v_pSqlParams = new SqlParameter[4];
 				// Each parameter's SQL type and direction are looked up from the parameter
 				// object's description, keyed by name and direction. A name or direction pair that
 				// is absent from the description fails here, before any database call is made.
-				v_pSqlParams0[0] = new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[0].Direction = v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[0].Value     = v_para.OpCode;
+				v_pSqlParams[0] = new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[0].Direction = v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[0].Value     = v_para.OpCode;
 				// TotNum, UnReadNum and GroupID get no Value. Their direction comes from the
 				// ReturnValue description entries, so they are only read back after the call.
-				v_pSqlParams0[1] = new SqlParameter("@TotNum",v_para.ParaDescription["TotNum",System.Data.ParameterDirection.ReturnValue].DataType);
-                v_pSqlParams0[1].Direction = v_para.ParaDescription["TotNum",System.Data.ParameterDirection.ReturnValue].IoType;
-				v_pSqlParams0[2] = new SqlParameter("@UnReadNum",v_para.ParaDescription["UnReadNum",System.Data.ParameterDirection.ReturnValue].DataType);
-                v_pSqlParams0[2].Direction = v_para.ParaDescription["UnReadNum",System.Data.ParameterDirection.ReturnValue].IoType;
-				v_pSqlParams0[3] = new SqlParameter("@GroupID",v_para.ParaDescription["GroupID",System.Data.ParameterDirection.ReturnValue].DataType);
-                v_pSqlParams0[3].Direction = v_para.ParaDescription["GroupID",System.Data.ParameterDirection.ReturnValue].IoType;
+				v_pSqlParams[1] = new SqlParameter("@TotNum",v_para.ParaDescription["TotNum",System.Data.ParameterDirection.ReturnValue].DataType);
+                v_pSqlParams[1].Direction = v_para.ParaDescription["TotNum",System.Data.ParameterDirection.ReturnValue].IoType;
+				v_pSqlParams[2] = new SqlParameter("@UnReadNum",v_para.ParaDescription["UnReadNum",System.Data.ParameterDirection.ReturnValue].DataType);
+                v_pSqlParams[2].Direction = v_para.ParaDescription["UnReadNum",System.Data.ParameterDirection.ReturnValue].IoType;
+				v_pSqlParams[3] = new SqlParameter("@GroupID",v_para.ParaDescription["GroupID",System.Data.ParameterDirection.ReturnValue].DataType);
+                v_pSqlParams[3].Direction = v_para.ParaDescription["GroupID",System.Data.ParameterDirection.ReturnValue].IoType;
 
 				#endregion 
 				//根据RUN类型调用不同的调用方
@@ -54,23 +54,23 @@ namespace PelteVio.Mail
 						// reserved for the procedure's return value, so the declared parameters
 						// are copied starting at index 1. For example, the four parameters here
 						// become a five-element array with @tradesysreturn first.
-						SqlParameter[] v_pSqlParams1 = new SqlParameter[v_pSqlParams0.Length +1];
+						SqlParameter[] v_pQuerySqlParams = new SqlParameter[v_pSqlParams.Length +1];
 						// With zero declared parameters nothing is copied, and the array holds
 						// only the return-value slot.
-						if (v_pSqlParams0.Length >0)
+						if (v_pSqlParams.Length >0)
 						{
-							v_pSqlParams0.CopyTo(v_pSqlParams1, 1);
+							v_pSqlParams.CopyTo(v_pQuerySqlParams, 1);
 						}
 						// The return code is registered as a ReturnValue parameter under the name
 						// @tradesysreturn. It is read back through the output hashtable together
 						// with the other output values.
-						v_pSqlParams1[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
-						v_pSqlParams1[0].Direction = ParameterDirection.ReturnValue;	
+						v_pQuerySqlParams[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
+						v_pQuerySqlParams[0].Direction = ParameterDirection.ReturnValue;	
 
 						// In query mode, rows come back as a DataTable, and output and return
 						// values are filled into v_pHaOutputValue by reference. A thrown exception
 						// leaves the table empty and marks the result as failed.
-						v_pRetTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20153",v_pSqlParams1,v_connection,v_transaction,ref v_pHaOutputValue);
+						v_pRetTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20153",v_pQuerySqlParams,v_connection,v_transaction,ref v_pHaOutputValue);
 					}
 					catch (Exception ex)
 					{
@@ -82,17 +82,17 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					SqlParameter[] v_pSqlParams2 = new SqlParameter[v_pSqlParams0.Length +1];
-					if (v_pSqlParams0.Length >0)
+					SqlParameter[] v_pEditSqlParams = new SqlParameter[v_pSqlParams.Length +1];
+					if (v_pSqlParams.Length >0)
 					{
-						v_pSqlParams0.CopyTo(v_pSqlParams2, 1);
+						v_pSqlParams.CopyTo(v_pEditSqlParams, 1);
 					}
-					v_pSqlParams2[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
-					v_pSqlParams2[0].Direction = ParameterDirection.ReturnValue;	
+					v_pEditSqlParams[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
+					v_pEditSqlParams[0].Direction = ParameterDirection.ReturnValue;	
 
 					try
 					{
-						v_pHaOutputValue = CSqlServerDataEditAcess.Instance().Run("FTSP_20153",v_pSqlParams2,v_connection,v_transaction); 
+						v_pHaOutputValue = CSqlServerDataEditAcess.Instance().Run("FTSP_20153",v_pEditSqlParams,v_connection,v_transaction); 
 					}
 					catch (Exception ex)
 					{
@@ -148,7 +148,7 @@ namespace PelteVio.Mail
                 bool v_isSuccess = true;
 				string v_resultDescription = "";  //错误信息
 				//入参准备
-				SqlParameter[] v_pSqlParams0;
+				SqlParameter[] v_pSqlParams;
 				#region  形参准备        
                 
 				// EditMode 0 runs the procedure as a query and returns rows. Any other value runs
@@ -157,28 +157,28 @@ namespace PelteVio.Mail
 				{
 					isQuery  = true;
 				}
-				v_pSqlParams0 = new SqlParameter[6];
-				v_pSqlParams0[0] = new SqlParameter("@EditMode",v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[0].Direction = v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[0].Value     = v_para.EditMode;
+				v_pSqlParams = new SqlParameter[6];
+				v_pSqlParams[0] = new SqlParameter("@EditMode",v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[0].Direction = v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[0].Value     = v_para.EditMode;
 				// TermID is described as InputOutput, so the procedure can write a value back,
 				// such as the identifier of a created folder. That value is then available in the
 				// output hashtable.
-				v_pSqlParams0[1] = new SqlParameter("@TermID",v_para.ParaDescription["TermID",System.Data.ParameterDirection.InputOutput].DataType);
-                v_pSqlParams0[1].Direction = v_para.ParaDescription["TermID",System.Data.ParameterDirection.InputOutput].IoType;
-                v_pSqlParams0[1].Value     = v_para.TermID;
-				v_pSqlParams0[2] = new SqlParameter("@TermName",v_para.ParaDescription["TermName",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[2].Direction = v_para.ParaDescription["TermName",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[2].Value     = v_para.TermName;
-				v_pSqlParams0[3] = new SqlParameter("@IsPublic",v_para.ParaDescription["IsPublic",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[3].Direction = v_para.ParaDescription["IsPublic",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[3].Value     = v_para.IsPublic;
-				v_pSqlParams0[4] = new SqlParameter("@Summary",v_para.ParaDescription["Summary",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[4].Direction = v_para.ParaDescription["Summary",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[4].Value     = v_para.Summary;
-				v_pSqlParams0[5] = new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[5].Direction = v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[5].Value     = v_para.OpCode;
+				v_pSqlParams[1] = new SqlParameter("@TermID",v_para.ParaDescription["TermID",System.Data.ParameterDirection.InputOutput].DataType);
+                v_pSqlParams[1].Direction = v_para.ParaDescription["TermID",System.Data.ParameterDirection.InputOutput].IoType;
+                v_pSqlParams[1].Value     = v_para.TermID;
+				v_pSqlParams[2] = new SqlParameter("@TermName",v_para.ParaDescription["TermName",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[2].Direction = v_para.ParaDescription["TermName",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[2].Value     = v_para.TermName;
+				v_pSqlParams[3] = new SqlParameter("@IsPublic",v_para.ParaDescription["IsPublic",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[3].Direction = v_para.ParaDescription["IsPublic",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[3].Value     = v_para.IsPublic;
+				v_pSqlParams[4] = new SqlParameter("@Summary",v_para.ParaDescription["Summary",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[4].Direction = v_para.ParaDescription["Summary",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[4].Value     = v_para.Summary;
+				v_pSqlParams[5] = new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[5].Direction = v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[5].Value     = v_para.OpCode;
 
 				#endregion 
 				//根据RUN类型调用不同的调用方
@@ -188,15 +188,15 @@ namespace PelteVio.Mail
 					{
 						// As in the other Run overloads, slot 0 holds the @tradesysreturn return
 						// value, and the six declared parameters shift to indexes 1 through 6.
-						SqlParameter[] v_pSqlParams1 = new SqlParameter[v_pSqlParams0.Length +1];
-						if (v_pSqlParams0.Length >0)
+						SqlParameter[] v_pQuerySqlParams = new SqlParameter[v_pSqlParams.Length +1];
+						if (v_pSqlParams.Length >0)
 						{
-							v_pSqlParams0.CopyTo(v_pSqlParams1, 1);
+							v_pSqlParams.CopyTo(v_pQuerySqlParams, 1);
 						}
-						v_pSqlParams1[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
-						v_pSqlParams1[0].Direction = ParameterDirection.ReturnValue;	
+						v_pQuerySqlParams[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
+						v_pQuerySqlParams[0].Direction = ParameterDirection.ReturnValue;	
 
-						v_pRetTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20155",v_pSqlParams1,v_connection,v_transaction,ref v_pHaOutputValue);
+						v_pRetTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20155",v_pQuerySqlParams,v_connection,v_transaction,ref v_pHaOutputValue);
 					}
 					catch (Exception ex)
 					{
@@ -208,19 +208,19 @@ namespace PelteVio.Mail
 				{
 					// In edit mode the extended array is built outside the try block. Only the
 					// database call itself is guarded.
-					SqlParameter[] v_pSqlParams2 = new SqlParameter[v_pSqlParams0.Length +1];
-					if (v_pSqlParams0.Length >0)
+					SqlParameter[] v_pEditSqlParams = new SqlParameter[v_pSqlParams.Length +1];
+					if (v_pSqlParams.Length >0)
 					{
-						v_pSqlParams0.CopyTo(v_pSqlParams2, 1);
+						v_pSqlParams.CopyTo(v_pEditSqlParams, 1);
 					}
-					v_pSqlParams2[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
-					v_pSqlParams2[0].Direction = ParameterDirection.ReturnValue;	
+					v_pEditSqlParams[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
+					v_pEditSqlParams[0].Direction = ParameterDirection.ReturnValue;	
 
 					try
 					{
 						// The edit path returns only output values. v_pRetTable stays as the empty
 						// table created above.
-						v_pHaOutputValue = CSqlServerDataEditAcess.Instance().Run("FTSP_20155",v_pSqlParams2,v_connection,v_transaction); 
+						v_pHaOutputValue = CSqlServerDataEditAcess.Instance().Run("FTSP_20155",v_pEditSqlParams,v_connection,v_transaction); 
 					}
 					catch (Exception ex)
 					{
@@ -269,7 +269,7 @@ namespace PelteVio.Mail
                 bool v_isSuccess = true;
 				string v_resultDescription = "";  //错误信息
 				//入参准备
-				SqlParameter[] v_pSqlParams0;
+				SqlParameter[] v_pSqlParams;
 				#region  形参准备        
                 
 				// EditMode 0 selects the query path. Other values select the edit path, which
@@ -278,24 +278,24 @@ namespace PelteVio.Mail
 				{
 					isQuery  = true;
 				}
-				v_pSqlParams0 = new SqlParameter[5];
-				v_pSqlParams0[0] = new SqlParameter("@EditMode",v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[0].Direction = v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[0].Value     = v_para.EditMode;
+				v_pSqlParams = new SqlParameter[5];
+				v_pSqlParams[0] = new SqlParameter("@EditMode",v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[0].Direction = v_para.ParaDescription["EditMode",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[0].Value     = v_para.EditMode;
 				// ID is InputOutput, so the procedure may return a changed or new identifier in
 				// the output hashtable.
-				v_pSqlParams0[1] = new SqlParameter("@ID",v_para.ParaDescription["ID",System.Data.ParameterDirection.InputOutput].DataType);
-                v_pSqlParams0[1].Direction = v_para.ParaDescription["ID",System.Data.ParameterDirection.InputOutput].IoType;
-                v_pSqlParams0[1].Value     = v_para.ID;
-				v_pSqlParams0[2] = new SqlParameter("@TermID",v_para.ParaDescription["TermID",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[2].Direction = v_para.ParaDescription["TermID",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[2].Value     = v_para.TermID;
-				v_pSqlParams0[3] = new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[3].Direction = v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[3].Value     = v_para.OpCode;
-				v_pSqlParams0[4] = new SqlParameter("@IsFTUser",v_para.ParaDescription["IsFTUser",System.Data.ParameterDirection.Input].DataType);
-                v_pSqlParams0[4].Direction = v_para.ParaDescription["IsFTUser",System.Data.ParameterDirection.Input].IoType;
-                v_pSqlParams0[4].Value     = v_para.IsFTUser;
+				v_pSqlParams[1] = new SqlParameter("@ID",v_para.ParaDescription["ID",System.Data.ParameterDirection.InputOutput].DataType);
+                v_pSqlParams[1].Direction = v_para.ParaDescription["ID",System.Data.ParameterDirection.InputOutput].IoType;
+                v_pSqlParams[1].Value     = v_para.ID;
+				v_pSqlParams[2] = new SqlParameter("@TermID",v_para.ParaDescription["TermID",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[2].Direction = v_para.ParaDescription["TermID",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[2].Value     = v_para.TermID;
+				v_pSqlParams[3] = new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[3].Direction = v_para.ParaDescription["OpCode",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[3].Value     = v_para.OpCode;
+				v_pSqlParams[4] = new SqlParameter("@IsFTUser",v_para.ParaDescription["IsFTUser",System.Data.ParameterDirection.Input].DataType);
+                v_pSqlParams[4].Direction = v_para.ParaDescription["IsFTUser",System.Data.ParameterDirection.Input].IoType;
+                v_pSqlParams[4].Value     = v_para.IsFTUser;
 
 				#endregion 
 				//根据RUN类型调用不同的调用方
@@ -305,15 +305,15 @@ namespace PelteVio.Mail
 					{
 						// Slot 0 is the return value, so the five declared parameters move to
 						// indexes 1 through 5.
-						SqlParameter[] v_pSqlParams1 = new SqlParameter[v_pSqlParams0.Length +1];
-						if (v_pSqlParams0.Length >0)
+						SqlParameter[] v_pQuerySqlParams = new SqlParameter[v_pSqlParams.Length +1];
+						if (v_pSqlParams.Length >0)
 						{
-							v_pSqlParams0.CopyTo(v_pSqlParams1, 1);
+							v_pSqlParams.CopyTo(v_pQuerySqlParams, 1);
 						}
-						v_pSqlParams1[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
-						v_pSqlParams1[0].Direction = ParameterDirection.ReturnValue;	
+						v_pQuerySqlParams[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
+						v_pQuerySqlParams[0].Direction = ParameterDirection.ReturnValue;	
 
-						v_pRetTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20156",v_pSqlParams1,v_connection,v_transaction,ref v_pHaOutputValue);
+						v_pRetTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_20156",v_pQuerySqlParams,v_connection,v_transaction,ref v_pHaOutputValue);
 					}
 					catch (Exception ex)
 					{
@@ -323,19 +323,19 @@ namespace PelteVio.Mail
 				}
 				else
 				{
-					SqlParameter[] v_pSqlParams2 = new SqlParameter[v_pSqlParams0.Length +1];
-					if (v_pSqlParams0.Length >0)
+					SqlParameter[] v_pEditSqlParams = new SqlParameter[v_pSqlParams.Length +1];
+					if (v_pSqlParams.Length >0)
 					{
-						v_pSqlParams0.CopyTo(v_pSqlParams2, 1);
+						v_pSqlParams.CopyTo(v_pEditSqlParams, 1);
 					}
-					v_pSqlParams2[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
-					v_pSqlParams2[0].Direction = ParameterDirection.ReturnValue;	
+					v_pEditSqlParams[0] = new SqlParameter ( "@tradesysreturn", SqlDbType.Int );
+					v_pEditSqlParams[0].Direction = ParameterDirection.ReturnValue;	
 
 					try
 					{
 						// Edit mode returns output values only, and the result table remains
 						// empty.
-						v_pHaOutputValue = CSqlServerDataEditAcess.Instance().Run("FTSP_20156",v_pSqlParams2,v_connection,v_transaction); 
+						v_pHaOutputValue = CSqlServerDataEditAcess.Instance().Run("FTSP_20156",v_pEditSqlParams,v_connection,v_transaction); 
 					}
 					catch (Exception ex)
 					{

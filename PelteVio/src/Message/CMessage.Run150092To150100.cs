@@ -113,22 +113,22 @@ namespace PelteVio.Message
 				try
 				{
 					// Sized as the 19 procedure parameters plus one slot for the return value.
-					SqlParameter[] v_sp2 = new SqlParameter[ 20 ];
+					SqlParameter[] v_spWithReturn = new SqlParameter[ 20 ];
 					if(v_sp.Length > 0)
 					{
-						// Offset 1 leaves slot 0 free for the return-value parameter, so v_sp2
+						// Offset 1 leaves slot 0 free for the return-value parameter, so v_spWithReturn
 						// must hold v_sp.Length + 1 entries. Here that is 19 + 1 = 20. If a
-						// parameter is added to v_sp without growing v_sp2, CopyTo throws
+						// parameter is added to v_sp without growing v_spWithReturn, CopyTo throws
 						// ArgumentException; on this path that exception is caught and the call is
 						// reported as a failure.
-						v_sp.CopyTo(v_sp2, 1);
+						v_sp.CopyTo(v_spWithReturn, 1);
 					}
-					v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					v_sp2[0].Direction = ParameterDirection.ReturnValue;
+					v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
                     // Parameter 0 receives the procedure's integer return code under
                     // @tradesysreturn. Output values are gathered into v_htFTSP_150092_Out.
-                    v_dtFTSP_150092_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150092", v_sp2, v_connection, v_transaction, ref v_htFTSP_150092_Out);
+                    v_dtFTSP_150092_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150092", v_spWithReturn, v_connection, v_transaction, ref v_htFTSP_150092_Out);
 				}
 				catch(Exception v_e)
 				{
@@ -138,20 +138,20 @@ namespace PelteVio.Message
 			}
 			else
 			{
-				SqlParameter[] v_sp2 = new SqlParameter[ 20 ];
+				SqlParameter[] v_spWithReturn = new SqlParameter[ 20 ];
 				if(v_sp.Length > 0)
 				{
 					// This CopyTo sits outside the try, unlike the query branch. An array-size
 					// mismatch here throws straight out of Run without building a CRunReturn and
-					// without the rollback below. Keep v_sp2 at v_sp.Length + 1.
-					v_sp.CopyTo(v_sp2, 1);
+					// without the rollback below. Keep v_spWithReturn at v_sp.Length + 1.
+					v_sp.CopyTo(v_spWithReturn, 1);
 				}
-				v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_sp2[0].Direction = ParameterDirection.ReturnValue;
+				v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 				try
 				{
-                    v_htFTSP_150092_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150092", v_sp2, v_connection, v_transaction);
+                    v_htFTSP_150092_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150092", v_spWithReturn, v_connection, v_transaction);
                 }
 				catch(Exception v_e)
 				{
@@ -254,17 +254,17 @@ namespace PelteVio.Message
 			{
 				try
 				{
-					SqlParameter[] v_sp2 = new SqlParameter[ 20 ];
+					SqlParameter[] v_spWithReturn = new SqlParameter[ 20 ];
 					if(v_sp.Length > 0)
 					{
-						// Offset 1 reserves slot 0 for @tradesysreturn, so v_sp2 is 19 + 1 = 20
+						// Offset 1 reserves slot 0 for @tradesysreturn, so v_spWithReturn is 19 + 1 = 20
 						// long.
-						v_sp.CopyTo(v_sp2, 1);
+						v_sp.CopyTo(v_spWithReturn, 1);
 					}
-					v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					v_sp2[0].Direction = ParameterDirection.ReturnValue;
+					v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dtFTSP_150094_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150094", v_sp2, v_connection, v_transaction, ref v_htFTSP_150094_Out);
+                    v_dtFTSP_150094_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150094", v_spWithReturn, v_connection, v_transaction, ref v_htFTSP_150094_Out);
 				}
 				catch(Exception v_e)
 				{
@@ -274,17 +274,17 @@ namespace PelteVio.Message
 			}
 			else
 			{
-				SqlParameter[] v_sp2 = new SqlParameter[ 20 ];
+				SqlParameter[] v_spWithReturn = new SqlParameter[ 20 ];
 				if(v_sp.Length > 0)
 				{
-					v_sp.CopyTo(v_sp2, 1);
+					v_sp.CopyTo(v_spWithReturn, 1);
 				}
-				v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_sp2[0].Direction = ParameterDirection.ReturnValue;
+				v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 				try
 				{
-                    v_htFTSP_150094_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150094", v_sp2, v_connection, v_transaction);
+                    v_htFTSP_150094_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150094", v_spWithReturn, v_connection, v_transaction);
                 }
 				catch(Exception v_e)
 				{
@@ -349,15 +349,15 @@ namespace PelteVio.Message
 				try
 				{
 					// Two parameters plus the return-value slot make 3.
-					SqlParameter[] v_sp2 = new SqlParameter[ 3 ];
+					SqlParameter[] v_spWithReturn = new SqlParameter[ 3 ];
 					if(v_sp.Length > 0)
 					{
-						v_sp.CopyTo(v_sp2, 1);
+						v_sp.CopyTo(v_spWithReturn, 1);
 					}
-					v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					v_sp2[0].Direction = ParameterDirection.ReturnValue;
+					v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dtFTSP_150095_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150095", v_sp2, v_connection, v_transaction, ref v_htFTSP_150095_Out);
+                    v_dtFTSP_150095_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150095", v_spWithReturn, v_connection, v_transaction, ref v_htFTSP_150095_Out);
 				}
 				catch(Exception v_e)
 				{
@@ -367,19 +367,19 @@ namespace PelteVio.Message
 			}
 			else
 			{
-				SqlParameter[] v_sp2 = new SqlParameter[ 3 ];
+				SqlParameter[] v_spWithReturn = new SqlParameter[ 3 ];
 				if(v_sp.Length > 0)
 				{
-					// Outside the try: a size mismatch with v_sp2 throws out of Run without a
+					// Outside the try: a size mismatch with v_spWithReturn throws out of Run without a
 					// rollback.
-					v_sp.CopyTo(v_sp2, 1);
+					v_sp.CopyTo(v_spWithReturn, 1);
 				}
-				v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_sp2[0].Direction = ParameterDirection.ReturnValue;
+				v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 				try
 				{
-                    v_htFTSP_150095_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150095", v_sp2, v_connection, v_transaction);
+                    v_htFTSP_150095_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150095", v_spWithReturn, v_connection, v_transaction);
                 }
 				catch(Exception v_e)
 				{
@@ -437,7 +437,7 @@ namespace PelteVio.Message
 			v_bDoQueryAcess_Run = true;
 			}
 			// The order of these 23 parameters is the order in which they are copied after slot 0.
-			// v_sp2 below must stay one longer than this array.
+			// v_spWithReturn below must stay one longer than this array.
 			SqlParameter[] v_sp = new SqlParameter[23];
 			v_sp[0] = new SqlParameter("@EditMode", v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType);
 			v_sp[0].Direction = v_para.ParaDescription["EditMode", ParameterDirection.Input].IoType;
@@ -544,15 +544,15 @@ namespace PelteVio.Message
 				try
 				{
 					// 23 parameters plus the return-value slot make 24.
-					SqlParameter[] v_sp2 = new SqlParameter[ 24 ];
+					SqlParameter[] v_spWithReturn = new SqlParameter[ 24 ];
 					if(v_sp.Length > 0)
 					{
-						v_sp.CopyTo(v_sp2, 1);
+						v_sp.CopyTo(v_spWithReturn, 1);
 					}
-					v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					v_sp2[0].Direction = ParameterDirection.ReturnValue;
+					v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-                    v_dtFTSP_150098_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150098", v_sp2, v_connection, v_transaction, ref v_htFTSP_150098_Out);
+                    v_dtFTSP_150098_Data = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_150098", v_spWithReturn, v_connection, v_transaction, ref v_htFTSP_150098_Out);
 				}
 				catch(Exception v_e)
 				{
@@ -562,19 +562,19 @@ namespace PelteVio.Message
 			}
 			else
 			{
-				SqlParameter[] v_sp2 = new SqlParameter[ 24 ];
+				SqlParameter[] v_spWithReturn = new SqlParameter[ 24 ];
 				if(v_sp.Length > 0)
 				{
-					// Outside the try: if v_sp2 is too short, CopyTo throws out of Run without
+					// Outside the try: if v_spWithReturn is too short, CopyTo throws out of Run without
 					// building a CRunReturn.
-					v_sp.CopyTo(v_sp2, 1);
+					v_sp.CopyTo(v_spWithReturn, 1);
 				}
-				v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				v_sp2[0].Direction = ParameterDirection.ReturnValue;
+				v_spWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				v_spWithReturn[0].Direction = ParameterDirection.ReturnValue;
 					
 				try
 				{
-                    v_htFTSP_150098_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150098", v_sp2, v_connection, v_transaction);
+                    v_htFTSP_150098_Out = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_150098", v_spWithReturn, v_connection, v_transaction);
                 }
 				catch(Exception v_e)
 				{

@@ -87,18 +87,18 @@ namespace PelteVio.Message
 				// The procedure's return value takes slot 0 and the four inputs are copied in from
 				// slot 1, so the array is one longer than the input list. For example, 4 inputs
 				// give 5 slots, and @tradesysreturn is at index 0.
-				SqlParameter[] v_paraArray2 = new SqlParameter[5];
+				SqlParameter[] v_paraArrayWithReturn = new SqlParameter[5];
 
 				if (v_paraArray.Length > 0)
 				{
-					v_paraArray.CopyTo(v_paraArray2,1);
+					v_paraArray.CopyTo(v_paraArrayWithReturn,1);
 				}
 
-				v_paraArray2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				v_paraArray2[0].Direction = ParameterDirection.ReturnValue;
+				v_paraArrayWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				v_paraArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 				v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_150006",
-				v_paraArray2,v_connection,v_transaction,ref v_outputValues);
+				v_paraArrayWithReturn,v_connection,v_transaction,ref v_outputValues);
 				}
 				catch (Exception e)
 				{
@@ -110,19 +110,19 @@ namespace PelteVio.Message
 			{
 			// v_isQuery is never set to true in this method, so this edit path is the one that
 			// always runs. It returns output values only, and the result table stays empty.
-			SqlParameter[] v_paraArray2 = new SqlParameter[5];
+			SqlParameter[] v_paraArrayWithReturn = new SqlParameter[5];
 			if (v_paraArray.Length > 0)
 			{
-				v_paraArray.CopyTo(v_paraArray2,1);
+				v_paraArray.CopyTo(v_paraArrayWithReturn,1);
 			}
 
-			v_paraArray2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-			v_paraArray2[0].Direction = ParameterDirection.ReturnValue;
+			v_paraArrayWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+			v_paraArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 			try
 			{
 				v_outputValues = CSqlServerDataEditAcess.Instance().Run("FTSP_150006",
-					v_paraArray2,v_connection,v_transaction);
+					v_paraArrayWithReturn,v_connection,v_transaction);
 			}
 			catch (Exception e)
 			{
@@ -197,7 +197,7 @@ namespace PelteVio.Message
 
 
 			// The order of this array sets the order of the parameters after the return-value
-			// slot. Adding a parameter means growing both this array and v_paraArray2, which must
+			// slot. Adding a parameter means growing both this array and v_paraArrayWithReturn, which must
 			// stay exactly one longer.
 			v_paraArray = new SqlParameter[16];
 				v_paraArray[0] = new SqlParameter("@EditMode",
@@ -304,20 +304,20 @@ namespace PelteVio.Message
 				try
 				{
 				// 16 inputs plus the return-value slot at index 0 gives 17 slots.
-				SqlParameter[] v_paraArray2 = new SqlParameter[17];
+				SqlParameter[] v_paraArrayWithReturn = new SqlParameter[17];
 
 				if (v_paraArray.Length > 0)
 				{
-					v_paraArray.CopyTo(v_paraArray2,1);
+					v_paraArray.CopyTo(v_paraArrayWithReturn,1);
 				}
 
-				v_paraArray2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				v_paraArray2[0].Direction = ParameterDirection.ReturnValue;
+				v_paraArrayWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				v_paraArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 				// The query path fills the result table and also collects the output parameters
 				// through the ref Hashtable.
 				v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_150022",
-				v_paraArray2,v_connection,v_transaction,ref v_outputValues);
+				v_paraArrayWithReturn,v_connection,v_transaction,ref v_outputValues);
 				}
 				catch (Exception e)
 				{
@@ -328,21 +328,21 @@ namespace PelteVio.Message
 			else
 			{
 			// 16 inputs are shifted to start at index 1, leaving slot 0 for the return value.
-			SqlParameter[] v_paraArray2 = new SqlParameter[17];
+			SqlParameter[] v_paraArrayWithReturn = new SqlParameter[17];
 			if (v_paraArray.Length > 0)
 			{
-				v_paraArray.CopyTo(v_paraArray2,1);
+				v_paraArray.CopyTo(v_paraArrayWithReturn,1);
 			}
 
-			v_paraArray2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-			v_paraArray2[0].Direction = ParameterDirection.ReturnValue;
+			v_paraArrayWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+			v_paraArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 			try
 			{
 				// The edit path replaces the empty Hashtable with the output parameter values, and
 				// the result table stays empty.
 				v_outputValues = CSqlServerDataEditAcess.Instance().Run("FTSP_150022",
-					v_paraArray2,v_connection,v_transaction);
+					v_paraArrayWithReturn,v_connection,v_transaction);
 			}
 			catch (Exception e)
 			{
@@ -543,18 +543,18 @@ namespace PelteVio.Message
 				try
 				{
 				// 22 inputs plus the return-value slot gives 23.
-				SqlParameter[] v_paraArray2 = new SqlParameter[23];
+				SqlParameter[] v_paraArrayWithReturn = new SqlParameter[23];
 
 				if (v_paraArray.Length > 0)
 				{
-					v_paraArray.CopyTo(v_paraArray2,1);
+					v_paraArray.CopyTo(v_paraArrayWithReturn,1);
 				}
 
-				v_paraArray2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				v_paraArray2[0].Direction = ParameterDirection.ReturnValue;
+				v_paraArrayWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				v_paraArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 				v_returnTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_150024",
-				v_paraArray2,v_connection,v_transaction,ref v_outputValues);
+				v_paraArrayWithReturn,v_connection,v_transaction,ref v_outputValues);
 				}
 				catch (Exception e)
 				{
@@ -566,19 +566,19 @@ namespace PelteVio.Message
 			{
 			// The same layout as the query path: the return value at index 0, and inputs from
 			// index 1 to 22.
-			SqlParameter[] v_paraArray2 = new SqlParameter[23];
+			SqlParameter[] v_paraArrayWithReturn = new SqlParameter[23];
 			if (v_paraArray.Length > 0)
 			{
-				v_paraArray.CopyTo(v_paraArray2,1);
+				v_paraArray.CopyTo(v_paraArrayWithReturn,1);
 			}
 
-			v_paraArray2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-			v_paraArray2[0].Direction = ParameterDirection.ReturnValue;
+			v_paraArrayWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+			v_paraArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 			try
 			{
 				v_outputValues = CSqlServerDataEditAcess.Instance().Run("FTSP_150024",
-					v_paraArray2,v_connection,v_transaction);
+					v_paraArrayWithReturn,v_connection,v_transaction);
 			}
 			catch (Exception e)
 			{

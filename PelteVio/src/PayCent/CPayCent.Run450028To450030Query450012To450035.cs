@@ -70,7 +70,7 @@ namespace PelteVio.PayCent
 			string v_msg = "";
 			// The size of 27 must match the number of parameters filled in below. The combined
 			// array is one slot larger, so adding a parameter means changing both sizes.
-			SqlParameter[] v_parameter1 = new SqlParameter[27];
+			SqlParameter[] v_parameter = new SqlParameter[27];
 
 			if (v_para.EditMode == 0)
 			{
@@ -81,89 +81,89 @@ namespace PelteVio.PayCent
 			// name and expected direction. A name here that is missing from the description
 			// depends on how that indexer behaves, so names must match the parameter class
 			// exactly.
-			v_parameter1[0] = new SqlParameter("@EditMode", v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType);
-			v_parameter1[0].Direction = v_para.ParaDescription["EditMode", ParameterDirection.Input].IoType;
-			v_parameter1[0].Value = v_para.EditMode;
+			v_parameter[0] = new SqlParameter("@EditMode", v_para.ParaDescription["EditMode", ParameterDirection.Input].DataType);
+			v_parameter[0].Direction = v_para.ParaDescription["EditMode", ParameterDirection.Input].IoType;
+			v_parameter[0].Value = v_para.EditMode;
 			// DtlID is the only InputOutput parameter. On an add, the procedure can write back the
 			// new detail ID, which is then read from the returned parameter table.
-			v_parameter1[1] = new SqlParameter("@DtlID", v_para.ParaDescription["DtlID", ParameterDirection.InputOutput].DataType);
-			v_parameter1[1].Direction = v_para.ParaDescription["DtlID", ParameterDirection.InputOutput].IoType;
-			v_parameter1[1].Value = v_para.DtlID;
-			v_parameter1[2] = new SqlParameter("@JsdID", v_para.ParaDescription["JsdID", ParameterDirection.Input].DataType);
-			v_parameter1[2].Direction = v_para.ParaDescription["JsdID", ParameterDirection.Input].IoType;
-			v_parameter1[2].Value = v_para.JsdID;
-			v_parameter1[3] = new SqlParameter("@ProductID", v_para.ParaDescription["ProductID", ParameterDirection.Input].DataType);
-			v_parameter1[3].Direction = v_para.ParaDescription["ProductID", ParameterDirection.Input].IoType;
-			v_parameter1[3].Value = v_para.ProductID;
-			v_parameter1[4] = new SqlParameter("@SpecID", v_para.ParaDescription["SpecID", ParameterDirection.Input].DataType);
-			v_parameter1[4].Direction = v_para.ParaDescription["SpecID", ParameterDirection.Input].IoType;
-			v_parameter1[4].Value = v_para.SpecID;
-			v_parameter1[5] = new SqlParameter("@BarCode", v_para.ParaDescription["BarCode", ParameterDirection.Input].DataType);
-			v_parameter1[5].Direction = v_para.ParaDescription["BarCode", ParameterDirection.Input].IoType;
-			v_parameter1[5].Value = v_para.BarCode;
-			v_parameter1[6] = new SqlParameter("@GoodsCode", v_para.ParaDescription["GoodsCode", ParameterDirection.Input].DataType);
-			v_parameter1[6].Direction = v_para.ParaDescription["GoodsCode", ParameterDirection.Input].IoType;
-			v_parameter1[6].Value = v_para.GoodsCode;
-			v_parameter1[7] = new SqlParameter("@CustGoodsCode", v_para.ParaDescription["CustGoodsCode", ParameterDirection.Input].DataType);
-			v_parameter1[7].Direction = v_para.ParaDescription["CustGoodsCode", ParameterDirection.Input].IoType;
-			v_parameter1[7].Value = v_para.CustGoodsCode;
-			v_parameter1[8] = new SqlParameter("@GoodsCName", v_para.ParaDescription["GoodsCName", ParameterDirection.Input].DataType);
-			v_parameter1[8].Direction = v_para.ParaDescription["GoodsCName", ParameterDirection.Input].IoType;
-			v_parameter1[8].Value = v_para.GoodsCName;
-			v_parameter1[9] = new SqlParameter("@GoodsEName", v_para.ParaDescription["GoodsEName", ParameterDirection.Input].DataType);
-			v_parameter1[9].Direction = v_para.ParaDescription["GoodsEName", ParameterDirection.Input].IoType;
-			v_parameter1[9].Value = v_para.GoodsEName;
-			v_parameter1[10] = new SqlParameter("@SpecNo", v_para.ParaDescription["SpecNo", ParameterDirection.Input].DataType);
-			v_parameter1[10].Direction = v_para.ParaDescription["SpecNo", ParameterDirection.Input].IoType;
-			v_parameter1[10].Value = v_para.SpecNo;
-			v_parameter1[11] = new SqlParameter("@Color", v_para.ParaDescription["Color", ParameterDirection.Input].DataType);
-			v_parameter1[11].Direction = v_para.ParaDescription["Color", ParameterDirection.Input].IoType;
-			v_parameter1[11].Value = v_para.Color;
-			v_parameter1[12] = new SqlParameter("@GoodsUnit", v_para.ParaDescription["GoodsUnit", ParameterDirection.Input].DataType);
-			v_parameter1[12].Direction = v_para.ParaDescription["GoodsUnit", ParameterDirection.Input].IoType;
-			v_parameter1[12].Value = v_para.GoodsUnit;
-			v_parameter1[13] = new SqlParameter("@GoodsNum", v_para.ParaDescription["GoodsNum", ParameterDirection.Input].DataType);
-			v_parameter1[13].Direction = v_para.ParaDescription["GoodsNum", ParameterDirection.Input].IoType;
-			v_parameter1[13].Value = v_para.GoodsNum;
-			v_parameter1[14] = new SqlParameter("@InvoiceNo", v_para.ParaDescription["InvoiceNo", ParameterDirection.Input].DataType);
-			v_parameter1[14].Direction = v_para.ParaDescription["InvoiceNo", ParameterDirection.Input].IoType;
-			v_parameter1[14].Value = v_para.InvoiceNo;
-			v_parameter1[15] = new SqlParameter("@MoneyKindID", v_para.ParaDescription["MoneyKindID", ParameterDirection.Input].DataType);
-			v_parameter1[15].Direction = v_para.ParaDescription["MoneyKindID", ParameterDirection.Input].IoType;
-			v_parameter1[15].Value = v_para.MoneyKindID;
-			v_parameter1[16] = new SqlParameter("@ExchangeRate", v_para.ParaDescription["ExchangeRate", ParameterDirection.Input].DataType);
-			v_parameter1[16].Direction = v_para.ParaDescription["ExchangeRate", ParameterDirection.Input].IoType;
-			v_parameter1[16].Value = v_para.ExchangeRate;
-			v_parameter1[17] = new SqlParameter("@StockUnitPrice", v_para.ParaDescription["StockUnitPrice", ParameterDirection.Input].DataType);
-			v_parameter1[17].Direction = v_para.ParaDescription["StockUnitPrice", ParameterDirection.Input].IoType;
-			v_parameter1[17].Value = v_para.StockUnitPrice;
-			v_parameter1[18] = new SqlParameter("@StockTotalPrice", v_para.ParaDescription["StockTotalPrice", ParameterDirection.Input].DataType);
-			v_parameter1[18].Direction = v_para.ParaDescription["StockTotalPrice", ParameterDirection.Input].IoType;
-			v_parameter1[18].Value = v_para.StockTotalPrice;
-			v_parameter1[19] = new SqlParameter("@UnitPrice", v_para.ParaDescription["UnitPrice", ParameterDirection.Input].DataType);
-			v_parameter1[19].Direction = v_para.ParaDescription["UnitPrice", ParameterDirection.Input].IoType;
-			v_parameter1[19].Value = v_para.UnitPrice;
-			v_parameter1[20] = new SqlParameter("@TotalPrice", v_para.ParaDescription["TotalPrice", ParameterDirection.Input].DataType);
-			v_parameter1[20].Direction = v_para.ParaDescription["TotalPrice", ParameterDirection.Input].IoType;
-			v_parameter1[20].Value = v_para.TotalPrice;
-			v_parameter1[21] = new SqlParameter("@FCUnitPrice", v_para.ParaDescription["FCUnitPrice", ParameterDirection.Input].DataType);
-			v_parameter1[21].Direction = v_para.ParaDescription["FCUnitPrice", ParameterDirection.Input].IoType;
-			v_parameter1[21].Value = v_para.FCUnitPrice;
-			v_parameter1[22] = new SqlParameter("@FCTotalPrice", v_para.ParaDescription["FCTotalPrice", ParameterDirection.Input].DataType);
-			v_parameter1[22].Direction = v_para.ParaDescription["FCTotalPrice", ParameterDirection.Input].IoType;
-			v_parameter1[22].Value = v_para.FCTotalPrice;
-			v_parameter1[23] = new SqlParameter("@RecGuid", v_para.ParaDescription["RecGuid", ParameterDirection.Input].DataType);
-			v_parameter1[23].Direction = v_para.ParaDescription["RecGuid", ParameterDirection.Input].IoType;
-			v_parameter1[23].Value = v_para.RecGuid;
-			v_parameter1[24] = new SqlParameter("@SpecGuid", v_para.ParaDescription["SpecGuid", ParameterDirection.Input].DataType);
-			v_parameter1[24].Direction = v_para.ParaDescription["SpecGuid", ParameterDirection.Input].IoType;
-			v_parameter1[24].Value = v_para.SpecGuid;
-			v_parameter1[25] = new SqlParameter("@LineColor", v_para.ParaDescription["LineColor", ParameterDirection.Input].DataType);
-			v_parameter1[25].Direction = v_para.ParaDescription["LineColor", ParameterDirection.Input].IoType;
-			v_parameter1[25].Value = v_para.LineColor;
-			v_parameter1[26] = new SqlParameter("@SortID", v_para.ParaDescription["SortID", ParameterDirection.Input].DataType);
-			v_parameter1[26].Direction = v_para.ParaDescription["SortID", ParameterDirection.Input].IoType;
-			v_parameter1[26].Value = v_para.SortID;
+			v_parameter[1] = new SqlParameter("@DtlID", v_para.ParaDescription["DtlID", ParameterDirection.InputOutput].DataType);
+			v_parameter[1].Direction = v_para.ParaDescription["DtlID", ParameterDirection.InputOutput].IoType;
+			v_parameter[1].Value = v_para.DtlID;
+			v_parameter[2] = new SqlParameter("@JsdID", v_para.ParaDescription["JsdID", ParameterDirection.Input].DataType);
+			v_parameter[2].Direction = v_para.ParaDescription["JsdID", ParameterDirection.Input].IoType;
+			v_parameter[2].Value = v_para.JsdID;
+			v_parameter[3] = new SqlParameter("@ProductID", v_para.ParaDescription["ProductID", ParameterDirection.Input].DataType);
+			v_parameter[3].Direction = v_para.ParaDescription["ProductID", ParameterDirection.Input].IoType;
+			v_parameter[3].Value = v_para.ProductID;
+			v_parameter[4] = new SqlParameter("@SpecID", v_para.ParaDescription["SpecID", ParameterDirection.Input].DataType);
+			v_parameter[4].Direction = v_para.ParaDescription["SpecID", ParameterDirection.Input].IoType;
+			v_parameter[4].Value = v_para.SpecID;
+			v_parameter[5] = new SqlParameter("@BarCode", v_para.ParaDescription["BarCode", ParameterDirection.Input].DataType);
+			v_parameter[5].Direction = v_para.ParaDescription["BarCode", ParameterDirection.Input].IoType;
+			v_parameter[5].Value = v_para.BarCode;
+			v_parameter[6] = new SqlParameter("@GoodsCode", v_para.ParaDescription["GoodsCode", ParameterDirection.Input].DataType);
+			v_parameter[6].Direction = v_para.ParaDescription["GoodsCode", ParameterDirection.Input].IoType;
+			v_parameter[6].Value = v_para.GoodsCode;
+			v_parameter[7] = new SqlParameter("@CustGoodsCode", v_para.ParaDescription["CustGoodsCode", ParameterDirection.Input].DataType);
+			v_parameter[7].Direction = v_para.ParaDescription["CustGoodsCode", ParameterDirection.Input].IoType;
+			v_parameter[7].Value = v_para.CustGoodsCode;
+			v_parameter[8] = new SqlParameter("@GoodsCName", v_para.ParaDescription["GoodsCName", ParameterDirection.Input].DataType);
+			v_parameter[8].Direction = v_para.ParaDescription["GoodsCName", ParameterDirection.Input].IoType;
+			v_parameter[8].Value = v_para.GoodsCName;
+			v_parameter[9] = new SqlParameter("@GoodsEName", v_para.ParaDescription["GoodsEName", ParameterDirection.Input].DataType);
+			v_parameter[9].Direction = v_para.ParaDescription["GoodsEName", ParameterDirection.Input].IoType;
+			v_parameter[9].Value = v_para.GoodsEName;
+			v_parameter[10] = new SqlParameter("@SpecNo", v_para.ParaDescription["SpecNo", ParameterDirection.Input].DataType);
+			v_parameter[10].Direction = v_para.ParaDescription["SpecNo", ParameterDirection.Input].IoType;
+			v_parameter[10].Value = v_para.SpecNo;
+			v_parameter[11] = new SqlParameter("@Color", v_para.ParaDescription["Color", ParameterDirection.Input].DataType);
+			v_parameter[11].Direction = v_para.ParaDescription["Color", ParameterDirection.Input].IoType;
+			v_parameter[11].Value = v_para.Color;
+			v_parameter[12] = new SqlParameter("@GoodsUnit", v_para.ParaDescription["GoodsUnit", ParameterDirection.Input].DataType);
+			v_parameter[12].Direction = v_para.ParaDescription["GoodsUnit", ParameterDirection.Input].IoType;
+			v_parameter[12].Value = v_para.GoodsUnit;
+			v_parameter[13] = new SqlParameter("@GoodsNum", v_para.ParaDescription["GoodsNum", ParameterDirection.Input].DataType);
+			v_parameter[13].Direction = v_para.ParaDescription["GoodsNum", ParameterDirection.Input].IoType;
+			v_parameter[13].Value = v_para.GoodsNum;
+			v_parameter[14] = new SqlParameter("@InvoiceNo", v_para.ParaDescription["InvoiceNo", ParameterDirection.Input].DataType);
+			v_parameter[14].Direction = v_para.ParaDescription["InvoiceNo", ParameterDirection.Input].IoType;
+			v_parameter[14].Value = v_para.InvoiceNo;
+			v_parameter[15] = new SqlParameter("@MoneyKindID", v_para.ParaDescription["MoneyKindID", ParameterDirection.Input].DataType);
+			v_parameter[15].Direction = v_para.ParaDescription["MoneyKindID", ParameterDirection.Input].IoType;
+			v_parameter[15].Value = v_para.MoneyKindID;
+			v_parameter[16] = new SqlParameter("@ExchangeRate", v_para.ParaDescription["ExchangeRate", ParameterDirection.Input].DataType);
+			v_parameter[16].Direction = v_para.ParaDescription["ExchangeRate", ParameterDirection.Input].IoType;
+			v_parameter[16].Value = v_para.ExchangeRate;
+			v_parameter[17] = new SqlParameter("@StockUnitPrice", v_para.ParaDescription["StockUnitPrice", ParameterDirection.Input].DataType);
+			v_parameter[17].Direction = v_para.ParaDescription["StockUnitPrice", ParameterDirection.Input].IoType;
+			v_parameter[17].Value = v_para.StockUnitPrice;
+			v_parameter[18] = new SqlParameter("@StockTotalPrice", v_para.ParaDescription["StockTotalPrice", ParameterDirection.Input].DataType);
+			v_parameter[18].Direction = v_para.ParaDescription["StockTotalPrice", ParameterDirection.Input].IoType;
+			v_parameter[18].Value = v_para.StockTotalPrice;
+			v_parameter[19] = new SqlParameter("@UnitPrice", v_para.ParaDescription["UnitPrice", ParameterDirection.Input].DataType);
+			v_parameter[19].Direction = v_para.ParaDescription["UnitPrice", ParameterDirection.Input].IoType;
+			v_parameter[19].Value = v_para.UnitPrice;
+			v_parameter[20] = new SqlParameter("@TotalPrice", v_para.ParaDescription["TotalPrice", ParameterDirection.Input].DataType);
+			v_parameter[20].Direction = v_para.ParaDescription["TotalPrice", ParameterDirection.Input].IoType;
+			v_parameter[20].Value = v_para.TotalPrice;
+			v_parameter[21] = new SqlParameter("@FCUnitPrice", v_para.ParaDescription["FCUnitPrice", ParameterDirection.Input].DataType);
+			v_parameter[21].Direction = v_para.ParaDescription["FCUnitPrice", ParameterDirection.Input].IoType;
+			v_parameter[21].Value = v_para.FCUnitPrice;
+			v_parameter[22] = new SqlParameter("@FCTotalPrice", v_para.ParaDescription["FCTotalPrice", ParameterDirection.Input].DataType);
+			v_parameter[22].Direction = v_para.ParaDescription["FCTotalPrice", ParameterDirection.Input].IoType;
+			v_parameter[22].Value = v_para.FCTotalPrice;
+			v_parameter[23] = new SqlParameter("@RecGuid", v_para.ParaDescription["RecGuid", ParameterDirection.Input].DataType);
+			v_parameter[23].Direction = v_para.ParaDescription["RecGuid", ParameterDirection.Input].IoType;
+			v_parameter[23].Value = v_para.RecGuid;
+			v_parameter[24] = new SqlParameter("@SpecGuid", v_para.ParaDescription["SpecGuid", ParameterDirection.Input].DataType);
+			v_parameter[24].Direction = v_para.ParaDescription["SpecGuid", ParameterDirection.Input].IoType;
+			v_parameter[24].Value = v_para.SpecGuid;
+			v_parameter[25] = new SqlParameter("@LineColor", v_para.ParaDescription["LineColor", ParameterDirection.Input].DataType);
+			v_parameter[25].Direction = v_para.ParaDescription["LineColor", ParameterDirection.Input].IoType;
+			v_parameter[25].Value = v_para.LineColor;
+			v_parameter[26] = new SqlParameter("@SortID", v_para.ParaDescription["SortID", ParameterDirection.Input].DataType);
+			v_parameter[26].Direction = v_para.ParaDescription["SortID", ParameterDirection.Input].IoType;
+			v_parameter[26].Value = v_para.SortID;
 
 			// The add path uses the query accessor so that any result set from the procedure comes
 			// back as a table. The edit path uses the edit accessor, which returns only output
@@ -176,11 +176,11 @@ namespace PelteVio.PayCent
 					// copied starting at index 1. The total is 28.
 					SqlParameter[] in_parameter = new SqlParameter[28];
 					
-					// v_parameter1 was created with a fixed length of 27, so this check always
+					// v_parameter was created with a fixed length of 27, so this check always
 					// passes.
-					if (v_parameter1.Length > 0)
+					if (v_parameter.Length > 0)
                     {
-                        v_parameter1.CopyTo(in_parameter, 1);
+                        v_parameter.CopyTo(in_parameter, 1);
 					}
 					// The return value is declared first, ahead of the copied inputs. The
 					// parameter order is kept consistent on both paths.
@@ -205,9 +205,9 @@ namespace PelteVio.PayCent
                 // call itself is guarded.
                 SqlParameter[] in_parameter = new SqlParameter[28];
 
-                if (v_parameter1.Length > 0)
+                if (v_parameter.Length > 0)
                 {
-                    v_parameter1.CopyTo(in_parameter, 1);
+                    v_parameter.CopyTo(in_parameter, 1);
                 }
                 in_parameter[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                 in_parameter[0].Direction = ParameterDirection.ReturnValue;
@@ -283,16 +283,16 @@ namespace PelteVio.PayCent
 			string v_msg = "";
 			// The two inputs plus the return value give the 3-slot array below. The sizes must
 			// change together.
-			SqlParameter[] v_parameter1 = new SqlParameter[2];
+			SqlParameter[] v_parameter = new SqlParameter[2];
 
 			// IDList carries every ID to delete in a single parameter. Its format is whatever
 			// FTSP_450030 parses.
-			v_parameter1[0] = new SqlParameter("@IDList", v_para.ParaDescription["IDList", ParameterDirection.Input].DataType);
-			v_parameter1[0].Direction = v_para.ParaDescription["IDList", ParameterDirection.Input].IoType;
-			v_parameter1[0].Value = v_para.IDList;
-			v_parameter1[1] = new SqlParameter("@Status", v_para.ParaDescription["Status", ParameterDirection.Input].DataType);
-			v_parameter1[1].Direction = v_para.ParaDescription["Status", ParameterDirection.Input].IoType;
-			v_parameter1[1].Value = v_para.Status;
+			v_parameter[0] = new SqlParameter("@IDList", v_para.ParaDescription["IDList", ParameterDirection.Input].DataType);
+			v_parameter[0].Direction = v_para.ParaDescription["IDList", ParameterDirection.Input].IoType;
+			v_parameter[0].Value = v_para.IDList;
+			v_parameter[1] = new SqlParameter("@Status", v_para.ParaDescription["Status", ParameterDirection.Input].DataType);
+			v_parameter[1].Direction = v_para.ParaDescription["Status", ParameterDirection.Input].IoType;
+			v_parameter[1].Value = v_para.Status;
 
 			if (v_is_add)
 			{ 
@@ -300,9 +300,9 @@ namespace PelteVio.PayCent
 				{
 					SqlParameter[] in_parameter = new SqlParameter[3];
 					
-					if (v_parameter1.Length > 0)
+					if (v_parameter.Length > 0)
                     {
-                        v_parameter1.CopyTo(in_parameter, 1);
+                        v_parameter.CopyTo(in_parameter, 1);
 					}
 					in_parameter[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
 					in_parameter[0].Direction = ParameterDirection.ReturnValue;
@@ -319,9 +319,9 @@ namespace PelteVio.PayCent
                 // The return value goes in slot 0 and IDList and Status follow at 1 and 2.
                 SqlParameter[] in_parameter = new SqlParameter[3];
 
-                if (v_parameter1.Length > 0)
+                if (v_parameter.Length > 0)
                 {
-                    v_parameter1.CopyTo(in_parameter, 1);
+                    v_parameter.CopyTo(in_parameter, 1);
                 }
                 in_parameter[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
                 in_parameter[0].Direction = ParameterDirection.ReturnValue;

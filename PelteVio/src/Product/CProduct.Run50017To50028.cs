@@ -60,23 +60,23 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[4];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[4];
                     if (objParaArray.Length > 0)
                     {
                         // The input parameters are copied starting at index 1 so that slot 0 can
                         // hold the return-value parameter. Three inputs need an array of four,
                         // with the inputs landing in slots 1 to 3.
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
                     // This return-value parameter must stay in slot 0, after the copy, so that the
                     // copy cannot overwrite it. It is named @tradesysreturn to match the EXEC form
                     // in the class header.
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 	                // With EditMode 0 the query helper runs and is the only path that fills
 	                // objFTData. It returns the result rows as a DataTable and writes output
 	                // values into objOutputInfo through the ref argument.
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50017", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50017", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -86,19 +86,19 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[4];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[4];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                 	// With any non-zero EditMode the edit helper runs instead. It returns only the
                 	// output values, so the Data slot of the result stays the empty DataTable
                 	// created above.
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50017", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50017", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -172,16 +172,16 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     // With zero inputs the copy is skipped. The one-slot array is filled by the
                     // return-value parameter alone.
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50018", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50018", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -191,16 +191,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50018", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50018", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -267,14 +267,14 @@ namespace PelteVio.Product
                 {
                 	// The size is one more than the number of inputs to make room for the
                 	// return-value slot at index 0.
-                	SqlParameter[] objParaArray1=new SqlParameter[2];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[2];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50019", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50019", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -284,16 +284,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[2];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[2];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50019", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50019", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -351,14 +351,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50020", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50020", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -368,16 +368,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50020", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50020", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -435,14 +435,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50021", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50021", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -452,16 +452,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50021", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50021", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -519,14 +519,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50022", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50022", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -536,16 +536,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50022", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50022", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -603,14 +603,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50023", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50023", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -620,16 +620,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50023", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50023", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -687,14 +687,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50024", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50024", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -704,16 +704,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50024", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50024", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -771,14 +771,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50025", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50025", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -788,16 +788,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50025", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50025", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -855,14 +855,14 @@ namespace PelteVio.Product
         	{
                 try
                 {
-                	SqlParameter[] objParaArray1=new SqlParameter[1];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50027", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50027", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -872,16 +872,16 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[1];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[1];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50027", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50027", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{
@@ -992,16 +992,16 @@ namespace PelteVio.Product
                 {
                 	// Nine slots hold the eight template parameters plus the return value at index
                 	// 0.
-                	SqlParameter[] objParaArray1=new SqlParameter[9];
+                	SqlParameter[] objParaArrayWithReturn=new SqlParameter[9];
                     if (objParaArray.Length > 0)
                     {
-                        objParaArray.CopyTo(objParaArray1, 1);
+                        objParaArray.CopyTo(objParaArrayWithReturn, 1);
                     }
-                    objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+                    objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
 	                // Rows and output values from FTSP_50028 reach the caller only through
 	                // CRunReturn. v_para is not updated.
-	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50028", objParaArray1, v_connection,v_transaction, ref objOutputInfo);
+	                objFTData = CSqlServerDataQueryAcess.Instance().Run("FTSP_50028", objParaArrayWithReturn, v_connection,v_transaction, ref objOutputInfo);
                 }
                 catch (Exception err)
             	{
@@ -1011,18 +1011,18 @@ namespace PelteVio.Product
         	}
         	else        //旧记录
         	{
-        		SqlParameter[] objParaArray1=new SqlParameter[9];
+        		SqlParameter[] objParaArrayWithReturn=new SqlParameter[9];
                 if (objParaArray.Length > 0)
                 {
-                    objParaArray.CopyTo(objParaArray1, 1);
+                    objParaArray.CopyTo(objParaArrayWithReturn, 1);
                 }
-        		objParaArray1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-        		objParaArray1[0].Direction = ParameterDirection.ReturnValue;
+        		objParaArrayWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+        		objParaArrayWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                 	// On the edit path only objOutputInfo is filled, including the @ID value the
                 	// procedure sets.
-                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50028", objParaArray1, v_connection,v_transaction);
+                	objOutputInfo = CSqlServerDataEditAcess.Instance().Run("FTSP_50028", objParaArrayWithReturn, v_connection,v_transaction);
                 }               
                 catch (Exception err)
             	{

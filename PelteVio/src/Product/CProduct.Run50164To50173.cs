@@ -236,18 +236,18 @@ namespace PelteVio.Product
             {
                 try
                 {
-                    SqlParameter[] l_SqlParameter2 = new SqlParameter[(42 + 1)]; 
+                    SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(42 + 1)]; 
                     if (l_SqlParameter.Length > 0)
                     {
                         // The copy starts at index 1 so that slot 0 stays free for the
                         // @tradesysreturn return-value parameter set below.
-                        l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                        l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                     }
                     // The stored procedure's RETURN code is read through this ReturnValue
                     // parameter, which is placed first.
-                    l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
-                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50164", l_SqlParameter2, v_connection, v_transaction, ref l_retHashtable);
+                    l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50164", l_SqlParameterWithReturn, v_connection, v_transaction, ref l_retHashtable);
                 }
                 catch (Exception ex)
                 {
@@ -259,19 +259,19 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] l_SqlParameter2 = new SqlParameter[(42 + 1)];
+                SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(42 + 1)];
                 if (l_SqlParameter.Length > 0)
                 {
-                    l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                    l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                 }
-                l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                    
                     // The edit-access call returns output and return values in a hashtable. No
                     // result table is produced on this path.
-                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50164", l_SqlParameter2, v_connection, v_transaction);
+                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50164", l_SqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -333,15 +333,15 @@ namespace PelteVio.Product
                 try
                 {
                     // The array has 2 inputs plus a return-value slot at index 0.
-                    SqlParameter[] l_SqlParameter2 = new SqlParameter[(2 + 1)];
+                    SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(2 + 1)];
 
                     if (l_SqlParameter.Length > 0)
                     {
-                        l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                        l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                     }
-                    l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
-                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50165", l_SqlParameter2, v_connection, v_transaction, ref l_retHashtable);
+                    l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50165", l_SqlParameterWithReturn, v_connection, v_transaction, ref l_retHashtable);
                 }
                 catch (Exception ex)
                 {
@@ -351,16 +351,16 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] l_SqlParameter2 = new SqlParameter[(2 + 1)];
+                SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(2 + 1)];
                 if (l_SqlParameter.Length > 0)
                 {
-                    l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                    l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                 }
-                l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50165", l_SqlParameter2, v_connection, v_transaction);
+                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50165", l_SqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -448,15 +448,15 @@ namespace PelteVio.Product
                 try
                 {
                     // The array has 2 inputs plus the return-value parameter in slot 0.
-                    SqlParameter[] l_SqlParameter2 = new SqlParameter[(2 + 1)];
+                    SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(2 + 1)];
 
                     if (l_SqlParameter.Length > 0)
                     {
-                        l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                        l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                     }
-                    l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
-                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50170", l_SqlParameter2, v_connection, v_transaction, ref l_retHashtable);
+                    l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50170", l_SqlParameterWithReturn, v_connection, v_transaction, ref l_retHashtable);
                 }
                 catch (Exception ex)
                 {
@@ -466,16 +466,16 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] l_SqlParameter2 = new SqlParameter[(2 + 1)];
+                SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(2 + 1)];
                 if (l_SqlParameter.Length > 0)
                 {
-                    l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                    l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                 }
-                l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50170", l_SqlParameter2, v_connection, v_transaction);
+                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50170", l_SqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -601,16 +601,16 @@ namespace PelteVio.Product
                 {
                     // The copy leaves index 0 free for the return value, so the 8 inputs fill
                     // slots 1 to 8.
-                    SqlParameter[] l_SqlParameter2 = new SqlParameter[(8 + 1)];
+                    SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(8 + 1)];
                     if (l_SqlParameter.Length > 0)
                     {
-                        l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                        l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                     }
-                    l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                    l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
                     // Only the query path fills l_retTable. Output and return values still arrive
                     // through l_retHashtable, which is passed by ref.
-                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50171", l_SqlParameter2, v_connection, v_transaction, ref l_retHashtable);
+                    l_retTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50171", l_SqlParameterWithReturn, v_connection, v_transaction, ref l_retHashtable);
                 }
                 catch (Exception ex)
                 {
@@ -620,16 +620,16 @@ namespace PelteVio.Product
             }
             else
             {
-                SqlParameter[] l_SqlParameter2 = new SqlParameter[(8 + 1)];
+                SqlParameter[] l_SqlParameterWithReturn = new SqlParameter[(8 + 1)];
                 if (l_SqlParameter.Length > 0)
                 {
-                    l_SqlParameter.CopyTo(l_SqlParameter2, 1);
+                    l_SqlParameter.CopyTo(l_SqlParameterWithReturn, 1);
                 }
-                l_SqlParameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                l_SqlParameter2[0].Direction = ParameterDirection.ReturnValue;
+                l_SqlParameterWithReturn[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                l_SqlParameterWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50171", l_SqlParameter2, v_connection, v_transaction);
+                    l_retHashtable = CSqlServerDataEditAcess.Instance().Run("FTSP_50171", l_SqlParameterWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

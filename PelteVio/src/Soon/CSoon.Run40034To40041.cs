@@ -41,21 +41,21 @@ namespace PelteVio.Soon
                 {
                     // The call array is one slot longer than the parameter array because slot 0 is
                     // kept for the return value. For example, one ID parameter gives two slots.
-                    SqlParameter[] v_spara1 = new SqlParameter[2];
+                    SqlParameter[] v_sparaWithReturn = new SqlParameter[2];
                     if (v_spara.Length > 0)
                     {
                         // Copying at offset 1 fills slots 1..n and leaves slot 0 for
                         // @tradesysreturn. Writing slot 0 before the copy would not be
                         // overwritten, but the copy must not start at 0.
-                        v_spara.CopyTo(v_spara1, 1);
+                        v_spara.CopyTo(v_sparaWithReturn, 1);
                     }
                     // This return-value parameter is added to every call in this class. Its name
                     // must stay the same in every method that builds a call array.
-                    v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                    v_spara1[0].Direction = ParameterDirection.ReturnValue;
+                    v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                    v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
                     // The query path returns rows as a DataTable and fills v_htb through ref with
                     // any values the call hands back.
-                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40034", v_spara1, v_connection, v_transaction, ref v_htb);
+                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40034", v_sparaWithReturn, v_connection, v_transaction, ref v_htb);
                 }
                 catch (Exception ex)
                 {
@@ -70,18 +70,18 @@ namespace PelteVio.Soon
             {
                 // The edit path builds the same array as the query path, but outside the try. Only
                 // the database call itself is guarded.
-                SqlParameter[] v_spara1 = new SqlParameter[2];
+                SqlParameter[] v_sparaWithReturn = new SqlParameter[2];
                 if (v_spara.Length > 0)
                 {
-                    v_spara.CopyTo(v_spara1, 1);
+                    v_spara.CopyTo(v_sparaWithReturn, 1);
                 }
-                v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                v_spara1[0].Direction = ParameterDirection.ReturnValue;
+                v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                     // The edit call returns a Hashtable, which replaces the empty one created
                     // above.
-                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40034", v_spara1, v_connection, v_transaction);
+                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40034", v_sparaWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -171,14 +171,14 @@ namespace PelteVio.Soon
                 try
                 {
                     // Eight slots are the seven parameters plus @tradesysreturn at index 0.
-                    SqlParameter[] v_spara1 = new SqlParameter[8];
+                    SqlParameter[] v_sparaWithReturn = new SqlParameter[8];
                     if (v_spara.Length > 0)
                     {
-                        v_spara.CopyTo(v_spara1, 1);
+                        v_spara.CopyTo(v_sparaWithReturn, 1);
                     }
-                    v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                    v_spara1[0].Direction = ParameterDirection.ReturnValue;
-                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40036", v_spara1, v_connection, v_transaction, ref v_htb);
+                    v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                    v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40036", v_sparaWithReturn, v_connection, v_transaction, ref v_htb);
                 }
                 catch (Exception ex)
                 {
@@ -188,16 +188,16 @@ namespace PelteVio.Soon
             }
             else//执行命令
             {
-                SqlParameter[] v_spara1 = new SqlParameter[8];
+                SqlParameter[] v_sparaWithReturn = new SqlParameter[8];
                 if (v_spara.Length > 0)
                 {
-                    v_spara.CopyTo(v_spara1, 1);
+                    v_spara.CopyTo(v_sparaWithReturn, 1);
                 }
-                v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                v_spara1[0].Direction = ParameterDirection.ReturnValue;
+                v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40036", v_spara1, v_connection, v_transaction);
+                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40036", v_sparaWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -282,14 +282,14 @@ namespace PelteVio.Soon
                 try
                 {
                     // Six slots are the five log parameters plus @tradesysreturn at index 0.
-                    SqlParameter[] v_spara1 = new SqlParameter[6];
+                    SqlParameter[] v_sparaWithReturn = new SqlParameter[6];
                     if (v_spara.Length > 0)
                     {
-                        v_spara.CopyTo(v_spara1, 1);
+                        v_spara.CopyTo(v_sparaWithReturn, 1);
                     }
-                    v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                    v_spara1[0].Direction = ParameterDirection.ReturnValue;
-                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40037", v_spara1, v_connection, v_transaction, ref v_htb);
+                    v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                    v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40037", v_sparaWithReturn, v_connection, v_transaction, ref v_htb);
                 }
                 catch (Exception ex)
                 {
@@ -299,16 +299,16 @@ namespace PelteVio.Soon
             }
             else//执行命令
             {
-                SqlParameter[] v_spara1 = new SqlParameter[6];
+                SqlParameter[] v_sparaWithReturn = new SqlParameter[6];
                 if (v_spara.Length > 0)
                 {
-                    v_spara.CopyTo(v_spara1, 1);
+                    v_spara.CopyTo(v_sparaWithReturn, 1);
                 }
-                v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                v_spara1[0].Direction = ParameterDirection.ReturnValue;
+                v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40037", v_spara1, v_connection, v_transaction);
+                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40037", v_sparaWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -382,14 +382,14 @@ namespace PelteVio.Soon
                 try
                 {
                     // Six slots are the five described columns plus @tradesysreturn at index 0.
-                    SqlParameter[] v_spara1 = new SqlParameter[6];
+                    SqlParameter[] v_sparaWithReturn = new SqlParameter[6];
                     if (v_spara.Length > 0)
                     {
-                        v_spara.CopyTo(v_spara1, 1);
+                        v_spara.CopyTo(v_sparaWithReturn, 1);
                     }
-                    v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                    v_spara1[0].Direction = ParameterDirection.ReturnValue;
-                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40038", v_spara1, v_connection, v_transaction, ref v_htb);
+                    v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                    v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40038", v_sparaWithReturn, v_connection, v_transaction, ref v_htb);
                 }
                 catch (Exception ex)
                 {
@@ -399,16 +399,16 @@ namespace PelteVio.Soon
             }
             else//执行命令
             {
-                SqlParameter[] v_spara1 = new SqlParameter[6];
+                SqlParameter[] v_sparaWithReturn = new SqlParameter[6];
                 if (v_spara.Length > 0)
                 {
-                    v_spara.CopyTo(v_spara1, 1);
+                    v_spara.CopyTo(v_sparaWithReturn, 1);
                 }
-                v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                v_spara1[0].Direction = ParameterDirection.ReturnValue;
+                v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40038", v_spara1, v_connection, v_transaction);
+                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40038", v_sparaWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -551,14 +551,14 @@ namespace PelteVio.Soon
                     // Thirty-nine slots are the 38 parameters plus @tradesysreturn at index 0. A
                     // smaller array would make CopyTo throw, and since that happens inside the try
                     // it would show up only as a failed result.
-                    SqlParameter[] v_spara1 = new SqlParameter[39];
+                    SqlParameter[] v_sparaWithReturn = new SqlParameter[39];
                     if (v_spara.Length > 0)
                     {
-                        v_spara.CopyTo(v_spara1, 1);
+                        v_spara.CopyTo(v_sparaWithReturn, 1);
                     }
-                    v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                    v_spara1[0].Direction = ParameterDirection.ReturnValue;
-                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40039", v_spara1, v_connection, v_transaction, ref v_htb);
+                    v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                    v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
+                    v_dtbl = CSqlServerDataQueryAcess.Instance().Run(@"FTSP_40039", v_sparaWithReturn, v_connection, v_transaction, ref v_htb);
                 }
                 catch (Exception ex)
                 {
@@ -568,16 +568,16 @@ namespace PelteVio.Soon
             }
             else//执行命令
             {
-                SqlParameter[] v_spara1 = new SqlParameter[39];
+                SqlParameter[] v_sparaWithReturn = new SqlParameter[39];
                 if (v_spara.Length > 0)
                 {
-                    v_spara.CopyTo(v_spara1, 1);
+                    v_spara.CopyTo(v_sparaWithReturn, 1);
                 }
-                v_spara1[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
-                v_spara1[0].Direction = ParameterDirection.ReturnValue;
+                v_sparaWithReturn[0] = new SqlParameter(@"@tradesysreturn", SqlDbType.Int);
+                v_sparaWithReturn[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40039", v_spara1, v_connection, v_transaction);
+                    v_htb = CSqlServerDataEditAcess.Instance().Run(@"FTSP_40039", v_sparaWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

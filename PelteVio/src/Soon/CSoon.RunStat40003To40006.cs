@@ -118,19 +118,19 @@ bool v_isquery = false;
 		{
 try 
 {
-	SqlParameter[] v_sqlpara1=new SqlParameter[17];
+	SqlParameter[] v_sqlparaWithReturn=new SqlParameter[17];
 
 	if (v_sqlpara.Length>0)
 	{
 		// Parameters are copied starting at index 1, because slot 0 is kept for the procedure's
 		// return value. The larger array must always hold exactly one more entry than v_sqlpara:
 		// here that is 16 + 1 = 17.
-		v_sqlpara.CopyTo(v_sqlpara1,1);
+		v_sqlpara.CopyTo(v_sqlparaWithReturn,1);
 	}
-	v_sqlpara1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-	v_sqlpara1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+	v_sqlparaWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+	v_sqlparaWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 
-	v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_40003", v_sqlpara1, v_connection,v_transaction,ref v_output);
+	v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_40003", v_sqlparaWithReturn, v_connection,v_transaction,ref v_output);
 } catch (System.Exception e) {
 	// The exception is swallowed and only its message is kept. Callers learn about the failure
 	// through IsSuccess and the status text, never through a thrown exception.
@@ -138,20 +138,20 @@ try
 	v_statusText = e.Message;
 }
 		} else {
-SqlParameter[] v_sqlpara1=new SqlParameter[17];if (v_sqlpara.Length>0)
+SqlParameter[] v_sqlparaWithReturn=new SqlParameter[17];if (v_sqlpara.Length>0)
 	{
 		// Same offset-by-one copy as the other branch. If a parameter is added to v_sqlpara, both
 		// arrays of 17 must grow with it, or CopyTo throws before the try block is reached.
-		v_sqlpara.CopyTo(v_sqlpara1,1);
+		v_sqlpara.CopyTo(v_sqlparaWithReturn,1);
 	}
-	v_sqlpara1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-	v_sqlpara1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+	v_sqlparaWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+	v_sqlparaWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 			try
 			{
  				// Only the edit path runs, because v_isquery is false, so the procedure is
  				// FTStatSP_40003. v_output is replaced by the hashtable of output values, and
  				// v_table stays an empty DataTable.
- 				v_output = CSqlServerDataEditAcess.Instance().Run("FTStatSP_40003", v_sqlpara1, v_connection, v_transaction);
+ 				v_output = CSqlServerDataEditAcess.Instance().Run("FTStatSP_40003", v_sqlparaWithReturn, v_connection, v_transaction);
 			}catch (System.Exception e)
 			{
 				v_isSuccess = false;
@@ -288,32 +288,32 @@ bool v_isquery = false;
 		{
 try 
 {
-	SqlParameter[] v_sqlpara1=new SqlParameter[18];
+	SqlParameter[] v_sqlparaWithReturn=new SqlParameter[18];
 
 	if (v_sqlpara.Length>0)
 	{
-		v_sqlpara.CopyTo(v_sqlpara1,1);
+		v_sqlpara.CopyTo(v_sqlparaWithReturn,1);
 	}
-	v_sqlpara1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-	v_sqlpara1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+	v_sqlparaWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+	v_sqlparaWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 
-	v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_40004", v_sqlpara1, v_connection,v_transaction,ref v_output);
+	v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_40004", v_sqlparaWithReturn, v_connection,v_transaction,ref v_output);
 } catch (System.Exception e) {
 	v_isSuccess = false;
 	v_statusText = e.Message;
 }
 		} else {
 // Slot 0 holds the return value and the 17 parameters fill slots 1 to 17, so the array is 18 long.
-SqlParameter[] v_sqlpara1=new SqlParameter[18];if (v_sqlpara.Length>0)
+SqlParameter[] v_sqlparaWithReturn=new SqlParameter[18];if (v_sqlpara.Length>0)
 	{
-		v_sqlpara.CopyTo(v_sqlpara1,1);
+		v_sqlpara.CopyTo(v_sqlparaWithReturn,1);
 	}
-	v_sqlpara1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-	v_sqlpara1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+	v_sqlparaWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+	v_sqlparaWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 			try
 			{
  				// The edit path calls FTStatSP_40004, and the outputs come back in v_output.
- 				v_output = CSqlServerDataEditAcess.Instance().Run("FTStatSP_40004", v_sqlpara1, v_connection, v_transaction);
+ 				v_output = CSqlServerDataEditAcess.Instance().Run("FTStatSP_40004", v_sqlparaWithReturn, v_connection, v_transaction);
 			}catch (System.Exception e)
 			{
 				v_isSuccess = false;
@@ -433,31 +433,31 @@ bool v_isquery = false;
 		{
 try 
 {
-	SqlParameter[] v_sqlpara1=new SqlParameter[17];
+	SqlParameter[] v_sqlparaWithReturn=new SqlParameter[17];
 
 	if (v_sqlpara.Length>0)
 	{
-		v_sqlpara.CopyTo(v_sqlpara1,1);
+		v_sqlpara.CopyTo(v_sqlparaWithReturn,1);
 	}
-	v_sqlpara1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-	v_sqlpara1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+	v_sqlparaWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+	v_sqlparaWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 
-	v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_40005", v_sqlpara1, v_connection,v_transaction,ref v_output);
+	v_table = CSqlServerDataQueryAcess.Instance().Run("FTSP_40005", v_sqlparaWithReturn, v_connection,v_transaction,ref v_output);
 } catch (System.Exception e) {
 	v_isSuccess = false;
 	v_statusText = e.Message;
 }
 		} else {
-SqlParameter[] v_sqlpara1=new SqlParameter[17];if (v_sqlpara.Length>0)
+SqlParameter[] v_sqlparaWithReturn=new SqlParameter[17];if (v_sqlpara.Length>0)
 	{
-		v_sqlpara.CopyTo(v_sqlpara1,1);
+		v_sqlpara.CopyTo(v_sqlparaWithReturn,1);
 	}
-	v_sqlpara1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-	v_sqlpara1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+	v_sqlparaWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+	v_sqlparaWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 			try
 			{
  				// The edit path calls FTStatSP_40005.
- 				v_output = CSqlServerDataEditAcess.Instance().Run("FTStatSP_40005", v_sqlpara1, v_connection, v_transaction);
+ 				v_output = CSqlServerDataEditAcess.Instance().Run("FTStatSP_40005", v_sqlparaWithReturn, v_connection, v_transaction);
 			}catch (System.Exception e)
 			{
 				v_isSuccess = false;

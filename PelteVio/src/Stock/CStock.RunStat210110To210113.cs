@@ -165,17 +165,17 @@ namespace PelteVio.Stock
 					// The array is one longer than aparams because slot 0 is reserved for
 					// @tradesysreturn. For example, 30 report parameters go into slots 1 to 30 of
 					// a 31-slot array.
-					SqlParameter[] aparams2=new SqlParameter[31];
+					SqlParameter[] aparamsWithReturn=new SqlParameter[31];
 					if(aparams.Length>0)
 					{
-						aparams.CopyTo(aparams2,1);
+						aparams.CopyTo(aparamsWithReturn,1);
 					}
-					aparams2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					aparams2[0].Direction=ParameterDirection.ReturnValue;
+					aparamsWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					aparamsWithReturn[0].Direction=ParameterDirection.ReturnValue;
 
 					// Any exception is turned into b=false plus its message, so callers must check
 					// IsSuccess rather than rely on a throw.
-					dt=CSqlServerDataQueryAcess.Instance().Run("FTSP_210110",aparams2,v_connection,v_transaction,ref myht);
+					dt=CSqlServerDataQueryAcess.Instance().Run("FTSP_210110",aparamsWithReturn,v_connection,v_transaction,ref myht);
 				}
 				catch(Exception exp)
 				{
@@ -187,18 +187,18 @@ namespace PelteVio.Stock
 			{
 				// Built outside the try, so an error while copying the parameters propagates
 				// instead of being reported through CRunReturn.
-				SqlParameter[] aparams2=new SqlParameter[31];
+				SqlParameter[] aparamsWithReturn=new SqlParameter[31];
 				if(aparams.Length>0)
 				{
-					aparams.CopyTo(aparams2,1);
+					aparams.CopyTo(aparamsWithReturn,1);
 				}
-				aparams2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				aparams2[0].Direction=ParameterDirection.ReturnValue;
+				aparamsWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				aparamsWithReturn[0].Direction=ParameterDirection.ReturnValue;
 
 				try
 				{
 					//提交数据库操作:FTStatSP_210110			
-					myht=CSqlServerDataEditAcess.Instance().Run("FTStatSP_210110",aparams2,v_connection,v_transaction);
+					myht=CSqlServerDataEditAcess.Instance().Run("FTStatSP_210110",aparamsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception exp)
 				{
@@ -323,15 +323,15 @@ namespace PelteVio.Stock
 				{
 					// Fifteen slots, made of @tradesysreturn at 0 plus the 14 report parameters
 					// shifted up by one.
-					SqlParameter[] aparams2=new SqlParameter[15];
+					SqlParameter[] aparamsWithReturn=new SqlParameter[15];
 					if(aparams.Length>0)
 					{
-						aparams.CopyTo(aparams2,1);
+						aparams.CopyTo(aparamsWithReturn,1);
 					}
-					aparams2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					aparams2[0].Direction=ParameterDirection.ReturnValue;
+					aparamsWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					aparamsWithReturn[0].Direction=ParameterDirection.ReturnValue;
 
-					dt=CSqlServerDataQueryAcess.Instance().Run("FTSP_210111",aparams2,v_connection,v_transaction,ref myht);
+					dt=CSqlServerDataQueryAcess.Instance().Run("FTSP_210111",aparamsWithReturn,v_connection,v_transaction,ref myht);
 				}
 				catch(Exception exp)
 				{
@@ -342,18 +342,18 @@ namespace PelteVio.Stock
 			else
 			{
 				// Created outside the try, so errors here are not captured into the result.
-				SqlParameter[] aparams2=new SqlParameter[15];
+				SqlParameter[] aparamsWithReturn=new SqlParameter[15];
 				if(aparams.Length>0)
 				{
-					aparams.CopyTo(aparams2,1);
+					aparams.CopyTo(aparamsWithReturn,1);
 				}
-				aparams2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				aparams2[0].Direction=ParameterDirection.ReturnValue;
+				aparamsWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				aparamsWithReturn[0].Direction=ParameterDirection.ReturnValue;
 
 				try
 				{
 					//提交数据库操作:FTStatSP_210111			
-					myht=CSqlServerDataEditAcess.Instance().Run("FTStatSP_210111",aparams2,v_connection,v_transaction);
+					myht=CSqlServerDataEditAcess.Instance().Run("FTStatSP_210111",aparamsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception exp)
 				{
@@ -498,15 +498,15 @@ namespace PelteVio.Stock
 				{
 					// 18 = 17 report parameters + @tradesysreturn in slot 0, which CopyTo index 1
 					// leaves free.
-					SqlParameter[] aparams2=new SqlParameter[18];
+					SqlParameter[] aparamsWithReturn=new SqlParameter[18];
 					if(aparams.Length>0)
 					{
-						aparams.CopyTo(aparams2,1);
+						aparams.CopyTo(aparamsWithReturn,1);
 					}
-					aparams2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					aparams2[0].Direction=ParameterDirection.ReturnValue;
+					aparamsWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					aparamsWithReturn[0].Direction=ParameterDirection.ReturnValue;
 
-					dt=CSqlServerDataQueryAcess.Instance().Run("FTSP_210112",aparams2,v_connection,v_transaction,ref myht);
+					dt=CSqlServerDataQueryAcess.Instance().Run("FTSP_210112",aparamsWithReturn,v_connection,v_transaction,ref myht);
 				}
 				catch(Exception exp)
 				{
@@ -516,18 +516,18 @@ namespace PelteVio.Stock
 			}
 			else
 			{
-				SqlParameter[] aparams2=new SqlParameter[18];
+				SqlParameter[] aparamsWithReturn=new SqlParameter[18];
 				if(aparams.Length>0)
 				{
-					aparams.CopyTo(aparams2,1);
+					aparams.CopyTo(aparamsWithReturn,1);
 				}
-				aparams2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				aparams2[0].Direction=ParameterDirection.ReturnValue;
+				aparamsWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				aparamsWithReturn[0].Direction=ParameterDirection.ReturnValue;
 
 				try
 				{
 					//提交数据库操作:FTStatSP_210112			
-					myht=CSqlServerDataEditAcess.Instance().Run("FTStatSP_210112",aparams2,v_connection,v_transaction);
+					myht=CSqlServerDataEditAcess.Instance().Run("FTStatSP_210112",aparamsWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception exp)
 				{

@@ -113,19 +113,19 @@ namespace PelteVio.Stock
 				try
 				{
 					//用于Query
-					SqlParameter[] v_sqlparams1 = new SqlParameter[18];
+					SqlParameter[] v_querysqlparams = new SqlParameter[18];
 					// Same layout as the Edit path: slot 0 holds the return value and the copied
 					// parameters start at index 1.
 					if(v_sqlparams.Length>0)
 					{
-						v_sqlparams.CopyTo(v_sqlparams1,1);
+						v_sqlparams.CopyTo(v_querysqlparams,1);
 					}
-					v_sqlparams1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					v_sqlparams1[0].Direction = ParameterDirection.ReturnValue;	
+					v_querysqlparams[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					v_querysqlparams[0].Direction = ParameterDirection.ReturnValue;	
 
 					// The Query path calls a different procedure name from the Edit path and
 					// returns a DataTable as well as the output parameters.
-					v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_210113",v_sqlparams1,v_connection,v_transaction,ref v_outparaHashtable);
+					v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_210113",v_querysqlparams,v_connection,v_transaction,ref v_outparaHashtable);
 				}
 				catch(Exception v_e)
 				{
@@ -138,19 +138,19 @@ namespace PelteVio.Stock
 			else
 			{
 				//用于Edit
-				SqlParameter[] v_sqlparams2 = new SqlParameter[18];
+				SqlParameter[] v_editsqlparams = new SqlParameter[18];
 				if(v_sqlparams.Length>0)
 				{
 					// The proc's return-value parameter takes slot 0, so the 17 report parameters
 					// are copied from index 1, filling all 18 slots.
-					v_sqlparams.CopyTo(v_sqlparams2,1);
+					v_sqlparams.CopyTo(v_editsqlparams,1);
 				}
-				v_sqlparams2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				v_sqlparams2[0].Direction = ParameterDirection.ReturnValue;	
+				v_editsqlparams[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				v_editsqlparams[0].Direction = ParameterDirection.ReturnValue;	
 
 				try
 				{
-					v_outparaHashtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_210113",v_sqlparams2, v_connection,v_transaction);
+					v_outparaHashtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_210113",v_editsqlparams, v_connection,v_transaction);
 				}
 				catch(Exception v_e)
 				{
