@@ -116,18 +116,18 @@ namespace PelteVio.Bill
 				
 				try
 				{
-					SqlParameter[] m_Paras2 = new SqlParameter[17];
+					SqlParameter[] m_ParasWithReturn = new SqlParameter[17];
 					if(m_Paras.Length>0)
 					{
-						m_Paras.CopyTo(m_Paras2,1);
+						m_Paras.CopyTo(m_ParasWithReturn,1);
 					}
-					m_Paras2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					m_Paras2[0].Direction =ParameterDirection.ReturnValue;
+					m_ParasWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					m_ParasWithReturn[0].Direction =ParameterDirection.ReturnValue;
 
 					m_Table=CSqlServerDataQueryAcess.Instance().Run
 						(
 						"FTSP_310110",
-						m_Paras2,
+						m_ParasWithReturn,
 						v_connection,
 						v_transaction,
 						ref m_Return													
@@ -144,13 +144,13 @@ namespace PelteVio.Bill
 				// Slot 0 is reserved for the procedure's integer return value, so every parameter
 				// shifts up by one. The array must be exactly one longer than m_Paras: 16
 				// parameters need 17 slots.
-				SqlParameter[] m_Paras2 = new SqlParameter[17];
+				SqlParameter[] m_ParasWithReturn = new SqlParameter[17];
 				if(m_Paras.Length>0)
 				{
-					m_Paras.CopyTo(m_Paras2,1);
+					m_Paras.CopyTo(m_ParasWithReturn,1);
 				}
-				m_Paras2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				m_Paras2[0].Direction =ParameterDirection.ReturnValue;
+				m_ParasWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				m_ParasWithReturn[0].Direction =ParameterDirection.ReturnValue;
 
 				try
 				{
@@ -159,7 +159,7 @@ namespace PelteVio.Bill
 					m_Return = CSqlServerDataEditAcess.Instance().Run
 						(
 						"FTStatSP_310110",
-						m_Paras2,
+						m_ParasWithReturn,
 						v_connection,
 						v_transaction
 						);
@@ -316,18 +316,18 @@ namespace PelteVio.Bill
 				
 				try
 				{
-					SqlParameter[] m_Paras2 = new SqlParameter[16];
+					SqlParameter[] m_ParasWithReturn = new SqlParameter[16];
 					if(m_Paras.Length>0)
 					{
-						m_Paras.CopyTo(m_Paras2,1);
+						m_Paras.CopyTo(m_ParasWithReturn,1);
 					}
-					m_Paras2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					m_Paras2[0].Direction =ParameterDirection.ReturnValue;
+					m_ParasWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					m_ParasWithReturn[0].Direction =ParameterDirection.ReturnValue;
 
 					m_Table=CSqlServerDataQueryAcess.Instance().Run
 						(
 						"FTSP_310111",
-						m_Paras2,
+						m_ParasWithReturn,
 						v_connection,
 						v_transaction,
 						ref m_Return													
@@ -342,20 +342,20 @@ namespace PelteVio.Bill
 			else
 			{
 				// Fifteen parameters plus the return-value slot at index 0 gives 16.
-				SqlParameter[] m_Paras2 = new SqlParameter[16];
+				SqlParameter[] m_ParasWithReturn = new SqlParameter[16];
 				if(m_Paras.Length>0)
 				{
-					m_Paras.CopyTo(m_Paras2,1);
+					m_Paras.CopyTo(m_ParasWithReturn,1);
 				}
-				m_Paras2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				m_Paras2[0].Direction =ParameterDirection.ReturnValue;
+				m_ParasWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				m_ParasWithReturn[0].Direction =ParameterDirection.ReturnValue;
 
 				try
 				{
 					m_Return = CSqlServerDataEditAcess.Instance().Run
 						(
 						"FTStatSP_310111",
-						m_Paras2,
+						m_ParasWithReturn,
 						v_connection,
 						v_transaction
 						);
@@ -502,18 +502,18 @@ namespace PelteVio.Bill
 				
 				try
 				{
-					SqlParameter[] m_Paras2 = new SqlParameter[17];
+					SqlParameter[] m_ParasWithReturn = new SqlParameter[17];
 					if(m_Paras.Length>0)
 					{
-						m_Paras.CopyTo(m_Paras2,1);
+						m_Paras.CopyTo(m_ParasWithReturn,1);
 					}
-					m_Paras2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-					m_Paras2[0].Direction =ParameterDirection.ReturnValue;
+					m_ParasWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+					m_ParasWithReturn[0].Direction =ParameterDirection.ReturnValue;
 
 					m_Table=CSqlServerDataQueryAcess.Instance().Run
 						(
 						"FTSP_310112",
-						m_Paras2,
+						m_ParasWithReturn,
 						v_connection,
 						v_transaction,
 						ref m_Return													
@@ -528,20 +528,20 @@ namespace PelteVio.Bill
 			else
 			{
 				// Sixteen parameters plus the return-value slot at index 0 gives 17.
-				SqlParameter[] m_Paras2 = new SqlParameter[17];
+				SqlParameter[] m_ParasWithReturn = new SqlParameter[17];
 				if(m_Paras.Length>0)
 				{
-					m_Paras.CopyTo(m_Paras2,1);
+					m_Paras.CopyTo(m_ParasWithReturn,1);
 				}
-				m_Paras2[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				m_Paras2[0].Direction =ParameterDirection.ReturnValue;
+				m_ParasWithReturn[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				m_ParasWithReturn[0].Direction =ParameterDirection.ReturnValue;
 
 				try
 				{
 					m_Return = CSqlServerDataEditAcess.Instance().Run
 						(
 						"FTStatSP_310112",
-						m_Paras2,
+						m_ParasWithReturn,
 						v_connection,
 						v_transaction
 						);

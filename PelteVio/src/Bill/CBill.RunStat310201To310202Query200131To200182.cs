@@ -613,20 +613,20 @@ namespace PelteVio.Bill
 					// The array has 24 slots, one more than l_parameters, because slot 0 is
 					// reserved for the return-value parameter and the 23 built above are copied in
 					// from index 1.
-					SqlParameter[] l_parameters1=new SqlParameter[24];					
+					SqlParameter[] l_parametersWithReturn=new SqlParameter[24];					
 					
 					if (l_parameters.Length>0)
 				 {
 				  // CopyTo copies references, so the same SqlParameter objects end up in both
 				  // arrays. A parameter can belong to only one SqlParameterCollection, so
 				  // l_parameters must not be attached to a second command.
-				  l_parameters.CopyTo(l_parameters1,1);
+				  l_parameters.CopyTo(l_parametersWithReturn,1);
 				 }
-				 l_parameters1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				 l_parameters1[0].Direction=System.Data.ParameterDirection.ReturnValue;
+				 l_parametersWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				 l_parametersWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;
 					// This branch runs FTSP_310201 rather than FTStatSP_310201 and fills l_result
 					// from the query accessor.
-					l_result=CSqlServerDataQueryAcess.Instance().Run("FTSP_310201",l_parameters1,v_connection,v_transaction,ref l_output_para);
+					l_result=CSqlServerDataQueryAcess.Instance().Run("FTSP_310201",l_parametersWithReturn,v_connection,v_transaction,ref l_output_para);
 				}
 				catch (Exception l_exception)
 				{
@@ -641,20 +641,20 @@ namespace PelteVio.Bill
 			{
 				// This block builds the same 24-slot array as the other branch: the return value
 				// in slot 0, followed by the 23 parameters built above in their original order.
-				SqlParameter[] l_parameters1=new SqlParameter[24];
+				SqlParameter[] l_parametersWithReturn=new SqlParameter[24];
 				
 				if (l_parameters.Length>0)
 				{
-					l_parameters.CopyTo(l_parameters1,1);
+					l_parameters.CopyTo(l_parametersWithReturn,1);
 				}
-				l_parameters1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				l_parameters1[0].Direction=System.Data.ParameterDirection.ReturnValue;					
+				l_parametersWithReturn[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				l_parametersWithReturn[0].Direction=System.Data.ParameterDirection.ReturnValue;					
 				
 				try
 				{
 					// The output values come back as a Hashtable, and l_result stays as the empty
 					// DataTable created at the start.
-					l_output_para=CSqlServerDataEditAcess.Instance().Run("FTStatSP_310201",l_parameters1,v_connection,v_transaction);
+					l_output_para=CSqlServerDataEditAcess.Instance().Run("FTStatSP_310201",l_parametersWithReturn,v_connection,v_transaction);
 				}
 				catch (Exception l_exception)
 				{

@@ -29,116 +29,116 @@ namespace PelteVio.Carry
 			//取得参数值
 			SqlParameter[] v_Sqlparemeters;
 			
-			SqlParameter[] v_Sqlparemeters2=new SqlParameter[20];
-			v_Sqlparemeters2[0]=new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",ParameterDirection.Input].DataType);
+			SqlParameter[] v_SqlparemetersIn=new SqlParameter[20];
+			v_SqlparemetersIn[0]=new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[0].Direction=v_para.ParaDescription["OpCode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[0].Value=v_para.OpCode;
-			v_Sqlparemeters2[1]=new SqlParameter("@dtfShipping",v_para.ParaDescription["dtfShipping",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[0].Direction=v_para.ParaDescription["OpCode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[0].Value=v_para.OpCode;
+			v_SqlparemetersIn[1]=new SqlParameter("@dtfShipping",v_para.ParaDescription["dtfShipping",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[1].Direction=v_para.ParaDescription["dtfShipping",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[1].Direction=v_para.ParaDescription["dtfShipping",ParameterDirection.Input].IoType;
 			// A blank value or one containing 1900-01-01 is sent as DBNull, so the procedure gets
 			// no bound on that side. 1900-01-01 is treated as an unset date, for example
 			// "1900-01-01 00:00:00" becomes NULL. Trim throws if the property is null, so the
 			// parameter object must supply a string.
 			if (v_para.dtfShipping.Trim()==""  || v_para.dtfShipping.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[1].Value=System.DBNull.Value;
+				v_SqlparemetersIn[1].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[1].Value=v_para.dtfShipping;
+				v_SqlparemetersIn[1].Value=v_para.dtfShipping;
 			}
-			v_Sqlparemeters2[2]=new SqlParameter("@dttShipping",v_para.ParaDescription["dttShipping",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[2]=new SqlParameter("@dttShipping",v_para.ParaDescription["dttShipping",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[2].Direction=v_para.ParaDescription["dttShipping",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[2].Direction=v_para.ParaDescription["dttShipping",ParameterDirection.Input].IoType;
 			if (v_para.dttShipping.Trim()==""  || v_para.dttShipping.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[2].Value=System.DBNull.Value;
+				v_SqlparemetersIn[2].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[2].Value=v_para.dttShipping;
+				v_SqlparemetersIn[2].Value=v_para.dttShipping;
 			}
-			v_Sqlparemeters2[3]=new SqlParameter("@CustID",v_para.ParaDescription["CustID",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[3]=new SqlParameter("@CustID",v_para.ParaDescription["CustID",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[3].Value=v_para.CustID;
-			v_Sqlparemeters2[4]=new SqlParameter("@PayMode",v_para.ParaDescription["PayMode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[3].Value=v_para.CustID;
+			v_SqlparemetersIn[4]=new SqlParameter("@PayMode",v_para.ParaDescription["PayMode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[4].Direction=v_para.ParaDescription["PayMode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[4].Value=v_para.PayMode;
-			v_Sqlparemeters2[5]=new SqlParameter("@TransMode",v_para.ParaDescription["TransMode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[4].Direction=v_para.ParaDescription["PayMode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[4].Value=v_para.PayMode;
+			v_SqlparemetersIn[5]=new SqlParameter("@TransMode",v_para.ParaDescription["TransMode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[5].Direction=v_para.ParaDescription["TransMode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[5].Value=v_para.TransMode;
-			v_Sqlparemeters2[6]=new SqlParameter("@StartPlace",v_para.ParaDescription["StartPlace",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[5].Direction=v_para.ParaDescription["TransMode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[5].Value=v_para.TransMode;
+			v_SqlparemetersIn[6]=new SqlParameter("@StartPlace",v_para.ParaDescription["StartPlace",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[6].Direction=v_para.ParaDescription["StartPlace",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[6].Value=v_para.StartPlace;
-			v_Sqlparemeters2[7]=new SqlParameter("@EndPlace",v_para.ParaDescription["EndPlace",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[6].Direction=v_para.ParaDescription["StartPlace",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[6].Value=v_para.StartPlace;
+			v_SqlparemetersIn[7]=new SqlParameter("@EndPlace",v_para.ParaDescription["EndPlace",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[7].Direction=v_para.ParaDescription["EndPlace",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[7].Value=v_para.EndPlace;
-			v_Sqlparemeters2[8]=new SqlParameter("@PriceTerms",v_para.ParaDescription["PriceTerms",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[7].Direction=v_para.ParaDescription["EndPlace",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[7].Value=v_para.EndPlace;
+			v_SqlparemetersIn[8]=new SqlParameter("@PriceTerms",v_para.ParaDescription["PriceTerms",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[8].Direction=v_para.ParaDescription["PriceTerms",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[8].Value=v_para.PriceTerms;
-			v_Sqlparemeters2[9]=new SqlParameter("@GoodsCode",v_para.ParaDescription["GoodsCode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[8].Direction=v_para.ParaDescription["PriceTerms",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[8].Value=v_para.PriceTerms;
+			v_SqlparemetersIn[9]=new SqlParameter("@GoodsCode",v_para.ParaDescription["GoodsCode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[9].Direction=v_para.ParaDescription["GoodsCode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[9].Value=v_para.GoodsCode;
-			v_Sqlparemeters2[10]=new SqlParameter("@CreateTimeB",v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[9].Direction=v_para.ParaDescription["GoodsCode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[9].Value=v_para.GoodsCode;
+			v_SqlparemetersIn[10]=new SqlParameter("@CreateTimeB",v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[10].Direction=v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[10].Direction=v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].IoType;
 			if (v_para.CreateTimeB.Trim()==""  || v_para.CreateTimeB.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[10].Value=System.DBNull.Value;
+				v_SqlparemetersIn[10].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[10].Value=v_para.CreateTimeB;
+				v_SqlparemetersIn[10].Value=v_para.CreateTimeB;
 			}
-			v_Sqlparemeters2[11]=new SqlParameter("@CreateTimeE",v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[11]=new SqlParameter("@CreateTimeE",v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[11].Direction=v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[11].Direction=v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].IoType;
 			if (v_para.CreateTimeE.Trim()==""  || v_para.CreateTimeE.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[11].Value=System.DBNull.Value;
+				v_SqlparemetersIn[11].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[11].Value=v_para.CreateTimeE;
+				v_SqlparemetersIn[11].Value=v_para.CreateTimeE;
 			}
-			v_Sqlparemeters2[12]=new SqlParameter("@GoodsCName",v_para.ParaDescription["GoodsCName",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[12]=new SqlParameter("@GoodsCName",v_para.ParaDescription["GoodsCName",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[12].Direction=v_para.ParaDescription["GoodsCName",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[12].Value=v_para.GoodsCName;
+			v_SqlparemetersIn[12].Direction=v_para.ParaDescription["GoodsCName",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[12].Value=v_para.GoodsCName;
 			// The ParaDescription lookup is keyed by both name and direction, so the ReturnValue
 			// entry for PayMode is separate from the Input entry at index 4. The actual Direction
 			// still comes from that entry's IoType. No Value is set on this or on indexes 14 to
 			// 19, because they are only read back after the call.
-			v_Sqlparemeters2[13]=new SqlParameter("@PayMode",v_para.ParaDescription["PayMode",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[13]=new SqlParameter("@PayMode",v_para.ParaDescription["PayMode",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[13].Direction=v_para.ParaDescription["PayMode",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[14]=new SqlParameter("@GoodsNum",v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[13].Direction=v_para.ParaDescription["PayMode",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[14]=new SqlParameter("@GoodsNum",v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[14].Direction=v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[15]=new SqlParameter("@CarryNum",v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[14].Direction=v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[15]=new SqlParameter("@CarryNum",v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[15].Direction=v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[16]=new SqlParameter("@CarryPercent",v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[15].Direction=v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[16]=new SqlParameter("@CarryPercent",v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[16].Direction=v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[17]=new SqlParameter("@MoneyKind",v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[16].Direction=v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[17]=new SqlParameter("@MoneyKind",v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[17].Direction=v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[18]=new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[17].Direction=v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[18]=new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[18].Direction=v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[19]=new SqlParameter("@FCTotalMoney",v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[18].Direction=v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[19]=new SqlParameter("@FCTotalMoney",v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[19].Direction=v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[19].Direction=v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].IoType;
 			
 			if(isquery)
 			{
@@ -150,9 +150,9 @@ namespace PelteVio.Carry
 					// lengths must stay 20 and 20 + 1. Adding a parameter means growing both
 					// arrays together, or CopyTo throws.
 					v_Sqlparemeters=new SqlParameter[ 21];
-					if(v_Sqlparemeters2.Length>0)
+					if(v_SqlparemetersIn.Length>0)
 					{
-						v_Sqlparemeters2.CopyTo(v_Sqlparemeters,1);
+						v_SqlparemetersIn.CopyTo(v_Sqlparemeters,1);
 					}
 					//定义系统返回参数
 					v_Sqlparemeters[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
@@ -170,12 +170,12 @@ namespace PelteVio.Carry
 			{
 				// The array has 21 slots, not 20. Slot 0 is kept for @tradesysreturn, and the 20
 				// built parameters are copied in from index 1. If a parameter is added to
-				// v_Sqlparemeters2, this size must grow with it, or CopyTo throws
+				// v_SqlparemetersIn, this size must grow with it, or CopyTo throws
 				// ArgumentException.
 				v_Sqlparemeters=new SqlParameter[21];
-				if(v_Sqlparemeters2.Length>0)
+				if(v_SqlparemetersIn.Length>0)
 				{
-					v_Sqlparemeters2.CopyTo(v_Sqlparemeters,1);
+					v_SqlparemetersIn.CopyTo(v_Sqlparemeters,1);
 				}
 				//定义系统返回参数
 				v_Sqlparemeters[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
@@ -233,114 +233,114 @@ namespace PelteVio.Carry
 			// The order here fixes each parameter's slot after the shift by one: inputs go to
 			// slots 1 to 13 and outputs to slots 14 to 20. Binding is by name, but the array size
 			// ties the count to the constant 20.
-			SqlParameter[] v_Sqlparemeters2=new SqlParameter[20];
-			v_Sqlparemeters2[0]=new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",ParameterDirection.Input].DataType);
+			SqlParameter[] v_SqlparemetersIn=new SqlParameter[20];
+			v_SqlparemetersIn[0]=new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[0].Direction=v_para.ParaDescription["OpCode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[0].Value=v_para.OpCode;
-			v_Sqlparemeters2[1]=new SqlParameter("@dtfShipping",v_para.ParaDescription["dtfShipping",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[0].Direction=v_para.ParaDescription["OpCode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[0].Value=v_para.OpCode;
+			v_SqlparemetersIn[1]=new SqlParameter("@dtfShipping",v_para.ParaDescription["dtfShipping",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[1].Direction=v_para.ParaDescription["dtfShipping",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[1].Direction=v_para.ParaDescription["dtfShipping",ParameterDirection.Input].IoType;
 			// As in the other reports, a blank date or one containing 1900-01-01 is passed as NULL
 			// so that the date range stays open. A null string here throws before any database
 			// work starts.
 			if (v_para.dtfShipping.Trim()==""  || v_para.dtfShipping.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[1].Value=System.DBNull.Value;
+				v_SqlparemetersIn[1].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[1].Value=v_para.dtfShipping;
+				v_SqlparemetersIn[1].Value=v_para.dtfShipping;
 			}
-			v_Sqlparemeters2[2]=new SqlParameter("@dttShipping",v_para.ParaDescription["dttShipping",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[2]=new SqlParameter("@dttShipping",v_para.ParaDescription["dttShipping",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[2].Direction=v_para.ParaDescription["dttShipping",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[2].Direction=v_para.ParaDescription["dttShipping",ParameterDirection.Input].IoType;
 			if (v_para.dttShipping.Trim()==""  || v_para.dttShipping.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[2].Value=System.DBNull.Value;
+				v_SqlparemetersIn[2].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[2].Value=v_para.dttShipping;
+				v_SqlparemetersIn[2].Value=v_para.dttShipping;
 			}
-			v_Sqlparemeters2[3]=new SqlParameter("@CustID",v_para.ParaDescription["CustID",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[3]=new SqlParameter("@CustID",v_para.ParaDescription["CustID",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[3].Value=v_para.CustID;
-			v_Sqlparemeters2[4]=new SqlParameter("@TradeMode",v_para.ParaDescription["TradeMode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[3].Value=v_para.CustID;
+			v_SqlparemetersIn[4]=new SqlParameter("@TradeMode",v_para.ParaDescription["TradeMode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[4].Direction=v_para.ParaDescription["TradeMode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[4].Value=v_para.TradeMode;
-			v_Sqlparemeters2[5]=new SqlParameter("@TransMode",v_para.ParaDescription["TransMode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[4].Direction=v_para.ParaDescription["TradeMode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[4].Value=v_para.TradeMode;
+			v_SqlparemetersIn[5]=new SqlParameter("@TransMode",v_para.ParaDescription["TransMode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[5].Direction=v_para.ParaDescription["TransMode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[5].Value=v_para.TransMode;
-			v_Sqlparemeters2[6]=new SqlParameter("@StartPlace",v_para.ParaDescription["StartPlace",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[5].Direction=v_para.ParaDescription["TransMode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[5].Value=v_para.TransMode;
+			v_SqlparemetersIn[6]=new SqlParameter("@StartPlace",v_para.ParaDescription["StartPlace",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[6].Direction=v_para.ParaDescription["StartPlace",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[6].Value=v_para.StartPlace;
-			v_Sqlparemeters2[7]=new SqlParameter("@EndPlace",v_para.ParaDescription["EndPlace",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[6].Direction=v_para.ParaDescription["StartPlace",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[6].Value=v_para.StartPlace;
+			v_SqlparemetersIn[7]=new SqlParameter("@EndPlace",v_para.ParaDescription["EndPlace",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[7].Direction=v_para.ParaDescription["EndPlace",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[7].Value=v_para.EndPlace;
-			v_Sqlparemeters2[8]=new SqlParameter("@PriceTerms",v_para.ParaDescription["PriceTerms",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[7].Direction=v_para.ParaDescription["EndPlace",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[7].Value=v_para.EndPlace;
+			v_SqlparemetersIn[8]=new SqlParameter("@PriceTerms",v_para.ParaDescription["PriceTerms",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[8].Direction=v_para.ParaDescription["PriceTerms",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[8].Value=v_para.PriceTerms;
-			v_Sqlparemeters2[9]=new SqlParameter("@GoodsCode",v_para.ParaDescription["GoodsCode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[8].Direction=v_para.ParaDescription["PriceTerms",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[8].Value=v_para.PriceTerms;
+			v_SqlparemetersIn[9]=new SqlParameter("@GoodsCode",v_para.ParaDescription["GoodsCode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[9].Direction=v_para.ParaDescription["GoodsCode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[9].Value=v_para.GoodsCode;
-			v_Sqlparemeters2[10]=new SqlParameter("@CreateTimeB",v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[9].Direction=v_para.ParaDescription["GoodsCode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[9].Value=v_para.GoodsCode;
+			v_SqlparemetersIn[10]=new SqlParameter("@CreateTimeB",v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[10].Direction=v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[10].Direction=v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].IoType;
 			if (v_para.CreateTimeB.Trim()==""  || v_para.CreateTimeB.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[10].Value=System.DBNull.Value;
+				v_SqlparemetersIn[10].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[10].Value=v_para.CreateTimeB;
+				v_SqlparemetersIn[10].Value=v_para.CreateTimeB;
 			}
-			v_Sqlparemeters2[11]=new SqlParameter("@CreateTimeE",v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[11]=new SqlParameter("@CreateTimeE",v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[11].Direction=v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[11].Direction=v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].IoType;
 			if (v_para.CreateTimeE.Trim()==""  || v_para.CreateTimeE.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[11].Value=System.DBNull.Value;
+				v_SqlparemetersIn[11].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[11].Value=v_para.CreateTimeE;
+				v_SqlparemetersIn[11].Value=v_para.CreateTimeE;
 			}
-			v_Sqlparemeters2[12]=new SqlParameter("@GoodsCName",v_para.ParaDescription["GoodsCName",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[12]=new SqlParameter("@GoodsCName",v_para.ParaDescription["GoodsCName",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[12].Direction=v_para.ParaDescription["GoodsCName",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[12].Value=v_para.GoodsCName;
+			v_SqlparemetersIn[12].Direction=v_para.ParaDescription["GoodsCName",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[12].Value=v_para.GoodsCName;
 			// TradeMode is looked up again with the ReturnValue direction, so it is a separate
 			// descriptor entry from the input at index 4. Indexes 13 to 19 carry no Value and are
 			// filled by the procedure.
-			v_Sqlparemeters2[13]=new SqlParameter("@TradeMode",v_para.ParaDescription["TradeMode",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[13]=new SqlParameter("@TradeMode",v_para.ParaDescription["TradeMode",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[13].Direction=v_para.ParaDescription["TradeMode",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[14]=new SqlParameter("@GoodsNum",v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[13].Direction=v_para.ParaDescription["TradeMode",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[14]=new SqlParameter("@GoodsNum",v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[14].Direction=v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[15]=new SqlParameter("@CarryNum",v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[14].Direction=v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[15]=new SqlParameter("@CarryNum",v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[15].Direction=v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[16]=new SqlParameter("@CarryPercent",v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[15].Direction=v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[16]=new SqlParameter("@CarryPercent",v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[16].Direction=v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[17]=new SqlParameter("@MoneyKind",v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[16].Direction=v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[17]=new SqlParameter("@MoneyKind",v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[17].Direction=v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[18]=new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[17].Direction=v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[18]=new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[18].Direction=v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[19]=new SqlParameter("@FCTotalMoney",v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[18].Direction=v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[19]=new SqlParameter("@FCTotalMoney",v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[19].Direction=v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[19].Direction=v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].IoType;
 			
 			if(isquery)
 			{
@@ -348,9 +348,9 @@ namespace PelteVio.Carry
 				{
 					
 					v_Sqlparemeters=new SqlParameter[ 21];
-					if(v_Sqlparemeters2.Length>0)
+					if(v_SqlparemetersIn.Length>0)
 					{
-						v_Sqlparemeters2.CopyTo(v_Sqlparemeters,1);
+						v_SqlparemetersIn.CopyTo(v_Sqlparemeters,1);
 					}
 					//定义系统返回参数
 					v_Sqlparemeters[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
@@ -367,9 +367,9 @@ namespace PelteVio.Carry
 			else
 			{
 				v_Sqlparemeters=new SqlParameter[21];
-				if(v_Sqlparemeters2.Length>0)
+				if(v_SqlparemetersIn.Length>0)
 				{
-					v_Sqlparemeters2.CopyTo(v_Sqlparemeters,1);
+					v_SqlparemetersIn.CopyTo(v_Sqlparemeters,1);
 				}
 				//定义系统返回参数
 				v_Sqlparemeters[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
@@ -440,111 +440,111 @@ namespace PelteVio.Carry
 			//取得参数值
 			SqlParameter[] v_Sqlparemeters;
 			
-			SqlParameter[] v_Sqlparemeters2=new SqlParameter[20];
+			SqlParameter[] v_SqlparemetersIn=new SqlParameter[20];
 			// This report takes OpCodes as its input filter and returns OpCode as an output at
 			// index 13. It also uses PriceTerm in the singular. The names must match
 			// FTStatSP_300113 exactly, because SQL Server binds parameters by name.
-			v_Sqlparemeters2[0]=new SqlParameter("@OpCodes",v_para.ParaDescription["OpCodes",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[0]=new SqlParameter("@OpCodes",v_para.ParaDescription["OpCodes",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[0].Direction=v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[0].Value=v_para.OpCodes;
-			v_Sqlparemeters2[1]=new SqlParameter("@dtfShipping",v_para.ParaDescription["dtfShipping",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[0].Direction=v_para.ParaDescription["OpCodes",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[0].Value=v_para.OpCodes;
+			v_SqlparemetersIn[1]=new SqlParameter("@dtfShipping",v_para.ParaDescription["dtfShipping",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[1].Direction=v_para.ParaDescription["dtfShipping",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[1].Direction=v_para.ParaDescription["dtfShipping",ParameterDirection.Input].IoType;
 			if (v_para.dtfShipping.Trim()==""  || v_para.dtfShipping.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[1].Value=System.DBNull.Value;
+				v_SqlparemetersIn[1].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[1].Value=v_para.dtfShipping;
+				v_SqlparemetersIn[1].Value=v_para.dtfShipping;
 			}
-			v_Sqlparemeters2[2]=new SqlParameter("@dttShipping",v_para.ParaDescription["dttShipping",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[2]=new SqlParameter("@dttShipping",v_para.ParaDescription["dttShipping",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[2].Direction=v_para.ParaDescription["dttShipping",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[2].Direction=v_para.ParaDescription["dttShipping",ParameterDirection.Input].IoType;
 			if (v_para.dttShipping.Trim()==""  || v_para.dttShipping.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[2].Value=System.DBNull.Value;
+				v_SqlparemetersIn[2].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[2].Value=v_para.dttShipping;
+				v_SqlparemetersIn[2].Value=v_para.dttShipping;
 			}
-			v_Sqlparemeters2[3]=new SqlParameter("@CustID",v_para.ParaDescription["CustID",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[3]=new SqlParameter("@CustID",v_para.ParaDescription["CustID",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[3].Value=v_para.CustID;
-			v_Sqlparemeters2[4]=new SqlParameter("@PayMode",v_para.ParaDescription["PayMode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[3].Value=v_para.CustID;
+			v_SqlparemetersIn[4]=new SqlParameter("@PayMode",v_para.ParaDescription["PayMode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[4].Direction=v_para.ParaDescription["PayMode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[4].Value=v_para.PayMode;
-			v_Sqlparemeters2[5]=new SqlParameter("@TransMode",v_para.ParaDescription["TransMode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[4].Direction=v_para.ParaDescription["PayMode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[4].Value=v_para.PayMode;
+			v_SqlparemetersIn[5]=new SqlParameter("@TransMode",v_para.ParaDescription["TransMode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[5].Direction=v_para.ParaDescription["TransMode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[5].Value=v_para.TransMode;
-			v_Sqlparemeters2[6]=new SqlParameter("@StartPlace",v_para.ParaDescription["StartPlace",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[5].Direction=v_para.ParaDescription["TransMode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[5].Value=v_para.TransMode;
+			v_SqlparemetersIn[6]=new SqlParameter("@StartPlace",v_para.ParaDescription["StartPlace",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[6].Direction=v_para.ParaDescription["StartPlace",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[6].Value=v_para.StartPlace;
-			v_Sqlparemeters2[7]=new SqlParameter("@EndPlace",v_para.ParaDescription["EndPlace",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[6].Direction=v_para.ParaDescription["StartPlace",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[6].Value=v_para.StartPlace;
+			v_SqlparemetersIn[7]=new SqlParameter("@EndPlace",v_para.ParaDescription["EndPlace",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[7].Direction=v_para.ParaDescription["EndPlace",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[7].Value=v_para.EndPlace;
-			v_Sqlparemeters2[8]=new SqlParameter("@PriceTerm",v_para.ParaDescription["PriceTerm",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[7].Direction=v_para.ParaDescription["EndPlace",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[7].Value=v_para.EndPlace;
+			v_SqlparemetersIn[8]=new SqlParameter("@PriceTerm",v_para.ParaDescription["PriceTerm",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[8].Direction=v_para.ParaDescription["PriceTerm",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[8].Value=v_para.PriceTerm;
-			v_Sqlparemeters2[9]=new SqlParameter("@GoodsCode",v_para.ParaDescription["GoodsCode",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[8].Direction=v_para.ParaDescription["PriceTerm",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[8].Value=v_para.PriceTerm;
+			v_SqlparemetersIn[9]=new SqlParameter("@GoodsCode",v_para.ParaDescription["GoodsCode",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[9].Direction=v_para.ParaDescription["GoodsCode",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[9].Value=v_para.GoodsCode;
-			v_Sqlparemeters2[10]=new SqlParameter("@CreateTimeB",v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[9].Direction=v_para.ParaDescription["GoodsCode",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[9].Value=v_para.GoodsCode;
+			v_SqlparemetersIn[10]=new SqlParameter("@CreateTimeB",v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[10].Direction=v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[10].Direction=v_para.ParaDescription["CreateTimeB",ParameterDirection.Input].IoType;
 			if (v_para.CreateTimeB.Trim()==""  || v_para.CreateTimeB.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[10].Value=System.DBNull.Value;
+				v_SqlparemetersIn[10].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[10].Value=v_para.CreateTimeB;
+				v_SqlparemetersIn[10].Value=v_para.CreateTimeB;
 			}
-			v_Sqlparemeters2[11]=new SqlParameter("@CreateTimeE",v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[11]=new SqlParameter("@CreateTimeE",v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[11].Direction=v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[11].Direction=v_para.ParaDescription["CreateTimeE",ParameterDirection.Input].IoType;
 			if (v_para.CreateTimeE.Trim()==""  || v_para.CreateTimeE.Trim().IndexOf("1900-01-01")!=-1)
 			{
-				v_Sqlparemeters2[11].Value=System.DBNull.Value;
+				v_SqlparemetersIn[11].Value=System.DBNull.Value;
 			}
 			else
 			{
-				v_Sqlparemeters2[11].Value=v_para.CreateTimeE;
+				v_SqlparemetersIn[11].Value=v_para.CreateTimeE;
 			}
-			v_Sqlparemeters2[12]=new SqlParameter("@GoodsCName",v_para.ParaDescription["GoodsCName",ParameterDirection.Input].DataType);
+			v_SqlparemetersIn[12]=new SqlParameter("@GoodsCName",v_para.ParaDescription["GoodsCName",ParameterDirection.Input].DataType);
 
-			v_Sqlparemeters2[12].Direction=v_para.ParaDescription["GoodsCName",ParameterDirection.Input].IoType;
-			v_Sqlparemeters2[12].Value=v_para.GoodsCName;
-			v_Sqlparemeters2[13]=new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[12].Direction=v_para.ParaDescription["GoodsCName",ParameterDirection.Input].IoType;
+			v_SqlparemetersIn[12].Value=v_para.GoodsCName;
+			v_SqlparemetersIn[13]=new SqlParameter("@OpCode",v_para.ParaDescription["OpCode",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[13].Direction=v_para.ParaDescription["OpCode",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[14]=new SqlParameter("@GoodsNum",v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[13].Direction=v_para.ParaDescription["OpCode",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[14]=new SqlParameter("@GoodsNum",v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[14].Direction=v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[15]=new SqlParameter("@CarryNum",v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[14].Direction=v_para.ParaDescription["GoodsNum",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[15]=new SqlParameter("@CarryNum",v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[15].Direction=v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[16]=new SqlParameter("@CarryPercent",v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[15].Direction=v_para.ParaDescription["CarryNum",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[16]=new SqlParameter("@CarryPercent",v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[16].Direction=v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[17]=new SqlParameter("@MoneyKind",v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[16].Direction=v_para.ParaDescription["CarryPercent",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[17]=new SqlParameter("@MoneyKind",v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[17].Direction=v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[18]=new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[17].Direction=v_para.ParaDescription["MoneyKind",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[18]=new SqlParameter("@TotalMoney",v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[18].Direction=v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
-			v_Sqlparemeters2[19]=new SqlParameter("@FCTotalMoney",v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].DataType);
+			v_SqlparemetersIn[18].Direction=v_para.ParaDescription["TotalMoney",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[19]=new SqlParameter("@FCTotalMoney",v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].DataType);
 
-			v_Sqlparemeters2[19].Direction=v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].IoType;
+			v_SqlparemetersIn[19].Direction=v_para.ParaDescription["FCTotalMoney",ParameterDirection.ReturnValue].IoType;
 			
 			if(isquery)
 			{
@@ -552,9 +552,9 @@ namespace PelteVio.Carry
 				{
 					
 					v_Sqlparemeters=new SqlParameter[ 21];
-					if(v_Sqlparemeters2.Length>0)
+					if(v_SqlparemetersIn.Length>0)
 					{
-						v_Sqlparemeters2.CopyTo(v_Sqlparemeters,1);
+						v_SqlparemetersIn.CopyTo(v_Sqlparemeters,1);
 					}
 					//定义系统返回参数
 					v_Sqlparemeters[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);
@@ -571,9 +571,9 @@ namespace PelteVio.Carry
 			else
 			{
 				v_Sqlparemeters=new SqlParameter[21];
-				if(v_Sqlparemeters2.Length>0)
+				if(v_SqlparemetersIn.Length>0)
 				{
-					v_Sqlparemeters2.CopyTo(v_Sqlparemeters,1);
+					v_SqlparemetersIn.CopyTo(v_Sqlparemeters,1);
 				}
 				//定义系统返回参数
 				v_Sqlparemeters[0]=new SqlParameter("@tradesysreturn",SqlDbType.Int);

@@ -35,16 +35,16 @@ namespace PelteVio.Fax
 			// Each parameter description is looked up by name and direction together, so the
 			// direction used here must match the one the description was registered with, or the
 			// lookup finds a different entry.
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@FaxId",v_para.ParaDescription["FaxId",ParameterDirection.Input].DataType),
 				new SqlParameter("@ApproveStatus",v_para.ParaDescription["ApproveStatus",ParameterDirection.Input].DataType)	
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["FaxId",ParameterDirection.Input].IoType;  //参数方向
-			prams1[0].Value=v_para.FaxId;  
-			prams1[1].Direction=v_para.ParaDescription["ApproveStatus",ParameterDirection.Input].IoType;  //参数方向
-			prams1[1].Value=v_para.ApproveStatus;
+			pramsIn[0].Direction=v_para.ParaDescription["FaxId",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[0].Value=v_para.FaxId;  
+			pramsIn[1].Direction=v_para.ParaDescription["ApproveStatus",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[1].Value=v_para.ApproveStatus;
 
 			// Only the CPara_30040 overload ever sets isQuery, so in this method the branch below
 			// is never taken.
@@ -52,18 +52,18 @@ namespace PelteVio.Fax
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
-					// The return-value parameter has to sit at index 0 so that prams1 is copied in
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
+					// The return-value parameter has to sit at index 0 so that pramsIn is copied in
 					// from index 1. A procedure that returns a value keeps it here, and the
 					// executor can hand it back in returnTable.
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
 						// Copies the parameter objects themselves into the larger array, so the
 						// values set above go across unchanged.
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30033",  prams  , v_connection,v_transaction,ref returnTable );
@@ -76,18 +76,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30033", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30033", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					
@@ -149,7 +149,7 @@ namespace PelteVio.Fax
 			string message="";
 
 
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@guid",v_para.ParaDescription["guid",ParameterDirection.Input].DataType),
 				new SqlParameter("@groupid",v_para.ParaDescription["groupid",ParameterDirection.Input].DataType),
 				new SqlParameter("@opcode",v_para.ParaDescription["opcode",ParameterDirection.Input].DataType),
@@ -175,43 +175,43 @@ namespace PelteVio.Fax
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["guid",ParameterDirection.Input].IoType;  //参数方向
-			prams1[0].Value=v_para.guid;  
-			prams1[1].Direction=v_para.ParaDescription["groupid",ParameterDirection.Input].IoType;  //参数方向
-			prams1[1].Value=v_para.groupid;
-			prams1[2].Direction=v_para.ParaDescription["opcode",ParameterDirection.Input].IoType;  //参数方向
-			prams1[2].Value=v_para.opcode;
-			prams1[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;  //参数方向
-			prams1[3].Value=v_para.CustID;
-			prams1[4].Direction=v_para.ParaDescription["size",ParameterDirection.Input].IoType;  //参数方向
-			prams1[4].Value=v_para.size;
-			prams1[5].Direction=v_para.ParaDescription["subject",ParameterDirection.Input].IoType;  //参数方向
-			prams1[5].Value=v_para.subject;
-			prams1[6].Direction=v_para.ParaDescription["pagenum",ParameterDirection.Input].IoType;  //参数方向
-			prams1[6].Value=v_para.pagenum;
-			prams1[7].Direction=v_para.ParaDescription["FromSrc",ParameterDirection.Input].IoType;  //参数方向
-			prams1[7].Value=v_para.FromSrc;
+			pramsIn[0].Direction=v_para.ParaDescription["guid",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[0].Value=v_para.guid;  
+			pramsIn[1].Direction=v_para.ParaDescription["groupid",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[1].Value=v_para.groupid;
+			pramsIn[2].Direction=v_para.ParaDescription["opcode",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[2].Value=v_para.opcode;
+			pramsIn[3].Direction=v_para.ParaDescription["CustID",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[3].Value=v_para.CustID;
+			pramsIn[4].Direction=v_para.ParaDescription["size",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[4].Value=v_para.size;
+			pramsIn[5].Direction=v_para.ParaDescription["subject",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[5].Value=v_para.subject;
+			pramsIn[6].Direction=v_para.ParaDescription["pagenum",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[6].Value=v_para.pagenum;
+			pramsIn[7].Direction=v_para.ParaDescription["FromSrc",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[7].Value=v_para.FromSrc;
 			// The value sent in for id is also what the procedure overwrites when it returns an
 			// output.
-			prams1[8].Direction=v_para.ParaDescription["id",ParameterDirection.InputOutput].IoType;  //参数方向
-			prams1[8].Value=v_para.id;
-			prams1[9].Direction=v_para.ParaDescription["phone",ParameterDirection.Input].IoType;  //参数方向
-			prams1[9].Value=v_para.phone;
-			prams1[10].Direction=v_para.ParaDescription["toName",ParameterDirection.Input].IoType;  //参数方向
-			prams1[10].Value=v_para.toName;
-			prams1[11].Direction=v_para.ParaDescription["isOut",ParameterDirection.Input].IoType;  //参数方向
-			prams1[11].Value=v_para.isOut;
-			prams1[12].Direction=v_para.ParaDescription["HtmlGuid",ParameterDirection.Input].IoType;  //参数方向
-			prams1[12].Value=v_para.HtmlGuid;
-			prams1[13].Direction=v_para.ParaDescription["ApproveStatus",ParameterDirection.Input].IoType;  //参数方向
-			prams1[13].Value=v_para.ApproveStatus;
-			prams1[14].Direction=v_para.ParaDescription["FaxSendTime",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[8].Direction=v_para.ParaDescription["id",ParameterDirection.InputOutput].IoType;  //参数方向
+			pramsIn[8].Value=v_para.id;
+			pramsIn[9].Direction=v_para.ParaDescription["phone",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[9].Value=v_para.phone;
+			pramsIn[10].Direction=v_para.ParaDescription["toName",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[10].Value=v_para.toName;
+			pramsIn[11].Direction=v_para.ParaDescription["isOut",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[11].Value=v_para.isOut;
+			pramsIn[12].Direction=v_para.ParaDescription["HtmlGuid",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[12].Value=v_para.HtmlGuid;
+			pramsIn[13].Direction=v_para.ParaDescription["ApproveStatus",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[13].Value=v_para.ApproveStatus;
+			pramsIn[14].Direction=v_para.ParaDescription["FaxSendTime",ParameterDirection.Input].IoType;  //参数方向
 			// FaxSendTime must not be null, because Trim is called on it. A blank string or any
 			// text containing 1900-01-01 is sent as SQL NULL. For example, "  " and "1900-01-01
 			// 00:00:00" both become NULL, while "2010-05-01 08:00" is passed through as written.
 			if((v_para.FaxSendTime.Trim()=="")||(v_para.FaxSendTime.Trim().IndexOf("1900-01-01") != -1))
 			{
-				prams1[14].Value=System.DBNull.Value;
+				pramsIn[14].Value=System.DBNull.Value;
 				
 			}
 			else
@@ -219,34 +219,34 @@ namespace PelteVio.Fax
 				// The string is passed as it is, and SQL Server converts it to the parameter's
 				// DataType. Text that cannot be read as a date fails the call and triggers the
 				// rollback below.
-				prams1[14].Value=v_para.FaxSendTime;
+				pramsIn[14].Value=v_para.FaxSendTime;
 			}
-			prams1[15].Direction=v_para.ParaDescription["CatalogID",ParameterDirection.Input].IoType;  //参数方向
-			prams1[15].Value=v_para.CatalogID;
-			prams1[16].Direction=v_para.ParaDescription["BillID",ParameterDirection.Input].IoType;  //参数方向
-			prams1[16].Value=v_para.BillID;
-			prams1[17].Direction=v_para.ParaDescription["BottomClear",ParameterDirection.Input].IoType;  //参数方向
-			prams1[17].Value=v_para.BottomClear;
-			prams1[18].Direction=v_para.ParaDescription["SubmitApprove",ParameterDirection.Input].IoType;  //参数方向
-			prams1[18].Value=v_para.SubmitApprove;
-			prams1[19].Direction=v_para.ParaDescription["SendSMS",ParameterDirection.Input].IoType;  //参数方向
-			prams1[19].Value=v_para.SendSMS;
-			prams1[20].Direction=v_para.ParaDescription["Line",ParameterDirection.Input].IoType;  //参数方向
-			prams1[20].Value=v_para.Line;
-			prams1[21].Direction=v_para.ParaDescription["SendLine",ParameterDirection.Input].IoType;  //参数方向
-			prams1[21].Value=v_para.SendLine;
+			pramsIn[15].Direction=v_para.ParaDescription["CatalogID",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[15].Value=v_para.CatalogID;
+			pramsIn[16].Direction=v_para.ParaDescription["BillID",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[16].Value=v_para.BillID;
+			pramsIn[17].Direction=v_para.ParaDescription["BottomClear",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[17].Value=v_para.BottomClear;
+			pramsIn[18].Direction=v_para.ParaDescription["SubmitApprove",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[18].Value=v_para.SubmitApprove;
+			pramsIn[19].Direction=v_para.ParaDescription["SendSMS",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[19].Value=v_para.SendSMS;
+			pramsIn[20].Direction=v_para.ParaDescription["Line",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[20].Value=v_para.Line;
+			pramsIn[21].Direction=v_para.ParaDescription["SendLine",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[21].Value=v_para.SendLine;
 
 			if(isQuery)
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30036",  prams  , v_connection,v_transaction,ref returnTable );
@@ -259,18 +259,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30036", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30036", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					
@@ -321,31 +321,31 @@ namespace PelteVio.Fax
 			string message="";
 
 
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@mainguid",v_para.ParaDescription["mainguid",ParameterDirection.Input].DataType),
 				new SqlParameter("@picGuid",v_para.ParaDescription["picGuid",ParameterDirection.Input].DataType),
 				new SqlParameter("@picName",v_para.ParaDescription["picName",ParameterDirection.Input].DataType)	
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["mainguid",ParameterDirection.Input].IoType;  //参数方向
-			prams1[0].Value=v_para.mainguid;  
-			prams1[1].Direction=v_para.ParaDescription["picGuid",ParameterDirection.Input].IoType;  //参数方向
-			prams1[1].Value=v_para.picGuid;
-			prams1[2].Direction=v_para.ParaDescription["picName",ParameterDirection.Input].IoType;  //参数方向
-			prams1[2].Value=v_para.picName;
+			pramsIn[0].Direction=v_para.ParaDescription["mainguid",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[0].Value=v_para.mainguid;  
+			pramsIn[1].Direction=v_para.ParaDescription["picGuid",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[1].Value=v_para.picGuid;
+			pramsIn[2].Direction=v_para.ParaDescription["picName",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[2].Value=v_para.picName;
 
 			if(isQuery)
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30039",  prams  , v_connection,v_transaction,ref returnTable );
@@ -358,18 +358,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30039", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30039", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					
@@ -427,7 +427,7 @@ namespace PelteVio.Fax
 					isQuery=true;
 				}
 
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@EditMode",v_para.ParaDescription["EditMode",ParameterDirection.Input].DataType),
 				new SqlParameter("@Name",v_para.ParaDescription["Name",ParameterDirection.Input].DataType),
 				new SqlParameter("@GUID",v_para.ParaDescription["GUID",ParameterDirection.Input].DataType),
@@ -435,26 +435,26 @@ namespace PelteVio.Fax
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["EditMode",ParameterDirection.Input].IoType;  //参数方向
-			prams1[0].Value=v_para.EditMode;  
-			prams1[1].Direction=v_para.ParaDescription["Name",ParameterDirection.Input].IoType;  //参数方向
-			prams1[1].Value=v_para.Name;
-			prams1[2].Direction=v_para.ParaDescription["GUID",ParameterDirection.Input].IoType;  //参数方向
-			prams1[2].Value=v_para.GUID;
-			prams1[3].Direction=v_para.ParaDescription["newID",ParameterDirection.InputOutput].IoType;  //参数方向
-			prams1[3].Value=v_para.newID;
+			pramsIn[0].Direction=v_para.ParaDescription["EditMode",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[0].Value=v_para.EditMode;  
+			pramsIn[1].Direction=v_para.ParaDescription["Name",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[1].Value=v_para.Name;
+			pramsIn[2].Direction=v_para.ParaDescription["GUID",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[2].Value=v_para.GUID;
+			pramsIn[3].Direction=v_para.ParaDescription["newID",ParameterDirection.InputOutput].IoType;  //参数方向
+			pramsIn[3].Value=v_para.newID;
 
 			if(isQuery)
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					// The query executor fills returnTable by reference, so after a read, output
@@ -469,18 +469,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30040", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30040", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					
@@ -531,25 +531,25 @@ namespace PelteVio.Fax
 			string message="";
 
 
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@id",v_para.ParaDescription["id",ParameterDirection.Input].DataType)	
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["id",ParameterDirection.Input].IoType;  //参数方向
-			prams1[0].Value=v_para.id;  
+			pramsIn[0].Direction=v_para.ParaDescription["id",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[0].Value=v_para.id;  
 
 			if(isQuery)
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30042",  prams  , v_connection,v_transaction,ref returnTable );
@@ -562,18 +562,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30042", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30042", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					
@@ -624,7 +624,7 @@ namespace PelteVio.Fax
 			string message="";
 
 
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@id",v_para.ParaDescription["id",ParameterDirection.InputOutput].DataType),
 				new SqlParameter("@DestOpcode",v_para.ParaDescription["DestOpcode",ParameterDirection.Input].DataType),
 				new SqlParameter("@DestGUID",v_para.ParaDescription["DestGUID",ParameterDirection.Input].DataType),
@@ -634,30 +634,30 @@ namespace PelteVio.Fax
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["id",ParameterDirection.InputOutput].IoType;  //参数方向
-			prams1[0].Value=v_para.id;  
-			prams1[1].Direction=v_para.ParaDescription["DestOpcode",ParameterDirection.Input].IoType;  //参数方向
-			prams1[1].Value=v_para.DestOpcode;
-			prams1[2].Direction=v_para.ParaDescription["DestGUID",ParameterDirection.Input].IoType;  //参数方向
-			prams1[2].Value=v_para.DestGUID;
-			prams1[3].Direction=v_para.ParaDescription["subject",ParameterDirection.Input].IoType;  //参数方向
-			prams1[3].Value=v_para.subject;
-			prams1[4].Direction=v_para.ParaDescription["phone",ParameterDirection.Input].IoType;  //参数方向
-			prams1[4].Value=v_para.phone;
-			prams1[5].Direction=v_para.ParaDescription["toName",ParameterDirection.Input].IoType;  //参数方向
-			prams1[5].Value=v_para.toName;
+			pramsIn[0].Direction=v_para.ParaDescription["id",ParameterDirection.InputOutput].IoType;  //参数方向
+			pramsIn[0].Value=v_para.id;  
+			pramsIn[1].Direction=v_para.ParaDescription["DestOpcode",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[1].Value=v_para.DestOpcode;
+			pramsIn[2].Direction=v_para.ParaDescription["DestGUID",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[2].Value=v_para.DestGUID;
+			pramsIn[3].Direction=v_para.ParaDescription["subject",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[3].Value=v_para.subject;
+			pramsIn[4].Direction=v_para.ParaDescription["phone",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[4].Value=v_para.phone;
+			pramsIn[5].Direction=v_para.ParaDescription["toName",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[5].Value=v_para.toName;
 
 			if(isQuery)
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30043",  prams  , v_connection,v_transaction,ref returnTable );
@@ -670,18 +670,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30043", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30043", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					
@@ -733,7 +733,7 @@ namespace PelteVio.Fax
 			string message="";
 
 
-			SqlParameter [] prams1 ={	
+			SqlParameter [] pramsIn ={	
 				new SqlParameter("@id",v_para.ParaDescription["id",ParameterDirection.Input].DataType),
 				new SqlParameter("@Subject",v_para.ParaDescription["Subject",ParameterDirection.Input].DataType),
 				new SqlParameter("@phone",v_para.ParaDescription["phone",ParameterDirection.Input].DataType),
@@ -742,28 +742,28 @@ namespace PelteVio.Fax
 
 			};
 
-			prams1[0].Direction=v_para.ParaDescription["id",ParameterDirection.Input].IoType;  //参数方向
-			prams1[0].Value=v_para.id;  
-			prams1[1].Direction=v_para.ParaDescription["Subject",ParameterDirection.Input].IoType;  //参数方向
-			prams1[1].Value=v_para.Subject;
-			prams1[2].Direction=v_para.ParaDescription["phone",ParameterDirection.Input].IoType;  //参数方向
-			prams1[2].Value=v_para.phone;
-			prams1[3].Direction=v_para.ParaDescription["toName",ParameterDirection.Input].IoType;  //参数方向
-			prams1[3].Value=v_para.toName;
-			prams1[4].Direction=v_para.ParaDescription["DestOpcode",ParameterDirection.Input].IoType;  //参数方向
-			prams1[4].Value=v_para.DestOpcode;
+			pramsIn[0].Direction=v_para.ParaDescription["id",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[0].Value=v_para.id;  
+			pramsIn[1].Direction=v_para.ParaDescription["Subject",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[1].Value=v_para.Subject;
+			pramsIn[2].Direction=v_para.ParaDescription["phone",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[2].Value=v_para.phone;
+			pramsIn[3].Direction=v_para.ParaDescription["toName",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[3].Value=v_para.toName;
+			pramsIn[4].Direction=v_para.ParaDescription["DestOpcode",ParameterDirection.Input].IoType;  //参数方向
+			pramsIn[4].Value=v_para.DestOpcode;
 
 			if(isQuery)
 			{
 				try
 				{
-					SqlParameter [] prams=new SqlParameter[prams1.Length+1];
+					SqlParameter [] prams=new SqlParameter[pramsIn.Length+1];
 					prams[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
 					prams[0].Direction=ParameterDirection.ReturnValue;
-					if(prams1.Length>0)
+					if(pramsIn.Length>0)
 					{														
-						prams1.CopyTo(prams , 1);												
+						pramsIn.CopyTo(prams , 1);												
 					}					
 
 					dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_30044",  prams  , v_connection,v_transaction,ref returnTable );
@@ -776,18 +776,18 @@ namespace PelteVio.Fax
 			}
 			else
 			{				
-				SqlParameter [] prams_1=new SqlParameter[prams1.Length+1];
-				prams_1[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				SqlParameter [] pramsEdit=new SqlParameter[pramsIn.Length+1];
+				pramsEdit[0]=new SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
 
-				prams_1[0].Direction=ParameterDirection.ReturnValue;
-				if(prams1.Length>0)
+				pramsEdit[0].Direction=ParameterDirection.ReturnValue;
+				if(pramsIn.Length>0)
 				{														
-					prams1.CopyTo(prams_1 , 1);												
+					pramsIn.CopyTo(pramsEdit , 1);												
 				}				
 
 				try
 				{
-					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30044", prams_1, v_connection, v_transaction);				
+					returnTable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_30044", pramsEdit, v_connection, v_transaction);				
 				}
 				catch(Exception ex)
 				{					

@@ -99,16 +99,16 @@ namespace PelteVio.InquireTask
 		{
 		// The array is one slot longer than _v_sp. Slot 0 is kept for the return-value parameter,
 		// so with 13 filters the array holds 14 entries.
-		SqlParameter[] _v_sp2 = new SqlParameter[14];
+		SqlParameter[] _v_spQuery = new SqlParameter[14];
 		if (_v_sp.Length > 0)
 		{
 		// Copying starts at index 1 so the return-value parameter stays first. If the array length
 		// is changed without changing this offset, the copy overflows or leaves a null slot.
-		_v_sp.CopyTo(_v_sp2, 1);
+		_v_sp.CopyTo(_v_spQuery, 1);
 		}
-		_v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-		_v_sp2[0].Direction = ParameterDirection.ReturnValue;
-		_v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_180201", _v_sp2, v_connection, v_transaction, ref _v_htReturn);
+		_v_spQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+		_v_spQuery[0].Direction = ParameterDirection.ReturnValue;
+		_v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_180201", _v_spQuery, v_connection, v_transaction, ref _v_htReturn);
 		}
 		catch(Exception err)
 		{
@@ -120,19 +120,19 @@ namespace PelteVio.InquireTask
 	{
 	// This path is taken whenever isSQLDirectRun is false, so the result comes back in the
 	// hashtable and _v_dt stays the empty table created above.
-	SqlParameter[] _v_sp1 = new SqlParameter[14];
+	SqlParameter[] _v_spEdit = new SqlParameter[14];
 	if (_v_sp.Length > 0)
 	{
 	// The offset is 1 so index 0 stays free for @tradesysreturn.
-	_v_sp.CopyTo(_v_sp1, 1);
+	_v_sp.CopyTo(_v_spEdit, 1);
 	}
-	_v_sp1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-	_v_sp1[0].Direction = ParameterDirection.ReturnValue;
+	_v_spEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+	_v_spEdit[0].Direction = ParameterDirection.ReturnValue;
 	try
 	{
 	// A thrown error is turned into bSucc false plus its message, so callers see failures through
 	// CRunReturn rather than as exceptions.
-	_v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTStatSP_180201", _v_sp1, v_connection, v_transaction);
+	_v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTStatSP_180201", _v_spEdit, v_connection, v_transaction);
 	}
 	catch(Exception err)
 	{
@@ -219,14 +219,14 @@ namespace PelteVio.InquireTask
 		{
 		// The array has one more slot than _v_sp: 10 parameters plus the return value in slot 0
 		// make 11.
-		SqlParameter[] _v_sp2 = new SqlParameter[11];
+		SqlParameter[] _v_spQuery = new SqlParameter[11];
 		if (_v_sp.Length > 0)
 		{
-		_v_sp.CopyTo(_v_sp2, 1);
+		_v_sp.CopyTo(_v_spQuery, 1);
 		}
-		_v_sp2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-		_v_sp2[0].Direction = ParameterDirection.ReturnValue;
-		_v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_180202", _v_sp2, v_connection, v_transaction, ref _v_htReturn);
+		_v_spQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+		_v_spQuery[0].Direction = ParameterDirection.ReturnValue;
+		_v_dt = CSqlServerDataQueryAcess.Instance().Run("FTSP_180202", _v_spQuery, v_connection, v_transaction, ref _v_htReturn);
 		}
 		catch(Exception err)
 		{
@@ -237,16 +237,16 @@ namespace PelteVio.InquireTask
 	else
 	{
 	// Slot 0 is kept for @tradesysreturn, and the 10 parameters follow from index 1.
-	SqlParameter[] _v_sp1 = new SqlParameter[11];
+	SqlParameter[] _v_spEdit = new SqlParameter[11];
 	if (_v_sp.Length > 0)
 	{
-	_v_sp.CopyTo(_v_sp1, 1);
+	_v_sp.CopyTo(_v_spEdit, 1);
 	}
-	_v_sp1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-	_v_sp1[0].Direction = ParameterDirection.ReturnValue;
+	_v_spEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+	_v_spEdit[0].Direction = ParameterDirection.ReturnValue;
 	try
 	{
-	_v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTStatSP_180202", _v_sp1, v_connection, v_transaction);
+	_v_htReturn = CSqlServerDataEditAcess.Instance().Run("FTStatSP_180202", _v_spEdit, v_connection, v_transaction);
 	}
 	catch(Exception err)
 	{

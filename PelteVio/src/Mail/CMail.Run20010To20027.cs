@@ -60,15 +60,15 @@ namespace PelteVio.Mail
 				{
 					// One slot longer than @param because slot 0 holds the return value. Eight
 					// inputs need nine slots.
-					var param2 = new System.Data.SqlClient.SqlParameter[9];
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[9];
 					// Shifts the inputs to start at index 1, so that index 0 is free for the
 					// return-value parameter set just below.
-					@param.CopyTo(param2,1);
+					@param.CopyTo(paramWithReturn,1);
 					// Receives the integer RETURN of the stored procedure and comes back in the
 					// value returns together with any output parameters.
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20021", param2, v_connection, v_transaction, ref v_valueReturns);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20021", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -80,13 +80,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[9];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[9];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20021", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20021", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{
@@ -155,11 +155,11 @@ namespace PelteVio.Mail
 				{
 					// Two inputs plus the return value make three slots, and the inputs start at
 					// index 1.
-					var param2 = new System.Data.SqlClient.SqlParameter[3];
-					@param.CopyTo(param2,1);
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20022", param2, v_connection, v_transaction, ref v_valueReturns);
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[3];
+					@param.CopyTo(paramWithReturn,1);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20022", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -169,13 +169,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[3];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[3];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20022", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20022", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{
@@ -261,11 +261,11 @@ namespace PelteVio.Mail
 				try
 				{
 					// Eight inputs plus the return value make nine slots.
-					var param2 = new System.Data.SqlClient.SqlParameter[9];
-					@param.CopyTo(param2,1);
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20010", param2, v_connection, v_transaction, ref v_valueReturns);
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[9];
+					@param.CopyTo(paramWithReturn,1);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20010", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -275,13 +275,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[9];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[9];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20010", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20010", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{
@@ -334,11 +334,11 @@ namespace PelteVio.Mail
 			{
 				try
 				{
-					var param2 = new System.Data.SqlClient.SqlParameter[3];
-					@param.CopyTo(param2,1);
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20023", param2, v_connection, v_transaction, ref v_valueReturns);
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[3];
+					@param.CopyTo(paramWithReturn,1);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20023", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -348,13 +348,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[3];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[3];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20023", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20023", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{
@@ -423,11 +423,11 @@ namespace PelteVio.Mail
 				try
 				{
 					// Three inputs plus the return value make four slots.
-					var param2 = new System.Data.SqlClient.SqlParameter[4];
-					@param.CopyTo(param2,1);
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20025", param2, v_connection, v_transaction, ref v_valueReturns);
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[4];
+					@param.CopyTo(paramWithReturn,1);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20025", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -437,13 +437,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[4];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[4];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20025", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20025", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{
@@ -515,11 +515,11 @@ namespace PelteVio.Mail
 				try
 				{
 					// Five inputs plus the return value make six slots.
-					var param2 = new System.Data.SqlClient.SqlParameter[6];
-					@param.CopyTo(param2,1);
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20026", param2, v_connection, v_transaction, ref v_valueReturns);
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[6];
+					@param.CopyTo(paramWithReturn,1);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20026", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -529,13 +529,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[6];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[6];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20026", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20026", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{
@@ -614,11 +614,11 @@ namespace PelteVio.Mail
 				try
 				{
 					// Eight inputs plus the return value make nine slots.
-					var param2 = new System.Data.SqlClient.SqlParameter[9];
-					@param.CopyTo(param2,1);
-					param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-					param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20013", param2, v_connection, v_transaction, ref v_valueReturns);
+					var paramWithReturn = new System.Data.SqlClient.SqlParameter[9];
+					@param.CopyTo(paramWithReturn,1);
+					paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+					paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_resultset = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20013", paramWithReturn, v_connection, v_transaction, ref v_valueReturns);
 				}
 				catch (System.Exception ex)
 				{
@@ -628,13 +628,13 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				var param2 = new System.Data.SqlClient.SqlParameter[9];
-				@param.CopyTo(param2,1);
-				param2[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
-				param2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				var paramWithReturn = new System.Data.SqlClient.SqlParameter[9];
+				@param.CopyTo(paramWithReturn,1);
+				paramWithReturn[0] = new System.Data.SqlClient.SqlParameter("@tradesysreturn",System.Data.SqlDbType.Int);
+				paramWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20013", param2, v_connection, v_transaction);
+					v_valueReturns = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_20013", paramWithReturn, v_connection, v_transaction);
 				}
 				catch (System.Exception ex)
 				{

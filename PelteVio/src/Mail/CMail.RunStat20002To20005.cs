@@ -118,16 +118,16 @@ namespace PelteVio.Mail
 				{
 				// One slot larger than the list above, because slot 0 holds the return-value
 				// parameter and CopyTo shifts the rest to 1 through 20.
-				SqlParameter[] parameter1 = new SqlParameter[21];
+				SqlParameter[] parameterQuery = new SqlParameter[21];
 				if (parameter.Length > 0)
 				{
-					parameter.CopyTo(parameter1, 1);
+					parameter.CopyTo(parameterQuery, 1);
 				}
 	
-				parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameter1[0].Direction = ParameterDirection.ReturnValue;				
+				parameterQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameterQuery[0].Direction = ParameterDirection.ReturnValue;				
 				// Query path: returns a DataTable and also fills v_htable by ref.
-				v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20002", parameter1 ,v_connection,v_transaction,ref v_htable);
+				v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20002", parameterQuery ,v_connection,v_transaction,ref v_htable);
 				}
 				catch(Exception ex)
 				{
@@ -139,20 +139,20 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				// Same layout as parameter1: slot 0 is reserved for @tradesysreturn, so 20 built
+				// Same layout as parameterQuery: slot 0 is reserved for @tradesysreturn, so 20 built
 				// parameters become 21.
-				SqlParameter[] parameter2 = new SqlParameter[21];
+				SqlParameter[] parameterEdit = new SqlParameter[21];
 				if (parameter.Length > 0)
 				{
-					parameter.CopyTo(parameter2, 1);
+					parameter.CopyTo(parameterEdit, 1);
 				}
-				parameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameter2[0].Direction = ParameterDirection.ReturnValue;				
+				parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameterEdit[0].Direction = ParameterDirection.ReturnValue;				
 				try 
 				{
 				    // The edit accessor returns only the Hashtable; v_dt stays the empty table
 				    // created above.
-				    v_htable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_20002",parameter2,v_connection,v_transaction);
+				    v_htable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_20002",parameterEdit,v_connection,v_transaction);
 				}	
 				catch(Exception e)
 				{
@@ -292,15 +292,15 @@ namespace PelteVio.Mail
 				try
 				{
 				// Size 16 is 15 plus the return-value slot at index 0.
-				SqlParameter[] parameter1 = new SqlParameter[16];
+				SqlParameter[] parameterQuery = new SqlParameter[16];
 				if (parameter.Length > 0)
 				{
-					parameter.CopyTo(parameter1, 1);
+					parameter.CopyTo(parameterQuery, 1);
 				}
 	
-				parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameter1[0].Direction = ParameterDirection.ReturnValue;				
-				v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20003", parameter1 ,v_connection,v_transaction,ref v_htable);
+				parameterQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameterQuery[0].Direction = ParameterDirection.ReturnValue;				
+				v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20003", parameterQuery ,v_connection,v_transaction,ref v_htable);
 				}
 				catch(Exception ex)
 				{
@@ -312,17 +312,17 @@ namespace PelteVio.Mail
 			{
 				// The built parameters are copied to indexes 1 to 15, leaving 0 for
 				// @tradesysreturn.
-				SqlParameter[] parameter2 = new SqlParameter[16];
+				SqlParameter[] parameterEdit = new SqlParameter[16];
 				if (parameter.Length > 0)
 				{
-					parameter.CopyTo(parameter2, 1);
+					parameter.CopyTo(parameterEdit, 1);
 				}
-				parameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameter2[0].Direction = ParameterDirection.ReturnValue;				
+				parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameterEdit[0].Direction = ParameterDirection.ReturnValue;				
 				try 
 				{
 				    // Only the hashtable is filled on this path; v_dt is returned empty.
-				    v_htable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_20003",parameter2,v_connection,v_transaction);
+				    v_htable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_20003",parameterEdit,v_connection,v_transaction);
 				}	
 				catch(Exception e)
 				{
@@ -451,15 +451,15 @@ namespace PelteVio.Mail
 				try
 				{
 				// 15 parameters plus return slot 0 gives 16.
-				SqlParameter[] parameter1 = new SqlParameter[16];
+				SqlParameter[] parameterQuery = new SqlParameter[16];
 				if (parameter.Length > 0)
 				{
-					parameter.CopyTo(parameter1, 1);
+					parameter.CopyTo(parameterQuery, 1);
 				}
 	
-				parameter1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameter1[0].Direction = ParameterDirection.ReturnValue;				
-				v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20004", parameter1 ,v_connection,v_transaction,ref v_htable);
+				parameterQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameterQuery[0].Direction = ParameterDirection.ReturnValue;				
+				v_dt = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_20004", parameterQuery ,v_connection,v_transaction,ref v_htable);
 				}
 				catch(Exception ex)
 				{
@@ -470,17 +470,17 @@ namespace PelteVio.Mail
 			else
 			{
 				// Index 0 is reserved for @tradesysreturn, so the copy starts at 1.
-				SqlParameter[] parameter2 = new SqlParameter[16];
+				SqlParameter[] parameterEdit = new SqlParameter[16];
 				if (parameter.Length > 0)
 				{
-					parameter.CopyTo(parameter2, 1);
+					parameter.CopyTo(parameterEdit, 1);
 				}
-				parameter2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				parameter2[0].Direction = ParameterDirection.ReturnValue;				
+				parameterEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				parameterEdit[0].Direction = ParameterDirection.ReturnValue;				
 				try 
 				{
 				    // Result values come back only in v_htable; v_dt stays empty.
-				    v_htable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_20004",parameter2,v_connection,v_transaction);
+				    v_htable = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_20004",parameterEdit,v_connection,v_transaction);
 				}	
 				catch(Exception e)
 				{

@@ -22,7 +22,7 @@ namespace PelteVio.Mail
 			bool v_issuccess = true;
 			string v_returnmessage = "";
 
-			SqlParameter[] v_para1 = new SqlParameter[9] {                                                       
+			SqlParameter[] v_paras = new SqlParameter[9] {                                                       
 															new SqlParameter("@OpCodes", v_para.ParaDescription["OpCodes", ParameterDirection.Input].DataType),   
 															new SqlParameter("@DateSendF", v_para.ParaDescription["DateSendF", ParameterDirection.Input].DataType),   
 															new SqlParameter("@DateSendT", v_para.ParaDescription["DateSendT", ParameterDirection.Input].DataType),   
@@ -34,58 +34,58 @@ namespace PelteVio.Mail
 															new SqlParameter("@OpCode", v_para.ParaDescription["OpCode", ParameterDirection.ReturnValue].DataType)
                                                         };
 
-			v_para1[0].Direction = v_para.ParaDescription["OpCodes", ParameterDirection.Input].IoType;
-			v_para1[0].Value = v_para.OpCodes;
-			v_para1[1].Direction = v_para.ParaDescription["DateSendF", ParameterDirection.Input].IoType;
+			v_paras[0].Direction = v_para.ParaDescription["OpCodes", ParameterDirection.Input].IoType;
+			v_paras[0].Value = v_para.OpCodes;
+			v_paras[1].Direction = v_para.ParaDescription["DateSendF", ParameterDirection.Input].IoType;
 			// A blank date or one containing 1900-01-01 is passed as DBNull so the procedure
 			// treats that bound as open. Other text is sent unparsed, so its format is left to the
 			// database.
 			if (v_para.DateSendF.Trim()=="" || v_para.DateSendF.Trim().IndexOf("1900-01-01")!=-1 )
 			{
-				v_para1[1].Value = System.DBNull.Value;
+				v_paras[1].Value = System.DBNull.Value;
 			}else
 			{
-				v_para1[1].Value = v_para.DateSendF;
+				v_paras[1].Value = v_para.DateSendF;
 			}
 			
-			v_para1[2].Direction = v_para.ParaDescription["DateSendT", ParameterDirection.Input].IoType;
+			v_paras[2].Direction = v_para.ParaDescription["DateSendT", ParameterDirection.Input].IoType;
 			if (v_para.DateSendT.Trim()=="" || v_para.DateSendT.Trim().IndexOf("1900-01-01")!=-1 )
 			{
-				v_para1[2].Value = System.DBNull.Value;
+				v_paras[2].Value = System.DBNull.Value;
 			}else
 			{
-				v_para1[2].Value = v_para.DateSendT;
+				v_paras[2].Value = v_para.DateSendT;
 			}
 			
-			v_para1[3].Direction = v_para.ParaDescription["DateRevF", ParameterDirection.Input].IoType;
+			v_paras[3].Direction = v_para.ParaDescription["DateRevF", ParameterDirection.Input].IoType;
 			if (v_para.DateRevF.Trim()=="" || v_para.DateRevF.Trim().IndexOf("1900-01-01")!=-1 )
 			{
-				v_para1[3].Value = System.DBNull.Value;
+				v_paras[3].Value = System.DBNull.Value;
 			}else
 			{
-				v_para1[3].Value = v_para.DateRevF;
+				v_paras[3].Value = v_para.DateRevF;
 			}
-			v_para1[4].Direction = v_para.ParaDescription["DateRevT", ParameterDirection.Input].IoType;
+			v_paras[4].Direction = v_para.ParaDescription["DateRevT", ParameterDirection.Input].IoType;
 			if (v_para.DateRevT.Trim()=="" || v_para.DateRevT.Trim().IndexOf("1900-01-01")!=-1 )
 			{
-				v_para1[4].Value = System.DBNull.Value;
+				v_paras[4].Value = System.DBNull.Value;
 			}else
 			{
-				v_para1[4].Value = v_para.DateRevT;
+				v_paras[4].Value = v_para.DateRevT;
 			}
-			v_para1[5].Direction = v_para.ParaDescription["CustType", ParameterDirection.Input].IoType;
-			v_para1[5].Value = v_para.CustType;
+			v_paras[5].Direction = v_para.ParaDescription["CustType", ParameterDirection.Input].IoType;
+			v_paras[5].Value = v_para.CustType;
 
-			v_para1[6].Direction = v_para.ParaDescription["EmailNumMin", ParameterDirection.Input].IoType;
-			v_para1[6].Value = v_para.EmailNumMin;
-			v_para1[7].Direction = v_para.ParaDescription["EmailNumMax", ParameterDirection.Input].IoType;
-			v_para1[7].Value = v_para.EmailNumMax;
+			v_paras[6].Direction = v_para.ParaDescription["EmailNumMin", ParameterDirection.Input].IoType;
+			v_paras[6].Value = v_para.EmailNumMin;
+			v_paras[7].Direction = v_para.ParaDescription["EmailNumMax", ParameterDirection.Input].IoType;
+			v_paras[7].Value = v_para.EmailNumMax;
 
 			
 
 			// The OpCode parameter gets only a direction and no value. Its result comes back from
 			// the procedure.
-			v_para1[8].Direction = v_para.ParaDescription["OpCode", ParameterDirection.ReturnValue].IoType;
+			v_paras[8].Direction = v_para.ParaDescription["OpCode", ParameterDirection.ReturnValue].IoType;
 
 			// v_isQuery is fixed to false above, so only the edit branch runs and v_data is always
 			// returned as an empty table.
@@ -93,20 +93,20 @@ namespace PelteVio.Mail
 			{
 				try 
 				{
-					SqlParameter[] v_para2= new SqlParameter [10];
+					SqlParameter[] v_parasWithReturn= new SqlParameter [10];
 
-					if( v_para1.Length > 0)
+					if( v_paras.Length > 0)
 					{
 						// Slot 0 is reserved for the return-value parameter, so the nine caller
 						// parameters are shifted to slots 1 to 9 of the ten-slot array.
-						v_para1.CopyTo(v_para2,1);
+						v_paras.CopyTo(v_parasWithReturn,1);
 					}
 					
 					// Add Return Parameter
-					v_para2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);	
-					v_para2[0].Direction = ParameterDirection.ReturnValue;
+					v_parasWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);	
+					v_parasWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
-					v_data= CSqlServerDataQueryAcess.Instance().Run("FTSP_20056" ,v_para2,v_connection,v_transaction,ref v_hashtable);
+					v_data= CSqlServerDataQueryAcess.Instance().Run("FTSP_20056" ,v_parasWithReturn,v_connection,v_transaction,ref v_hashtable);
 				}
 				catch(Exception e) 
 				{
@@ -116,16 +116,16 @@ namespace PelteVio.Mail
 			}
 			else
 			{
-				SqlParameter[] v_para2= new SqlParameter [10];
+				SqlParameter[] v_parasWithReturn= new SqlParameter [10];
 
-				if( v_para1.Length > 0)
+				if( v_paras.Length > 0)
 				{
-					v_para1.CopyTo(v_para2,1);
+					v_paras.CopyTo(v_parasWithReturn,1);
 				}
 				
 				// Add Return Parameter
-				v_para2[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				v_para2[0].Direction = ParameterDirection.ReturnValue;
+				v_parasWithReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				v_parasWithReturn[0].Direction = ParameterDirection.ReturnValue;
 
 
 				try 
@@ -133,7 +133,7 @@ namespace PelteVio.Mail
 					// The edit call's result replaces v_hashtable, which carries the output and
 					// return values back in CRunReturn. If it throws, the empty table created
 					// above is returned instead.
-					v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_20056" ,v_para2,v_connection,v_transaction);
+					v_hashtable = CSqlServerDataEditAcess.Instance().Run("FTStatSP_20056" ,v_parasWithReturn,v_connection,v_transaction);
 				}
 				catch(Exception e) 
 				{

@@ -394,20 +394,20 @@ namespace PelteVio.PayCent
 			{
 				try
 				{
-					SqlParameter[] _param1=new SqlParameter[56];
+					SqlParameter[] _paramWithReturn=new SqlParameter[56];
 					if(_param.Length>0)
 					{
 						// Every parameter shifts up one slot so index 0 can hold the return value;
 						// with 55 inputs the copy fills slots 1 to 55 of the 56-slot array.
-						_param.CopyTo(_param1,1);
+						_param.CopyTo(_paramWithReturn,1);
 					}
 					// The stored procedure's RETURN value comes back through this parameter, which
 					// sits first and is not described by ParaDescription.
-					_param1[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
-					_param1[0].Direction=ParameterDirection.ReturnValue;
+					_paramWithReturn[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
+					_paramWithReturn[0].Direction=ParameterDirection.ReturnValue;
 					// Add mode (EditMode 0) runs the procedure as a query so the rows it selects
 					// come back in _tbRet, and output parameters land in _ht.
-					_tbRet=CSqlServerDataQueryAcess.Instance().Run("FTSP_450001", _param1, v_connection,v_transaction, ref _ht);
+					_tbRet=CSqlServerDataQueryAcess.Instance().Run("FTSP_450001", _paramWithReturn, v_connection,v_transaction, ref _ht);
 				}
 				catch(System.Exception v_e)
 				{
@@ -421,18 +421,18 @@ namespace PelteVio.PayCent
 			{
 				// This array is built outside the try, unlike the add branch, so an exception
 				// while building it escapes the method without a rollback.
-				SqlParameter[] _param1=new SqlParameter[56];
+				SqlParameter[] _paramWithReturn=new SqlParameter[56];
 				if(_param.Length>0)
 				{
-					_param.CopyTo(_param1,1);
+					_param.CopyTo(_paramWithReturn,1);
 				}
-				_param1[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
-				_param1[0].Direction=ParameterDirection.ReturnValue;
+				_paramWithReturn[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
+				_paramWithReturn[0].Direction=ParameterDirection.ReturnValue;
 				try
 				{
 					// Edit mode runs the same procedure as a non-query; only output values come
 					// back in _ht, and _tbRet stays an empty table.
-					_ht=CSqlServerDataEditAcess.Instance().Run("FTSP_450001",_param1,v_connection,v_transaction);
+					_ht=CSqlServerDataEditAcess.Instance().Run("FTSP_450001",_paramWithReturn,v_connection,v_transaction);
 				}
 				catch(System.Exception v_e)
 				{
@@ -558,15 +558,15 @@ namespace PelteVio.PayCent
 			{
 				try
 				{
-					SqlParameter[] _param1=new SqlParameter[10];
+					SqlParameter[] _paramWithReturn=new SqlParameter[10];
 					if(_param.Length>0)
 					{
 						// The copy starts at index 1 and leaves slot 0 for @tradesysreturn.
-						_param.CopyTo(_param1,1);
+						_param.CopyTo(_paramWithReturn,1);
 					}
-					_param1[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
-					_param1[0].Direction=ParameterDirection.ReturnValue;
-					_tbRet=CSqlServerDataQueryAcess.Instance().Run("FTSP_450002", _param1, v_connection,v_transaction, ref _ht);
+					_paramWithReturn[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
+					_paramWithReturn[0].Direction=ParameterDirection.ReturnValue;
+					_tbRet=CSqlServerDataQueryAcess.Instance().Run("FTSP_450002", _paramWithReturn, v_connection,v_transaction, ref _ht);
 				}
 				catch(System.Exception v_e)
 				{
@@ -576,17 +576,17 @@ namespace PelteVio.PayCent
 			}
 			else
 			{
-				SqlParameter[] _param1=new SqlParameter[10];
+				SqlParameter[] _paramWithReturn=new SqlParameter[10];
 				if(_param.Length>0)
 				{
-					_param.CopyTo(_param1,1);
+					_param.CopyTo(_paramWithReturn,1);
 				}
-				_param1[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
-				_param1[0].Direction=ParameterDirection.ReturnValue;
+				_paramWithReturn[0] =new SqlParameter("@tradesysreturn" ,SqlDbType.Int);
+				_paramWithReturn[0].Direction=ParameterDirection.ReturnValue;
 				try
 				{
 					// Edit mode returns only output values; _tbRet stays empty.
-					_ht=CSqlServerDataEditAcess.Instance().Run("FTSP_450002",_param1,v_connection,v_transaction);
+					_ht=CSqlServerDataEditAcess.Instance().Run("FTSP_450002",_paramWithReturn,v_connection,v_transaction);
 				}
 				catch(System.Exception v_e)
 				{

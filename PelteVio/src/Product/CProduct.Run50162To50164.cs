@@ -187,20 +187,20 @@ namespace PelteVio.Product
 					// The size is the 46 inputs plus one slot for the return value, so 46 + 1 =
 					// 47. If a parameter is added to v_spums, both sizes must grow together, or
 					// CopyTo throws because the target is too short.
-					SqlParameter[] v_spums2 = new SqlParameter[47];
+					SqlParameter[] v_spumsWithReturn = new SqlParameter[47];
 					if (v_spums.Length > 0)
 					{
 						// Offset 1 leaves index 0 free for the return-value parameter set just
 						// below. The inputs keep their relative order.
-						v_spums.CopyTo(v_spums2, 1);
+						v_spums.CopyTo(v_spumsWithReturn, 1);
 					}
 					// The stored procedure's return code comes back through this ReturnValue
 					// parameter. Its name is the same in every call in this file.
-					v_spums2[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					v_spums2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+					v_spumsWithReturn[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					v_spumsWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
                     // On the query path the hashtable is filled by ref, alongside the returned
                     // table.
-                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50162", v_spums2, v_connection, v_transaction, ref v_ht);
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50162", v_spumsWithReturn, v_connection, v_transaction, ref v_ht);
 				}
 				catch(System.Exception ex)
 				{
@@ -210,16 +210,16 @@ namespace PelteVio.Product
 			}
 			else
 			{
-				SqlParameter[] v_spums2 = new SqlParameter[47];
+				SqlParameter[] v_spumsWithReturn = new SqlParameter[47];
 				if (v_spums.Length > 0)
 				{
-					v_spums.CopyTo(v_spums2, 1);
+					v_spums.CopyTo(v_spumsWithReturn, 1);
 				}
-				v_spums2[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				v_spums2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				v_spumsWithReturn[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				v_spumsWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
-                    v_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50162", v_spums2, v_connection, v_transaction);
+                    v_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50162", v_spumsWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception ex)
 				{
@@ -304,14 +304,14 @@ namespace PelteVio.Product
 				try
 				{
 					// The size is the 3 inputs plus the return-value slot, so 3 + 1 = 4.
-					SqlParameter[] v_spums2 = new SqlParameter[4];
+					SqlParameter[] v_spumsWithReturn = new SqlParameter[4];
 					if (v_spums.Length > 0)
 					{
-						v_spums.CopyTo(v_spums2, 1);
+						v_spums.CopyTo(v_spumsWithReturn, 1);
 					}
-					v_spums2[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-					v_spums2[0].Direction = System.Data.ParameterDirection.ReturnValue;
-                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50163", v_spums2, v_connection, v_transaction, ref v_ht);
+					v_spumsWithReturn[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+					v_spumsWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                    v_dataTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_50163", v_spumsWithReturn, v_connection, v_transaction, ref v_ht);
 				}
 				catch(System.Exception ex)
 				{
@@ -323,18 +323,18 @@ namespace PelteVio.Product
 			{
 				// This array must stay exactly one larger than v_spums, for the same CopyTo offset
 				// reason as in the 50162 overload.
-				SqlParameter[] v_spums2 = new SqlParameter[4];
+				SqlParameter[] v_spumsWithReturn = new SqlParameter[4];
 				if (v_spums.Length > 0)
 				{
-					v_spums.CopyTo(v_spums2, 1);
+					v_spums.CopyTo(v_spumsWithReturn, 1);
 				}
-				v_spums2[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-				v_spums2[0].Direction = System.Data.ParameterDirection.ReturnValue;
+				v_spumsWithReturn[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+				v_spumsWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
 				try
 				{
                     // The edit path reports results only through the hashtable that comes back
                     // from the data-edit helper.
-                    v_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50163", v_spums2, v_connection, v_transaction);
+                    v_ht = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTSP_50163", v_spumsWithReturn, v_connection, v_transaction);
 				}
 				catch(System.Exception ex)
 				{

@@ -81,20 +81,20 @@ v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_250152", v_Parameter
             {
 // This array is built outside the try block, the same way as on the query path. An error while
 // building it therefore escapes as an exception instead of being reported through CRunReturn.
-SqlParameter[] v_ParameterWithReturn1 = null;
-v_ParameterWithReturn1 = new SqlParameter[4];
+SqlParameter[] v_ParameterWithReturnEdit = null;
+v_ParameterWithReturnEdit = new SqlParameter[4];
 if (v_parameter.Length > 0)
 {
-    v_parameter.CopyTo(v_ParameterWithReturn1, 1);
+    v_parameter.CopyTo(v_ParameterWithReturnEdit, 1);
 }
-    v_ParameterWithReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-    v_ParameterWithReturn1[0].Direction = ParameterDirection.ReturnValue;
+    v_ParameterWithReturnEdit[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+    v_ParameterWithReturnEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
                 // The edit helper replaces v_returnCollection with its own collection of output
                 // values. v_dataTable is never assigned on this path, so callers get an empty
                 // table.
-                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250152", v_ParameterWithReturn1, v_connection, v_transaction);
+                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250152", v_ParameterWithReturnEdit, v_connection, v_transaction);
                 }
                 catch (Exception ee)
                 {
@@ -228,18 +228,18 @@ v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_250153", v_Parameter
             }
             else
             {
-SqlParameter[] v_ParameterWithReturn1 = null;
+SqlParameter[] v_ParameterWithReturnEdit = null;
 // This size must match the query-path array above: 18 + 1 = 19.
-v_ParameterWithReturn1 = new SqlParameter[19];
+v_ParameterWithReturnEdit = new SqlParameter[19];
 if (v_parameter.Length > 0)
 {
-    v_parameter.CopyTo(v_ParameterWithReturn1, 1);
+    v_parameter.CopyTo(v_ParameterWithReturnEdit, 1);
 }
-    v_ParameterWithReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-    v_ParameterWithReturn1[0].Direction = ParameterDirection.ReturnValue;
+    v_ParameterWithReturnEdit[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+    v_ParameterWithReturnEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250153", v_ParameterWithReturn1, v_connection, v_transaction);
+                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250153", v_ParameterWithReturnEdit, v_connection, v_transaction);
                 }
                 catch (Exception ee)
                 {
@@ -322,17 +322,17 @@ v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_250155", v_Parameter
             }
             else
             {
-SqlParameter[] v_ParameterWithReturn1 = null;
-v_ParameterWithReturn1 = new SqlParameter[5];
+SqlParameter[] v_ParameterWithReturnEdit = null;
+v_ParameterWithReturnEdit = new SqlParameter[5];
 if (v_parameter.Length > 0)
 {
-    v_parameter.CopyTo(v_ParameterWithReturn1, 1);
+    v_parameter.CopyTo(v_ParameterWithReturnEdit, 1);
 }
-    v_ParameterWithReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-    v_ParameterWithReturn1[0].Direction = ParameterDirection.ReturnValue;
+    v_ParameterWithReturnEdit[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+    v_ParameterWithReturnEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250155", v_ParameterWithReturn1, v_connection, v_transaction);
+                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250155", v_ParameterWithReturnEdit, v_connection, v_transaction);
                 }
                 catch (Exception ee)
                 {
@@ -456,18 +456,18 @@ v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_250156", v_Parameter
             }
             else
             {
-SqlParameter[] v_ParameterWithReturn1 = null;
+SqlParameter[] v_ParameterWithReturnEdit = null;
 // This size must stay equal to the query-path array: 16 + 1 = 17.
-v_ParameterWithReturn1 = new SqlParameter[17];
+v_ParameterWithReturnEdit = new SqlParameter[17];
 if (v_parameter.Length > 0)
 {
-    v_parameter.CopyTo(v_ParameterWithReturn1, 1);
+    v_parameter.CopyTo(v_ParameterWithReturnEdit, 1);
 }
-    v_ParameterWithReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-    v_ParameterWithReturn1[0].Direction = ParameterDirection.ReturnValue;
+    v_ParameterWithReturnEdit[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+    v_ParameterWithReturnEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250156", v_ParameterWithReturn1, v_connection, v_transaction);
+                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250156", v_ParameterWithReturnEdit, v_connection, v_transaction);
                 }
                 catch (Exception ee)
                 {
@@ -536,17 +536,17 @@ v_dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_250158", v_Parameter
             }
             else
             {
-SqlParameter[] v_ParameterWithReturn1 = null;
-v_ParameterWithReturn1 = new SqlParameter[2];
+SqlParameter[] v_ParameterWithReturnEdit = null;
+v_ParameterWithReturnEdit = new SqlParameter[2];
 if (v_parameter.Length > 0)
 {
-    v_parameter.CopyTo(v_ParameterWithReturn1, 1);
+    v_parameter.CopyTo(v_ParameterWithReturnEdit, 1);
 }
-    v_ParameterWithReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-    v_ParameterWithReturn1[0].Direction = ParameterDirection.ReturnValue;
+    v_ParameterWithReturnEdit[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+    v_ParameterWithReturnEdit[0].Direction = ParameterDirection.ReturnValue;
                 try
                 {
-                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250158", v_ParameterWithReturn1, v_connection, v_transaction);
+                v_returnCollection = CSqlServerDataEditAcess.Instance().Run("FTSP_250158", v_ParameterWithReturnEdit, v_connection, v_transaction);
                 }
                 catch (Exception ee)
                 {
