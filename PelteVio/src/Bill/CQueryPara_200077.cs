@@ -636,8 +636,8 @@ namespace PelteVio.Bill
 					v_sort = (v_sort + " asc");
 				}
 			}
-			System.Text.StringBuilder sqlstr1 = new System.Text.StringBuilder();
-			System.Text.StringBuilder sqlstr2 = new System.Text.StringBuilder();
+			System.Text.StringBuilder prevsqlstr = new System.Text.StringBuilder();
+			System.Text.StringBuilder aftersqlstr = new System.Text.StringBuilder();
 			string[] showkeys = this.ParaDescription.ShowKeys;
 			string[] wherekeys = this.ParaDescription.WhereKeys;
 			if ((showkeys.Length > 0))
@@ -645,37 +645,37 @@ namespace PelteVio.Bill
 				for (int i = 0; (i < showkeys.Length); i = (i + 1))
 				{
 					EvlaRa.DataLib.CQueryShowPara queryshowpara = this.ParaDescription.GetShowPara(showkeys[i]);
-					sqlstr1.Append((queryshowpara.ColumName.Name + (" as " + (queryshowpara.ShowColumName + ","))));
+					prevsqlstr.Append((queryshowpara.ColumName.Name + (" as " + (queryshowpara.ShowColumName + ","))));
 				}
-				sqlstr1.Remove((sqlstr1.Length - 1), 1);
+				prevsqlstr.Remove((prevsqlstr.Length - 1), 1);
 			}
 			else
 			{
-				sqlstr1.Append("*");
+				prevsqlstr.Append("*");
 			}
 			if ((wherekeys.Length > 0))
 			{
 				for (int j = 0; (j < wherekeys.Length); j = (j + 1))
 				{
 					EvlaRa.DataLib.CQueryWherePara querywherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
-					sqlstr2.Append(((querywherepara.ColumName.Name + " ") 
+					aftersqlstr.Append(((querywherepara.ColumName.Name + " ") 
 								+ (EvlaRa.DataLib.ConvertClass.ConvertOperationMark(querywherepara.Operation) + (" " 
 								+ (querywherepara.ColumValue + " and ")))));
 				}
-				sqlstr2.Remove((sqlstr2.Length - 4), 4);
+				aftersqlstr.Remove((aftersqlstr.Length - 4), 4);
 			}
 			if ((this.OtherWhere.Trim() != ""))
 			{
-				if ((sqlstr2.Length > 0))
+				if ((aftersqlstr.Length > 0))
 				{
-					sqlstr2.Append((" and " + this.OtherWhere));
+					aftersqlstr.Append((" and " + this.OtherWhere));
 				}
 				else
 				{
-					sqlstr2.Append(this.OtherWhere);
+					aftersqlstr.Append(this.OtherWhere);
 				}
 			}
-			System.Data.DataTable _datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle", sqlstr2.ToString(), sqlstr1.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
+			System.Data.DataTable _datatable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("vo_BillSettle", aftersqlstr.ToString(), prevsqlstr.ToString(), v_sort, v_pagesize, v_pageindex, v_connection, ref o_allrecord_cnt);
 			return _datatable;
 		}
 	}

@@ -239,8 +239,8 @@ namespace PelteVio.Carry
 				l_where.Append(" where ");
 				for(k=0;k<l_wherekeys.Length;k++)
 				{
-                    EvlaRa.DataLib.CQueryWherePara l_where1 = this.ParaDescription.GetWherePara(l_wherekeys[k]);
-                    l_where.Append(l_where1.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(l_where1.Operation) + " " + l_where1.ColumValue + " and ");
+                    EvlaRa.DataLib.CQueryWherePara l_wherepara = this.ParaDescription.GetWherePara(l_wherekeys[k]);
+                    l_where.Append(l_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(l_wherepara.Operation) + " " + l_wherepara.ColumValue + " and ");
 				}
 				l_where.Remove(l_where.Length-4,4);
 			}
@@ -310,8 +310,8 @@ namespace PelteVio.Carry
 				int k;
                 for (k = 0; k < l_wherekeys.Length; k++)
                 {
-                    EvlaRa.DataLib.CQueryWherePara l_where1 = this.ParaDescription.GetWherePara(l_wherekeys[k]);
-                    l_where.Append(l_where1.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(l_where1.Operation) + " " + l_where1.ColumValue + " and ");
+                    EvlaRa.DataLib.CQueryWherePara l_wherepara = this.ParaDescription.GetWherePara(l_wherekeys[k]);
+                    l_where.Append(l_wherepara.ColumName.Name + " " + EvlaRa.DataLib.ConvertClass.ConvertOperationMark(l_wherepara.Operation) + " " + l_wherepara.ColumValue + " and ");
 				}
 				l_where.Remove(l_where.Length-4,4);
 			}

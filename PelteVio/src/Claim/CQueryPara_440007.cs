@@ -486,8 +486,8 @@ namespace PelteVio.Claim
                 _showpara.Append("select ");
                 for (i = 0; i < _showkeys.Length; i++)
                 {
-                    CQueryShowPara _showpara2 = ParaDescription.GetShowPara(_showkeys[i]);
-                    _showpara.Append(_showpara2.ColumName.Name + " as " + _showpara2.ShowColumName + ",");
+                    CQueryShowPara _showcolumn = ParaDescription.GetShowPara(_showkeys[i]);
+                    _showpara.Append(_showcolumn.ColumName.Name + " as " + _showcolumn.ShowColumName + ",");
                 }
                 _showpara.Remove(_showpara.Length - 1, 1);
                 _showpara.Append(" from vo_Contract with (nolock) ");
@@ -501,8 +501,8 @@ namespace PelteVio.Claim
                 _wherepara.Append(" where ");
                 for (i = 0; i < _wherekeys.Length; i++)
                 {
-                    CQueryWherePara _wherepara2 = ParaDescription.GetWherePara(_wherekeys[i]);
-                    _wherepara.Append(_wherepara2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara2.Operation) + " " + _wherepara2.ColumValue + " and ");
+                    CQueryWherePara _wherecondition = ParaDescription.GetWherePara(_wherekeys[i]);
+                    _wherepara.Append(_wherecondition.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherecondition.Operation) + " " + _wherecondition.ColumValue + " and ");
                 }
                 _wherepara.Remove(_wherepara.Length - 4, 4);
 
@@ -555,8 +555,8 @@ namespace PelteVio.Claim
             {
                 for (i = 0; i < _showkeys.Length; i++)
                 {
-                    CQueryShowPara _showpara2 = ParaDescription.GetShowPara(_showkeys[i]);
-                    _showpara.Append(_showpara2.ColumName.Name + " as " + _showpara2.ShowColumName + ",");
+                    CQueryShowPara _showcolumn = ParaDescription.GetShowPara(_showkeys[i]);
+                    _showpara.Append(_showcolumn.ColumName.Name + " as " + _showcolumn.ShowColumName + ",");
                 }
                 _showpara.Remove(_showpara.Length - 1, 1);
             }
@@ -569,8 +569,8 @@ namespace PelteVio.Claim
             {
                 for (i = 0; i < _wherekeys.Length; i++)
                 {
-                    CQueryWherePara _wherepara2 = ParaDescription.GetWherePara(_wherekeys[i]);
-                    _wherepara.Append(_wherepara2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara2.Operation) + " " + _wherepara2.ColumValue + " and ");
+                    CQueryWherePara _wherecondition = ParaDescription.GetWherePara(_wherekeys[i]);
+                    _wherepara.Append(_wherecondition.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherecondition.Operation) + " " + _wherecondition.ColumValue + " and ");
                 }
                 _wherepara.Remove(_wherepara.Length - 4, 4);
 

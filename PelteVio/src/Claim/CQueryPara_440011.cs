@@ -260,8 +260,8 @@ namespace PelteVio.Claim
 				_sqlColumn.Append("select ");
 				for( i=0;i<_showkey.Length;i++)
 				{
-					CQueryShowPara _temp_para2=ParaDescription.GetShowPara(_showkey[i]);
-					_sqlColumn.Append(_temp_para2.ColumName.Name + " as " + _temp_para2.ShowColumName + ",");		
+					CQueryShowPara _showpara=ParaDescription.GetShowPara(_showkey[i]);
+					_sqlColumn.Append(_showpara.ColumName.Name + " as " + _showpara.ShowColumName + ",");		
 			
 				}
 				_sqlColumn.Remove(_sqlColumn.Length-1,1);
@@ -278,8 +278,8 @@ namespace PelteVio.Claim
 				_sqlWhere.Append(" where ");
 				for( i=0;i<_wherekey.Length;i++)
 				{
-					CQueryWherePara _temp_para1=ParaDescription.GetWherePara(_wherekey[i]);
-					_sqlWhere.Append(_temp_para1.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_temp_para1.Operation) + " " + _temp_para1.ColumValue + " and ");
+					CQueryWherePara _wherepara=ParaDescription.GetWherePara(_wherekey[i]);
+					_sqlWhere.Append(_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(_wherepara.Operation) + " " + _wherepara.ColumValue + " and ");
 				}
 				_sqlWhere.Remove(_sqlWhere.Length-4,4);
 
@@ -330,8 +330,8 @@ namespace PelteVio.Claim
 				
 				for( i=0;i<_showkey.Length;i++)
 				{
-					CQueryShowPara _temp_para2=ParaDescription.GetShowPara(_showkey[i]);
-					_sqlColumn.Append(_temp_para2.ColumName.Name+" as "+_temp_para2.ShowColumName+",");		
+					CQueryShowPara _showpara=ParaDescription.GetShowPara(_showkey[i]);
+					_sqlColumn.Append(_showpara.ColumName.Name+" as "+_showpara.ShowColumName+",");		
 				}
 				_sqlColumn.Remove(_sqlColumn.Length-1,1);
 			}
@@ -344,8 +344,8 @@ namespace PelteVio.Claim
 			{
 				for( i=0;i<_wherekey.Length;i++)
 				{
-					CQueryWherePara _temp_para1=ParaDescription.GetWherePara(_wherekey[i]);
-					_sqlWhere.Append(_temp_para1.ColumName.Name+" "+ConvertClass.ConvertOperationMark(_temp_para1.Operation)+" "+_temp_para1.ColumValue+" and ");
+					CQueryWherePara _wherepara=ParaDescription.GetWherePara(_wherekey[i]);
+					_sqlWhere.Append(_wherepara.ColumName.Name+" "+ConvertClass.ConvertOperationMark(_wherepara.Operation)+" "+_wherepara.ColumValue+" and ");
 				}
 				_sqlWhere.Remove(_sqlWhere.Length-4,4);
 			

@@ -405,8 +405,8 @@ namespace PelteVio.Claim
 				v_where.Append(" where ");
 				for (int v_wherecnt = 0; v_wherecnt < v_wherekeys.Length; v_wherecnt++)
 				{
-					 CQueryWherePara v_where1 = ParaDescription.GetWherePara(v_wherekeys[v_wherecnt]);
-					 v_where.Append(v_where1.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(v_where1.Operation) +" "+v_where1.ColumValue+" and ");
+					 CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[v_wherecnt]);
+					 v_where.Append(v_wherepara.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(v_wherepara.Operation) +" "+v_wherepara.ColumValue+" and ");
 				}
 				v_where.Remove(v_where.Length-4,4);
 			}
@@ -470,8 +470,8 @@ namespace PelteVio.Claim
 			{
 				for (int v_wherecnt = 0; v_wherecnt < v_wherekeys.Length; v_wherecnt++)
 				{
-					 CQueryWherePara v_where1 = ParaDescription.GetWherePara(v_wherekeys[v_wherecnt]);
-					 v_where.Append( v_where1.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(v_where1.Operation) +" "+v_where1.ColumValue+" and ");
+					 CQueryWherePara v_wherepara = ParaDescription.GetWherePara(v_wherekeys[v_wherecnt]);
+					 v_where.Append( v_wherepara.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(v_wherepara.Operation) +" "+v_wherepara.ColumValue+" and ");
 				}
 				v_where.Remove(v_where.Length-4,4);
 			}

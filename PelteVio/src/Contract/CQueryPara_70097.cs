@@ -585,7 +585,7 @@ namespace PelteVio.Contract
         public override System.Data.DataTable Query(string v_sort, System.Data.SqlClient.SqlConnection v_connection) 
         {
             System.Text.StringBuilder l_builsql = new System.Text.StringBuilder();
-            StringBuilder l_builsql2 = new StringBuilder();            
+            StringBuilder l_builsqlwhere = new StringBuilder();            
             string[] l_showkeys = this.ParaDescription.ShowKeys;
             string[] l_wherekeys = this.ParaDescription.WhereKeys;
             int i = 0;
@@ -609,28 +609,28 @@ namespace PelteVio.Contract
             EvlaRa.DataLib.CQueryWherePara l_wherepara;
             if (l_wherekeys.Length > 0) 
             {
-                l_builsql2.Append(" where ");
+                l_builsqlwhere.Append(" where ");
                 for (j = 0; j < l_wherekeys.Length; j++) 
                 {
                     l_wherepara = this.ParaDescription.GetWherePara(l_wherekeys[j]);
-                    l_builsql2.Append(l_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_wherepara.Operation) + " " + l_wherepara.ColumValue + " and ");
+                    l_builsqlwhere.Append(l_wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(l_wherepara.Operation) + " " + l_wherepara.ColumValue + " and ");
                 }                
-                l_builsql2.Remove(l_builsql2.Length - 4, 4);
+                l_builsqlwhere.Remove(l_builsqlwhere.Length - 4, 4);
             }
         
             if (this.OtherWhere.Trim() != "") 
             {
-                if (l_builsql2.Length > 0) 
+                if (l_builsqlwhere.Length > 0) 
                 {
-                    l_builsql2.Append(" and " + this.OtherWhere);
+                    l_builsqlwhere.Append(" and " + this.OtherWhere);
                 }
                 else 
                 {
-                    l_builsql2.Append(" where " + this.OtherWhere);
+                    l_builsqlwhere.Append(" where " + this.OtherWhere);
                 }
             }
             System.Data.DataTable l_table;
-            l_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(l_builsql.ToString() + l_builsql2.ToString() + " " + v_sort, v_connection);
+            l_table = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run(l_builsql.ToString() + l_builsqlwhere.ToString() + " " + v_sort, v_connection);
             return l_table;
         }
         

@@ -94,7 +94,7 @@ namespace PelteVio.Soon
 			finally{conn.Dispose();}}
 		public override DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection)
 		{StringBuilder sb = new StringBuilder();
-			StringBuilder sb_1 =new StringBuilder();
+			StringBuilder sb_where =new StringBuilder();
 			string[] column_list=ParaDescription.ShowKeys;
 			string[] where_list=ParaDescription.WhereKeys;
 			if (column_list.Length>0)
@@ -107,16 +107,16 @@ namespace PelteVio.Soon
 			}
 			else{sb.Append("select * from vs_GetProduct with (nolock) ");}
 			if (where_list.Length>0)
-			{sb_1.Append(" where ");
+			{sb_where.Append(" where ");
 				for (int i =0;i < where_list.Length;i++)
 				{CQueryWherePara p= ParaDescription.GetWherePara(where_list[i]);
-					sb_1.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
-				sb_1.Remove(sb_1.Length-4,4);
+					sb_where.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
+				sb_where.Remove(sb_where.Length-4,4);
 			}
 			if (OtherWhere.Trim() !="")
-			{if(sb_1.Length>0){sb_1.Append(" and "+OtherWhere);}
-				else{sb_1.Append(" where "+OtherWhere);}}
-			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_1.ToString()+" "+v_sort,v_connection);
+			{if(sb_where.Length>0){sb_where.Append(" and "+OtherWhere);}
+				else{sb_where.Append(" where "+OtherWhere);}}
+			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_where.ToString()+" "+v_sort,v_connection);
 			return dt;}
 		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection ,out int o_allrecord_cnt)
 		{o_allrecord_cnt=0;
@@ -131,7 +131,7 @@ namespace PelteVio.Soon
 				{v_sort += " desc";}
 			else{v_sort += " asc";}}
 			StringBuilder sb = new StringBuilder();
-			StringBuilder sb_1 =new StringBuilder();
+			StringBuilder sb_where =new StringBuilder();
 			string[] column_list=ParaDescription.ShowKeys;
 			string[] where_list=ParaDescription.WhereKeys;
 			if (column_list.Length >0)
@@ -144,13 +144,13 @@ namespace PelteVio.Soon
 			if (where_list.Length >0)
 			{for (int i =0;i < where_list.Length;i++)
 				{CQueryWherePara p = ParaDescription.GetWherePara(where_list[i]);
-					sb_1.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
-				sb_1.Remove(sb_1.Length-4,4);
+					sb_where.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
+				sb_where.Remove(sb_where.Length-4,4);
 			}
 			if (OtherWhere.Trim() !="")
-			{if(sb_1.Length>0){sb_1.Append(" and "+OtherWhere);}
-				else{sb_1.Append(OtherWhere);}}
-			DataTable dt= CSqlServerDataQueryAcess.Instance().Run("vs_GetProduct",sb_1.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			{if(sb_where.Length>0){sb_where.Append(" and "+OtherWhere);}
+				else{sb_where.Append(OtherWhere);}}
+			DataTable dt= CSqlServerDataQueryAcess.Instance().Run("vs_GetProduct",sb_where.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;}}
 	#endregion
 	#region 查询条件类 40065
@@ -201,7 +201,7 @@ namespace PelteVio.Soon
 			finally{conn.Dispose();}}
 		public override DataTable Query(string v_sort,System.Data.SqlClient.SqlConnection v_connection)
 		{StringBuilder sb = new StringBuilder();
-			StringBuilder sb_1 =new StringBuilder();
+			StringBuilder sb_where =new StringBuilder();
 			string[] column_list=ParaDescription.ShowKeys;
 			string[] where_list=ParaDescription.WhereKeys;
 			if (column_list.Length>0)
@@ -214,16 +214,16 @@ namespace PelteVio.Soon
 			}
 			else{sb.Append("select * from v_MessGetBillRecordChat with (nolock) ");}
 			if (where_list.Length>0)
-			{sb_1.Append(" where ");
+			{sb_where.Append(" where ");
 				for (int i =0;i < where_list.Length;i++)
 				{CQueryWherePara p= ParaDescription.GetWherePara(where_list[i]);
-					sb_1.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
-				sb_1.Remove(sb_1.Length-4,4);
+					sb_where.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
+				sb_where.Remove(sb_where.Length-4,4);
 			}
 			if (OtherWhere.Trim() !="")
-			{if(sb_1.Length>0){sb_1.Append(" and "+OtherWhere);}
-				else{sb_1.Append(" where "+OtherWhere);}}
-			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_1.ToString()+" "+v_sort,v_connection);
+			{if(sb_where.Length>0){sb_where.Append(" and "+OtherWhere);}
+				else{sb_where.Append(" where "+OtherWhere);}}
+			DataTable dt= CSqlServerDataQueryAcess.Instance().Run(sb.ToString()+sb_where.ToString()+" "+v_sort,v_connection);
 			return dt;}
 		public override DataTable Query(int v_pagesize,int v_pageindex,string v_sort,OrderDirection v_orderdirection ,out int o_allrecord_cnt)
 		{o_allrecord_cnt=0;
@@ -238,7 +238,7 @@ namespace PelteVio.Soon
 				{v_sort += " desc";}
 			else{v_sort += " asc";}}
 			StringBuilder sb = new StringBuilder();
-			StringBuilder sb_1 =new StringBuilder();
+			StringBuilder sb_where =new StringBuilder();
 			string[] column_list=ParaDescription.ShowKeys;
 			string[] where_list=ParaDescription.WhereKeys;
 			if (column_list.Length >0)
@@ -251,13 +251,13 @@ namespace PelteVio.Soon
 			if (where_list.Length >0)
 			{for (int i =0;i < where_list.Length;i++)
 				{CQueryWherePara p = ParaDescription.GetWherePara(where_list[i]);
-					sb_1.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
-				sb_1.Remove(sb_1.Length-4,4);
+					sb_where.Append(p.ColumName.Name +" "+ ConvertClass.ConvertOperationMark(p.Operation) +" "+p.ColumValue+" and ");}
+				sb_where.Remove(sb_where.Length-4,4);
 			}
 			if (OtherWhere.Trim() !="")
-			{if(sb_1.Length>0){sb_1.Append(" and "+OtherWhere);}
-				else{sb_1.Append(OtherWhere);}}
-			DataTable dt= CSqlServerDataQueryAcess.Instance().Run("v_MessGetBillRecordChat",sb_1.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
+			{if(sb_where.Length>0){sb_where.Append(" and "+OtherWhere);}
+				else{sb_where.Append(OtherWhere);}}
+			DataTable dt= CSqlServerDataQueryAcess.Instance().Run("v_MessGetBillRecordChat",sb_where.ToString(),sb.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;}}
 	#endregion
 }
