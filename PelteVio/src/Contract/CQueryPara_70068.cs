@@ -237,7 +237,7 @@ public class CQueryPara_70068 : CQueryParaBase
 
 	public override DataTable Query(string v_sort)
 	{
-		using (SqlConnection v_connection = (SqlConnection)new SqlConnection((String)(CEnvironment.Instance().CurrentConnectionStr)) )
+		using (SqlConnection v_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr) )
 		{
 			return Query(v_sort,v_connection);
 		}
@@ -294,7 +294,7 @@ public class CQueryPara_70068 : CQueryParaBase
 	public override DataTable Query(int v_pagesize, int v_pageindex, string v_sort,OrderDirection v_orderdirection,out int o_allrecord_cnt)
 	{
 		o_allrecord_cnt = 0;
-		using (SqlConnection v_connection = (SqlConnection)new SqlConnection((String)(CEnvironment.Instance().CurrentConnectionStr)) )
+		using (SqlConnection v_connection = new SqlConnection(CEnvironment.Instance().CurrentConnectionStr) )
 		{
 		return Query(v_pagesize,v_pageindex,v_sort,v_orderdirection,out o_allrecord_cnt,v_connection);
 		}

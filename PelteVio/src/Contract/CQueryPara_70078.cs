@@ -52,7 +52,7 @@ namespace PelteVio.Contract
 		#region 属性/方法
 		public override void Add(EvlaRa.DataLib.CTableColumn v_columnname, String v_columnvalue, OperationMark v_operation)
 		{
-			this._propertycollection.Add(EvlaRa.DataLib.CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+			this._propertycollection.Add(EvlaRa.DataLib.CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
 		}
 
 		public override void Add(EvlaRa.DataLib.CTableColumn v_columnname, String v_columnvalue, int v_operation)

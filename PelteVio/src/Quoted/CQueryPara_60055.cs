@@ -135,7 +135,7 @@ namespace PelteVio.Quoted{
 					sbWhere.Append(" where "+this.OtherWhere);
 				}
 			}
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sbShow.ToString()+sbWhere.ToString()+" "+v_sort,(SqlConnection)v_connection);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run(sbShow.ToString()+sbWhere.ToString()+" "+v_sort,v_connection);
 			return dt;
 		}
 		
@@ -187,7 +187,7 @@ namespace PelteVio.Quoted{
 					sbWhere.Append(this.OtherWhere);
 				}
 			}
-			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_Price",sbWhere.ToString(),sbShow.ToString(),v_sort,v_pagesize,v_pageindex,(SqlConnection)v_connection,ref o_allrecord_cnt);
+			DataTable dt=CSqlServerDataQueryAcess.Instance().Run("vs_Quoted_Price",sbWhere.ToString(),sbShow.ToString(),v_sort,v_pagesize,v_pageindex,v_connection,ref o_allrecord_cnt);
 			return dt;
 		}
 		

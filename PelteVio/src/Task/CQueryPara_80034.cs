@@ -191,12 +191,12 @@ public class CQueryPara_80034:CQueryParaBase
 	public override void Add(CTableColumn v_columnname,string v_showcolumname)
 	{
 
-		_propertycollection.Add(CQueryShowPara.Instance((CTableColumn)v_columnname,v_showcolumname));
+		_propertycollection.Add(CQueryShowPara.Instance(v_columnname,v_showcolumname));
 	}
 	public override void Add(CTableColumn v_columnname)
 	{
 
-		_propertycollection.Add(CQueryShowPara.Instance((CTableColumn)v_columnname));
+		_propertycollection.Add(CQueryShowPara.Instance(v_columnname));
 	}
 	#endregion
     public override DataTable Query(string v_sort)

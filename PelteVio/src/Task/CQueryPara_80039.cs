@@ -219,7 +219,7 @@ namespace PelteVio.Task{
        /// <param name="v_operation">OperationMark</param>
         public override void Add(CTableColumn v_columnname,string v_columnvalue,OperationMark v_operation)
         {
-           _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,(OperationMark)v_operation));
+           _propertycollection.Add(CQueryWherePara.Instance(v_columnname,v_columnvalue,v_operation));
              
         } 
       /// <summary>
