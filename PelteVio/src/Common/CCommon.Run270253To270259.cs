@@ -148,7 +148,7 @@ namespace PelteVio.Common
 			// The array length must equal the number of parameters listed. The 36-slot arrays
 			// below are sized as this count plus one, so adding or removing a parameter means
 			// changing both sizes together.
-			SqlParameter[] mySqlParameters1=new SqlParameter[35]{
+			SqlParameter[] mySqlParametersIn=new SqlParameter[35]{
 				param_EditMode
 					,param_ID
 					,param_RecGuid
@@ -195,8 +195,8 @@ namespace PelteVio.Common
 					// index 1. For example, 35 copied from index 1 fill slots 1 to 35 of 36. If
 					// the sizes do not agree, CopyTo throws.
 					SqlParameter[] mySqlParameters=new SqlParameter[36];
-					if (mySqlParameters1.Length > 0)
-						mySqlParameters1.CopyTo(mySqlParameters,1);
+					if (mySqlParametersIn.Length > 0)
+						mySqlParametersIn.CopyTo(mySqlParameters,1);
 					// The return status is read back into hashOutput along with the output
 					// parameters.
 					mySqlParameters[0] =new SqlParameter("@tradesysreturn",SqlDbType.Int);
@@ -213,8 +213,8 @@ namespace PelteVio.Common
 				// therefore reaches the caller as an exception and does not become a failed
 				// result.
 				SqlParameter[] mySqlParameters=new SqlParameter[36];
-				if (mySqlParameters1.Length > 0)
-					mySqlParameters1.CopyTo(mySqlParameters,1);
+				if (mySqlParametersIn.Length > 0)
+					mySqlParametersIn.CopyTo(mySqlParameters,1);
 				mySqlParameters[0] =new SqlParameter("@tradesysreturn",SqlDbType.Int);
 				mySqlParameters[0].Direction = ParameterDirection.ReturnValue;
 				try
@@ -333,7 +333,7 @@ namespace PelteVio.Common
 			param_Status.Value=v_para.Status;
 			// This array holds 15 parameters. The 16-slot arrays below depend on that count plus
 			// one for the return value.
-			SqlParameter[] mySqlParameters1=new SqlParameter[15]{
+			SqlParameter[] mySqlParametersIn=new SqlParameter[15]{
 				param_EditMode
 					,param_ID
 					,param_RecGuid
@@ -355,8 +355,8 @@ namespace PelteVio.Common
 				{
 					// Index 0 holds the return value and the 15 parameters take slots 1 to 15.
 					SqlParameter[] mySqlParameters=new SqlParameter[16];
-					if (mySqlParameters1.Length > 0)
-						mySqlParameters1.CopyTo(mySqlParameters,1);
+					if (mySqlParametersIn.Length > 0)
+						mySqlParametersIn.CopyTo(mySqlParameters,1);
 					mySqlParameters[0] =new SqlParameter("@tradesysreturn",SqlDbType.Int);
 					mySqlParameters[0].Direction = ParameterDirection.ReturnValue;
 					vdt_Value = CSqlServerDataQueryAcess.Instance().Run ("FTSP_270254", mySqlParameters, v_connection, v_transaction, ref hashOutput);
@@ -370,8 +370,8 @@ namespace PelteVio.Common
 				// This array is built outside the try, so a sizing error propagates as an
 				// exception instead of becoming a failed result.
 				SqlParameter[] mySqlParameters=new SqlParameter[16];
-				if (mySqlParameters1.Length > 0)
-					mySqlParameters1.CopyTo(mySqlParameters,1);
+				if (mySqlParametersIn.Length > 0)
+					mySqlParametersIn.CopyTo(mySqlParameters,1);
 				mySqlParameters[0] =new SqlParameter("@tradesysreturn",SqlDbType.Int);
 				mySqlParameters[0].Direction = ParameterDirection.ReturnValue;
 				try

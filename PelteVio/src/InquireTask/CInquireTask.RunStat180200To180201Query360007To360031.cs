@@ -493,17 +493,17 @@ namespace PelteVio.InquireTask
             {
                 try
                 {
-                    SqlParameter[] v_paralist1 = new SqlParameter[20];
+                    SqlParameter[] v_paralistWithReturn = new SqlParameter[20];
                     if (v_paralist.Length > 0)
                     {
                         // Offset 1 leaves slot 0 free for the return-value parameter, so the
                         // 20-slot array is the 19 procedure parameters plus @tradesysreturn. If
                         // parameters are added to v_paralist, both array sizes must grow with it.
-                        v_paralist.CopyTo(v_paralist1, 1);
+                        v_paralist.CopyTo(v_paralistWithReturn, 1);
                     }
-                    v_paralist1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                    v_paralist1[0].Direction = System.Data.ParameterDirection.ReturnValue;
-                    v_RtnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_180200", v_paralist1, v_connection, v_transaction, ref v_OutputParaValueList);
+                    v_paralistWithReturn[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                    v_paralistWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                    v_RtnTable = DataComponent.SqlServer.CSqlServerDataQueryAcess.Instance().Run("FTSP_180200", v_paralistWithReturn, v_connection, v_transaction, ref v_OutputParaValueList);
                 }
                 catch (Exception ex)
                 {
@@ -513,21 +513,21 @@ namespace PelteVio.InquireTask
             }
             else
             {
-                SqlParameter[] v_paralist1 = new SqlParameter[20];
+                SqlParameter[] v_paralistWithReturn = new SqlParameter[20];
                 if (v_paralist.Length > 0)
                 {
-                    v_paralist.CopyTo(v_paralist1, 1);
+                    v_paralist.CopyTo(v_paralistWithReturn, 1);
                 }
                 // The return-value parameter goes first and is typed Int, which is how SQL Server
                 // hands back a procedure's RETURN code.
-                v_paralist1[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
-                v_paralist1[0].Direction = System.Data.ParameterDirection.ReturnValue;
+                v_paralistWithReturn[0] = new SqlParameter("@tradesysreturn", System.Data.SqlDbType.Int);
+                v_paralistWithReturn[0].Direction = System.Data.ParameterDirection.ReturnValue;
                 try
                 {
                     // The edit accessor runs the procedure inside the caller's transaction. Its
                     // output and return values come back as a Hashtable, which CRunReturn passes
                     // on to the caller.
-                    v_OutputParaValueList = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_180200", v_paralist1, v_connection, v_transaction);
+                    v_OutputParaValueList = DataComponent.SqlServer.CSqlServerDataEditAcess.Instance().Run("FTStatSP_180200", v_paralistWithReturn, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

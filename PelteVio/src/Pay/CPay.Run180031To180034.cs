@@ -427,16 +427,16 @@ namespace PelteVio.Pay
 			}
 			else
 			{
-				SqlParameter[] sqlparam_RunReturn1 = new SqlParameter[61];
+				SqlParameter[] sqlparam_EditRunReturn = new SqlParameter[61];
 				if(sqlparam.Length>0)
 				{
-					sqlparam.CopyTo(sqlparam_RunReturn1,1);
+					sqlparam.CopyTo(sqlparam_EditRunReturn,1);
 				}
-				sqlparam_RunReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				sqlparam_RunReturn1[0].Direction = ParameterDirection.ReturnValue;
+				sqlparam_EditRunReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				sqlparam_EditRunReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
-					ht =  CSqlServerDataEditAcess.Instance().Run("FTSP_180031" ,sqlparam_RunReturn1 ,v_connection ,v_transaction);
+					ht =  CSqlServerDataEditAcess.Instance().Run("FTSP_180031" ,sqlparam_EditRunReturn ,v_connection ,v_transaction);
 				}
 				catch(Exception e)
 				{
@@ -577,16 +577,16 @@ namespace PelteVio.Pay
 			}
 			else
 			{
-				SqlParameter[] sqlparam_RunReturn1 = new SqlParameter[9];
+				SqlParameter[] sqlparam_EditRunReturn = new SqlParameter[9];
 				if(sqlparam.Length>0)
 				{
-					sqlparam.CopyTo(sqlparam_RunReturn1,1);
+					sqlparam.CopyTo(sqlparam_EditRunReturn,1);
 				}
-				sqlparam_RunReturn1[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
-				sqlparam_RunReturn1[0].Direction = ParameterDirection.ReturnValue;
+				sqlparam_EditRunReturn[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int);
+				sqlparam_EditRunReturn[0].Direction = ParameterDirection.ReturnValue;
 				try
 				{
-					ht =  CSqlServerDataEditAcess.Instance().Run("FTSP_180034" ,sqlparam_RunReturn1 ,v_connection ,v_transaction);
+					ht =  CSqlServerDataEditAcess.Instance().Run("FTSP_180034" ,sqlparam_EditRunReturn ,v_connection ,v_transaction);
 				}
 				catch(Exception e)
 				{

@@ -130,9 +130,9 @@ namespace PelteVio.Pay
 			spadata[21].Value = v_para.SortID;
 
 
-			SqlParameter[] spa1;//return
+			SqlParameter[] spaQuery;//return
 
-			SqlParameter[] spa2;
+			SqlParameter[] spaEdit;
 
 			if (isSelect)
 			{
@@ -142,19 +142,19 @@ namespace PelteVio.Pay
 					// The array is 22 data parameters plus one return slot, so 23. CopyTo at
 					// offset 1 keeps index 0 free for the return value. Adding a field means
 					// growing both arrays by one.
-					spa1 = new SqlParameter[23];
+					spaQuery = new SqlParameter[23];
 					if (spadata.Length > 0)
-						spadata.CopyTo(spa1, 1);
+						spadata.CopyTo(spaQuery, 1);
 
 					// @tradesysreturn is a ReturnValue parameter, so it receives the stored
 					// procedure's RETURN code rather than being sent. It must be set after the
 					// CopyTo, or it would be overwritten.
-					spa1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					spa1[0].Direction = ParameterDirection.ReturnValue;
+					spaQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					spaQuery[0].Direction = ParameterDirection.ReturnValue;
 
 					// Any exception is caught and turned into a failed CRunReturn with the
 					// exception message, so the rollback below still runs.
-					Dtb = CSqlServerDataQueryAcess.Instance().Run("FTSP_180162", spa1, v_connection, v_transaction, ref Htbl); 
+					Dtb = CSqlServerDataQueryAcess.Instance().Run("FTSP_180162", spaQuery, v_connection, v_transaction, ref Htbl); 
 				}
 				catch (Exception ex)
 				{
@@ -167,16 +167,16 @@ namespace PelteVio.Pay
 
 				// The size must stay one more than spadata, for the same reason as the query
 				// branch.
-				spa2 = new SqlParameter[23];
+				spaEdit = new SqlParameter[23];
 				if (spadata.Length > 0)
-					spadata.CopyTo(spa2, 1);
+					spadata.CopyTo(spaEdit, 1);
 
-				spa2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				spa2[0].Direction = ParameterDirection.ReturnValue;
+				spaEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				spaEdit[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
-					Htbl = CSqlServerDataEditAcess.Instance().Run("FTSP_180162", spa2, v_connection, v_transaction);
+					Htbl = CSqlServerDataEditAcess.Instance().Run("FTSP_180162", spaEdit, v_connection, v_transaction);
 				}
 				catch (Exception ex)
 				{
@@ -295,9 +295,9 @@ namespace PelteVio.Pay
 			spadata[12].Value = v_para.FModalName;
 
 
-			SqlParameter[] spa1;//return
+			SqlParameter[] spaQuery;//return
 
-			SqlParameter[] spa2;
+			SqlParameter[] spaEdit;
 
 			if (isSelect)
 			{
@@ -305,14 +305,14 @@ namespace PelteVio.Pay
 				{
 	
 					// The array is 13 data parameters plus the return slot at index 0, so 14.
-					spa1 = new SqlParameter[14];
+					spaQuery = new SqlParameter[14];
 					if (spadata.Length > 0)
-						spadata.CopyTo(spa1, 1);
+						spadata.CopyTo(spaQuery, 1);
 
-					spa1[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-					spa1[0].Direction = ParameterDirection.ReturnValue;
+					spaQuery[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+					spaQuery[0].Direction = ParameterDirection.ReturnValue;
 
-					Dtb = CSqlServerDataQueryAcess.Instance().Run("FTSP_180163", spa1, v_connection, v_transaction, ref Htbl); 
+					Dtb = CSqlServerDataQueryAcess.Instance().Run("FTSP_180163", spaQuery, v_connection, v_transaction, ref Htbl); 
 				}
 				catch (Exception ex)
 				{
@@ -324,16 +324,16 @@ namespace PelteVio.Pay
 			{
 
 				// The size must stay one more than spadata, matching the query branch.
-				spa2 = new SqlParameter[14];
+				spaEdit = new SqlParameter[14];
 				if (spadata.Length > 0)
-					spadata.CopyTo(spa2, 1);
+					spadata.CopyTo(spaEdit, 1);
 
-				spa2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-				spa2[0].Direction = ParameterDirection.ReturnValue;
+				spaEdit[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+				spaEdit[0].Direction = ParameterDirection.ReturnValue;
 				
 				try
 				{
-					Htbl = CSqlServerDataEditAcess.Instance().Run("FTSP_180163", spa2, v_connection, v_transaction);
+					Htbl = CSqlServerDataEditAcess.Instance().Run("FTSP_180163", spaEdit, v_connection, v_transaction);
 				}
 				catch (Exception ex)
 				{

@@ -115,18 +115,18 @@ namespace PelteVio.Product
                     // one. This array must stay exactly one longer than InputParaArray: 22 inputs
                     // plus 1 return slot gives 23. If it is too short, CopyTo throws; if it is too
                     // long, a null element is passed to the accessor.
-                    SqlParameter[] tmpQueryInputPara2 = new SqlParameter[23];
+                    SqlParameter[] tmpQueryInputPara = new SqlParameter[23];
                     if (InputParaArray.Length > 0)
                     {
-                        InputParaArray.CopyTo(tmpQueryInputPara2, 1);
+                        InputParaArray.CopyTo(tmpQueryInputPara, 1);
                     }
                     // The name @tradesysreturn with direction ReturnValue receives the procedure's
                     // RETURN code. The accessors are handed this slot together with the inputs.
-                    tmpQueryInputPara2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    tmpQueryInputPara2[0].Direction = ParameterDirection.ReturnValue;
+                    tmpQueryInputPara[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    tmpQueryInputPara[0].Direction = ParameterDirection.ReturnValue;
                     // The Hashtable is passed by ref, so the query accessor can fill in output
                     // values alongside the returned rows.
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50082", tmpQueryInputPara2, v_connection, v_transaction, ref retObjHashTable);
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50082", tmpQueryInputPara, v_connection, v_transaction, ref retObjHashTable);
                 }
                 catch (Exception ex)
                 {
@@ -138,20 +138,20 @@ namespace PelteVio.Product
             {
                 // On the edit path the parameter array is built outside the try block, so an
                 // exception while building it is not turned into a failed result.
-                SqlParameter[] tmpEditInputPara2 = new SqlParameter[23];
+                SqlParameter[] tmpEditInputPara = new SqlParameter[23];
                 if (InputParaArray.Length > 0)
                 {
-                    InputParaArray.CopyTo(tmpEditInputPara2, 1);
+                    InputParaArray.CopyTo(tmpEditInputPara, 1);
                 }
-                tmpEditInputPara2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                tmpEditInputPara2[0].Direction = ParameterDirection.ReturnValue;
+                tmpEditInputPara[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                tmpEditInputPara[0].Direction = ParameterDirection.ReturnValue;
 
                 //调用数据处理对象
                 try
                 {
                     // On the edit path dataTable stays the empty table created above. Callers must
                     // read edit results from the Hashtable, not from the rows.
-                    retObjHashTable = CSqlServerDataEditAcess.Instance().Run("FTSP_50082", tmpEditInputPara2, v_connection, v_transaction);
+                    retObjHashTable = CSqlServerDataEditAcess.Instance().Run("FTSP_50082", tmpEditInputPara, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -351,16 +351,16 @@ namespace PelteVio.Product
                 try
                 {
                     // 43 inputs plus the return-value slot at index 0 gives 44.
-                    SqlParameter[] tmpQueryInputPara2 = new SqlParameter[44];
+                    SqlParameter[] tmpQueryInputPara = new SqlParameter[44];
                     if (InputParaArray.Length > 0)
                     {
-                        InputParaArray.CopyTo(tmpQueryInputPara2, 1);
+                        InputParaArray.CopyTo(tmpQueryInputPara, 1);
                     }
-                    tmpQueryInputPara2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    tmpQueryInputPara2[0].Direction = ParameterDirection.ReturnValue;
+                    tmpQueryInputPara[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    tmpQueryInputPara[0].Direction = ParameterDirection.ReturnValue;
                     // The query accessor fills dataTable and may also add output values to the
                     // Hashtable passed by ref.
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50083", tmpQueryInputPara2, v_connection, v_transaction, ref retObjHashTable);
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50083", tmpQueryInputPara, v_connection, v_transaction, ref retObjHashTable);
                 }
                 catch (Exception ex)
                 {
@@ -371,20 +371,20 @@ namespace PelteVio.Product
             else
             {
                 // This array must also be 44 long, for the same reason as the query array.
-                SqlParameter[] tmpEditInputPara2 = new SqlParameter[44];
+                SqlParameter[] tmpEditInputPara = new SqlParameter[44];
                 if (InputParaArray.Length > 0)
                 {
-                    InputParaArray.CopyTo(tmpEditInputPara2, 1);
+                    InputParaArray.CopyTo(tmpEditInputPara, 1);
                 }
-                tmpEditInputPara2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                tmpEditInputPara2[0].Direction = ParameterDirection.ReturnValue;
+                tmpEditInputPara[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                tmpEditInputPara[0].Direction = ParameterDirection.ReturnValue;
 
                 //调用数据处理对象
                 try
                 {
                     // The edit accessor replaces the Hashtable outright. On an exception it keeps
                     // the empty table created at the start.
-                    retObjHashTable = CSqlServerDataEditAcess.Instance().Run("FTSP_50083", tmpEditInputPara2, v_connection, v_transaction);
+                    retObjHashTable = CSqlServerDataEditAcess.Instance().Run("FTSP_50083", tmpEditInputPara, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {
@@ -451,14 +451,14 @@ namespace PelteVio.Product
             {
                 try
                 {
-                    SqlParameter[] tmpQueryInputPara2 = new SqlParameter[4];
+                    SqlParameter[] tmpQueryInputPara = new SqlParameter[4];
                     if (InputParaArray.Length > 0)
                     {
-                        InputParaArray.CopyTo(tmpQueryInputPara2, 1);
+                        InputParaArray.CopyTo(tmpQueryInputPara, 1);
                     }
-                    tmpQueryInputPara2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                    tmpQueryInputPara2[0].Direction = ParameterDirection.ReturnValue;
-                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50085", tmpQueryInputPara2, v_connection, v_transaction, ref retObjHashTable);
+                    tmpQueryInputPara[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                    tmpQueryInputPara[0].Direction = ParameterDirection.ReturnValue;
+                    dataTable = CSqlServerDataQueryAcess.Instance().Run("FTSP_50085", tmpQueryInputPara, v_connection, v_transaction, ref retObjHashTable);
                 }
                 catch (Exception ex)
                 {
@@ -469,20 +469,20 @@ namespace PelteVio.Product
             else
             {
                 // 3 inputs plus the return-value slot at index 0 gives 4.
-                SqlParameter[] tmpEditInputPara2 = new SqlParameter[4];
+                SqlParameter[] tmpEditInputPara = new SqlParameter[4];
                 if (InputParaArray.Length > 0)
                 {
-                    InputParaArray.CopyTo(tmpEditInputPara2, 1);
+                    InputParaArray.CopyTo(tmpEditInputPara, 1);
                 }
-                tmpEditInputPara2[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
-                tmpEditInputPara2[0].Direction = ParameterDirection.ReturnValue;
+                tmpEditInputPara[0] = new SqlParameter("@tradesysreturn", SqlDbType.Int);
+                tmpEditInputPara[0].Direction = ParameterDirection.ReturnValue;
 
                 //调用数据处理对象
                 try
                 {
                     // Any exception from the procedure becomes IsSuccess false with its message,
                     // and the rollback below then undoes the whole transaction.
-                    retObjHashTable = CSqlServerDataEditAcess.Instance().Run("FTSP_50085", tmpEditInputPara2, v_connection, v_transaction);
+                    retObjHashTable = CSqlServerDataEditAcess.Instance().Run("FTSP_50085", tmpEditInputPara, v_connection, v_transaction);
                 }
                 catch (Exception ex)
                 {

@@ -38,7 +38,7 @@ namespace  PelteVio.Product
                // The flag is fixed to true here, so this procedure is always run through the query
                // accessor and returns a result table.
                bool v_runmode = true;
-               DataTable v_data1 = new DataTable();
+               DataTable v_data = new DataTable();
                System.Collections.Hashtable v_output = new System.Collections.Hashtable();
 
                bool bSuccess = true;
@@ -125,8 +125,8 @@ namespace  PelteVio.Product
                           v_sqlparameter[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int) ;
                           v_sqlparameter[0].Direction = ParameterDirection.ReturnValue;
                           // The query accessor fills v_output by reference with output values and
-                          // returns the result set as v_data1.
-                          v_data1 = CSqlServerDataQueryAcess.Instance().Run("FTSP_50196",v_sqlparameter , v_connection , v_transaction , ref v_output);
+                          // returns the result set as v_data.
+                          v_data = CSqlServerDataQueryAcess.Instance().Run("FTSP_50196",v_sqlparameter , v_connection , v_transaction , ref v_output);
                      }
                      catch (Exception ex)
                      {
@@ -147,7 +147,7 @@ namespace  PelteVio.Product
                      try
                      {
                           // The edit accessor returns only the output hashtable, so on this path
-                          // v_data1 stays an empty DataTable.
+                          // v_data stays an empty DataTable.
                           v_output = CSqlServerDataEditAcess.Instance().Run("FTSP_50196" ,  v_sqlparameter, v_connection , v_transaction );
                      }
                      catch (Exception ex)
@@ -158,7 +158,7 @@ namespace  PelteVio.Product
                }
                // Callers see success, the error text, the result table and the output values
                // together in one object.
-               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data1 ,v_output ) ;
+               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data ,v_output ) ;
                if ( !v_runreturn.IsSuccess )
                {
                    // SqlTransaction.Connection becomes null once the transaction has been
@@ -190,7 +190,7 @@ namespace  PelteVio.Product
             public EvlaRa.DataLib.CRunReturn Run(CPara_50199  v_para , SqlConnection v_connection, SqlTransaction v_transaction)
             {
                bool v_runmode = false;
-               DataTable v_data1 = new DataTable();
+               DataTable v_data = new DataTable();
                System.Collections.Hashtable v_output = new System.Collections.Hashtable();
 
                bool bSuccess = true;
@@ -236,7 +236,7 @@ namespace  PelteVio.Product
                           }
                           v_sqlparameter[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int) ;
                           v_sqlparameter[0].Direction = ParameterDirection.ReturnValue;
-                          v_data1 = CSqlServerDataQueryAcess.Instance().Run("FTSP_50199",v_sqlparameter , v_connection , v_transaction , ref v_output);
+                          v_data = CSqlServerDataQueryAcess.Instance().Run("FTSP_50199",v_sqlparameter , v_connection , v_transaction , ref v_output);
                      }
                      catch (Exception ex)
                      {
@@ -264,7 +264,7 @@ namespace  PelteVio.Product
                            v_ErrorInfo = ex.Message;
                      }
                }
-               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data1 ,v_output ) ;
+               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data ,v_output ) ;
                if ( !v_runreturn.IsSuccess )
                {
                    if ( v_transaction != null && v_transaction.Connection !=null )
@@ -295,7 +295,7 @@ namespace  PelteVio.Product
                // This flag is fixed to true, so FTSP_50200 always goes through the query accessor
                // whatever EditMode holds.
                bool v_runmode = true;
-               DataTable v_data1 = new DataTable();
+               DataTable v_data = new DataTable();
                System.Collections.Hashtable v_output = new System.Collections.Hashtable();
 
                bool bSuccess = true;
@@ -335,7 +335,7 @@ namespace  PelteVio.Product
                           }
                           v_sqlparameter[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int) ;
                           v_sqlparameter[0].Direction = ParameterDirection.ReturnValue;
-                          v_data1 = CSqlServerDataQueryAcess.Instance().Run("FTSP_50200",v_sqlparameter , v_connection , v_transaction , ref v_output);
+                          v_data = CSqlServerDataQueryAcess.Instance().Run("FTSP_50200",v_sqlparameter , v_connection , v_transaction , ref v_output);
                      }
                      catch (Exception ex)
                      {
@@ -363,7 +363,7 @@ namespace  PelteVio.Product
                            v_ErrorInfo = ex.Message;
                      }
                }
-               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data1 ,v_output ) ;
+               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data ,v_output ) ;
                if ( !v_runreturn.IsSuccess )
                {
                    if ( v_transaction != null && v_transaction.Connection !=null )
@@ -393,7 +393,7 @@ namespace  PelteVio.Product
             public EvlaRa.DataLib.CRunReturn Run(CPara_50201  v_para , SqlConnection v_connection, SqlTransaction v_transaction)
             {
                bool v_runmode = false;
-               DataTable v_data1 = new DataTable();
+               DataTable v_data = new DataTable();
                System.Collections.Hashtable v_output = new System.Collections.Hashtable();
 
                bool bSuccess = true;
@@ -447,7 +447,7 @@ namespace  PelteVio.Product
                           }
                           v_sqlparameter[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int) ;
                           v_sqlparameter[0].Direction = ParameterDirection.ReturnValue;
-                          v_data1 = CSqlServerDataQueryAcess.Instance().Run("FTSP_50201",v_sqlparameter , v_connection , v_transaction , ref v_output);
+                          v_data = CSqlServerDataQueryAcess.Instance().Run("FTSP_50201",v_sqlparameter , v_connection , v_transaction , ref v_output);
                      }
                      catch (Exception ex)
                      {
@@ -475,7 +475,7 @@ namespace  PelteVio.Product
                            v_ErrorInfo = ex.Message;
                      }
                }
-               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data1 ,v_output ) ;
+               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data ,v_output ) ;
                if ( !v_runreturn.IsSuccess )
                {
                    if ( v_transaction != null && v_transaction.Connection !=null )
@@ -505,7 +505,7 @@ namespace  PelteVio.Product
             public EvlaRa.DataLib.CRunReturn Run(CPara_50220  v_para , SqlConnection v_connection, SqlTransaction v_transaction)
             {
                bool v_runmode = false;
-               DataTable v_data1 = new DataTable();
+               DataTable v_data = new DataTable();
                System.Collections.Hashtable v_output = new System.Collections.Hashtable();
 
                bool bSuccess = true;
@@ -549,7 +549,7 @@ namespace  PelteVio.Product
                           }
                           v_sqlparameter[0] = new SqlParameter("@tradesysreturn",SqlDbType.Int) ;
                           v_sqlparameter[0].Direction = ParameterDirection.ReturnValue;
-                          v_data1 = CSqlServerDataQueryAcess.Instance().Run("FTSP_50220",v_sqlparameter , v_connection , v_transaction , ref v_output);
+                          v_data = CSqlServerDataQueryAcess.Instance().Run("FTSP_50220",v_sqlparameter , v_connection , v_transaction , ref v_output);
                      }
                      catch (Exception ex)
                      {
@@ -577,7 +577,7 @@ namespace  PelteVio.Product
                            v_ErrorInfo = ex.Message;
                      }
                }
-               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data1 ,v_output ) ;
+               EvlaRa.DataLib.CRunReturn v_runreturn = new EvlaRa.DataLib.CRunReturn(bSuccess , v_ErrorInfo,v_data ,v_output ) ;
                if ( !v_runreturn.IsSuccess )
                {
                    if ( v_transaction != null && v_transaction.Connection !=null )
