@@ -234,17 +234,17 @@ namespace PelteVio.Common
             {
                 connection.Open();
                 SqlTransaction transaction = connection.BeginTransaction();
-                CRunReturn return2 = this.Run(v_para, connection, transaction);
+                CRunReturn ret = this.Run(v_para, connection, transaction);
                 // Commits only on success. On failure the called Run has already rolled back when
                 // the transaction was still live, and disposing the connection ends anything left
                 // open.
-                if (return2.IsSuccess)
+                if (ret.IsSuccess)
                 {
                     transaction.Commit();
                 }
                 // Returned inside the using block. The connection is disposed after the result is
                 // handed back, so the result must not depend on an open connection.
-                return return2;
+                return ret;
             }
         }
     }
