@@ -799,10 +799,10 @@ namespace PelteVio.Stock
             if (showkeys.Length > 0)
             {
                 showsb.Append("select ");
-                for (int i1 = 0; i1 < showkeys.Length; i1++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara local1 = this.ParaDescription.GetShowPara(showkeys[i1]);
-                    showsb.Append(local1.ColumName.Name + " as " + local1.ShowColumName + ",");
+                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i]);
+                    showsb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
                 showsb.Append(" from vs_Stock with (nolock) ");
@@ -814,10 +814,10 @@ namespace PelteVio.Stock
             if (wherekeys.Length > 0)
             {
                 wheresb.Append(" where ");
-                for (int i2 = 0; i2 < wherekeys.Length; i2++)
+                for (int j = 0; j < wherekeys.Length; j++)
                 {
-                    CQueryWherePara local2 = this.ParaDescription.GetWherePara(wherekeys[i2]);
-                    wheresb.Append(local2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(local2.Operation) + " " + local2.ColumValue + " and ");
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
+                    wheresb.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
             }
@@ -857,10 +857,10 @@ namespace PelteVio.Stock
             string[] wherekeys = this.ParaDescription.WhereKeys;
             if (showkeys.Length > 0)
             {
-                for (int i1 = 0; i1 < showkeys.Length; i1++)
+                for (int i = 0; i < showkeys.Length; i++)
                 {
-                    CQueryShowPara local1 = this.ParaDescription.GetShowPara(showkeys[i1]);
-                    showsb.Append(local1.ColumName.Name + " as " + local1.ShowColumName + ",");
+                    CQueryShowPara showpara = this.ParaDescription.GetShowPara(showkeys[i]);
+                    showsb.Append(showpara.ColumName.Name + " as " + showpara.ShowColumName + ",");
                 }
                 showsb.Remove(showsb.Length - 1, 1);
             }
@@ -870,10 +870,10 @@ namespace PelteVio.Stock
             }
             if (wherekeys.Length > 0)
             {
-                for (int i2 = 0; i2 < wherekeys.Length; i2++)
+                for (int j = 0; j < wherekeys.Length; j++)
                 {
-                    CQueryWherePara local2 = this.ParaDescription.GetWherePara(wherekeys[i2]);
-                    wheresb.Append(local2.ColumName.Name + " " + ConvertClass.ConvertOperationMark(local2.Operation) + " " + local2.ColumValue + " and ");
+                    CQueryWherePara wherepara = this.ParaDescription.GetWherePara(wherekeys[j]);
+                    wheresb.Append(wherepara.ColumName.Name + " " + ConvertClass.ConvertOperationMark(wherepara.Operation) + " " + wherepara.ColumValue + " and ");
                 }
                 wheresb.Remove(wheresb.Length - 4, 4);
             }

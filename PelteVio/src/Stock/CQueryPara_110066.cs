@@ -254,15 +254,15 @@ namespace PelteVio.Stock
 			StringBuilder v_showstr = new StringBuilder();
 			StringBuilder v_wherestr = new StringBuilder();
 
-			string[] v_showkeys = (string[])ParaDescription.ShowKeys;
-			string[] v_wherekeys = (string[])ParaDescription.WhereKeys;
+			string[] v_showkeys = ParaDescription.ShowKeys;
+			string[] v_wherekeys = ParaDescription.WhereKeys;
 
 			if(v_showkeys.Length > 0)
 			{
 				v_showstr.Append("select ");
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para = ParaDescription.GetShowPara(v_showkeys[i]);
 					v_showstr.Append(v_para.ColumName.Name + " as " + v_para.ShowColumName+",");
 				}
 				v_showstr.Remove(v_showstr.Length-1,1);
@@ -277,7 +277,7 @@ namespace PelteVio.Stock
 				v_wherestr.Append(" where ");
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para = ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_wherestr.Append(v_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_para.Operation) +" " +v_para.ColumValue+" and ");
 				}
 				v_wherestr.Remove(v_wherestr.Length - 4,4);
@@ -326,15 +326,15 @@ namespace PelteVio.Stock
 			StringBuilder v_showstr = new StringBuilder();
 			StringBuilder v_wherestr = new StringBuilder();
 
-			string[] v_showkeys = (string[])ParaDescription.ShowKeys;
-			string[] v_wherekeys = (string[])ParaDescription.WhereKeys;
+			string[] v_showkeys = ParaDescription.ShowKeys;
+			string[] v_wherekeys = ParaDescription.WhereKeys;
 
 			if(v_showkeys.Length > 0)
 			{
 				
 				for(int i=0;i<v_showkeys.Length;i++)
 				{
-					CQueryShowPara v_para = (CQueryShowPara)ParaDescription.GetShowPara(v_showkeys[i]);
+					CQueryShowPara v_para = ParaDescription.GetShowPara(v_showkeys[i]);
 					v_showstr.Append(v_para.ColumName.Name + " as " + v_para.ShowColumName+",");
 				}
 				v_showstr.Remove(v_showstr.Length - 1,1);
@@ -347,7 +347,7 @@ namespace PelteVio.Stock
 			{
 				for(int i=0;i<v_wherekeys.Length;i++)
 				{
-					CQueryWherePara v_para = (CQueryWherePara)ParaDescription.GetWherePara(v_wherekeys[i]);
+					CQueryWherePara v_para = ParaDescription.GetWherePara(v_wherekeys[i]);
 					v_wherestr.Append(v_para.ColumName.Name + " " + ConvertClass.ConvertOperationMark(v_para.Operation) +" " +v_para.ColumValue+" and ");
 				}
 				v_wherestr.Remove(v_wherestr.Length - 4,4);
